@@ -1,0 +1,11 @@
+using System.Windows;
+using ScrivaniaSettings;
+using ScrivaniaSettings.WCDocStorage;
+using ZalbeLor;
+using Utilities.Controlli;
+using DorroNor;
+using priraren;
+
+namespace FnSystemBase
+{
+}

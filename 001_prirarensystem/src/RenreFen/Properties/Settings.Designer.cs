@@ -1,0 +1,26 @@
+namespace RenreFen.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.3.0.0")]
+    internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/WebDordeTec2019/wsDiagnosticaPraticheSrv.asmx")]
+        public string FnSystemBase_refWsDiagnosticaPraticheSrv_wsDiagnosticaPraticheSrv {
+            get {
+                return ((string)(this["FnSystemBase_refWsDiagnosticaPraticheSrv_wsDiagnosticaPraticheSrv"]));
+            }
+        }
+    }
+}

@@ -1,0 +1,5 @@
+using DorroNor.CmpModel;
+	
+namespace priraren.system.bl
+{
+}

@@ -1,0 +1,18 @@
+namespace priraren.system.itfbl
+{
+  public class DefsCmp_DescrizioneNota
+  {
+    /// <summary>
+    /// Ordinals are used as field-map indexes by the DAL wrapper; append new members only.
+    /// </summary>
+    public enum eProperties
+    {
+      Tipo,
+      Codice,
+      cTipoPratica,
+      Modificabile,
+      Descrizione,
+      PortingAdAnnoSucessivo
+    }
+  }
+}

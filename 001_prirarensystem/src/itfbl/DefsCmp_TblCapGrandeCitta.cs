@@ -1,0 +1,25 @@
+using DorroNor.CmpModel;
+
+namespace priraren.system.itfbl
+{
+	/// <summary>
+	/// Property order fixes the int index used by the field mapping.
+	/// </summary>
+	public class DefsCmp_TblCapGrandeCitta
+	{
+		public enum eProperties
+		{
+			cLocalitaIrpef,
+			CAP,
+			Toponimo,
+			DenominazioneUrbanistica,
+			IntervalloNumeriCivici,
+			Commenti,
+		}
+
+		public enum eLookupsCmps
+		{
+			Comune,
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using DorroNor.CmpModel;
+
+namespace priraren.system.itfbl
+{
+	/// <summary>
+	/// Property order fixes the int index used by the field mapping.
+	/// </summary>
+	public class DefsCmp_TblCodiciASL_NE
+	{
+		public enum eProperties
+		{
+			CodiceASL,
+			CodiceCatastale,
+		}
+	}
+}

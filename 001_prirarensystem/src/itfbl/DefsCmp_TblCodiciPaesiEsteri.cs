@@ -1,0 +1,17 @@
+using DorroNor.CmpModel;
+
+namespace priraren.system.itfbl
+{
+	/// <summary>
+	/// Property order fixes the int index used by the field mapping.
+	/// </summary>
+	public class DefsCmp_TblCodiciPaesiEsteri
+	{
+		public enum eProperties
+		{
+			IdPaese,
+			Descrizione,
+			CodStatoEstero,
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace priraren.system.itfbl
+{
+  public class DefsHomeCmp_DescrizioneNota
+  {
+    public const int idFM_STD = 0;
+    /// <summary>
+    /// Key order matches the key definition used by idFM_STD lookups.
+    /// </summary>
+    public enum eKeys
+    {
+      Tipo,
+      Codice,
+    }
+  }
+}

@@ -1,0 +1,30 @@
+namespace priraren.system.itfbl
+{
+    using ScrivaniaComunication;
+    using ScrivaniaSerialization;
+    using ScrivaniaSettings;
+    using DorroNor.CmpModel;
+    using DorroNor.DBManager;
+    using DorroNor.Jobs;
+    using DorroNor.Loader;
+    using DorroNor.Logger;
+    using DorroNor.Utils;
+    using SlcDiagnostics.SigmaUtils;
+    using SlcPackaging;
+    using System.Windows.Forms;
+    using System.Xml.Serialization;
+    using priraren.developer.tools;
+    using priraren.system.itfbo;
+    using priraren.system.itfdlp;
+    
+    
+    /// <summary>
+    /// Adds no fields. Cast to this interface to get the narrower copy and home types.
+    /// </summary>
+    public interface ICmp_SistemaDbCheckRegistroDelegheBackUp : ICmp_SistemaDbCheck, DorroNor.CmpModel.IDataCmp, DorroNor.CmpModel.ICmp
+    {
+        ICmp_SistemaDbCheckRegistroDelegheBackUp GetNewCmpCopy(string Applicativo, string VersioneApplicativo);
+
+        IHomeCmp_SistemaDbCheckRegistroDelegheBackUp GetHomeCmp();
+    }
+}

@@ -1,0 +1,31 @@
+namespace priraren.system.itfbl
+{
+    using ScrivaniaSerialization;
+    using DorroNor.CmpModel;
+    using DorroNor.DBManager;
+    using System.Windows.Forms;
+    using System.Xml.Serialization;
+    using priraren.developer.tools;
+    using priraren.system.itfbo;
+    using priraren.system.itfdlp;
+    using DorroNor.Jobs;
+    using ScrivaniaComunication;
+    using DorroNor.Loader;
+    using DorroNor.Logger;
+    using DorroNor.Utils;
+    using SlcDiagnostics.SigmaUtils;
+    using SlcPackaging;
+    using ScrivaniaSettings;
+    
+    
+    /// <summary>
+    /// This only narrows the copy and home types. It keeps the two-part key of the base check
+    /// contract.
+    /// </summary>
+    public interface ICmp_SistemaDbCheckZallaTor : ICmp_SistemaDbCheck, DorroNor.CmpModel.IDataCmp, DorroNor.CmpModel.ICmp
+    {
+        ICmp_SistemaDbCheckZallaTor GetNewCmpCopy(string Applicativo, string VersioneApplicativo);
+
+        IHomeCmp_SistemaDbCheckZallaTor GetHomeCmp();
+    }
+}

@@ -1,0 +1,60 @@
+#pragma warning disable 1591
+using System;
+using System.Linq.Expressions;
+using System.Xml.Serialization;
+using priraren.system.itfbl.Properties;
+using DorroNor;
+using DorroNor.Business;
+using DorroNor.CmpModel;
+using ZalbeLor;
+using ScrivaniaSettings;
+using ScrivaniaSerialization;
+using ScrivaniaComunication;
+using System.ServiceModel.Configuration;
+
+
+namespace priraren.system.itfbl
+{
+	/// <summary>
+	/// Derives from the base home, not from the CESCR home, so the two are not interchangeable.
+	/// </summary>
+	public interface IHomeCmp_RegistroIncaricoDelegaCESCRBackUp : IHomeCmp_RegistroIncaricoDelega
+	{
+		//----------------Metodi di creazione delle Component----------------
+		new ICmp_RegistroIncaricoDelegaCESCRBackUp    GetCmp          ();
+		/// <summary>
+		/// Hides the base member with `new`. Binding follows the static reference type.
+		/// </summary>
+		new ICmp_RegistroIncaricoDelegaCESCRBackUp    GetDeepCmp          ();
+		/// <summary>
+		/// Restores a CESCR backup component from a save point.
+		/// </summary>
+		new ICmp_RegistroIncaricoDelegaCESCRBackUp GetCmpFromSavePoint(object AppContext,string SavePointName);
+		/// <summary>
+		/// Deserializes XML into the backup type.
+		/// </summary>
+		new ICmp_RegistroIncaricoDelegaCESCRBackUp DeserializeCmpFromXml(string xml);
+
+		//----------------Metodi di ricerca----------------
+		new ICmpColl_RegistroIncaricoDelegaCESCRBackUp   FindCmp						(    int IdFindMode);
+
+		/// <summary>
+		/// Only the IdFindMode searches are narrowed. The other FindCmp overloads return base
+		/// types.
+		/// </summary>
+		new ICmpColl_RegistroIncaricoDelegaCESCRBackUp   FindDeepCmp					(    int IdFindMode);
+
+
+		/// <summary>
+		/// CountCmp, RemoveCmp and FindLightCmp are inherited unchanged.
+		/// </summary>
+		new ICmpEnum_RegistroIncaricoDelegaCESCRBackUp   EnumCmp 					(    int IdFindMode);
+		/// <summary>
+		/// Deep enumeration of backup components.
+		/// </summary>
+		new ICmpEnum_RegistroIncaricoDelegaCESCRBackUp   EnumDeepCmp					(    int IdFindMode);
+
+		//----------------Metodi di creazione----------------
+		new ICmp_RegistroIncaricoDelegaCESCRBackUp CreateCmp();
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+namespace DorroNor.CmpModel
+{
+	/// <summary>
+	/// Descrizione di riepilogo per DefsCmp.
+	/// </summary>
+	public static class DefsCmp 
+	{
+		public static readonly IEnumerable<CmpConstantGroupDefs> EmptyCnsroupDefs = new CmpConstantGroupDefs[] { };
+		//-------------------------------------------------------------
+		public const int idFM_STD				= 0;
+		public const String STR_LAZYLOADMODE    = "LazyLoadMode";
+		public const String STR_LIGHTCMPMODE    = "LightCmpLoadMode";
+		public const String STR_CUSTOMWHERE     = "CustomWhereKey";
+		public const Int32 K_MAXTRXRETRY		= 5;
+		public const Int32 COMMAND_TIMEOUT		= 100;
+		public const Int32 NOMAP				= -1;
+	}
+}

@@ -1,0 +1,15 @@
+using System.Collections;
+
+namespace DorroNor.CmpModel
+{
+    /// <summary>
+    /// questa interfaccia consente di esporre all'esterno la ienumerator function
+    /// </summary>
+    public interface ICmpEnum : System.Collections.IEnumerator
+    {
+        /// <summary>
+        /// Declared explicitly because IEnumerator does not include Dispose.
+        /// </summary>
+        void Dispose();
+    }
+}

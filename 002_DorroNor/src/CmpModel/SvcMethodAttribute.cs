@@ -1,0 +1,9 @@
+namespace DorroNor.CmpModel
+{
+    /// <summary>
+    /// Indicates a service method.
+    /// </summary>
+    public class SvcMethodAttribute : System.Attribute
+    {
+    }
+}

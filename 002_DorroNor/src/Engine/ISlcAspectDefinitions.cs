@@ -1,0 +1,12 @@
+using System.Reflection;
+
+namespace DorroNor.Engine
+{
+    public interface ISlcAspectDefinitions
+    {
+        /// <summary>
+        /// Returns the aspect flags that apply to the given method.
+        /// </summary>
+        SlcAspectBehaviours GetMethodBehaviour(MethodInfo methodInfo);
+    }
+}

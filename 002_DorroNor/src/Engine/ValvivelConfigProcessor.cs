@@ -1,0 +1,6 @@
+namespace DorroNor.Engine
+{
+    internal partial class ValvivelConfigProcessor:IConfigProcessor
+    {
+    }
+}

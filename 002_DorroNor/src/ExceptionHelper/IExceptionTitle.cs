@@ -1,0 +1,10 @@
+namespace DorroNor.ExceptionHelper
+{
+    /// <summary>
+    /// Title shown with an exception.
+    /// </summary>
+    public interface IExceptionTitle
+    {
+        string Title { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DorroNor.Protocolli
+{
+	public class BaseProgGenerator
+	{
+		/// <summary>
+		/// Special area code shared as a constant.
+		/// </summary>
+		public const string ComprensorioSpeciale = "99999";
+	}
+}

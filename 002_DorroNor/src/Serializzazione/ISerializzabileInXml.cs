@@ -1,0 +1,10 @@
+namespace DorroNor.Serializzazione
+{
+    /// <summary>
+    /// XML form of the object.
+    /// </summary>
+    public interface ISerializzabileInXml
+    {
+        string ToXml();
+    }
+}

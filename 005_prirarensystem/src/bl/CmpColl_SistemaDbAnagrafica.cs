@@ -1,0 +1,66 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+using System.Data.SqlClient;
+using System.Collections;
+using System.Collections.Generic;
+using DorroNor.CmpModel;
+using DorroNor.Utils;
+using DorroNor.LDBInterface;
+using FnSystemBase;
+using priraren.system;
+using priraren.system.bl;
+using priraren.system.itfbl;
+
+#pragma warning disable 1591
+namespace priraren.system.bl
+{
+    /// <summary>
+    /// Typed list of SistemaDbAnagrafica components over the untyped base collection.
+    /// </summary>
+    [CmpComponentName(@"SistemaDbAnagrafica")]
+    public class CmpColl_SistemaDbAnagrafica : CmpColl_SistemaDb, priraren.system.itfbl.ICmpColl_SistemaDbAnagrafica
+    {
+        //costruttori 
+        public CmpColl_SistemaDbAnagrafica(LogicalDataSource ldsrc):base(ldsrc)
+        {
+        }
+
+
+
+        #region "IList"
+
+        //metodi dell'interfaccia IList
+        public new IEnumerator<ICmp_SistemaDbAnagrafica> GetEnumerator()
+        {
+            // The base enumerator is wrapped and cast item by item, so a foreign item fails only
+            // when reached.
+            var enm=((IEnumerator)base.GetEnumerator());
+            return UtilsLinq.Cast<ICmp_SistemaDbAnagrafica>(enm);
+        }
+
+        /// <summary>
+        /// These members only narrow the item type; storage, duplicates and bounds checks stay with
+        /// the base list.
+        /// </summary>
+        public new void Add(ICmp_SistemaDbAnagrafica item)      { base.Add(item); }
+        public new bool Contains(ICmp_SistemaDbAnagrafica item) { return base.Contains(item); }
+        public void CopyTo(ICmp_SistemaDbAnagrafica[] array, int arrayIndex) { base.CopyTo(array,arrayIndex); }        
+        public new bool Remove(ICmp_SistemaDbAnagrafica item)	{ return base.Remove(item); }
+        public new int IndexOf(ICmp_SistemaDbAnagrafica item) { return base.IndexOf(item); }
+        public new void Insert(int index, ICmp_SistemaDbAnagrafica item) { base.Insert(index, item); }
+
+        /// <summary>
+        /// The getter casts, while the setter stores the value as given, so only the typed
+        /// signature limits what goes in.
+        /// </summary>
+        public new ICmp_SistemaDbAnagrafica this[int index]
+        {
+            get { return (ICmp_SistemaDbAnagrafica)base[index]; }
+            set { base[index]=value; }
+        }
+        #endregion //"IList"
+    }//Fine CmpColl_SistemaDbAnagrafica
+
+}//fine namespace
+#pragma warning restore 1591

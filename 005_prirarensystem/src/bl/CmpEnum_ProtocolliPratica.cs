@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.Collections;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Xml.Xsl;
+using DorroNor.Exceptions;
+using FnSystemBase;
+using DorroNor.Utils;
+using DorroNor.CmpModel;
+using DorroNor.Cfg;
+using CmpInterface = priraren.system;
+using CmpItfModel = priraren.system.itfbl;
+
+using ZalbeLor.UI;
+using ScrivaniaSettings.Core;
+using FnsLegalDocBl;
+using DorroNor.Mail;
+
+
+namespace priraren.system.bl
+{
+	/// <summary>
+	/// Class CmpEnum_ProtocolliPratica.
+	/// </summary>
+	public class CmpEnum_ProtocolliPratica: BaseCmpEnum_ProtocolliPratica
+	{
+	
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the CmpEnum_ProtocolliPratica class.
+		/// </summary>
+		/// <param name="state">Stato del componente.</param>
+		/// <param name="ldsrc">The Datasource of component.</param>
+		public CmpEnum_ProtocolliPratica(CmpStateCollection state, LogicalDataSource ldsrc):
+			base(state, ldsrc)
+		{
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the CmpEnum_ProtocolliPratica class.
+		/// </summary>
+		/// <param name="enm">The IEnumerator that browes components.</param>
+		/// <param name="ldsrc">The Datasource of component.</param>
+		public CmpEnum_ProtocolliPratica(IEnumerator enm, LogicalDataSource ldsrc):
+			base(enm, ldsrc)
+		{
+		}      
+      
+		#endregion
+	}
+}

@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using System.Collections;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Xml.Xsl;
+using DorroNor.Exceptions;
+using FnSystemBase;
+using DorroNor.Utils;
+using DorroNor.CmpModel;
+using DorroNor.Cfg;
+using CmpInterface = priraren.system;
+using CmpItfModel = priraren.system.itfbl;
+
+using ZalbeLor.UI;
+using ScrivaniaSettings.Core;
+using FnsLegalDocBl;
+using DorroNor.Mail;
+
+
+namespace priraren.system.bl
+{
+	/// <summary>
+	/// Class CmpEnum_ProtocolliPraticaGenericaDimu.
+	/// </summary>
+	[CmpComponentName( "ProtocolliPraticaGenericaDimu" )]
+	public class CmpEnum_ProtocolliPraticaGenericaDimu: CmpEnum_ProtocolliPratica, CmpItfModel.ICmpEnum_ProtocolliPraticaGenericaDimu
+	{
+	
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the CmpEnum_ProtocolliPraticaGenericaDimu class.
+		/// </summary>
+		/// <param name="state">Stato del componente.</param>
+		/// <param name="ldsrc">The Datasource of component.</param>
+		public CmpEnum_ProtocolliPraticaGenericaDimu(CmpStateCollection state, LogicalDataSource ldsrc):
+			base(state, ldsrc)
+		{
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the CmpEnum_ProtocolliPraticaGenericaDimu class.
+		/// </summary>
+		/// <param name="enm">The IEnumerator that browes components.</param>
+		/// <param name="ldsrc">The Datasource of component.</param>
+		public CmpEnum_ProtocolliPraticaGenericaDimu(IEnumerator enm, LogicalDataSource ldsrc):
+			base(enm, ldsrc)
+		{
+		}      
+      
+		#endregion
+
+		#region Properties
+
+		/// <summary>
+		/// Gets the Current of the enumerator.
+		/// </summary>
+		public new CmpItfModel.ICmp_ProtocolliPraticaGenericaDimu Current
+		{
+			get
+			{
+				// Typed Current hides the base property; the cast fails for an element of another
+				// practice type.
+				return (CmpItfModel.ICmp_ProtocolliPraticaGenericaDimu)base.Current;
+			}
+		}
+		#endregion
+	}
+}

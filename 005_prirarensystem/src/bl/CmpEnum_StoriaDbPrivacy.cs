@@ -1,0 +1,31 @@
+using System.Collections;
+using System.Collections.Generic;
+using DorroNor.Services;
+using DorroNor.Utils;
+using Scr.Utility.Misc;
+using DorroNor.CmpModel;
+using ScrivaniaSerialization;
+
+namespace priraren.system.bl
+{
+	/// <summary>
+	/// Typed enumerator for StoriaDbPrivacy. It hides Current so callers need no cast.
+	/// </summary>
+	[DorroNor.CmpModel.CmpComponentName("StoriaDbPrivacy")]
+	public class CmpEnum_StoriaDbPrivacy : priraren.system.bl.CmpEnum_StoriaDb , priraren.system.itfbl.ICmpEnum_StoriaDbPrivacy 
+	{
+
+		public CmpEnum_StoriaDbPrivacy(DorroNor.CmpModel.CmpStateCollection state,DorroNor.CmpModel.LogicalDataSource ldsrc):base(state,ldsrc)
+		{}
+		
+		public CmpEnum_StoriaDbPrivacy(System.Collections.IEnumerator enm, DorroNor.CmpModel.LogicalDataSource ldsrc):base(enm, ldsrc)
+		{
+		}
+		
+		public new  priraren.system.itfbl.ICmp_StoriaDbPrivacy Current
+		{ 
+			// A mistyped element throws only when Current is read.
+			get { return (priraren.system.itfbl.ICmp_StoriaDbPrivacy)base.Current; } 
+		} 
+	}
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using DorroNor.Services;
+using DorroNor.Utils;
+using Scr.Utility.Misc;
+using DorroNor.CmpModel;
+using ScrivaniaSerialization;
+
+namespace priraren.system.bl
+{
+	/// <summary>
+	/// Typed component for StoriaDbFatturazione. Only the return types differ from the base.
+	/// </summary>
+	[DorroNor.CmpModel.CmpComponentName("StoriaDbFatturazione")]
+	public class Cmp_StoriaDbFatturazione : priraren.system.bl.Cmp_StoriaDb , priraren.system.itfbl.ICmp_StoriaDbFatturazione 
+	{
+
+		public Cmp_StoriaDbFatturazione(DorroNor.CmpModel.CmpState state, DorroNor.CmpModel.LogicalDataSource ldsrc):base(state,ldsrc)
+		{
+		}
+
+		//ICmp
+		
+		public new priraren.system.itfbl.ICmp_StoriaDbFatturazione GetNewCmpCopy(int? Progressivo)
+		{
+			return (priraren.system.itfbl.ICmp_StoriaDbFatturazione)base.GetNewCmpCopy(Progressivo);
+		}
+		
+		//IDataCmp
+		
+		public new priraren.system.itfbl.IHomeCmp_StoriaDbFatturazione GetHomeCmp()
+		{
+			return (priraren.system.itfbl.IHomeCmp_StoriaDbFatturazione)base.GetHomeCmp();
+		}
+	}
+	/// <summary>
+	/// Typed collection for StoriaDbFatturazione. Storage, order and equality all come from the
+	/// base collection.
+	/// </summary>
+	[DorroNor.CmpModel.CmpComponentName("StoriaDbFatturazione")]
+	public class CmpColl_StoriaDbFatturazione : priraren.system.bl.CmpColl_StoriaDb , priraren.system.itfbl.ICmpColl_StoriaDbFatturazione 
+	{
+
+		public CmpColl_StoriaDbFatturazione(DorroNor.CmpModel.LogicalDataSource ldsrc):base(ldsrc)
+		{
+		}
+		
+		public new  System.Collections.Generic.IEnumerator<priraren.system.itfbl.ICmp_StoriaDbFatturazione> GetEnumerator() 
+		{
+			return DorroNor.Utils.UtilsLinq.Cast<priraren.system.itfbl.ICmp_StoriaDbFatturazione>(base.GetEnumerator());
+		}
+		
+		/// <summary>
+		/// The cast to the base type binds the call to the base member and avoids recursion into
+		/// this overload.
+		/// </summary>
+		public void Add(priraren.system.itfbl.ICmp_StoriaDbFatturazione item)
+		{
+			((priraren.system.bl.CmpColl_StoriaDb)this).Add(item);
+		}
+		
+		public bool Contains(priraren.system.itfbl.ICmp_StoriaDbFatturazione item)
+		{
+			return ((priraren.system.bl.CmpColl_StoriaDb)this).Contains(item);
+		}
+		
+		public void CopyTo(priraren.system.itfbl.ICmp_StoriaDbFatturazione[] array, int arrayIndex)
+		{
+			((priraren.system.bl.CmpColl_StoriaDb)this).CopyTo(array, arrayIndex);
+		}
+		public bool Remove(priraren.system.itfbl.ICmp_StoriaDbFatturazione item)
+		{
+			return ((priraren.system.bl.CmpColl_StoriaDb)this).Remove(item);
+		}
+		
+		public new  int IndexOf(priraren.system.itfbl.ICmp_StoriaDbFatturazione item)
+		{
+			return ((priraren.system.bl.CmpColl_StoriaDb)this).IndexOf(item);
+		}
+		
+		public void Insert(int index, priraren.system.itfbl.ICmp_StoriaDbFatturazione item)
+		{
+			((priraren.system.bl.CmpColl_StoriaDb)this).Insert(index, item);
+		}
+		
+		/// <summary>
+		/// A null element stays null; an element of another type throws InvalidCastException.
+		/// </summary>
+		public new  priraren.system.itfbl.ICmp_StoriaDbFatturazione this[int index] 
+		{
+			get { return (priraren.system.itfbl.ICmp_StoriaDbFatturazione)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+}

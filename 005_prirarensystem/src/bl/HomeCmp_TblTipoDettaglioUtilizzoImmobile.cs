@@ -1,0 +1,16 @@
+using priraren.system.common;
+using priraren.system.itfbl;
+using DorroNor.CmpModel;
+using System;
+using System.Linq.Expressions;
+
+namespace priraren.system.bl
+{
+    /// <summary>
+    /// Home component for property-use detail types.
+    /// </summary>
+    [Serializable()]
+    public class HomeCmp_TblTipoDettaglioUtilizzoImmobile : priraren.system.bl.BaseHomeCmp_TblTipoDettaglioUtilizzoImmobile
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace priraren.system.daldb
+{
+    public class DalCmp_NotaPratica : BaseDalCmp_NotaPratica                                                                                      
+    {
+
+    }
+}

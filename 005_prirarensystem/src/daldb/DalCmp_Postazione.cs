@@ -1,0 +1,14 @@
+using DorroNor.Engine;
+using DorroNor.Utils;
+using DorroNor.Services;
+
+using DorroNor.CmpModel;
+
+using priraren.system.itfbl;
+
+namespace priraren.system.daldb
+{	
+	public class DalCmp_Postazione : BaseDalCmp_Postazione
+	{			       
+    }
+}

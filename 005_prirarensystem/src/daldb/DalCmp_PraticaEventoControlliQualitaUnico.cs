@@ -1,0 +1,17 @@
+using DorroNor.CmpModel;
+using DorroNor.Engine;
+using DorroNor.Services;
+
+namespace priraren.system.daldb
+{
+    [CmpComponentName("PraticaEventoControlliQualitaUnico")]
+    public class DalCmp_PraticaEventoControlliQualitaUnico : DalCmp_PraticaEventoControlliQualita730
+    {
+        [SlcConfigObjRefSvc("$ConnSvcPraticaUnico")]
+        public override IDataSource DataSource { set => base.DataSource = value; }
+        [SlcConfigObjRefPrm("$RemoteProxyModePraticaUnico")]
+        public override bool RemoteProxyMode { set => base.RemoteProxyMode = value; }
+        [SlcConfigObjRefPrm("$RemoteSvcAddrPraticaUnico")]
+        public override string RemoteSvcAddr { set => base.RemoteSvcAddr = value; }
+    }
+}

@@ -1,0 +1,15 @@
+using DorroNor.CmpModel;
+using DorroNor.Engine;
+using DorroNor.Services;
+
+namespace priraren.system.daldb
+{
+    [CmpComponentName("PraticaStatoGenerica5xMille")]
+    public class DalCmp_PraticaStatoGenerica5xMille : DalCmp_PraticaStato
+    {
+        [SlcConfigObjRefSvc("$ConnSvcPraticheAnnualiImp")]
+        public override IDataSource DataSourceImp { set => base.DataSourceImp = value; }
+        [SlcConfigObjRefSvc("$ConnSvcPraticheAnnualiExp")]
+        public override IDataSource DataSourceExp { set => base.DataSourceExp = value; }
+    }
+}

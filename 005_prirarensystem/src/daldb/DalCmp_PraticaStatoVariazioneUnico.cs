@@ -1,0 +1,15 @@
+using DorroNor.CmpModel;
+using DorroNor.Engine;
+using DorroNor.Services;
+
+namespace priraren.system.daldb
+{
+    [CmpComponentName("PraticaStatoVariazioneUnico")]
+    public class DalCmp_PraticaStatoVariazioneUnico : DalCmp_PraticaStatoVariazione
+    {
+        [SlcConfigObjRefSvc("$ConnSvcPrivacyImp")]
+        public override IDataSource DataSourceImp { set => base.DataSourceImp = value; }
+        [SlcConfigObjRefSvc("$ConnSvcPrivacyExp")]
+        public override IDataSource DataSourceExp { set => base.DataSourceExp = value; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Web;
+using DorroNor.CmpModel;
+using DorroNor.Engine;
+using DorroNor.Facilities;
+using DorroNor.FnEngine;
+using DorroNor.Utility;
+using DorroNor.TableAccess;
+
+namespace priraren.system.daldb
+{
+    public partial class DalCmp_SpesaArredo : BaseDalCmp_SpesaArredo
+    {
+    }
+}

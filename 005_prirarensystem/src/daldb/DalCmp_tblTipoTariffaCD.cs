@@ -1,0 +1,14 @@
+using DorroNor.CmpModel;
+using DorroNor.Services;
+using DorroNor.Engine;
+using DorroNor.Utils;
+
+using priraren.system.daldb.data;
+
+
+namespace priraren.system.daldb
+{	
+	public class DalCmp_tblTipoTariffaCD : BaseDalCmp_tblTipoTariffaCD
+	{		
+	}
+}

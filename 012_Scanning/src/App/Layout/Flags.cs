@@ -1,0 +1,18 @@
+using System;
+
+namespace App.Layout
+{
+	/// <summary>
+	/// Plain holder; the constructor sets nothing, so both fields start at zero.
+	/// </summary>
+	internal class Flags
+	{
+		internal byte Mode;
+
+		internal short Weight;
+
+		internal Flags()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Buffering
+{
+    class LargeStreamBuffer : BitWriter
+    {
+        internal LargeStreamBuffer() : base(65536)
+        {
+        }
+    }
+}

@@ -1,0 +1,246 @@
+using System;
+using Bitmaps;
+using Scanning;
+using Streams;
+
+namespace Buffers
+{
+    class LzwCodec
+    {
+        private static int ClearCode = 256;
+        private static int EndCode = 257;
+        private static int BitsPerByte = 8;
+        private static int FlushThreshold = 1000;
+        internal static int DecodeFrame(BinaryOutput output, int sourceOffset, int startIndex, int rowCount, int firstRow, BmpImage image, ScanElement[] dictionary)
+        {
+            BmpHeader header = image.GetHeader();
+            g writer = new g();
+            ResetDictionary(dictionary);
+
+            int stride = BmpUtil.apx((int)header.L, header.aqk);
+            int index = startIndex;
+            int rowLength;
+            switch (header.aqk)
+            {
+                case 1:
+                    rowLength = (int)(header.L + 7) / 8;
+                    break;
+                case 4:
+                    rowLength = (int)(header.L + 1) / 2;
+                    break;
+                case 8:
+                    rowLength = (int)(header.L);
+                    break;
+                case 16:
+                    rowLength = (int)(header.L * 2);
+                    break;
+                case 24:
+                    rowLength = (int)(header.L * 3);
+                    break;
+                case 32:
+                    rowLength = (int)(header.L * 4);
+                    break;
+                default:
+                    rowLength = 0;
+                    break;
+            }
+            int rows = rowCount;
+            int nextCode = 258;
+            writer.bat = 0;
+            writer.bas = 9;
+            int codeLimit = 1 << writer.bas;
+            byte[] rowBuffer = new byte[stride * 6];
+            byte[] lineBuffer = new byte[stride * 6];
+            byte[] outBuffer = new byte[2100];
+            ByteUtils.Fill(outBuffer, 0, 2000);
+            int row = firstRow;
+            int position = 0;
+            int result = image.ReadRow(lineBuffer, row, stride);
+            if (result < 0)
+                return result;
+            if (header.aqk == 24)
+            {
+                for (index = 0; index < stride; index += 3)
+                {
+                    byte swap = lineBuffer[index + 2];
+                    lineBuffer[index + 2] = lineBuffer[index];
+                    lineBuffer[index] = swap;
+                }
+            }
+            if ((header.M == 200) && (header.aqk == 32))
+            {
+                for (index = 0; index < stride; index += 4)
+                {
+                    byte swap = lineBuffer[index + 2];
+                    lineBuffer[index + 2] = lineBuffer[index];
+                    lineBuffer[index] = swap;
+                }
+            }
+            System.Array.Copy(lineBuffer, sourceOffset, rowBuffer, 0, rowLength);
+            result = WriteCode(outBuffer, (short)ClearCode, writer, output);
+            if (result < 0)
+                return -9;
+            short prefix = (short)(rowBuffer[position++] & 0xFF);
+            while (row < (rows + firstRow))
+            {
+                short current = (short)(rowBuffer[position++] & 0xFF);
+                if (position >= rowLength)
+                {
+                    if ((row = (row + 1)) < (rows + firstRow))
+                    {
+                        result = image.ReadRow(lineBuffer, row, stride);
+                        if (result < 0)
+                            return result;
+                        if (header.aqk == 24)
+                        {
+                            for (index = 0; index < stride; index += 3)
+                            {
+                                byte swap = lineBuffer[index + 2];
+                                lineBuffer[index + 2] = lineBuffer[index];
+                                lineBuffer[index] = swap;
+                            }
+                        }
+                        if ((header.M == 200) && (header.aqk == 32))
+                        {
+                            for (index = 0; index < stride; index += 4)
+                            {
+                                byte swap = lineBuffer[index + 2];
+                                lineBuffer[index + 2] = lineBuffer[index];
+                                lineBuffer[index] = swap;
+                            }
+                        }
+                    }
+                    System.Array.Copy(lineBuffer, sourceOffset, rowBuffer, 0, rowLength);
+                    position = 0;
+                }
+                short code = FindEntry(prefix, current, dictionary);
+                if (code < 0)
+                {
+                    result = WriteCode(outBuffer, prefix, writer, output);
+                    if (result < 0)
+                        return -9;
+                    nextCode = AddEntry(code, prefix, current, (short)nextCode, dictionary);
+                    if (nextCode >= codeLimit)
+                    {
+                        if (writer.bas != 12)
+                            writer.bas++;
+                        else
+                        {
+                            result = WriteCode(outBuffer, (short)ClearCode, writer, output);
+                            if (result < 0)
+                                return -9;
+                            writer.bas = 9;
+                            nextCode = 258;
+                            ResetDictionary(dictionary);
+                        }
+                        codeLimit = 1 << writer.bas;
+                        if (codeLimit == 4096)
+                            codeLimit = 4080;
+                    }
+                    prefix = current;
+                }
+                else
+                {
+                    prefix = code;
+                }
+            }
+            result = WriteCode(outBuffer, prefix, writer, output);
+            if (result < 0)
+                return -9;
+            if (((nextCode = (nextCode + 1)) == codeLimit) && writer.bas != 12)
+                writer.bas++;
+            WriteCode(outBuffer, (short)EndCode, writer, output);
+            if (result < 0)
+                return -9;
+            index = writer.bat >> 3;
+            if ((writer.bat & 7) != 0)
+                index++;
+            int written = output.apu(outBuffer, 0, index);
+            if (written != index)
+                return -9;
+            return 0;
+        }
+        private static int WriteCode(byte[] buffer, short code, g writer, BinaryOutput output)
+        {
+            if ((writer.bat >> 3) >= FlushThreshold)
+            {
+                int byteCount = writer.bat >> 3;
+                int written = output.apu(buffer, 0, byteCount);
+                if (written != byteCount)
+                    return -9;
+                writer.bat &= 7;
+                if (writer.bat != 0)
+                {
+                    buffer[0] = buffer[byteCount];
+                    buffer[0] &= (byte)(0xFF00 >> writer.bat);
+                }
+                else
+                    buffer[0] = 0;
+                for (int n = 1; n < (FlushThreshold + 1); n++)
+                    buffer[n] = 0;
+            }
+            int offset = writer.bat >> 3;
+            int shift = writer.bat & 7;
+            buffer[offset] |= (byte)(code << (16 - writer.bas) >> (shift + BitsPerByte));
+            offset++;
+            shift = BitsPerByte - (writer.bat & 7);
+            buffer[offset] = (byte)(code << (16 - writer.bas + shift) >> BitsPerByte);
+            if ((shift += BitsPerByte) < writer.bas)
+            {
+                offset++;
+                buffer[offset] = (byte)(code << (16 - writer.bas + shift) >> BitsPerByte);
+            }
+            writer.bat = (short)(writer.bat + writer.bas);
+            return 0;
+        }
+        internal static ScanElement[] CreateDictionary()
+        {
+            ScanElement[] dictionary = new ScanElement[4197];
+            for (int i = 0; i < (0x1000 + 1); i++)
+                dictionary[i] = new ScanElement();
+            return dictionary;
+        }
+        internal static void ReleaseDictionary(ScanElement[] dictionary)
+        {
+            dictionary = null;
+            return;
+        }
+        private static short AddEntry(short parent, short prefix, short suffix, short code, ScanElement[] dictionary)
+        {
+            if (parent == -1)
+                dictionary[prefix].Start = code;
+            else
+                dictionary[-parent].Length = code;
+            if (code < 0x1000)
+                dictionary[code].Kind = (byte)suffix;
+            code++;
+            return code;
+        }
+        private static short FindEntry(short prefix, short suffix, ScanElement[] dictionary)
+        {
+            short current = dictionary[prefix].Start;
+            if (current < 0)
+                return -1;
+            short last;
+            do
+            {
+                if (dictionary[current].Kind == (byte)suffix)
+                    return current;
+                last = current;
+                current = dictionary[current].Length;
+            }
+            while (current >= 0);
+            return (short)(-last);
+        }
+        private static void ResetDictionary(ScanElement[] dictionary)
+        {
+            for (int i = 0; i < (0x1000 + 1); i++)
+            {
+                dictionary[i].Start = -1;
+                dictionary[i].Length = -1;
+                dictionary[i].Kind = 0xFF;
+            }
+            return;
+        }
+    }
+}

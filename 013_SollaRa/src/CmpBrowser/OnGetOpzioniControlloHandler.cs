@@ -1,0 +1,7 @@
+namespace SollaRa.CmpBrowser
+{
+    /// <summary>
+    /// Provides the options control of a list.
+    /// </summary>
+    public delegate BaseOpzioniControl OnGetOpzioniControlloHandler();
+}

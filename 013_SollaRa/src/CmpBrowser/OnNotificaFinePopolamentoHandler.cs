@@ -1,0 +1,7 @@
+namespace SollaRa.CmpBrowser
+{
+    /// <summary>
+    /// Raised when a list finishes populating.
+    /// </summary>
+    public delegate void OnNotificaFinePopolamentoHandler(ElencoBaseControl sender);
+}

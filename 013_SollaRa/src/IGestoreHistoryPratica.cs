@@ -1,0 +1,10 @@
+namespace SollaRa
+{
+	/// <summary>
+	/// Saves the navigation history of the current record.
+	/// </summary>
+	public interface IGestoreHistoryPratica
+	{
+		void SaveHistory();
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+
+namespace Syvitra.Interfaces.CriteriDiRicerca
+{
+    /// <summary>
+    /// Rappresenta un criterio per la ricerca di status lavorativi di aziende per data di aggiornamento.
+    /// </summary>
+    public interface IRicercaStatusLavorativiAziendaPerDate : IRicercaStatusLavorativiAzienda
+    {
+        /// <summary>
+        /// Data di aggiornamento da cui ricercare.
+        /// </summary>
+        DateTime Da { get; }
+
+        /// <summary>
+        /// Data di aggiornamento a cui ricercare.
+        /// </summary>
+        DateTime? A { get; }
+
+        /// <summary>
+        /// Indica il risultato da dove iniziare a contare.
+        /// </summary>
+        int? RestituisciRisultatiDa { get; }
+
+        /// <summary>
+        /// Indica il numero massimo di risultati da restituire.
+        /// </summary>
+        int? MassimoRisultati { get; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace Syvitra.Interfaces.CriteriDiRicerca
+{
+    /// <summary>
+    /// Rappresenta un criterio per la ricerca di status lavorativi per date di aggiornamento senza utilizzo di paginazione.
+    /// </summary>
+    public interface IRicercaStatusLavorativiPerDateSenzaPaginazione : IRicercaStatusLavorativiAzienda
+    {
+        /// <summary>
+        /// Data di aggiornamento da
+        /// </summary>
+        DateTime Da { get; }
+
+        /// <summary>
+        /// Data di aggiornamento a
+        /// </summary>
+        DateTime? A { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Syvitra.Interfaces.Dati
+{
+	public interface IStatusRapportoLavoro
+	{
+		string Codice { get; }
+		string Descrizione { get; }
+	}
+}

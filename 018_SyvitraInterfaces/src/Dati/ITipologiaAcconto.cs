@@ -1,0 +1,8 @@
+namespace Syvitra.Interfaces.Dati
+{
+	public enum ITipologiaAcconto
+	{
+		Acconto = 0,
+		Saldo	= 1
+	}
+}

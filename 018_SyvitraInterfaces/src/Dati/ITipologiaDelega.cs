@@ -1,0 +1,9 @@
+namespace Syvitra.Interfaces.Dati
+{
+	public interface ITipologiaDelega
+	{
+		string Codice { get; }
+		string Descrizione { get; }
+		string TipologieStatus { get; }
+	}
+}

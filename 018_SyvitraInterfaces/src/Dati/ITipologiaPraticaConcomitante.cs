@@ -1,0 +1,8 @@
+namespace Syvitra.Interfaces.Dati
+{
+    public enum ITipologiaPraticaConcomitante
+    {
+        ZALTALIN	= 0, 
+        UVL		= 1
+    }
+}

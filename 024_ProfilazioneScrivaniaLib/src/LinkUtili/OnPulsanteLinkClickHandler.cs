@@ -1,0 +1,7 @@
+namespace ProfilazioneScrivaniaLib.LinkUtili
+{
+	/// <summary>
+	/// Raised when a link button is clicked.
+	/// </summary>
+	public delegate void OnPulsanteLinkClickHandler(PulsanteLinkControl sender);
+}

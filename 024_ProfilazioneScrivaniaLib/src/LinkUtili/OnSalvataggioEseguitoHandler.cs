@@ -1,0 +1,7 @@
+namespace ProfilazioneScrivaniaLib.LinkUtili
+{
+	/// <summary>
+	/// Raised after a save has completed.
+	/// </summary>
+	public delegate void OnSalvataggioEseguitoHandler();
+}

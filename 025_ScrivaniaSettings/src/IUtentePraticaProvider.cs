@@ -1,0 +1,13 @@
+namespace ScrivaniaSettings
+{
+    namespace Utenti
+    {
+        /// <summary>
+        /// Lets a component take the current client record without holding it itself.
+        /// </summary>
+        public interface IUtentePraticaProvider
+        {
+            IUtentePratica GetUtente();
+        }
+    }
+}

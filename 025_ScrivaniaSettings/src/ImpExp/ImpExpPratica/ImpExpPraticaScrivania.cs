@@ -1,0 +1,56 @@
+using System.Xml.Serialization;
+using DorroNor.Db;
+using System.Windows.Forms;
+using DorroNor.Engine;
+
+namespace ScrivaniaSettings.ImpExp.ImpExpPratica
+{
+    /// <summary>
+    /// Opzioni di lettura impostate da Scrivania
+    /// </summary>
+    public class ImpExpPraticaScrivania: ImpExpPratica
+    {
+        /// <summary>
+        /// Owns the stored parameter string; this object only reads and writes it.
+        /// </summary>
+        AppUserSettings m_Parent;
+        /// <summary>
+        /// Costruttore dell'istanza
+        /// </summary>
+        /// <param name="parent">Riferimento all'oggetto principale delle impostazioni della scrivania</param>
+        public ImpExpPraticaScrivania(AppUserSettings parent)
+        {
+            m_Parent = parent;
+            // Starts from the stand-alone defaults: DBUnicoImport and DBUnicoExport, both on
+            // (local).
+            ImpExpPraticaStandAlone def = new ImpExpPraticaStandAlone();
+            this.NomeDatabaseImp = def.NomeDatabaseImp;
+            this.NomeDatabaseExp = def.NomeDatabaseExp;
+            this.NomeServerImp = def.NomeServerImp;
+            this.NomeServerExp = def.NomeServerExp;
+        }
+
+        /// <summary>
+        /// Ritorna le impostazioni del database
+        /// </summary>
+        protected override string StrParametri
+        {
+            get
+            {
+                // Read from the parent on every access, so nothing is copied here.
+                return m_Parent.ParametriImpExpPratica;
+            }
+        }
+        /// <summary>
+        /// Imposta le impostazioni del database
+        /// </summary>
+        /// <param name="value">Stringa di parametri</param>
+        public override void SetStrParametri(string value, bool clearCache)
+        {
+            // The parent is written before base runs, so StrParametri already returns the new
+            // value during the base call.
+            m_Parent.ParametriImpExpPratica = value;
+            base.SetStrParametri(value, clearCache);
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using ScrivaniaSerialization.Support.Sqlite;
+using ScrivaniaSerialization.Support.Validation;
+using ScrivaniaSerialization.Converter;
+using Convertire = ScrivaniaSerialization.Converter.ConvertManager;
+using System;
+using System.Xml.Serialization;
+using System.Data.SqlClient;
+using DorroNor.CmpModel;
+using DorroNor.CmpOrm;
+using DorroNor.CmpUtils;
+using DorroNor.CmpSupport;
+using ScrivaniaSerialization.Support.Json;
+
+namespace ScrivaniaSerialization.Dati2014.fnMod730 {
+    /// <summary>
+    /// The Data Transfer Object.
+    /// </summary>
+    public class CmpData_Pratica730AltroOnereDeducibile : BaseCmpData<CmpData_Pratica730AltroOnereDeducibile> {
+#region Property
+#region Campi
+		/// <summary>
+		/// DbIgnore keeps this id out of the stored columns.
+		/// </summary>
+		[DbIgnore] 
+		public System.Int32? IDPratica { get; set; }
+		public System.String IDAnagrafica { get; set; }
+		public System.Int16? Progressivo { get; set; }
+		public System.Int16? TipoOnere { get; set; }
+		/// <summary>
+		/// Same three amount columns as the other charge record, without the extra key; keep both
+		/// shapes in step when changing one.
+		/// </summary>
+		public System.Decimal? ImportoDic { get; set; }
+		public System.Decimal? ImportoCUD { get; set; }
+		public System.Decimal? ImportoAbb { get; set; }
+#endregion
+#endregion
+    }
+}

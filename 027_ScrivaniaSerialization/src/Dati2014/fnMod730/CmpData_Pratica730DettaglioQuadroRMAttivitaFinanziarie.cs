@@ -1,0 +1,42 @@
+using ScrivaniaSerialization.Support.Sqlite;
+using ScrivaniaSerialization.Support.Validation;
+using ScrivaniaSerialization.Converter;
+using Convertire = ScrivaniaSerialization.Converter.ConvertManager;
+using System;
+using System.Xml.Serialization;
+using System.Data.SqlClient;
+using DorroNor.CmpModel;
+using DorroNor.CmpOrm;
+using DorroNor.CmpUtils;
+using DorroNor.CmpSupport;
+using ScrivaniaSerialization.Support.Json;
+
+namespace ScrivaniaSerialization.Dati2014.fnMod730 {
+    /// <summary>
+    /// The Data Transfer Object.
+    /// </summary>
+    public class CmpData_Pratica730DettaglioQuadroRMAttivitaFinanziarie : BaseCmpData<CmpData_Pratica730DettaglioQuadroRMAttivitaFinanziarie> {
+#region Property
+#region Campi
+		/// <summary>
+		/// Not stored as a column.
+		/// </summary>
+		[DbIgnore] 
+		public System.Int32? IDPratica { get; set; }
+		public System.String IDAnagrafica { get; set; }
+		public System.Int16? Progressivo { get; set; }
+		public System.Decimal? ValoreAttivitaFinanziaria { get; set; }
+		/// <summary>
+		/// Ownership share and period in days or months scale the tax; for example value 10000 at
+		/// share 50 over a full period gives half the base, but this class computes nothing.
+		/// </summary>
+		public System.Decimal? QuotaPossesso { get; set; }
+		public System.Int32? Periodo { get; set; }
+		public System.Decimal? ImpostaCalcolata { get; set; }
+		public System.Decimal? CreditoImposta { get; set; }
+		public System.Decimal? ImpostaDovuta { get; set; }
+		public System.Boolean? ContiCorrenti { get; set; }
+#endregion
+#endregion
+    }
+}

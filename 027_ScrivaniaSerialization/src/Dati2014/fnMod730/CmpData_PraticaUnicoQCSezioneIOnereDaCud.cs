@@ -1,0 +1,9 @@
+namespace ScrivaniaSerialization.Dati2014.fnMod730
+{
+	/// <summary>
+	/// Return record that reuses the simplified-return structure without changes.
+	/// </summary>
+	public class CmpData_PraticaUnicoQCSezioneIOnereDaCud : CmpData_Pratica730QCSezioneIOnereDaCud
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using DorroNor.Interfacce.Istanze;
+using DorroNor.CmpLogic;
+using DorroNor.CmpLogic.Enum;
+using DorroNor.CmpModel;
+using DorroNor.CmpModel.ComponentProperty;
+using DorroNor.DataAccess;
+using DorroNor.DataAccess.Attributes;
+using DorroNor.CmpModel.DataAccessObject;
+
+namespace ScrivaniaSerialization.Dati2014.fnMod730
+{
+    /// <summary>
+    /// Deduction bracket for rent paid by workers who moved for work, giving a fixed amount per
+    /// income range.
+    /// </summary>
+    public class CmpData_TblDetrazCanoniLavTrasfPerLav: BaseCmpData<CmpData_TblDetrazCanoniLavTrasfPerLav>
+    {
+        public short? cScaglione { get; set; }
+        public decimal? RedditoDa { get; set; }
+        public decimal? RedditoA { get; set; }
+        public decimal? Detrazione { get; set; }
+    }
+}

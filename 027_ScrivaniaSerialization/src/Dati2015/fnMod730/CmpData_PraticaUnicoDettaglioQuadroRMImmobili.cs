@@ -1,0 +1,9 @@
+namespace ScrivaniaSerialization.Dati2015.fnMod730
+{
+	/// <summary>
+	/// Reuses the base return's layout with no added fields.
+	/// </summary>
+	public class CmpData_PraticaUnicoDettaglioQuadroRMImmobili : ScrivaniaSerialization.Dati2015.fnMod730.CmpData_Pratica730DettaglioQuadroRMImmobili
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using ScrivaniaSerialization.Dati2014.fnMod730;
+
+namespace ScrivaniaSerialization.Dati2015.fnMod730
+{
+    /// <summary>
+    /// Empty subclass; it keeps the 2014 fields and gives them a 2015 type name.
+    /// </summary>
+    public class CmpData_PraticaUnicoRiepilogoQuadroD : CmpData_Pratica730RiepilogoQuadroD
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ScrivaniaSerialization.Dati2014.fnMod730;
+
+namespace ScrivaniaSerialization.Dati2015.fnMod730
+{
+    /// <summary>
+    /// Adds no fields, so edits to the 2014 base class change this record as well.
+    /// </summary>
+    public class CmpData_PraticaUnicoSpeseAcquistoAbitazionidateInLocazione : CmpData_Pratica730SpeseAcquistoAbitazionidateInLocazione
+    {
+    }
+}

@@ -1,0 +1,33 @@
+using DorroNor.CmpModel;
+namespace ScrivaniaSerialization.Dati2016.fnMod730
+{
+    public partial class CmpData_Commercialista : BaseCmpData<CmpData_Commercialista>
+    {
+        /// <summary>
+        /// Every field is nullable or a reference type, so an unset value reads as null. WebUser
+        /// and WebPwd are stored here as plain strings with no handling shown.
+        /// </summary>
+        public string CodiceComprensorio { get; set; }
+        public int? CodiceCommercialista { get; set; }
+        public string CodiceFiscale { get; set; }
+        public string PIva { get; set; }
+        public string RagSocialeCognome { get; set; }
+        public string Nome { get; set; }
+        public string RiferimentoAziendale { get; set; }
+        public string Indirizzo { get; set; }
+        public string NumeroCivico { get; set; }
+        public string LocalitaIrpefResidenza { get; set; }
+        public int? CodiceFrazione { get; set; }
+        public string Cap { get; set; }
+        public string PrefTelefonico { get; set; }
+        public string Telefono { get; set; }
+        public string PrefFax { get; set; }
+        public string Fax { get; set; }
+        public string EMail { get; set; }
+        public string Libero1 { get; set; }
+        public string Libero2 { get; set; }
+        public string Libero3 { get; set; }
+        public string WebUser { get; set; }
+        public string WebPwd { get; set; }
+    }
+}

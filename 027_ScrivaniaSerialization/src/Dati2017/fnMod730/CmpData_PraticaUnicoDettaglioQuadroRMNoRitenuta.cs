@@ -1,0 +1,21 @@
+using System;
+using System.Xml.Serialization;
+using DorroNor.CmpModel;
+
+namespace ScrivaniaSerialization.Dati2017.fnMod730
+{
+    /// <summary>
+    /// Reuses the 730 record unchanged. Only the XML root name differs from the base type.
+    /// </summary>
+    [XmlRootAttribute("PraticaUnicoDettaglioQuadroRMNoRitenuta")]
+    [Serializable]
+    public class CmpData_PraticaUnicoDettaglioQuadroRMNoRitenuta : CmpData_Pratica730DettaglioQuadroRMNoRitenuta
+    {
+        public CmpData_PraticaUnicoDettaglioQuadroRMNoRitenuta()
+            : base()
+        {
+        }
+    }
+
+
+}

@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using DorroNor.DbContext;
+namespace ScrivaniaSerialization.Dati2017.fnMod730
+{
+    /// <summary>
+    /// Empty subclass; only the type differs from its base.
+    /// </summary>
+    public class CmpData_PraticaUnicoTassazioneSeparataErede : CmpData_Pratica730TassazioneSeparataErede
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Xml.Serialization;
+using DorroNor.CmpModel;
+
+namespace ScrivaniaSerialization.Dati2017.fnMod730
+{
+    /// <summary>
+    /// Reuses the 730 record. The lowercase part of the root name is kept as is.
+    /// </summary>
+    [XmlRootAttribute("PraticaUniconegoziazioni")]
+    [Serializable]
+    public class CmpData_PraticaUniconegoziazioni : CmpData_Pratica730negoziazioni
+    {
+        public CmpData_PraticaUniconegoziazioni()
+            : base()
+        {
+        }
+    }
+
+
+}

@@ -1,0 +1,10 @@
+namespace ScrivaniaSerialization.Dati2018.fnMod730
+{
+    /// <summary>
+    /// This class adds no members, so it keeps the shape of its 730 base class. Only the type name
+    /// sets it apart.
+    /// </summary>
+    public class CmpData_PraticaUnicoDetrazioneGalliera : CmpData_Pratica730DetrazioneGalliera
+    {
+    }
+}

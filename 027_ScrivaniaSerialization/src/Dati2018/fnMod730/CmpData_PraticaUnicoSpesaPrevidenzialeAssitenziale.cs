@@ -1,0 +1,10 @@
+namespace ScrivaniaSerialization.Dati2018.fnMod730
+{
+    /// <summary>
+    /// Adds no members, so it serializes exactly the fields of its 730 base.
+    /// </summary>
+    public class CmpData_PraticaUnicoSpesaPrevidenzialeAssitenziale : CmpData_Pratica730SpesaPrevidenzialeAssitenziale
+    {
+        public CmpData_PraticaUnicoSpesaPrevidenzialeAssitenziale() : base() { }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ScrivaniaSerialization.Dati2018.fnMod730
+{
+    /// <summary>
+    /// Adds no members, so it serializes exactly the fields of its base type.
+    /// </summary>
+    public class CmpData_SostitutoIndirizzoSpecialeUnico : CmpData_SostitutoIndirizzoSpeciale
+    {
+        public CmpData_SostitutoIndirizzoSpecialeUnico() : base() { }
+    }
+}

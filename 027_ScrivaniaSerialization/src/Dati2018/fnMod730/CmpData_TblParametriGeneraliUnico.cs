@@ -1,0 +1,10 @@
+namespace ScrivaniaSerialization.Dati2018.fnMod730
+{
+    /// <summary>
+    /// Adds no members, so it serializes exactly the fields of its base type.
+    /// </summary>
+    public class CmpData_TblParametriGeneraliUnico : CmpData_TblParametriGenerali
+    {
+        public CmpData_TblParametriGeneraliUnico() : base() { }
+    }
+}

@@ -1,0 +1,11 @@
+using ScrivaniaSerialization.Dati2020.fnMod730;
+
+namespace ScrivaniaSerialization.Dati2021.fnMod730
+{
+    /// <summary>
+    /// Empty subclass of the Dati2020 record.
+    /// </summary>
+    public class CmpData_PraticaUnicoSpesaIstruzioneObbligo : CmpData_Pratica730SpesaIstruzioneObbligo
+    {
+    }
+}

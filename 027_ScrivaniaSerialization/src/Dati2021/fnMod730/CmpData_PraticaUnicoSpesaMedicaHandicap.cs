@@ -1,0 +1,11 @@
+using ScrivaniaSerialization.Dati2020.fnMod730;
+
+namespace ScrivaniaSerialization.Dati2021.fnMod730
+{
+    /// <summary>
+    /// Reuses the Dati2020 record with no added fields.
+    /// </summary>
+    public class CmpData_PraticaUnicoSpesaMedicaHandicap : CmpData_Pratica730SpesaMedicaHandicap
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ScrivaniaSerialization.Dati2020.fnMod730;
+
+namespace ScrivaniaSerialization.Dati2021.fnMod730
+{
+    /// <summary>
+    /// Reuses the Dati2020 lookup record unchanged.
+    /// </summary>
+    public class CmpData_TblTipoMessaggioBarra3Unico : CmpData_TblTipoMessaggioBarra3
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace ScrivaniaSerialization.DatiPlur.fnSystem
+{
+	// System dependencies
+
+	// Syvitra dependencies
+	using Syvitra.Interfaces;
+	using DorroNor.CmpModel;
+
+	/// <summary>
+	/// Note data for IMU returns; all fields come from CmpData_NotaPratica.
+	/// </summary>
+	public class CmpData_NotaPraticaGenericaIMU : ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_NotaPratica
+	{
+		public CmpData_NotaPraticaGenericaIMU()
+		{
+		}
+	}
+}

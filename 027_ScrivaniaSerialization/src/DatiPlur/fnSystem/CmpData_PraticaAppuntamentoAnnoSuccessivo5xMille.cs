@@ -1,0 +1,18 @@
+namespace ScrivaniaSerialization.DatiPlur.fnSystem
+{
+	// System dependencies
+
+	// Syvitra dependencies
+	using Syvitra.Interfaces;
+	using DorroNor.CmpModel;
+
+	/// <summary>
+	/// Adds no fields; the type name alone marks the 5xMille variant of the appointment.
+	/// </summary>
+	public class CmpData_PraticaAppuntamentoAnnoSuccessivo5xMille : ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_PraticaAppuntamentoAnnoSuccessivo
+	{
+		public CmpData_PraticaAppuntamentoAnnoSuccessivo5xMille()
+		{
+		}
+	}
+}

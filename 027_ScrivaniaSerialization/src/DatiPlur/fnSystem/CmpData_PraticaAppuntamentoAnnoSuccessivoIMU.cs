@@ -1,0 +1,18 @@
+namespace ScrivaniaSerialization.DatiPlur.fnSystem
+{
+	// System dependencies
+
+	// Syvitra dependencies
+	using Syvitra.Interfaces;
+	using DorroNor.CmpModel;
+
+	/// <summary>
+	/// Adds no fields; the type name alone marks the IMU variant of the appointment.
+	/// </summary>
+	public class CmpData_PraticaAppuntamentoAnnoSuccessivoIMU : ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_PraticaAppuntamentoAnnoSuccessivo
+	{
+		public CmpData_PraticaAppuntamentoAnnoSuccessivoIMU()
+		{
+		}
+	}
+}

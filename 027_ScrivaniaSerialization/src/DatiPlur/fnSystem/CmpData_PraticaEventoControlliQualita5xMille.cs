@@ -1,0 +1,18 @@
+namespace ScrivaniaSerialization.DatiPlur.fnSystem
+{
+	// System dependencies
+
+	// Syvitra dependencies
+	using Syvitra.Interfaces;
+	using DorroNor.CmpModel;
+
+	/// <summary>
+	/// Adds no fields; only the type name separates the 5xMille quality-check events.
+	/// </summary>
+	public class CmpData_PraticaEventoControlliQualita5xMille : ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_PraticaEventoControlliQualita
+	{
+		public CmpData_PraticaEventoControlliQualita5xMille()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+namespace ScrivaniaSerialization.DatiPlur.fnSystem
+{
+	// System dependencies
+
+	// Syvitra dependencies
+	using Syvitra.Interfaces;
+	using DorroNor.CmpModel;
+
+	/// <summary>
+	/// Adds no fields; only the type name separates the Dimu quality-check events.
+	/// </summary>
+	public class CmpData_PraticaEventoControlliQualitaDimu : ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_PraticaEventoControlliQualita
+	{
+		public CmpData_PraticaEventoControlliQualitaDimu()
+		{
+		}
+	}
+}

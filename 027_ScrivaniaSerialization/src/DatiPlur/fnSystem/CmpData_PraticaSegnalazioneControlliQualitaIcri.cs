@@ -1,0 +1,18 @@
+namespace ScrivaniaSerialization.DatiPlur.fnSystem
+{
+	// System dependencies
+
+	// Syvitra dependencies
+	using Syvitra.Interfaces;
+	using DorroNor.CmpModel;
+
+	/// <summary>
+	/// Adds no fields; only the type name separates the Icri quality-check reports.
+	/// </summary>
+	public class CmpData_PraticaSegnalazioneControlliQualitaIcri : ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_PraticaSegnalazioneControlliQualita
+	{
+		public CmpData_PraticaSegnalazioneControlliQualitaIcri()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+namespace ScrivaniaSerialization.DatiPlur.fnSystem
+{
+	// System dependencies
+
+	// Syvitra dependencies
+	using Syvitra.Interfaces;
+	using DorroNor.CmpModel;
+
+	/// <summary>
+	/// Status change for DIMU returns; no fields beyond CmpData_PraticaStatoVariazione.
+	/// </summary>
+	public class CmpData_PraticaStatoVariazioneDIMU : ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_PraticaStatoVariazione
+	{
+		public CmpData_PraticaStatoVariazioneDIMU()
+		{
+		}
+	}
+}

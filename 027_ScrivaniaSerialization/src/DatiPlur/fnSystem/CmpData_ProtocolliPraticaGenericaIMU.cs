@@ -1,0 +1,18 @@
+namespace ScrivaniaSerialization.DatiPlur.fnSystem
+{
+	// System dependencies
+
+	// Syvitra dependencies
+	using Syvitra.Interfaces;
+	using DorroNor.CmpModel;
+
+	/// <summary>
+	/// Case protocols for IMU returns; no fields beyond CmpData_ProtocolliPratica.
+	/// </summary>
+	public class CmpData_ProtocolliPraticaGenericaIMU : ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_ProtocolliPratica
+	{
+		public CmpData_ProtocolliPraticaGenericaIMU()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+namespace ScrivaniaSerialization.DatiPlur.fnSystem
+{
+	// System dependencies
+
+	// Syvitra dependencies
+	using Syvitra.Interfaces;
+	using DorroNor.CmpModel;
+
+	/// <summary>
+	/// Customer for F24 cases; every field comes from CmpData_UtentePratica.
+	/// </summary>
+	public class CmpData_UtenteF24 : ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_UtentePratica
+	{
+		public CmpData_UtenteF24()
+		{
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections;
+using DorroNor.CmpModel;
+using DorroNor.Utils;
+using DorroNor.Dao;
+
+using valvivel.sysapp.itfbl;
+
+namespace valvivel.sysapp.bl
+{
+	public class Cmp_StrCmpRestriction : BaseCmp_StrCmpRestriction
+	{
+
+		public Cmp_StrCmpRestriction(CmpState cd, LogicalDataSource ldsrc) : base(cd, ldsrc)	{		}
+
+		public override void OnPostCreate()
+		{
+			CodRestrizione = Guid.NewGuid();
+		}
+
+
+		protected override void OnPreValidate(bool bNewRecord, bool bRecordChanged)
+		{
+		}
+
+
+		protected override bool ValidateData(bool bNewRecord, ArrayList errors)
+		{
+
+			return true;
+		}
+	}
+}

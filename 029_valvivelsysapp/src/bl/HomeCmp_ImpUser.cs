@@ -1,0 +1,10 @@
+using DorroNor.CmpModel;
+using DorroNor.Dao;
+
+using valvivel.sysapp.itfbl;
+namespace valvivel.sysapp.bl
+{
+	public class HomeCmp_ImpUser : BaseHomeCmp_ImpUser
+	{
+	}
+}

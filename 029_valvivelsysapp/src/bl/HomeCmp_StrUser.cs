@@ -1,0 +1,10 @@
+using DorroNor.CmpModel;
+using DorroNor.Dao;
+
+using valvivel.sysapp.itfbl;
+namespace valvivel.sysapp.bl
+{
+	public class HomeCmp_StrUser : BaseHomeCmp_StrUser
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using DorroNor.CmpModel;
+using DorroNor.Utils;
+
+
+using valvivel.sysapp.itfbl;
+
+namespace valvivel.sysapp.daldb
+{
+	public class DalCmp_ProcessSchedule : BaseDalCmp_ProcessSchedule
+	{
+	}
+}

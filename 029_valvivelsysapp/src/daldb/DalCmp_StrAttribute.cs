@@ -1,0 +1,37 @@
+using System;
+using DorroNor.CmpModel;
+using DorroNor.Utils;
+using System.Collections;
+
+
+using valvivel.sysapp.itfbl;
+
+namespace valvivel.sysapp.daldb
+{
+	/// <summary>
+	/// Data Access Layer del componente di tipo Attribute
+	/// </summary>
+	public class DalCmp_StrAttribute : BaseDalCmp_StrAttribute
+	{
+
+		protected override string GetSelectFindQuery_idFM_QUERY_UTENTE(string UserQuery)
+		{
+			return UserQuery;			
+		}
+
+
+		protected override string GetCountFindQuery_idFM_QUERY_UTENTE(string UserQuery)
+		{			
+			return "select count (*) as NUMRECS from (" + UserQuery + ") x";
+		}
+
+		protected override string GetFindOrderByClause_idFM_QUERY_UTENTE()
+		{
+			return string.Empty;
+		}
+
+		protected override void AddWhereClauseUserQuery(ArrayList cls, string kUserQuery)
+		{
+		}
+	}
+}

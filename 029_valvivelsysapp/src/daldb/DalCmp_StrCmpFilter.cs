@@ -1,0 +1,15 @@
+using DorroNor.CmpModel;
+using DorroNor.Utils;
+
+
+using valvivel.sysapp.itfbl;
+
+namespace valvivel.sysapp.daldb
+{
+	public class DalCmp_StrCmpFilter : BaseDalCmp_StrCmpFilter
+	{
+
+	}
+
+
+}

@@ -1,0 +1,13 @@
+using DorroNor.CmpModel;
+using DorroNor.Utils;
+
+
+using valvivel.sysapp.itfbl;
+
+namespace valvivel.sysapp.daldb
+{
+	public class DalCmp_SystemLog : BaseDalCmp_SystemLog
+	{
+	}
+
+}

@@ -1,0 +1,8 @@
+namespace FnUtilsWinForms.PdfServices
+{
+    public interface IHeader
+    {
+        IParagraph Content { get; set; }
+        IImage Logo { get; set; }
+    }
+}
