@@ -141,6 +141,7 @@ namespace RspInstaller
 			if (r.ToLower().IndexOf(prot) == 0)
 			{
 				r = r.Substring(prot.Length, r.Length - prot.Length);
+				if (Path.DirectorySeparatorChar == '/') r = "/" + r;	// su Unix il path parte dalla radice "/"
 			}
 			const string prot2 = "file://";
 			if (r.ToLower().IndexOf(prot2) == 0)

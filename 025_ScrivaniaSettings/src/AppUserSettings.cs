@@ -1448,7 +1448,7 @@ namespace ScrivaniaSettings
                 {
                     String a = d.ExtractRemoteAddress(RemoteSvcAddrSlc);
                     if (a == "") continue; // in locale
-                    if (d.NomeParametro == Database.ParametriDB.TipiConnessione.StrConnSvcSlc.ToString() && (d.RemoteUserName == "" || d.RemotePassword == ""))
+                    if (d.NomeParametro == Database.ParametriDB.TipiConnessione.StrConnSvcValvivel.ToString() && (d.RemoteUserName == "" || d.RemotePassword == ""))
                         continue;
                     if (!lsAddresses.ContainsKey(a))
                     {

@@ -104,5 +104,16 @@ namespace ScrivaniaSettings
 	{
 		ClientServer,
 		WebService,
+		// Other names of the two modes, as the callers name them.
+		LocalSvc = ClientServer,
+		Locale = ClientServer,
+		Tls = ClientServer,
+		Server = ClientServer,
+		Smart = ClientServer,
+		Master = ClientServer,
+		AppServerMode = ClientServer,
+		Off = ClientServer,
+		Remoto = WebService,
+		OfflineFstsWebService = WebService,
 	}
 }

@@ -10,7 +10,7 @@ namespace ScrivaniaSettings
 		// Component IConsensoUtente :
 		// ----------------------------
 
-		public interface IConsensoUtente
+		public partial interface IConsensoUtente
 		{
 			/// <summary>
 			/// Typed as Guid? here, while the query home takes a string for the same filter.

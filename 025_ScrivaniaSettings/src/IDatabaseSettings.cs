@@ -1,5 +1,5 @@
 using System;
-using slc = slc20.fnSys.DorroNor;
+using slc = ScrivaniaSettings;
 
 namespace ScrivaniaSettings
 {

@@ -4,7 +4,7 @@ namespace DorroNor.Engine
     /// Aspect hooks around a method call; which ones run depends on the SlcAspectBehaviours flags
     /// for that method.
     /// </summary>
-    public interface ISlcAspect
+    public interface IValvivelAspect
     {
         /// <summary>
         /// InsteadOf returns the value that replaces the method's result.

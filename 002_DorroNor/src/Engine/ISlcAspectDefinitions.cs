@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace DorroNor.Engine
 {
-    public interface ISlcAspectDefinitions
+    public interface IValvivelAspectDefinitions
     {
         /// <summary>
         /// Returns the aspect flags that apply to the given method.

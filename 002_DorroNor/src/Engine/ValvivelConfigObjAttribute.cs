@@ -6,9 +6,9 @@ namespace DorroNor.Engine
     /// Marks a public, non-abstract class to be picked up when assemblies are scanned.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class)]
-    public class ValvivelConfigObjAttribute: Attribute
+    public class SlcConfigObjAttribute: Attribute
     {
-        public ValvivelConfigObjAttribute()
+        public SlcConfigObjAttribute()
         {
         }
     }

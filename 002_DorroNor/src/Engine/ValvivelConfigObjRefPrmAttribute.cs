@@ -7,13 +7,13 @@ namespace DorroNor.Engine
     /// with the property name.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property |AttributeTargets.Field)]
-    public class ValvivelConfigObjRefPrmAttribute:Attribute
+    public class SlcConfigObjRefPrmAttribute:Attribute
     {
         private readonly string m_value;
 
-        public ValvivelConfigObjRefPrmAttribute(string value)
+        public SlcConfigObjRefPrmAttribute(string fieldName)
         {
-            m_value = value;
+            m_value = fieldName;
         }
 
         public string Value

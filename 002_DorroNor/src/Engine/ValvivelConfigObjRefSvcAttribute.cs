@@ -6,17 +6,17 @@ namespace DorroNor.Engine
     /// Without a value, or with an empty one, the property name is used as the service name.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property |AttributeTargets.Field)]
-    public class ValvivelConfigObjRefSvcAttribute:Attribute
+    public class SlcConfigObjRefSvcAttribute:Attribute
     {
         private readonly string m_value;
 
-        public ValvivelConfigObjRefSvcAttribute()
+        public SlcConfigObjRefSvcAttribute()
         {
         }
 
-        public ValvivelConfigObjRefSvcAttribute(string value)
+        public SlcConfigObjRefSvcAttribute(string name)
         {
-            m_value = value;
+            m_value = name;
         }
 
         public string Value

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Data.SqlClient;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -91,6 +92,29 @@ namespace DorroNor.Profiling {
 				ExcpLogger.LogException( ex );
                 throw RemapException( ex );
 			}
+		}
+
+		/// <summary>
+		///  The organisation OrgId among those the user may sign on to; null when it is not one of
+		///  them or appears more than once.
+		/// </summary>
+		public IOrgStruct GetSignonPossibilityByGuid( Guid UserUniqueId, Guid OrgId ) {
+			IOrgStruct[] res = GetSignonPossibilitiesByGuid( UserUniqueId ).Where( o => o.OrgId==OrgId ).ToArray();
+			return res.Length==1 ? res[0] : null;
+		}
+
+		/// <summary>
+		///  The remote session service has no sign-on by OTP token.
+		/// </summary>
+		public IUserContext SignonBySecureOtpToken( string secureToken ) {
+			throw new UserSessionSignOnModeNotAllowedException();
+		}
+
+		/// <summary>
+		///  The remote session service does not list workstations.
+		/// </summary>
+		public DatiPostazione[] LoadPostazioni( Guid orgId, string postId ) {
+			throw new NotSupportedException( "Elenco postazioni non disponibile tramite il servizio remoto di sessione" );
 		}
 
         public IUserContext Signon( string UserId, string UserPwd ) {

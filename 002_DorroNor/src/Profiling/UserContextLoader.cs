@@ -121,6 +121,14 @@ namespace DorroNor.Profiling
             throw new UserSessionSignOnModeNotAllowedException();
         }
 
+        /// <summary>
+        /// Sign-on by OTP token is not allowed here, as with the context id.
+        /// </summary>
+        public IUserContext SignonBySecureOtpToken(string secureToken)
+        {
+            throw new UserSessionSignOnModeNotAllowedException();
+        }
+
         public IUserContext Signon(string userId, string userPwd)
         {
             return Signon(userId, userPwd, Guid.Empty, null);

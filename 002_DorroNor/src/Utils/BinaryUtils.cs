@@ -367,12 +367,6 @@ namespace DorroNor.Utils
                                 }
                                 else
                                     break;
-
-                                // A short read ends the loop early, so an entry is copied only up
-                                // to the first read that returns fewer than 2048 bytes, even when
-                                // more data remains in the stream.
-                                if (size < data.Length)
-                                    break;
                             }
 
                             string dirDest = Path.GetDirectoryName(destFile);

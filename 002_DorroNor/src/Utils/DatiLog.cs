@@ -265,6 +265,11 @@ namespace DorroNor.Utils
             get { return m_NodoSlc; }
             set { m_NodoSlc = value; }
         }
+
+        string IDatiLog.UserValvivel { get => UserSlc; set => UserSlc = value; }
+
+        string IDatiLog.NodoValvivel { get => NodoSlc; set => NodoSlc = value; }
+
         [PropertySerializzabile(16)]
         public byte[] DatiBlob
         {

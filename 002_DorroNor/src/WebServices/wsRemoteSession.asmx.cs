@@ -7,6 +7,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 using DorroNor.Engine;
 using DorroNor.Profiling;
+using DorroNor.refRemoteSession2;
 using System.Security.Cryptography;
 using System.Security;
 

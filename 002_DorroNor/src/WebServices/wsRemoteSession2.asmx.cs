@@ -8,6 +8,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 using DorroNor.Engine;
 using DorroNor.Profiling;
+using DorroNor.refRemoteSession2;
 
 using System.Security.Cryptography;
 using System.Security;
@@ -39,6 +40,10 @@ namespace DorroNor.WebServices {
                 ret[i].OrgEnabled = osArray[i].OrgEnabled;
                 ret[i].UsrSignonEnabled = osArray[i].UsrSignonEnabled;
                 ret[i].LivelloUtente = osArray[i].LivelloUtente;
+                ret[i].VoipIP = osArray[i].VoipIP;
+                ret[i].VoipPrefissoCentralino = osArray[i].VoipPrefissoCentralino;
+                ret[i].VoipNumeroInterno = osArray[i].VoipNumeroInterno;
+                ret[i].ForzaHostRSP = osArray[i].ForzaHostRSP;
             }
             return ret;
         }

@@ -5,7 +5,7 @@ namespace Bitmaps
     /// <summary>
     /// All three parts start as null until a reader sets them.
     /// </summary>
-    private GifHeader2 header;
+    private BmpHeader header;
     private PaletteEntry[] colorTable;
     /// <summary>
     /// Image bytes, kept apart from the header and the color table.
@@ -14,12 +14,12 @@ namespace Bitmaps
 
     internal GifImage()
     {
-      this.header = (GifHeader2) null;
+      this.header = (BmpHeader) null;
       this.colorTable = (PaletteEntry[]) null;
       this.data = (byte[]) null;
     }
 
-    internal GifHeader2 Header
+    internal BmpHeader Header
     {
       get
       {

@@ -1,4 +1,5 @@
 using System;
+using g = App.Layout.Flags;
 using Bitmaps;
 using Scanning;
 using Streams;

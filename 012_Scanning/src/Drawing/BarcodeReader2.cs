@@ -1,3 +1,4 @@
+using ReaderSettings = Drawing.ScanSettings;
 using System;
 using System.Collections.Generic;
 namespace Drawing

@@ -12,7 +12,7 @@ namespace Scanning
             Rectangle stopBounds = stop.GetBounds();
             Rectangle overlap = startBounds.Intersection( stopBounds );
             // For an overlap of x 10, width 4, y 20, height 6 the midpoint is (12, 23).
-            this.midpoint = new Point2D( overlap.X + overlap.Width / 2.0, overlap.Y + overlap.Height / 2.0 );
+            this.midpoint = new Position( overlap.X + overlap.Width / 2.0, overlap.Y + overlap.Height / 2.0 );
             this.visited = false;
             this.start = start;
             this.stop = stop;
@@ -28,7 +28,7 @@ namespace Scanning
             return this.visited;
         }
 
-        internal Point2D GetMidpoint()
+        internal Position GetMidpoint()
         {
             return this.midpoint;
         }
@@ -162,7 +162,7 @@ namespace Scanning
 
         private TextLine start;
         private TextLine stop;
-        private Point2D midpoint;
+        private Position midpoint;
         private bool visited;
     }
 }

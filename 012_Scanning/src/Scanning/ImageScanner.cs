@@ -70,7 +70,7 @@ namespace Scanning
             if (options.EnableCode39)
             {
                 if (options.UseGradientScanner)
-                    barcodeMap.Add(new GradientScanner(options.StrictMode, false));
+                    barcodeMap.Add(new Code39Reader2(options.StrictMode, false));
                 else
                     barcodeMap.Add(new Code39Reader(options.StrictMode, false));
             }
@@ -78,7 +78,7 @@ namespace Scanning
             if (options.EnableCode39Full)
             {
                 if (options.UseGradientScanner)
-                    barcodeMap.Add(new GradientScanner(options.StrictMode, true));
+                    barcodeMap.Add(new Code39Reader2(options.StrictMode, true));
                 else
                     barcodeMap.Add(new Code39Reader(options.StrictMode, true));
             }
@@ -128,7 +128,7 @@ namespace Scanning
 
             if (options.EnableSymbolReader)
             {
-                barcodeMap.Add(new SymbolReader(this));
+                barcodeMap.Add(new Interleaved2of5Reader(this));
             }
             if (options.EnableLinearDecoder)
             {

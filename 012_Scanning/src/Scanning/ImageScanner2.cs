@@ -104,7 +104,7 @@ namespace Scanning
 		/// matching horizontal and vertical candidates and adds every decoded
 		/// symbol that does not overlap an earlier one to the results.
 		/// </summary>
-        internal void Locate(ImageScanner scanner, int threshold, System.Collections.ArrayList results, Transformer state)
+        internal void Locate(ImageScanner scanner, int threshold, System.Collections.ArrayList results, PassState state)
         {
 			// The runs buffer holds at least 100 entries, or width + height when that is larger.
 			int[] runs = new int[width + height <= 100 ? 100 : width + height];

@@ -26,7 +26,7 @@ namespace Scanning {
             // Version 1 builds no trackers, so LocateModule sends it to ProjectFromFinders
             // instead.
             if (ver != 1) {
-                int size = RingWalker.wl(ver);
+                int size = QrSymbolGrid.GetAlignmentCount(ver);
                 this.trackers = new PointTracker[size][];
                 for (num3 = 0; num3 < size; num3++) {
                     this.trackers[num3] = new PointTracker[size];
@@ -35,14 +35,14 @@ namespace Scanning {
                     for (int j = 0; j < size; j++) {
                         // Trackers are indexed [row][column], but wm takes (version, column, row),
                         // so the two indices swap here.
-                        this.trackers[num3][j] = new PointTracker(RingWalker.wm(ver, j, num3));
+                        this.trackers[num3][j] = new PointTracker(QrSymbolGrid.GetAlignmentCenter(ver, j, num3));
                     }
                 }
                 // The three corner trackers are built again before the finder midpoints become
                 // their anchors.
-                this.trackers[0][0] = new PointTracker(RingWalker.wm(ver, 0, 0));
-                this.trackers[0][size - 1] = new PointTracker(RingWalker.wm(ver, size - 1, 0));
-                this.trackers[size - 1][0] = new PointTracker(RingWalker.wm(ver, 0, size - 1));
+                this.trackers[0][0] = new PointTracker(QrSymbolGrid.GetAlignmentCenter(ver, 0, 0));
+                this.trackers[0][size - 1] = new PointTracker(QrSymbolGrid.GetAlignmentCenter(ver, size - 1, 0));
+                this.trackers[size - 1][0] = new PointTracker(QrSymbolGrid.GetAlignmentCenter(ver, 0, size - 1));
                 this.trackers[0][0].SetAnchor(f1.GetMidpoint());
                 this.trackers[0][size - 1].SetAnchor(f2.GetMidpoint());
                 this.trackers[size - 1][0].SetAnchor(f3.GetMidpoint());
@@ -259,7 +259,7 @@ namespace Scanning {
             int yInt = 0;
             // Below version 7 no search is done and the cell stays [0][0] to [1][1].
             if (this.version >= 7) {
-                int[] ints = RingWalker.wm(this.version);
+                int[] ints = QrSymbolGrid.GetAlignmentPositions(this.version);
                 // The search starts at the second-to-last boundary, so xInt+1 and yInt+1 always
                 // stay inside the tracker grid.
                 for (int j = ints.Length - 2; j >= 0; j--) {

@@ -165,22 +165,22 @@ namespace Scanning
         /// return the finder centres, 4 modules in from the edge. Version 2 (size 25) gives (21, 3)
         /// and (3, 21).
         /// </summary>
-        internal static Point GetAlignmentCenter(int ver, int xIndex, int yIndex)
+        internal static GridPoint GetAlignmentCenter(int ver, int xIndex, int yIndex)
         {
             if ((xIndex == 0) && (yIndex == 0))
             {
-                return new Point(3, 3);
+                return new GridPoint(3, 3);
             }
             int[] positions = alignmentPositions[ver];
             if ((yIndex == 0) && (xIndex == (positions.Length - 1)))
             {
-                return new Point(((ver * 4) + 13), 3);
+                return new GridPoint(((ver * 4) + 13), 3);
             }
             if ((xIndex == 0) && (yIndex == (positions.Length - 1)))
             {
-                return new Point(3, ((ver * 4) + 13));
+                return new GridPoint(3, ((ver * 4) + 13));
             }
-            return new Point(positions[xIndex], positions[yIndex]);
+            return new GridPoint(positions[xIndex], positions[yIndex]);
         }
 
         /// <summary>
@@ -204,11 +204,11 @@ namespace Scanning
         /// bottom-right corner, and null comes back once the walk runs past column 0. ban is the
         /// first index into modules, bam the second.
         /// </summary>
-        internal Point NextModulePosition(Point position)
+        internal GridPoint NextModulePosition(GridPoint position)
         {
             if (position == null)
             {
-                return new Point(this.size - 1, this.size - 1);
+                return new GridPoint(this.size - 1, this.size - 1);
             }
             int column = position.bam;
             // Shifting columns right of 6 by one skips the timing column when pairing. At size 21,

@@ -33,6 +33,14 @@ namespace Scanning
         #region Constructor/Factory/Decode methods     
 
         /// <summary>
+        /// A new zero-sized rectangle at 0, 0.
+        /// </summary>
+        internal static Rectangle Empty
+        {
+            get { return new Rectangle(); }
+        }
+
+        /// <summary>
         /// Default constructor    
         /// <example><code>Rectangle obj = new Rectangle();</code></example> 
         /// </summary>

@@ -784,11 +784,11 @@ namespace Scanning
 				Orientation[] formatInformation = getIntersections(barcodeSize);
 				if (formatInformation != null) {
 					PatternLocator barcodeSizeObject = new PatternLocator(barcodeSize, mgr, bwThrd, f1, f2, f3);
-					RingWalker topLeftTransition = new RingWalker(barcodeSize);
+					QrSymbolGrid topLeftTransition = new QrSymbolGrid(barcodeSize);
 					// One or two mask candidates are passed on, one for each distinct reading of
 					// the format information; -1 marks that there is no second one.
-					int field0 = formatInformation[0].age;
-					int field1 = formatInformation.Length > 1 ? formatInformation[1].age : -1;
+					int field0 = formatInformation[0].Row;
+					int field1 = formatInformation.Length > 1 ? formatInformation[1].Row : -1;
 					int[][] result1 = getDecodedOutputPart1(
 						barcodeSize, barcodeSizeObject, topLeftTransition, field0,
 						field1, null
@@ -971,7 +971,7 @@ namespace Scanning
 		/// <summary>
 		/// Returns the raw codewords read with one or two data masks
 		/// </summary>
-		private int[][] getDecodedOutputPart1(int numberOfDataRows, PatternLocator barcodeSizeObject, RingWalker topLeftTransition, int argOne, int argTwo, GridPoint argThree) {
+		private int[][] getDecodedOutputPart1(int numberOfDataRows, PatternLocator barcodeSizeObject, QrSymbolGrid topLeftTransition, int argOne, int argTwo, GridPoint argThree) {
 			// With a second mask the same module samples are unmasked twice, so both candidates
 			// cost one pass over the image.
 			int numberOfCodewords = argTwo != -1 ? 2 : 1;
@@ -985,7 +985,7 @@ namespace Scanning
 			// the placement walk.
 			for (int mask = 0; mask < codewords[0].Length; mask++) {
 				for (int number1 = 128; number1 != 0; number1 >>= 1) {
-					topLeft = topLeftTransition.wm(topLeft);
+					topLeft = topLeftTransition.NextModulePosition(topLeft);
 					// The walk yields null once every module has been placed; codewords past that
 					// point keep their zero value.
 					if (topLeft == null) {

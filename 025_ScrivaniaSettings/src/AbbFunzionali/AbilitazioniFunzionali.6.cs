@@ -14,8 +14,7 @@ namespace ScrivaniaSettings.AbbFunzionali
 	/// GetValore/SetValore helpers. A key must belong to exactly one property. Two properties
 	/// sharing a key would overwrite each other's value.
 	/// </summary>
-	[ModalitaAvanzata()]
-	public abstract class AbilitazioniFunzionali : BaseParametri
+	public abstract partial class AbilitazioniFunzionali : BaseParametri
 	{
 		#region Proprietà PS_SOC
 

@@ -7,7 +7,6 @@ using SettingsCore;
 
 namespace ScrivaniaSettings.AbbFunzionali
 {
-    [ModalitaAvanzata]
     public abstract partial class AbilitazioniFunzionali : BaseParametri
     {
 

@@ -1,5 +1,5 @@
-using slc = slc20.fnSys.DorroNor;
-using SlcPers = slc20.fnSys.DorroNor.Profiling;
+using slc = DorroNor;
+using SlcPers = DorroNor.Profiling;
 using DorroNor.Attr;
 
 namespace ScrivaniaSettings.AbbFunzionali

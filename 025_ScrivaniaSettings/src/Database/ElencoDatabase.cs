@@ -71,7 +71,7 @@ namespace ScrivaniaSettings.Database
             // The year is appended to the database name, so for example year 2023 gives
             // DUN_PRATICHE_2023. These entries have to be rebuilt if the application year changes.
             Add(ParametriDB.TipiConnessione.StrConnSvc730, "", "DUN_PRATICHE_" + anno, string.Empty, string.Empty, SmartClientMode.WebService);
-            Add(ParametriDB.TipiConnessione.StrConnSvcSlc, "", "FNetSystem", string.Empty, string.Empty, SmartClientMode.WebService);
+            Add(ParametriDB.TipiConnessione.StrConnSvcValvivel, "", "FNetSystem", string.Empty, string.Empty, SmartClientMode.WebService);
             Add(ParametriDB.TipiConnessione.StrConnSvcDetrazioni, "", "DUN_PRATICHE_" + anno, string.Empty, string.Empty, SmartClientMode.WebService);
             Add(ParametriDB.TipiConnessione.StrConnSvcDocStorage, "", "DUN_STORAGE", string.Empty, string.Empty, SmartClientMode.WebService);
             Add(ParametriDB.TipiConnessione.StrConnSvcDocumentale, "", "DUN_SERVICE", string.Empty, string.Empty, SmartClientMode.WebService);
@@ -177,7 +177,7 @@ namespace ScrivaniaSettings.Database
         public BaseParametriDB StrConnSvcPratichePluriennali { get { return this[ParametriDB.TipiConnessione.StrConnSvcPratichePluriennali]; } }
         
 
-        public BaseParametriDB StrConnSvcSlc { get { return this[ParametriDB.TipiConnessione.StrConnSvcSlc]; } }
+        public BaseParametriDB StrConnSvcSlc { get { return this[ParametriDB.TipiConnessione.StrConnSvcValvivel]; } }
 
         public BaseParametriDB StrConnSvcStorico { get { return this[ParametriDB.TipiConnessione.StrConnSvcStorico]; } }
         

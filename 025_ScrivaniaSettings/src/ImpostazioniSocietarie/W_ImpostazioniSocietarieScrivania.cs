@@ -1,4 +1,5 @@
 using DorroNor.Profiling;
+using Diagnosi = ScrivaniaSettings.ImpostazioniSocietarie;
 
 namespace ScrivaniaSettings.ImpostazioniSocietarie
 {

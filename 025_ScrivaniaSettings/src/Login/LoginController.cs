@@ -18,30 +18,6 @@ using DorroNor.Services;
 
 namespace ScrivaniaSettings.Login
 {
-	#region ILOGIN_VIEW
-
-	public interface ILoginView
-	{
-		void OnNotifyUtenteDisabilitato(string msg);
-		void OnNotifyPostazioneDisabilitata(string msg);
-		void OnNotifyUserSessionUserNotFound(string msg);
-		void OnNotifyUserSessionBadUserId(string msg);
-		void OnNotifyUserSessionBadPasswordId(string msg);
-		void OnNotifyUserSessionBadPostId(string msg);
-		void OnNotifyUserSessionSqlError(string msg);
-		void OnNotifySqlLoginFailed(string msg);
-		void OnNotifyGenericError(string msg);
-		string OnLoginRequest(bool lastLoginWasWrong);
-		bool OnNotifyUserSessionError(string msg);
-		bool OnNotifyIndirizzoNonRaggiungibile(string msg);
-		bool OnNotifyServerOfflineNonDisponibile(string msg);
-		bool OnNotifyUserNameOrPasswordErrati(string msg);
-		bool ShowTrustedConnection(string msg);
-
-		void OnNotifyOggettiObsoleti(string msg);
-	}
-	#endregion
-
 	#region LOGIN_CONTROLLER
 
 	public class LoginController

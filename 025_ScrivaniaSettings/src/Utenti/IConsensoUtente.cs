@@ -2,7 +2,7 @@ using System;
 
 namespace ScrivaniaSettings.Utenti
 {
-	public interface IConsensoUtente
+	public partial interface IConsensoUtente
 	{
 		/// <summary>
 		/// Nullable flags and dates let the stored value stay unset, which differs from false.

@@ -7,6 +7,7 @@ using Galrorel.Util.Http.Core;
 using Galrorel.Util.Http.Attributes;
 using Galrorel.Util.Http.BusinessObjects;
 using SIN.Client.Model;
+using EVRITEC.Client.Model;
 
 namespace SIN.Client.Api
 {

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
+using EVRITEC.Client.Model;
 
 namespace SIN.Client.Model
 {

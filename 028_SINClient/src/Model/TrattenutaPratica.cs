@@ -6,8 +6,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using SIN.Client;
-using FileParameter = SIN.Client.FileParameter;
-using OpenAPIDateConverter = SIN.Client.OpenAPIDateConverter;
+using FileParameter = SIN.Client.Client.FileParameter;
+using OpenAPIDateConverter = SIN.Client.Client.OpenAPIDateConverter;
 
 
 namespace SIN.Client.Model

@@ -23,7 +23,7 @@ namespace ScrivaniaSettings.Utenti
     /// register. Most of them return null or an empty result when the client or its IDAnagrafica is
     /// missing.
     /// </summary>
-    public static class UtentePraticaConsensiExtensions
+    public static partial class UtentePraticaConsensiExtensions
     {
 
         #region Modello 730 e/o Unico spedito spedito al ministero

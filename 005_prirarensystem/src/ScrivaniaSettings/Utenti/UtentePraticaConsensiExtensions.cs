@@ -10,7 +10,7 @@ namespace ScrivaniaSettings.Utenti
     /// <summary>
     /// Classe extender di iutentepratica per la raccolta dei consensi
     /// </summary>
-    public static class UtentePraticaConsensiExtensions
+    public static partial class UtentePraticaConsensiExtensions
     {
         /// <summary>
         /// Genera il file PDF della delega Prelievo precompilato

@@ -34,8 +34,8 @@ namespace App.Layout
 		internal short[] ShortTable4;
 		internal int[] IntTable;
 		internal StreamState Header;
-		internal CodecOptions Options;
-		internal SlidingWindow Window;
+		internal Buffering.DeflateConfig Options;
+		internal SlidingWindow.RingBuffer Window;
 		internal int Level;
 		internal int Mode;
 		internal int Flags;

@@ -23,9 +23,9 @@ namespace App.Layout
         
         internal DecodeTables secondaryTable;
         
-        internal ScanBlock[] primaryBlocks;
+        internal Block[] primaryBlocks;
         
-        internal ScanBlock[] secondaryBlocks;
+        internal Block[] secondaryBlocks;
         
         internal int startOffset;
         

@@ -14,5 +14,19 @@ namespace App.Layout
 		internal Flags()
 		{
 		}
+
+		/// <summary>Mode under the name the LZW writer uses: the current code width in bits.</summary>
+		internal byte bas
+		{
+			get { return Mode; }
+			set { Mode = value; }
+		}
+
+		/// <summary>Weight under the name the LZW writer uses: the bit position in its buffer.</summary>
+		internal short bat
+		{
+			get { return Weight; }
+			set { Weight = value; }
+		}
 	}
 }

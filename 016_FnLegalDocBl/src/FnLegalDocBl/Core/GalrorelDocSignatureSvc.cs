@@ -4,7 +4,7 @@ using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using FnLegalDocBl.Models;
-using FnLegalDocBl.Models.Defs;
+using static FnLegalDocBl.Models.Defs;
 
 namespace FnLegalDocBl.Core
 {

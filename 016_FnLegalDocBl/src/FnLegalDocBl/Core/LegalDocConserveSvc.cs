@@ -1,5 +1,5 @@
 using System;
-using FnLegalDocBl.Models.Defs;
+using static FnLegalDocBl.Models.Defs;
 using MSSOAPLib30;
 
 namespace FnLegalDocBl.Core

@@ -1,5 +1,5 @@
 using System.Text;
-using FnLegalDocBl.Models.Defs;
+using static FnLegalDocBl.Models.Defs;
 
 namespace FnLegalDocBl.Core
 {

@@ -1,3 +1,4 @@
+using TelveTec.Models;
 namespace FnLegalDocBl.Models
 {
     /// <summary>

@@ -1,8 +1,9 @@
+using TelveTec.Models;
 using System;
 using System.IO;
 using System.Text;
 using System.Xml.Linq;
-using FnLegalDocBl.Models.Defs;
+using static FnLegalDocBl.Models.Defs;
 using DorroNor.Utils;
 
 namespace FnLegalDocBl.Models

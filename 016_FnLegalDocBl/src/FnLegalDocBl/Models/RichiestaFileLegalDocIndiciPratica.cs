@@ -1,3 +1,4 @@
+using TelveTec.Models;
 using System;
 
 using DorroNor.Utils;

@@ -1,3 +1,4 @@
+using TelveTec.Models;
 using SIN.Client.Model;
 using DorroNor.Utils;
 using System.Linq;

@@ -1,4 +1,4 @@
-using FnLegalDocBl.Services;
+using TelveTec.Models;
 using System.Linq;
 using System.Xml;
 

@@ -1,3 +1,5 @@
+using FnLegalDocBl.Models;
+
 namespace TelveTec.Models
 {
     /// <summary>

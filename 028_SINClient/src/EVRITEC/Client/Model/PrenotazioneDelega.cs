@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
+using SIN.Client.Model;
 using SwaggerDateConverter = Galrorel.Util.Converters.SwaggerDateConverter;
 using SwaggerDateTimeConverter = Galrorel.Util.Converters.SwaggerDateTimeConverter;
 

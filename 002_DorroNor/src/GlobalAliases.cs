@@ -1,0 +1,24 @@
+// Other names under which the parts call the types of DorroNor.Engine and DorroNor.CmpModel.
+global using SlcConfigObjRefSvcAttribute = DorroNor.Engine.SlcConfigObjRefSvcAttribute;
+global using SlcConfigObjRefPrmAttribute = DorroNor.Engine.SlcConfigObjRefPrmAttribute;
+global using SlcConfigObjAttribute = DorroNor.Engine.SlcConfigObjAttribute;
+global using ValvivelConfigObjRefSvcAttribute = DorroNor.Engine.SlcConfigObjRefSvcAttribute;
+global using ValvivelConfigObjRefPrmAttribute = DorroNor.Engine.SlcConfigObjRefPrmAttribute;
+global using ValvivelConfigObjAttribute = DorroNor.Engine.SlcConfigObjAttribute;
+global using SlcConfigObjRefRtObjAttribute = DorroNor.Engine.ValvivelConfigObjRefRtObjAttribute;
+global using SlcConfigObjInfo = DorroNor.Engine.ValvivelConfigObjInfo;
+global using SlcConfigs = DorroNor.Engine.ValvivelConfigs;
+global using SlcConfigLoader = DorroNor.Engine.ValvivelConfigLoader;
+global using SlcConfigReflectionLoader = DorroNor.Engine.ValvivelConfigReflectionLoader;
+global using SlcConfigParametersResolver = DorroNor.Engine.ValvivelConfigParametersResolver;
+global using SlcConfigEngineDefs = DorroNor.Engine.ValvivelConfigEngineDefs;
+global using SlcConfigEngineLogger = DorroNor.Engine.ValvivelConfigEngineLogger;
+global using SlcConfigEngineConfigLogger = DorroNor.Engine.ValvivelConfigEngineConfigLogger;
+global using SlcConfigEngineEventArgs = DorroNor.Engine.ValvivelConfigEngineEventArgs;
+global using ValvivelConfigEngineEventHandler = DorroNor.Engine.SlcConfigEngineEventHandler;
+global using SlcSecureEngine = DorroNor.Engine.ValvivelSecureEngine;
+global using ValvivelEngineBase = DorroNor.Engine.SlcEngineBase;
+global using ValvivelNomeValoreCollection = DorroNor.Engine.SlcNomeValoreCollection;
+global using SlcAspectMethodCtx = DorroNor.Engine.ValvivelAspectMethodCtx;
+global using ValvivelAspectBehaviours = DorroNor.Engine.SlcAspectBehaviours;
+global using SlcSvcComponentLocal = DorroNor.CmpModel.ValvivelSvcComponentLocal;

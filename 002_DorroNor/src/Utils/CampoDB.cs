@@ -1,0 +1,28 @@
+using System;
+
+namespace DorroNor.Utils
+{
+    /// <summary>
+    /// Indica che la property di un BaseDBRecord è una colonna della tabella.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class CampoDB : Attribute
+    {
+    }
+
+    /// <summary>
+    /// Indica che la colonna fa parte della chiave primaria del record.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class CampoChiave : Attribute
+    {
+    }
+
+    /// <summary>
+    /// Indica una colonna valorizzata dal database (es. identity), esclusa dagli inserimenti.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class CampoAutomatico : Attribute
+    {
+    }
+}

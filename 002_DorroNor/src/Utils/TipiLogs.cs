@@ -1,0 +1,69 @@
+namespace DorroNor.Utils
+{
+    /// <summary>
+    /// Type of a log entry; the name is what the log stores and what ElencoLogsForm parses back.
+    /// </summary>
+    public enum TipiLogs
+    {
+        Unknown,
+        Info,
+        Debug,
+        Warning,
+        Errore,
+        Eccezione,
+        EccezioneNonGestita,
+        InnerException,
+        Crash,
+        Exit,
+        Login,
+        Memory,
+        Performance,
+        Operazione,
+        DurataOperazione,
+        DurataAperturaSC,
+        QueryLenta,
+        PROFILAZIONE,
+        RemoteSvcProvider,
+        AnalisiProblemi,
+        AggiornamentoSoftware,
+        AggiornamentoVersione,
+        AperturaPratica,
+        CreazionePratica,
+        Salvataggio,
+        PraticaSerializzata,
+        VerificaPratica,
+        SverificaPratica,
+        SbloccoPratica,
+        SbloccoPraticaFallito,
+        ArchiviazionePratica,
+        ArchiviazioneDocumentale,
+        ErroreCancellazioneFilePdfInUso,
+        ErroreNellaCancellazioneDelFile,
+        ValidazioneMaxLen,
+        ValidazioneNotNull,
+        WarningValidatore,
+        Syvitra,
+        ALBERO_TERMINA,
+        E_AvvioApplicazione,
+        E_ChiusuraApplicazione,
+        E_CrashProgramma,
+        E_DurataApplicazione,
+        E_EccezioneSistema
+    }
+
+    /// <summary>
+    /// Type of a line of an import/export log.
+    /// </summary>
+    public enum TipiLogsImpExp
+    {
+        Log,
+        Corretta,
+        Errata,
+        Errore,
+        Warning,
+        WarningSostituto,
+        SostitutoImportato,
+        Riepilogo,
+        RiepilogoFinale
+    }
+}

@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+
+namespace DorroNor.Utils
+{
+    /// <summary>
+    /// Livello di gravità dell'esito di un controllo.
+    /// </summary>
+    public enum LivelloEsito : short
+    {
+        Errore = 1,
+        Bloccante = 2
+    }
+
+    /// <summary>
+    /// Errore prodotto da un controllo di validazione: chi lo ha prodotto (pratica, percorso logico,
+    /// controllo, esito), come va trattato (bloccante, forzabile, dove mostrarlo, se persisterlo),
+    /// il messaggio e le property in errore.
+    /// </summary>
+    [Serializable]
+    public class ValidationError
+    {
+        private readonly List<string> m_propertiesInErrore = new List<string>();
+
+        /// <summary>
+        /// Errore bloccante e non forzabile.
+        /// </summary>
+        public ValidationError(string messaggio)
+            : this(messaggio, true)
+        {
+        }
+
+        /// <summary>
+        /// Un errore bloccante non è forzabile, uno non bloccante lo è.
+        /// </summary>
+        public ValidationError(string messaggio, bool lBloccante)
+            : this(messaggio, lBloccante, !lBloccante)
+        {
+        }
+
+        public ValidationError(string messaggio, bool lBloccante, bool lForzabile)
+        {
+            this.Messaggio = messaggio;
+            this.lBloccante = lBloccante;
+            this.lForzabile = lForzabile;
+            this.lSuMessageBox = true;
+            this.lSuListaRiepilogo = true;
+            this.LivelloUtente = 1;
+            this.LivelloEsito = LivelloEsito.Errore;
+            this.RifErrore = string.Empty;
+            this.DatiPersistenza = string.Empty;
+        }
+
+        public ValidationError(string rifPrt, string percorsoLogico, string cControllo, string cEsito, string cEsitoExt,
+            byte cErroreMinisteriale, string chiaviDato, bool lBloccante, bool lForzabile, bool lSuMessageBox,
+            bool lSuListaRiepilogo, bool lAlVolo, bool lPersistente, string messaggio, string rifErrore,
+            string datiPersistenza, short livelloUtente, LivelloEsito livelloEsito)
+        {
+            this.RifPrt = rifPrt;
+            this.PercorsoLogico = percorsoLogico;
+            this.cControllo = cControllo;
+            this.cEsito = cEsito;
+            this.cEsitoExt = cEsitoExt;
+            this.cErroreMinisteriale = cErroreMinisteriale;
+            this.ChiaviDato = chiaviDato;
+            this.lBloccante = lBloccante;
+            this.lForzabile = lForzabile;
+            this.lSuMessageBox = lSuMessageBox;
+            this.lSuListaRiepilogo = lSuListaRiepilogo;
+            this.lAlVolo = lAlVolo;
+            this.lPersistente = lPersistente;
+            this.Messaggio = messaggio;
+            this.RifErrore = rifErrore;
+            this.DatiPersistenza = datiPersistenza;
+            this.LivelloUtente = livelloUtente;
+            this.LivelloEsito = livelloEsito;
+        }
+
+        public ValidationError(string rifPrt, string percorsoLogico, string cControllo, string cEsito, string cEsitoExt,
+            byte cErroreMinisteriale, string chiaviDato, bool lBloccante, bool lForzabile, bool lSuMessageBox,
+            bool lSuListaRiepilogo, bool lAlVolo, bool lPersistente, string messaggio, string rifErrore,
+            string datiPersistenza, short livelloUtente, LivelloEsito livelloEsito, string[] propertiesInErrore)
+            : this(rifPrt, percorsoLogico, cControllo, cEsito, cEsitoExt, cErroreMinisteriale, chiaviDato, lBloccante,
+                lForzabile, lSuMessageBox, lSuListaRiepilogo, lAlVolo, lPersistente, messaggio, rifErrore,
+                datiPersistenza, livelloUtente, livelloEsito)
+        {
+            AddPropertiesInErrore(propertiesInErrore);
+        }
+
+        public string RifPrt { get; set; }
+        public string PercorsoLogico { get; set; }
+        public string cControllo { get; set; }
+        public string cEsito { get; set; }
+        public string cEsitoExt { get; set; }
+        public byte cErroreMinisteriale { get; set; }
+
+        /// <summary>
+        /// I parametri della validazione serializzati, es. "Anno=2020;IDPratica=5".
+        /// </summary>
+        public string ChiaviDato { get; set; }
+
+        public bool lBloccante { get; set; }
+        public bool lForzabile { get; set; }
+        public bool lSuMessageBox { get; set; }
+        public bool lSuListaRiepilogo { get; set; }
+        public bool lAlVolo { get; set; }
+        public bool lPersistente { get; set; }
+        public string Messaggio { get; set; }
+
+        /// <summary>
+        /// Nome del dato in errore indicato dal controllo.
+        /// </summary>
+        public string RifErrore { get; set; }
+
+        public string DatiPersistenza { get; set; }
+        public short LivelloUtente { get; set; }
+        public LivelloEsito LivelloEsito { get; set; }
+
+        /// <summary>
+        /// Vero se dopo questo errore la validazione non deve proseguire.
+        /// </summary>
+        public bool StopValidationProcess { get; set; }
+
+        /// <summary>
+        /// Aggiunge le property indicate, senza ripetere quelle già presenti; null non aggiunge nulla.
+        /// </summary>
+        public void AddPropertiesInErrore(string[] properties)
+        {
+            if (properties == null)
+                return;
+            foreach (string p in properties)
+                if (!m_propertiesInErrore.Contains(p))
+                    m_propertiesInErrore.Add(p);
+        }
+
+        public string[] GetPropertiesInErrore()
+        {
+            return m_propertiesInErrore.ToArray();
+        }
+
+        public override string ToString()
+        {
+            return Messaggio;
+        }
+    }
+}

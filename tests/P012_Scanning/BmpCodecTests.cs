@@ -1,0 +1,59 @@
+#if PENDING_P012
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+namespace Tests.P012
+{
+    // The codec classes are internal to Library, so they are reached by reflection.
+    public class BmpCodecTests
+    {
+        private static readonly Assembly Lib = typeof(BarcodeLib.BarcodeReader.OptimizeSetting).Assembly;
+
+        private static object Call(string type, string method, params object[] args)
+        {
+            return Lib.GetType(type, true).GetMethod(method, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(null, args);
+        }
+
+        [Fact]
+        public void BmpFileIsReadAndWrittenBackWithSamePixels()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "p012-" + Guid.NewGuid().ToString("N") + ".bmp");
+            using (Bitmap source = new Bitmap(3, 2, PixelFormat.Format24bppRgb))
+            {
+                source.SetPixel(0, 0, Color.FromArgb(255, 0, 0));
+                source.SetPixel(2, 0, Color.FromArgb(0, 0, 255));
+                source.SetPixel(1, 1, Color.FromArgb(10, 200, 30));
+                source.Save(path, ImageFormat.Bmp);
+            }
+            try
+            {
+                object input = Activator.CreateInstance(Lib.GetType("Streams.cr", true), true);
+                Assert.Equal(0, input.GetType().GetMethod("aps", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { path }));
+                object image = Activator.CreateInstance(Lib.GetType("Bitmaps.BmpImage", true), true);
+                Assert.Equal(0, Call("Bmp.BmpReader", "ReadBmp", image, input));
+                input.GetType().GetMethod("k", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, null);
+
+                object writer = Call("Bmp.HeaderWriter", "BuildHeader", image);
+                MemoryStream stream = (MemoryStream)writer.GetType().GetProperty("MemStream", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(writer);
+                stream.Position = 0;
+                using (Bitmap copy = new Bitmap(stream))
+                {
+                    Assert.Equal(3, copy.Width);
+                    Assert.Equal(2, copy.Height);
+                    Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), copy.GetPixel(0, 0).ToArgb());
+                    Assert.Equal(Color.FromArgb(0, 0, 255).ToArgb(), copy.GetPixel(2, 0).ToArgb());
+                    Assert.Equal(Color.FromArgb(10, 200, 30).ToArgb(), copy.GetPixel(1, 1).ToArgb());
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+    }
+}
+#endif
