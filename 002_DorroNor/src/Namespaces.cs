@@ -286,7 +286,6 @@ namespace DorroNor.Diagnostic { }
 namespace DorroNor.Diagnostica { }
 namespace DorroNor.Diagnostics { }
 namespace DorroNor.Distribution { }
-namespace DorroNor.Domain { }
 namespace DorroNor.Dominio.Serializzabili.Abstractions { }
 namespace DorroNor.Drawing { }
 namespace DorroNor.DsKernel { }
@@ -304,7 +303,6 @@ namespace DorroNor.Entity { }
 namespace DorroNor.EntityModel { }
 namespace DorroNor.EntityTools { }
 namespace DorroNor.Enumb { }
-namespace DorroNor.Environment { }
 namespace DorroNor.ErrMgmt { }
 namespace DorroNor.Error { }
 namespace DorroNor.ErrorHandling { }
@@ -330,7 +328,6 @@ namespace DorroNor.Expressions { }
 namespace DorroNor.ExtensionUtils { }
 namespace DorroNor.Extensions.Collection { }
 namespace DorroNor.Extensions.DateTime { }
-namespace DorroNor.Extensions.Object { }
 namespace DorroNor.F1Base.CmpModel { }
 namespace DorroNor.Facilities { }
 namespace DorroNor.FileProvider { }
@@ -407,7 +404,6 @@ namespace DorroNor.Luoghi { }
 namespace DorroNor.Manager { }
 namespace DorroNor.ManagerFile { }
 namespace DorroNor.Managers.Cmp { }
-namespace DorroNor.Math { }
 namespace DorroNor.Mdd { }
 namespace DorroNor.MdlConfigSupport { }
 namespace DorroNor.MdlModel { }
@@ -557,7 +553,6 @@ namespace DorroNor.Utils.Extension { }
 namespace DorroNor.Utils.Functional { }
 namespace DorroNor.Utils.Json { }
 namespace DorroNor.Utils.Log { }
-namespace DorroNor.Utils.Registry { }
 namespace DorroNor.Utils.Serialization { }
 namespace DorroNor.Utils.UI { }
 namespace DorroNor.Utils.Xml { }

@@ -43,6 +43,14 @@ namespace ScrivaniaComunication
         AskGetConfigurazione=28,
         Ack_GetConfigurazione=29,
         AskSetConfigurazione=30,
-        Ack_SetConfigurazione=31
+        Ack_SetConfigurazione=31,
+        /// <summary>
+        /// Replies of a client asked to close: other names of AppClosedConfirmed and
+        /// NotifyAppCancelClose, which the container waits for.
+        /// </summary>
+        AckConfermClosing = AppClosedConfirmed,
+        AckCancelClosing = NotifyAppCancelClose,
+        NotificaChiuso = AppClosedConfirmed,
+        NotificaChiusuraFalita = NotifyAppCancelClose
     }
 }

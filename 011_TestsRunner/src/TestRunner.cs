@@ -316,7 +316,7 @@ namespace TestsRunner
         {
             foreach (MethodInfo info in methods)
             {
-                if (info.GetCustomAttributes(typeof(TestFixtureTearDownAttribute), true).Length > 0)
+                if (info.GetCustomAttributes(typeof(OneTimeTearDownAttribute), true).Length > 0)
                 {
                     tearDown = info;
                     return;
@@ -340,7 +340,7 @@ namespace TestsRunner
         {
             foreach (MethodInfo info in methods)
             {
-                if (info.GetCustomAttributes(typeof(TestFixtureSetUpAttribute), true).Length > 0)
+                if (info.GetCustomAttributes(typeof(OneTimeSetUpAttribute), true).Length > 0)
                 {
                     setup = info;
                     return;

@@ -17,7 +17,7 @@ using ScrivaniaComunication;
 
 namespace SollaRa
 {
-	public interface IBasePageControl
+	public partial interface IBasePageControl
 	{
 		bool IsReadOnly { get; }
 		bool InModifica { get; }

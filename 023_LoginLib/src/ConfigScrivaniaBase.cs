@@ -19,6 +19,7 @@ using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 using LoginLib.refLogger;
+using wsLogger = LoginLib.refLogger.wsLogger;
 
 namespace LoginLib
 {

@@ -543,61 +543,99 @@ namespace ScrivaniaSettings
         }
 
         /// <summary>
-        /// Server name, followed by ",port" when a port is set.
+        /// DatabaseName and ServerName may list several comma-separated entries (one connection
+        /// each, paired by position); a missing server entry takes the first server.
         /// </summary>
-        string DataSourceSql
+        [Browsable(false)]
+        public int NumeroConnessioni => (DatabaseName ?? "").Split(',').Length;
+
+        string GetDataSourceSql(int index)
         {
-            get
-            {
-                string porta = (NumeroPortaIstanzaSQL_SuServer ?? "").Trim();
-                return porta == "" ? ServerName : ServerName + "," + porta;
-            }
+            string[] servers = (ServerName ?? "").Split(',');
+            string server = (index < servers.Length ? servers[index] : servers[0]).Trim();
+            string porta = (NumeroPortaIstanzaSQL_SuServer ?? "").Trim();
+            return porta == "" ? server : server + "," + porta;
+        }
+
+        string GetNomeDatabase(int index)
+        {
+            return (DatabaseName ?? "").Split(',')[index].Trim();
         }
 
         string UtenteConnessione => UsaAccountSlcPerLaConnessione ? strTagUserValvivel : UserName;
-        string PasswordConnessione => UsaAccountSlcPerLaConnessione ? strTagPasswordValvivel : UserPassword;
+        string PasswordConnessione(bool pwdMasked) => pwdMasked ? "*****" : UsaAccountSlcPerLaConnessione ? strTagPasswordValvivel : UserPassword;
 
         /// <summary>
-        /// SQL Server connection string: integrated security for a trusted connection, otherwise
-        /// the user and password (the login placeholders when the login account is used).
+        /// SQL Server connection string of the connection at index: integrated security for a
+        /// trusted connection, otherwise the user and password (the login placeholders when the
+        /// login account is used, asterisks when pwdMasked).
+        /// </summary>
+        public string GetConnectionString(int index, bool pwdMasked)
+        {
+            SqlConnectionStringBuilder sb = new SqlConnectionStringBuilder();
+            sb.DataSource = GetDataSourceSql(index);
+            sb.InitialCatalog = GetNomeDatabase(index);
+            if (IsTrustedConnection)
+                sb.IntegratedSecurity = true;
+            else
+            {
+                sb.UserID = UtenteConnessione ?? "";
+                sb.Password = PasswordConnessione(pwdMasked) ?? "";
+            }
+            if (Timeout > 0)
+                sb.ConnectTimeout = Timeout;
+            return sb.ConnectionString + ";";
+        }
+
+        /// <summary>
+        /// The connection strings of all entries, separated by commas (the form SqlConnSvc reads).
         /// </summary>
         [Browsable(false)]
         public virtual string ConnectionString
         {
             get
             {
-                SqlConnectionStringBuilder sb = new SqlConnectionStringBuilder();
-                sb.DataSource = DataSourceSql ?? "";
-                sb.InitialCatalog = DatabaseName ?? "";
-                if (IsTrustedConnection)
-                    sb.IntegratedSecurity = true;
-                else
-                {
-                    sb.UserID = UtenteConnessione ?? "";
-                    sb.Password = PasswordConnessione ?? "";
-                }
-                if (Timeout > 0)
-                    sb.ConnectTimeout = Timeout;
-                return sb.ConnectionString;
+                List<string> lista = new List<string>();
+                for (int i = 0; i < NumeroConnessioni; i++)
+                    lista.Add(GetConnectionString(i, false));
+                return string.Join(",", lista);
             }
         }
 
+        string GetConnectionStringODBC(bool pwdMasked)
+        {
+            string str = string.IsNullOrEmpty(DSN) ? "Driver={SQL Server};Server=" + GetDataSourceSql(0) + ";" : "DSN=" + DSN + ";";
+            str += "Database=" + GetNomeDatabase(0) + ";";
+            if (IsTrustedConnection)
+                str += "Trusted_Connection=yes;";
+            else
+                str += "Uid=" + UtenteConnessione + ";Pwd=" + PasswordConnessione(pwdMasked) + ";";
+            return str;
+        }
+
         /// <summary>
-        /// ODBC form of the same connection, through the DSN when one is set.
+        /// ODBC form of the (first) connection, through the DSN when one is set.
         /// </summary>
         [Browsable(false)]
-        public virtual string ConnectionStringODBC
+        public virtual string ConnectionStringODBC => GetConnectionStringODBC(false);
+
+        [Browsable(false)]
+        public string ConnectionStringPwdMaskedODBC => GetConnectionStringODBC(true);
+
+        /// <summary>
+        /// One stand-alone copy of these parameters for each listed database.
+        /// </summary>
+        public BaseParametriDB[] GetConnections()
         {
-            get
+            List<BaseParametriDB> lista = new List<BaseParametriDB>();
+            for (int i = 0; i < NumeroConnessioni; i++)
             {
-                string str = string.IsNullOrEmpty(DSN) ? "Driver={SQL Server};Server=" + DataSourceSql + ";" : "DSN=" + DSN + ";";
-                str += "Database=" + DatabaseName + ";";
-                if (IsTrustedConnection)
-                    str += "Trusted_Connection=yes;";
-                else
-                    str += "Uid=" + UtenteConnessione + ";Pwd=" + PasswordConnessione + ";";
-                return str;
+                BaseParametriDBStandAlone db = new BaseParametriDBStandAlone(GetStrParametri());
+                db.ServerName = GetDataSourceSql(i).Split(',')[0];
+                db.DatabaseName = GetNomeDatabase(i);
+                lista.Add(db);
             }
+            return lista.ToArray();
         }
 
         /// <summary>

@@ -3032,7 +3032,7 @@ namespace DorroNor.CmpModel
 
             // A C_1 lookup returns its first match or null. Any other cardinality returns the
             // whole collection.
-            if (lcd.CardinalityType == eCardinalityType.C_1)
+            if (lcd.CardinalityType == eCardinalityTypes.OneToOne)
             {
                 return cmpColl.Count > 0 ? cmpColl[0] : null;
             }

@@ -123,8 +123,9 @@ namespace DorroNor.CmpModel
 				if (PropertyDescriptors[i].PrimaryKey)
 				{
 					object key = GetFieldValue(i);
-					eModelType modelType = key != null ? UtilsCmp.GetCmpModelType(key.GetType()) : eModelType.UNKNOWN;
-					buff.Append(UtilsCmp.GetFormatStrKey(modelType, ObjType.typeof_ROOT_LAYER_CORE, key));
+					eModelType modelType = key != null ? UtilsCmp.GetCmpModelType(key.GetType()) : eModelType.type_invalid;
+					// A light component has no field lengths, so string keys are taken as they are.
+					buff.Append(UtilsCmp.GetFormatStrKey(modelType, -1, key));
 					buff.Append(';');
 				}
 			}

@@ -10,7 +10,7 @@ namespace DorroNor.CmpModel
         /// <summary>
         /// Returns the names of configured objects whose class implements IHomeCmp.
         /// </summary>
-        public static string[] GetHomeCmpsList(IObjectFactory objectFactory)
+        public static string[] GetHomeCmpsList(this IObjectFactory objectFactory)
         {
             var ret = new List<string>();
             var objs = objectFactory.ConfigInfoEngine.GetObjsList();

@@ -7,6 +7,8 @@ namespace DorroNor.CmpModel
     {
         Standard = 0,
         Export = 1,
-        Import = 2
+        Import = 2,
+        InProgress = 3,
+        Default = Standard
     }
 }

@@ -29,7 +29,7 @@ namespace DorroNor.Engine {
 			bReloading = false;
 		}
 
-		public void InjectDependencies( object obj, string injRefName, IObjectInstantiator objInstantiator ) {
+		public void InjectDependencies( object obj, string injRefName, IObjectInstantiator objInstantiator = null ) {
 			// Waits for a reload to finish before starting. The flag is checked outside the lock,
 			// so a reload can begin just after this check.
 			while (bReloading) {

@@ -5,7 +5,7 @@ namespace DorroNor.Engine {
 	/// Contract for injecting configured dependencies into objects.
 	/// </summary>
 	public interface IDepInjector {
-		void InjectDependencies(object obj, string injRefName, IObjectInstantiator objInstantiator);
+		void InjectDependencies(object obj, string injRefName, IObjectInstantiator objInstantiator = null);
 		object GetInjService( string SvcName );
 		/// <summary>
 		/// Replaces the optional references; it blocks until the injections in progress have

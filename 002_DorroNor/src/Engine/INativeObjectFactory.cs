@@ -12,7 +12,7 @@ namespace DorroNor.Engine
         /// constructor arguments.
         /// </summary>
         object GetObject(string refName);
-        object GetObject(string refName, object[] args);
+        object GetObject(string refName, params object[] args);
         object TryGetObject(string refName);
         object TryGetObject(string refName, object[] args);
         object GetInjService(string svcName);

@@ -305,11 +305,11 @@ namespace DorroNor.Engine
                         DorroNor.Utils.Tuple<MethodInfo, MethodInfo> info = res.ContainsKey(name) ? res[name] : default(DorroNor.Utils.Tuple<MethodInfo, MethodInfo>);
                         if (isAdd)
                         {
-                            info = new DorroNor.Utils.Tuple<MethodInfo, MethodInfo>(mth, info.Second);
+                            info = new DorroNor.Utils.Tuple<MethodInfo, MethodInfo>(mth, info?.Second);
                         }
                         if (isRem)
                         {
-                            info = new DorroNor.Utils.Tuple<MethodInfo, MethodInfo>(info.First, mth);
+                            info = new DorroNor.Utils.Tuple<MethodInfo, MethodInfo>(info?.First, mth);
                         }
                         res[name] = info;
                     }

@@ -258,7 +258,7 @@ namespace DorroNor.Pdf
                     var fonts = BaseFont.GetDocumentFonts(doc.reader);
                     foreach (var container in fonts)
                     {
-                        var refe = (PRIndirectReference)container[1];
+                        var refe = (PrIndirectReference)container[1];
                         var bs = BaseFont.CreateFont(refe);
                         listaft.Add(bs);
                     }
@@ -430,8 +430,8 @@ namespace DorroNor.Pdf
                 // dictionary into the output.
                 if (dataCreazione.HasValue)
                 {
-                    writer.Info.Put(PdfName.CREATIONDATE, new PdfDate(dataCreazione.Value));
-                    writer.Info.Put(PdfName.MODDATE, new PdfDate(dataCreazione.Value));
+                    writer.Info.Put(PdfName.Creationdate, new PdfDate(dataCreazione.Value));
+                    writer.Info.Put(PdfName.Moddate, new PdfDate(dataCreazione.Value));
                 }
 
                 document.Close();
@@ -478,8 +478,8 @@ namespace DorroNor.Pdf
 
                 if (dataCreazione.HasValue)
                 {
-                    writer.Info.Put(PdfName.CREATIONDATE, new PdfDate(dataCreazione.Value));
-                    writer.Info.Put(PdfName.MODDATE, new PdfDate(dataCreazione.Value));
+                    writer.Info.Put(PdfName.Creationdate, new PdfDate(dataCreazione.Value));
+                    writer.Info.Put(PdfName.Moddate, new PdfDate(dataCreazione.Value));
                 }
 
                 document.Close();
@@ -509,8 +509,8 @@ namespace DorroNor.Pdf
                     using (var pdfCopy = new PdfCopy(document, memoryStream))
                     {
                         document.Open();
-                        List<Dictionary<string, object>> bookmarks = new List<Dictionary<string, object>>();
-                        IList<Dictionary<string, object>> currentPageBookmarks;
+                        List<System.util.INullValueDictionary<string, object>> bookmarks = new List<System.util.INullValueDictionary<string, object>>();
+                        IList<System.util.INullValueDictionary<string, object>> currentPageBookmarks;
 
                         int prevDocPages = 0, NumPage = 0, suffissoCampi = 0;
                         int nDoc = 0;
@@ -553,8 +553,8 @@ namespace DorroNor.Pdf
 
                         if (dataCreazione.HasValue)
                         {
-                            pdfCopy.Info.Put(PdfName.CREATIONDATE, new PdfDate(dataCreazione.Value));
-                            pdfCopy.Info.Put(PdfName.MODDATE, new PdfDate(dataCreazione.Value));
+                            pdfCopy.Info.Put(PdfName.Creationdate, new PdfDate(dataCreazione.Value));
+                            pdfCopy.Info.Put(PdfName.Moddate, new PdfDate(dataCreazione.Value));
                         }
                     }
                 }

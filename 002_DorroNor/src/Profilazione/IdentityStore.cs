@@ -582,7 +582,7 @@ namespace DorroNor.Profilazione
         /// </summary>
         public RecordStrUser GetFirstStrUser(string userId)
         {
-            var listaOrgInPath = GetNodiPadri().Reverse();
+            var listaOrgInPath = Enumerable.Reverse(GetNodiPadri());
             var listaUsr = _lista.DB.StrUsers.GetListaUserByUserId(userId);
             foreach (var nodo in listaOrgInPath)
             {

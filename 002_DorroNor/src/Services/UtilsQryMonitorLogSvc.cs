@@ -120,7 +120,7 @@ namespace DorroNor.Services
             UtilsLogs.LoggaOperazione("QUERY LENTA durata oltre " + UtilsTiming.FormattaDurata(TempoTrascorso) + "\r\n\r\n" + stack + "\r\n\r\n" + cmd.CommandText, TipiLogs.QueryLenta);
         }
 
-        public static IDataReader ExecuteReaderMonitor(this IDbCommand cmd, string rifName, IQryMonitorLogSvc monitor)
+        public static IDataReader ExecuteReaderMonitor(this IDbCommand cmd, string rifName, IQryMonitorLogSvc monitor = null)
         {
             var start = DateTime.Now;
             try
@@ -144,7 +144,7 @@ namespace DorroNor.Services
                 LoggaLongQuery(cmd, start, DateTime.Now, rifName);
             }
         }
-        public static object ExecuteScalarMonitor(this IDbCommand cmd, string rifName, IQryMonitorLogSvc monitor)
+        public static object ExecuteScalarMonitor(this IDbCommand cmd, string rifName, IQryMonitorLogSvc monitor = null)
         {
             var start = DateTime.Now;
             try
@@ -166,7 +166,7 @@ namespace DorroNor.Services
                 LoggaLongQuery(cmd, start, DateTime.Now, rifName);
             }
         }
-        public static int ExecuteNonQueryMonitor(this IDbCommand cmd, string rifName, IQryMonitorLogSvc monitor)
+        public static int ExecuteNonQueryMonitor(this IDbCommand cmd, string rifName, IQryMonitorLogSvc monitor = null)
         {
             var start = DateTime.Now;
             try

@@ -25,8 +25,6 @@ namespace DorroNor.Sincronizzazione
 
         public event OnRefreshStatoSincronizzazioneHandler OnRefreshStatoSincronizzazione;
 
-        public delegate void OnConfermaOggettoHandler(ValoreDaSincronizzareControl sender);
-
         public event OnConfermaOggettoHandler OnConfermaOggettoLeft;
         public event OnConfermaOggettoHandler OnConfermaOggettoRight;
 

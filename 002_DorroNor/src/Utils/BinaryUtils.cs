@@ -4,10 +4,11 @@ using System.IO.Compression;
 using System.Text;
 using System.Collections.Generic;
 using ICSharpCode.SharpZipLib.Zip;
+using ZipFile = ICSharpCode.SharpZipLib.Zip.ZipFile;
 
 namespace DorroNor.Utils
 {
-    public class BinaryUtils
+    public static class BinaryUtils
     {
         public const int FirmaPacchetti = 123412115;
 
@@ -25,7 +26,7 @@ namespace DorroNor.Utils
         /// </summary>
         /// <param name="data">Byte da comprimere</param>
         /// <returns>Dati compressi</returns>
-        public static byte[] ToZip(byte[] data)
+        public static byte[] ToZip(this byte[] data)
         {
             using (MemoryStream outStream = new MemoryStream())
             {
@@ -44,7 +45,7 @@ namespace DorroNor.Utils
         /// </summary>
         /// <param name="mem">Stream da comprimere</param>
         /// <returns>Dati compressi</returns>
-        public static byte[] ToZip(Stream mem)
+        public static byte[] ToZip(this Stream mem)
         {
             using (MemoryStream outStream = new MemoryStream())
             {
@@ -132,7 +133,7 @@ namespace DorroNor.Utils
         /// </summary>
         /// <param name="bin">Dati compressi</param>
         /// <returns>Dati decompressi</returns>
-        public static byte[] FromZip(byte[] bin)
+        public static byte[] FromZip(this byte[] bin)
         {
             using (MemoryStream outStream = new MemoryStream())
             {

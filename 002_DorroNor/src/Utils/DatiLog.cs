@@ -75,8 +75,8 @@ namespace DorroNor.Utils
             Parametri = log.Parametri;
             VersioneSoftware = log.VersioneSoftware;
             NumeroLog = log.NumeroLog;
-            UserSlc = log.UserSlc;
-            NodoSlc = log.NodoSlc;
+            UserSlc = log.UserValvivel;
+            NodoSlc = log.NodoValvivel;
             DatiBlob = log.DatiBlob ?? new byte[0];
             DatiImmagine = log.DatiImmagine ?? new byte[0];
             InfoMemoria = log.InfoMemoria;
@@ -265,11 +265,6 @@ namespace DorroNor.Utils
             get { return m_NodoSlc; }
             set { m_NodoSlc = value; }
         }
-
-        string IDatiLog.UserValvivel { get => UserSlc; set => UserSlc = value; }
-
-        string IDatiLog.NodoValvivel { get => NodoSlc; set => NodoSlc = value; }
-
         [PropertySerializzabile(16)]
         public byte[] DatiBlob
         {

@@ -326,14 +326,14 @@ namespace DorroNor.Utils
             keys.User = LastUtente;
             keys.Dominio = LastDominio;
             keys.Tipo = LastTipoLog;
-            keys.NodoSlc = LastNodoSlc;
-            keys.UserSlc = LastUserSlc;
+            keys.NodoValvivel = LastNodoSlc;
+            keys.UserValvivel = LastUserSlc;
             keys.Contains = LastContains;
             // A LIKE search is requested only for text typed by hand, meaning a value that is
             // neither "*", nor empty, nor one of the listed items.
             keys.UsaLikeComputer = keys.Computer != "*" && !string.IsNullOrEmpty(keys.Computer) && !cmbComputer.Items.Contains(keys.Computer);
             keys.UsaLikeUser = keys.User != "*" && !string.IsNullOrEmpty(keys.User) && !cmbUtente.Items.Contains(keys.User);
-            keys.UsaLikeUserSlc = keys.UserSlc != "*" && !string.IsNullOrEmpty(keys.UserSlc) && !cmbUserSlc.Items.Contains(keys.UserSlc);
+            keys.UsaLikeUserValvivel = keys.UserValvivel != "*" && !string.IsNullOrEmpty(keys.UserValvivel) && !cmbUserSlc.Items.Contains(keys.UserValvivel);
             return keys;
         }
 

@@ -58,6 +58,8 @@ namespace DorroNor.Utils
         public string UserValvivel { get; set; }
         [CampoDB]
         public string NodoValvivel { get; set; }
+        string IDatiLog.UserSlc { get => UserValvivel; set => UserValvivel = value; }
+        string IDatiLog.NodoSlc { get => NodoValvivel; set => NodoValvivel = value; }
         [CampoDB]
         public byte[] DatiBlob { get; set; }
         [CampoDB]
@@ -137,8 +139,8 @@ namespace DorroNor.Utils
             OraLog = de.OraLog;
             Parametri = de.Parametri;
             VersioneSoftware = de.VersioneSoftware;
-            UserValvivel = de.UserValvivel;
-            NodoValvivel = de.NodoValvivel;
+            UserValvivel = de.UserSlc;
+            NodoValvivel = de.NodoSlc;
             DatiBlob = de.DatiBlob;
             DatiImmagine = de.DatiImmagine;
             InfoMemoria = de.InfoMemoria;

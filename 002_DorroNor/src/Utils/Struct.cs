@@ -106,8 +106,8 @@ namespace DorroNor.Utils
         DateTime OraLog { get; }
         string VersioneSoftware { get; }
         int NumeroLog { get; }
-        string UserValvivel { get; set; }
-        string NodoValvivel { get; set; }
+        string UserSlc { get; set; }
+        string NodoSlc { get; set; }
         /// <summary>
         /// Optional binary attachment logged with the entry; may be null.
         /// </summary>

@@ -67,3 +67,20 @@ namespace DorroNor.Utils
         RiepilogoFinale
     }
 }
+
+namespace DorroNor.Utils
+{
+    /// <summary>
+    /// What the chart of ElencoLogsForm shows of each log: a memory figure (in MB) or a duration.
+    /// </summary>
+    public enum TipiGrafico
+    {
+        PrivateMemory,
+        VirtualMemory,
+        TotalMemory,
+        LogsMemory,
+        CacheMemory,
+        ScaricamentoStrutture,
+        DurataAperturaSmartClient730
+    }
+}

@@ -1,10 +1,10 @@
 namespace DorroNor.Utils
 {
     /// <summary>
-    /// A pair of values; a struct, so default(Tuple) has both members at their defaults.
-    /// First and Second are properties so that a list of pairs can be bound (ValueMember/DisplayMember).
+    /// A pair of values. First and Second are properties so that a list of pairs can be bound
+    /// (ValueMember/DisplayMember).
     /// </summary>
-    public struct Tuple<T1, T2>
+    public class Tuple<T1, T2>
     {
         public Tuple(T1 first, T2 second)
         {

@@ -59,8 +59,8 @@ namespace DorroNor.Utils
 
         public static void CopyToClipBoard(
             ListView listView,
-            bool copySelections,
-            bool copyHeader)
+            bool copySelections = false,
+            bool copyHeader = true)
         {
             // Create the data object to copy.
             StringBuilder txt = ExtractItems(listView, copySelections, copyHeader);

@@ -1235,7 +1235,12 @@ namespace DorroNor.Utils
 
         public static int ExecuteNonQuery(IConnSvc connSvc, string sql)
         {
-            using (var conn = connSvc.GetDataSource().GetConnection())
+            return ExecuteNonQuery(connSvc.GetDataSource(), sql);
+        }
+
+        public static int ExecuteNonQuery(IDataSource dataSource, string sql)
+        {
+            using (var conn = dataSource.GetConnection())
             {
                 conn.Open();
                 using (var cmd = conn.CreateCommand())

@@ -378,7 +378,7 @@ namespace DorroNor.Utils
         /// Gestione di un'eccezione.
         /// </summary>
         /// <param name="e">Eccezione da gestire</param>
-        public static void LoggaEccezione(Exception e, string msg = null)
+        public static void LoggaEccezione(this Exception e, string msg = null)
         {
             TipiLogs tipo = TipiLogs.Eccezione;
             // msg is used when given, otherwise the exception message. The match is on literal

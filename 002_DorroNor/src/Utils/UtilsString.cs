@@ -907,7 +907,7 @@ namespace DorroNor.Utils {
         /// </summary>
         /// <param name="str">La data nel formato DD/MM/YYYY</param>
         /// <returns>La data ottenuta</returns>
-        public static DateTime? ParseData(string str) {
+        public static DateTime? ParseData(this string str) {
             //Pulisce la stringa
             str = (str ?? "").Trim();
 
@@ -1351,7 +1351,7 @@ namespace DorroNor.Utils {
 
         }
 
-        public static bool IsNumber(string str) {
+        public static bool IsNumber(this string str) {
             if (string.IsNullOrEmpty(str))
                 return false;
 
@@ -1424,7 +1424,7 @@ namespace DorroNor.Utils {
         /// <param name="s"></param>
         /// <param name="defaultValue"></param>
         /// <returns></returns>
-        public static decimal? ParseDecimal(string s, decimal? defaultValue) {
+        public static decimal? ParseDecimal(this string s, decimal? defaultValue = null) {
             if (string.IsNullOrEmpty(s))
                 return defaultValue;
 

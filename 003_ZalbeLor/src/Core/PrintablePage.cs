@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using DorroNor.LANSARA;
 using ZalbeLor.PraticheCaaf;
 using DorroNor.CmpModel;
+using DorroNor.CRC;
 using iTextSharp.text;
 
 namespace ZalbeLor.Core

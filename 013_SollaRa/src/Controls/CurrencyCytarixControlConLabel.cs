@@ -10,8 +10,6 @@ using System.Runtime.InteropServices;
 
 namespace SollaRa.Controls
 {
-    public delegate void OnHandleKeyDownHandler(KeyEventArgs e);
-    public delegate void OnCurrencyTextChangedHandler();
 
     public class CurrencyCytarixControlConLabel : CytarixControl, IControlloConEtichetta
     {

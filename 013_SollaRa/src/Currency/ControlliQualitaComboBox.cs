@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SollaRa.ControlliQualita;
 
 namespace SollaRa.Currency {
-  public delegate Color? OnGetBackGroundColorHandler(Object sender);
 
   /// <summary>
   /// Combo box that opens the quality-control calculator on Ctrl+Q and reports its SelectedValue as

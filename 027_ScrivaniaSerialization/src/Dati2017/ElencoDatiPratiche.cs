@@ -16,7 +16,7 @@ namespace ScrivaniaSerialization.Dati2017
     /// <summary>
     /// Container with one optional slot per case kind. Any mix of slots may be null.
     /// </summary>
-    public class ElencoDatiPratiche : GenericSerializable<ElencoDatiPratiche>, Syvitra.Interfaces.IDatiPortingPratiche
+    public class ElencoDatiPratiche : GenericSerializable<ElencoDatiPratiche>, IDatiPortingPratiche
     {
         public DatiPraticaIcri PraticaIcri { get; set; }
 

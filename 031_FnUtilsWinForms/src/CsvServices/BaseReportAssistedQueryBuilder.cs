@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
+using FnUtilsWinForms.CsvServices.ReportsDescriptors;
 
 namespace FnUtilsWinForms.CsvServices {
   /// <summary>

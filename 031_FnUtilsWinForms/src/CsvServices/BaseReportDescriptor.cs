@@ -1,3 +1,5 @@
+using FnUtilsWinForms.CsvServices.ReportsDescriptors;
+
 namespace FnUtilsWinForms.CsvServices {
   /// <summary>
   /// Describes a report source and which optional features are implemented: output engine, assisted

@@ -1,3 +1,5 @@
+using FnUtilsWinForms.CsvServices.ReportsDescriptors;
+
 namespace FnUtilsWinForms.CsvServices {
   /// <summary>
   /// PDF report descriptor; each feature counts as implemented only when its object was passed in

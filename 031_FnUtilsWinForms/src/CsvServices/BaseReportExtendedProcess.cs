@@ -1,4 +1,5 @@
 using DorroNor.Utils;
+using FnUtilsWinForms.CsvServices.ReportsDescriptors;
 
 namespace FnUtilsWinForms.CsvServices {
   /// <summary>

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
+using FnUtilsWinForms.CsvServices.ReportsDescriptors;
 
 namespace FnUtilsWinForms.CsvServices {
   /// <summary>

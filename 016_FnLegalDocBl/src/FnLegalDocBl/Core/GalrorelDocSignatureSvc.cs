@@ -5,6 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using FnLegalDocBl.Models;
 using static FnLegalDocBl.Models.Defs;
+using TelveTec.Models;
 
 namespace FnLegalDocBl.Core
 {
@@ -12,7 +13,7 @@ namespace FnLegalDocBl.Core
     /// Signs data as CMS/PKCS#7 with a PFX certificate and decodes p7m envelopes; every failure is
     /// wrapped in LegalDocSvcException.
     /// </summary>
-    internal class GalrorelDocSignatureSvc
+    internal class GalrorelDocSignatureSvc : IGalrorelDocSvc
     {
         public byte[] SignString(string str, string pathCertificato, string pwdCertificato, Encoding encoding)
         {
@@ -69,6 +70,10 @@ namespace FnLegalDocBl.Core
                 throw new LegalDocSvcException(FormatExceptionMessage_ExtractContentFromP7MBlob(), ex);
             }
         }
+
+        P7MMessage IGalrorelDocSvc.GetP7MMessageFromSignedFile(string p7mFilePath) => ExtractContentFromP7MFile(p7mFilePath);
+
+        P7MMessage IGalrorelDocSvc.GetP7MMessageFromSignedBlob(byte[] blob) => ExtractContentFromP7MBlob(blob);
 
         private string FormatExceptionMessage_ExtractContentFromP7MBlob()
         {

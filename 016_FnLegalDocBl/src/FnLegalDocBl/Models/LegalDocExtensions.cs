@@ -19,21 +19,21 @@ namespace FnLegalDocBl.Models
                 case ClassFree.Modello7302011:
                 case ClassFree.Modello7302012:
                 case ClassFree.Modello7302013:
-                    return Ente.CaafLombardia730;
+                    return Ente.ZalvaNex730;
                 case ClassFree.ModelloRed2010:
                 case ClassFree.ModelloRed2011:
                 case ClassFree.ModelloRed2012:
                 case ClassFree.ModelloRed2013:
-                    return Ente.CaafLombardiaRed;
+                    return Ente.ZalvaNexRed;
                 case ClassFree.ModelloDetra2010:
                 case ClassFree.ModelloDetra2011:
                 case ClassFree.ModelloDetra2012:
                 case ClassFree.ModelloDetra2013:
-                    return Ente.CaafLombardiaDetra;
+                    return Ente.ZalvaNexDetra;
                 case ClassFree.ModelloIcri2011:
                 case ClassFree.ModelloIcri2012:
                 case ClassFree.ModelloIcri2013:
-                    return Ente.CaafLombardiaIcri;
+                    return Ente.ZalvaNexIcri;
                 // Any model not listed throws instead of falling back to a default entity.
                 default: throw new System.ArgumentOutOfRangeException("sgd");
             }

@@ -5,6 +5,7 @@ using System.Reflection;
 using System;
 using System.Linq;
 using FnLegalDocBl.Attributes;
+using TelveTec.Models;
 
 namespace FnLegalDocBl.Models
 {

@@ -114,7 +114,7 @@ namespace System.Windows.Forms
         /// <param name="listView">La listview da cui copiare il contenuto.</param>
         /// <param name="copySelections">Copia solo le righe selezionate se true, oppure tutte se false.</param>
         /// <param name="copyHeader">Copia l'intestazione se true, oppure no se false.</param>
-        public static void CopyToClipBoard(this ListView listView, bool copySelections, bool copyHeader)
+        public static void CopyToClipBoard(this ListView listView, bool copySelections, bool copyHeader = true)
         {
             Clipboard.SetDataObject(UtilsClipboard.ExtractItems(listView, copySelections, copyHeader).ToString());
         }

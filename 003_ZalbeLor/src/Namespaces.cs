@@ -1,0 +1,3 @@
+// Namespaces that files name in a using directive but that hold no type of their own.
+namespace ZalbeLor.PraticheCaaf { }
+namespace ZalbeLor.Printers { }

@@ -1,0 +1,9 @@
+namespace Syvitra.Interfaces.CriteriDiRicerca
+{
+    /// <summary>
+    /// Rappresenta un criterio per la ricerca di comprensori
+    /// </summary>
+    public interface IRicercaComprensorio : ICriterioDiRicerca
+    {
+    }
+}

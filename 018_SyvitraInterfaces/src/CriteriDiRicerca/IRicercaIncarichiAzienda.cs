@@ -1,0 +1,9 @@
+namespace Syvitra.Interfaces.CriteriDiRicerca
+{
+    /// <summary>
+    /// Rappresenta un criterio per la ricerca degli incarichi delle aziende
+    /// </summary>
+    public interface IRicercaIncarichiAzienda : ICriterioDiRicerca
+    {
+    }
+}

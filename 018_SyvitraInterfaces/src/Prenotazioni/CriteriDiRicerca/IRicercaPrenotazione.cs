@@ -1,0 +1,11 @@
+using Syvitra.Interfaces.CriteriDiRicerca;
+
+namespace Syvitra.Interfaces.Prenotazioni.CriteriDiRicerca
+{
+    /// <summary>
+    /// Rappresenta un criterio per la ricerca di prenotazioni
+    /// </summary>
+    public interface IRicercaPrenotazione : ICriterioDiRicerca
+    {
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using TestsRunner;
+using Xunit;
+
+namespace Tests.P011
+{
+    [NUnit.Framework.TestFixture]
+    public class FixtureDiProva
+    {
+        [NUnit.Framework.Test]
+        public void Passa() { }
+
+        [NUnit.Framework.Test]
+        public void Fallisce() { throw new InvalidOperationException("rotto"); }
+
+        [NUnit.Framework.Test, NUnit.Framework.ExpectedException(typeof(ArgumentException))]
+        public void EccezioneAttesa() { throw new ArgumentException(); }
+
+        [NUnit.Framework.Test, NUnit.Framework.ExpectedException(typeof(ArgumentException))]
+        public void SottoclasseNonBasta() { throw new ArgumentNullException(); }
+    }
+
+    public class TestRunnerTests
+    {
+        [Fact]
+        public void RunTests_CountsPassedAndFailed_ExpectedExceptionOnlyByExactType()
+        {
+            var runner = new TestRunner(typeof(FixtureDiProva));
+
+            RisultatoTest ris = runner.RunTests(null, false);
+
+            Assert.Equal(4, ris.Count);
+            Assert.Equal(2, runner.NumTestOk);
+            Assert.Equal(2, runner.NumTestNotOk);
+            Assert.Contains(ris.TestsErrati, t => t.Name == "SottoclasseNonBasta");
+            Assert.Contains(ris.TestsErrati, t => t.Name == "Fallisce" && t.Messaggio == "rotto");
+        }
+
+        [Fact]
+        public void RunTests_ClassWithoutFixtureGivesNull()
+        {
+            Assert.Null(new TestRunner(typeof(TestRunnerTests)).RunTests(null, false));
+        }
+    }
+}
