@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using DorroNor.CmpModel;
 using DorroNor.Engine;
 using DorroNor.Utils;
-using DorroNor.Utils.UtilsTiming;
+using static DorroNor.Utils.UtilsTiming;
 using ScrivaniaComunication;
 using SollaRa.Controls;
 using SollaRa.MessaggiErrore;

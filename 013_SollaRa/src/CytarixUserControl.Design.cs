@@ -7,7 +7,7 @@ using System.Resources;
 namespace SollaRa
 {
     public partial class CytarixUserControl : UserControl,
-        ICytarixForm, SollaRa.Controls.ICommandManager
+        ICytarixForm, SollaRa.ICommandManager
     {
         private System.ComponentModel.IContainer components;
 

@@ -8,3 +8,7 @@ namespace SollaRa.General { }
 namespace SollaRa.Misc { }
 namespace StaticUtils { }
 namespace ScrivaniaRepository { }
+namespace SollaRa.Popup { }
+namespace SollaRa.Impostazioni { }
+namespace SollaRa.CmpBrowser.Specializzati { }
+namespace SollaRa.Application { }

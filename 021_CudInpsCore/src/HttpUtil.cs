@@ -62,10 +62,10 @@ namespace CudInps.Core
 
         public static HttpResponse GetResponse(HttpWebRequest req)
         {
-            using (var resp = (HttpWebResponse)req.GetResponse())
-            {
-                return new HttpResponse(resp, ReadText(resp));
-            }
+            // Reading the body to its end closes the stream and frees the connection; the response
+            // itself stays open, since callers read its ResponseUri afterwards.
+            var resp = (HttpWebResponse)req.GetResponse();
+            return new HttpResponse(resp, ReadText(resp));
         }
 
         public static HttpResponse GetResponse(string url, CookieContainer cookies, IEnumerable<KeyValuePair<string, string>> postData = null, string referer = null, IEnumerable<KeyValuePair<string, string>> customHeaders = null, string jsonBody = null)

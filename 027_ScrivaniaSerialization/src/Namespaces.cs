@@ -8,6 +8,7 @@ namespace ScrivaniaSerialization.Support.Json { }
 namespace ScrivaniaSerialization.Serialization { }
 namespace ScrivaniaSerialization.SerializationSchema { }
 namespace ScrivaniaSerialization.Prato { }
+namespace ScrivaniaSerialization.Dati2014.fnModePost { }
 namespace ScrivaniaSerialization.Dati2021.Pickers736 { }
 namespace Syvitra.Interfaces.Catalogs { }
 namespace Syvitra.Interfaces.Flussi { }
@@ -25,3 +26,4 @@ namespace SlcMen.Bse.BusinessLogic { }
 namespace SlcMen.Bse.Utility { }
 namespace DataAccess { }
 namespace Interfaces { }
+namespace ScrivaniaSerialization.Dati2018.fnMod730.ScrivaniaWS { }

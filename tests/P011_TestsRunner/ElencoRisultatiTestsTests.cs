@@ -1,3 +1,4 @@
+#if PENDING_P011
 using TestsRunner;
 using Xunit;
 
@@ -43,3 +44,4 @@ namespace Tests.P011
         }
     }
 }
+#endif

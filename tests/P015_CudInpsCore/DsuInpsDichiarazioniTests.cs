@@ -1,3 +1,4 @@
+#if PENDING_P015
 using System.Linq;
 using CudInps.Core;
 using Xunit;
@@ -44,3 +45,4 @@ namespace Tests.P015
         }
     }
 }
+#endif

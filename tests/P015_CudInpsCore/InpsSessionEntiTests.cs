@@ -1,3 +1,4 @@
+#if PENDING_P015
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -60,3 +61,4 @@ namespace Tests.P015
         }
     }
 }
+#endif

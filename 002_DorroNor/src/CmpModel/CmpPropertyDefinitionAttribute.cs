@@ -28,4 +28,12 @@ namespace DorroNor.CmpModel
             get { return m_lenght; }
         }
     }
+
+    /// <summary>
+    /// Indica l'enum che elenca le chiavi (gli indici di ricerca) di un componente home.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Enum)]
+    public class CmpIndexKeyDefinitionAttribute : Attribute
+    {
+    }
 }

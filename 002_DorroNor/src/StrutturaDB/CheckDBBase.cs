@@ -49,6 +49,8 @@ namespace DorroNor.StrutturaDB
         NoKey = 0,
         PrimaryKey = 1,
         ForeignKey = 2,
-        Unspecified = 3
+        Unspecified = 3,
+        Key = 4,
+        Child = 5
     }
 }

@@ -8,6 +8,18 @@ namespace ZalbeLor.Core
 	/// </summary>
 	public abstract class FieldSchemaBase : TORRARIXBaseObject
 	{
+		/// <summary>Bit dell'allineamento del campo: un valore orizzontale e uno verticale.</summary>
+		[System.Flags]
+		public enum eAlignFlags
+		{
+			Left = 0x01,
+			Right = 0x02,
+			Center = 0x04,
+			Top = 0x08,
+			Bottom = 0x10,
+			VCenter = 0x20
+		}
+
 		#region Attributi
 		/// <summary>Variabile di istanza per l'altezza dell'elemento.</summary>
 		protected int _Height = 0; 

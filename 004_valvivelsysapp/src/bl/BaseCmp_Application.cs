@@ -25,30 +25,30 @@ namespace valvivel.sysapp.bl
 		// -------------------------------------------------------------------
 
 		// ------------------------------------------------ CodApplicazione
-		[CmpProperty((int)DefsCmp_Application.ePropertyIDs.CodApplicazione)]
+		[CmpProperty((int)DefsCmp_Application.eProperties.CodApplicazione)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Integer)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Codice applicazione")]
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyMapOnField("APP_CODICE")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_Application.eKeys.CodApplicazione)]
-		public virtual int? CodApplicazione { get { return (int?)GetFieldValue((int)DefsCmp_Application.ePropertyIDs.CodApplicazione); } set { SetFieldValue((int)DefsCmp_Application.ePropertyIDs.CodApplicazione, value); } }
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_Application.eKeys.CodApplicazione)]
+		public virtual int? CodApplicazione { get { return (int?)GetFieldValue((int)DefsCmp_Application.eProperties.CodApplicazione); } set { SetFieldValue((int)DefsCmp_Application.eProperties.CodApplicazione, value); } }
 		/// <summary>
 		/// This holds the value as first loaded, so a change to the key can be compared against it.
 		/// </summary>
-		protected int? CodApplicazioneInitialValue { get { return (int?)GetInitialValue((int)DefsCmp_Application.ePropertyIDs.CodApplicazione); } }
+		protected int? CodApplicazioneInitialValue { get { return (int?)GetInitialValue((int)DefsCmp_Application.eProperties.CodApplicazione); } }
 		// ------------------------------------------------ Descrizione
-		[CmpProperty((int)DefsCmp_Application.ePropertyIDs.Descrizione)]
+		[CmpProperty((int)DefsCmp_Application.eProperties.Descrizione)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Text)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Descrizione applicazione")]
 		[CmpPropertyRifLen(100)]
 		[CmpPropertyMapOnField("APP_DESCRIZIONE")]
 		[CmpPropertyChgAllowed]
-		public virtual string Descrizione { get { return (string)GetFieldValue((int)DefsCmp_Application.ePropertyIDs.Descrizione); } set { SetFieldValue((int)DefsCmp_Application.ePropertyIDs.Descrizione, value); } }
+		public virtual string Descrizione { get { return (string)GetFieldValue((int)DefsCmp_Application.eProperties.Descrizione); } set { SetFieldValue((int)DefsCmp_Application.eProperties.Descrizione, value); } }
 
 		/// <summary>
 		/// A record with no version yet reports 0 rather than null.
@@ -59,6 +59,23 @@ namespace valvivel.sysapp.bl
 		// -------------------------------------------------------------------
 		// ------------------------------ READONLY ------------------------------
 		// -------------------------------------------------------------------
+		// No runtime read-only condition is declared for this component (its descriptor never says
+		// Optional), so these hooks report no condition.
+		protected override bool IsCmpReadOnlyOnCondition()
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
 		protected override bool IsChangeAllowedOnCondition(string PropertyName)
 		{
 			// Property edits are never blocked by a runtime condition; only the
@@ -72,7 +89,7 @@ namespace valvivel.sysapp.bl
 		public virtual void SetPrimaryKeys(int? CodApplicazione)
 		{
 			// A null argument leaves the current key untouched instead of clearing it.
-			if (CodApplicazione != null) SetFieldValue((int)DefsCmp_Application.ePropertyIDs.CodApplicazione, CodApplicazione);
+			if (CodApplicazione != null) SetFieldValue((int)DefsCmp_Application.eProperties.CodApplicazione, CodApplicazione);
 		}
 
 		// -------------------------------------------------

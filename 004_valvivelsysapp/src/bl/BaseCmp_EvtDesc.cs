@@ -32,14 +32,14 @@ namespace valvivel.sysapp.bl
 		}
 
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Integer)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Codice evento")]
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyRequired]
 		[CmpPropertyMapOnField("EVT_CODICE")]
-		[CmpPropertyPrimaryKey(eProperties.CodEvento)]
-		[CmpProperty(eProperties.CodEvento)]
+		[CmpPropertyPrimaryKey((int)eProperties.CodEvento)]
+		[CmpProperty((int)eProperties.CodEvento)]
 		public virtual int? CodEvento
 		{
 			get
@@ -70,7 +70,7 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyRifLen(100)]
 		[CmpPropertyMapOnField("EVT_DESCRIZIONE")]
 		[CmpPropertyChgAllowed]
-		[CmpProperty(eProperties.Descrizione)]
+		[CmpProperty((int)eProperties.Descrizione)]
 		public virtual string Descrizione
 		{
 			get

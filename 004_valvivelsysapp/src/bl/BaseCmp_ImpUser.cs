@@ -38,8 +38,8 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyRifLen(36)]
 		[CmpPropertyRequired]
 		[CmpPropertyNoMap]
-		[CmpPropertyPrimaryKey(eProperties.CodUtente)]
-		[CmpProperty(eProperties.CodUtente)]
+		[CmpPropertyPrimaryKey((int)eProperties.CodUtente)]
+		[CmpProperty((int)eProperties.CodUtente)]
 		public virtual string CodUtente
 		{
 			// Read-only from outside; only derived classes set it through SetCodUtente.
@@ -74,7 +74,7 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyRifLen(80)]
 		[CmpPropertyRequired]
 		[CmpPropertyNoMap]
-		[CmpProperty(eProperties.IdLogin)]
+		[CmpProperty((int)eProperties.IdLogin)]
 		public virtual string IdLogin
 		{
 			get
@@ -93,7 +93,7 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyDescription("Descrizione utente")]
 		[CmpPropertyRifLen(100)]
 		[CmpPropertyNoMap]
-		[CmpProperty(eProperties.Descrizione)]
+		[CmpProperty((int)eProperties.Descrizione)]
 		public virtual string Descrizione
 		{
 			get
@@ -115,7 +115,7 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyDescription("Livello utente")]
 		[CmpPropertyRifLen(1)]
 		[CmpPropertyNoMap]
-		[CmpProperty(eProperties.Livello)]
+		[CmpProperty((int)eProperties.Livello)]
 		public virtual string Livello
 		{
 			get
@@ -132,12 +132,12 @@ namespace valvivel.sysapp.bl
 		/// Nullable, so an unset flag reads as null rather than false.
 		/// </summary>
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Boolean)]
+		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Flag di utente abilitatato")]
 		[CmpPropertyRifLen(1)]
 		[CmpPropertyNoMap]
-		[CmpProperty(eProperties.Abilitato)]
+		[CmpProperty((int)eProperties.Abilitato)]
 		public virtual Boolean? Abilitato
 		{
 			get
@@ -159,7 +159,7 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyDescription("gruppi di utenti")]
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyNoMap]
-		[CmpProperty(eProperties.Gruppi)]
+		[CmpProperty((int)eProperties.Gruppi)]
 		public virtual string Gruppi
 		{
 			get

@@ -87,7 +87,7 @@ namespace valvivel.sysapp.bl
 		/// Tipo schedulazione
 		/// </summary>
 		[CmpProperty(5), CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Numeric), CmpPropertyEditMask("")]
+		[CmpPropertyFormat(CmpDataFormat.Number), CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Tipo schedulazione")]
 		[CmpPropertyRifLen(2)]
 		[CmpPropertyMapOnField("SHD_TIPO")]
@@ -118,7 +118,7 @@ namespace valvivel.sysapp.bl
 		/// Elenco giorni di riferimento per schedulazione settimanale
 		/// </summary>
 		[CmpProperty(8), CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Numeric), CmpPropertyEditMask("")]
+		[CmpPropertyFormat(CmpDataFormat.Number), CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Elenco giorni di riferimento per schedulazione settimanale")]
 		[CmpPropertyRifLen(14)]
 		[CmpPropertyMapOnField("SHD_GIORNIRIF")]
@@ -128,7 +128,7 @@ namespace valvivel.sysapp.bl
 		/// Elenco giorni di riferimento per schedulazione mensile
 		/// </summary>
 		[CmpProperty(9), CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Numeric), CmpPropertyEditMask("")]
+		[CmpPropertyFormat(CmpDataFormat.Number), CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Elenco giorni di riferimento per schedulazione mensile")]
 		[CmpPropertyRifLen(100)]
 		[CmpPropertyMapOnField("SHD_GIORNIMESERIF")]
@@ -138,7 +138,7 @@ namespace valvivel.sysapp.bl
 		/// Numero di riferimento per altri tipi di schedulazione
 		/// </summary>
 		[CmpProperty(10), CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Numeric), CmpPropertyEditMask("")]
+		[CmpPropertyFormat(CmpDataFormat.Number), CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Numero di riferimento per altri tipi di schedulazione")]
 		[CmpPropertyRifLen(4)]
 		[CmpPropertyMapOnField("SHD_NUMRIF")]
@@ -148,7 +148,7 @@ namespace valvivel.sysapp.bl
 		/// Timeout applicazione regola in secondi
 		/// </summary>
 		[CmpProperty(11), CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Numeric), CmpPropertyEditMask("")]
+		[CmpPropertyFormat(CmpDataFormat.Number), CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Timeout applicazione regola in secondi")]
 		[CmpPropertyRifLen(8)]
 		[CmpPropertyMapOnField("SHD_TIMEOUT")]
@@ -159,7 +159,7 @@ namespace valvivel.sysapp.bl
 		/// Massimo numero di retry in caso di fallimento
 		/// </summary>
 		[CmpProperty(12), CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Numeric), CmpPropertyEditMask("")]
+		[CmpPropertyFormat(CmpDataFormat.Number), CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Massimo numero di retry in caso di fallimento")]
 		[CmpPropertyRifLen(4)]
 		[CmpPropertyMapOnField("SHD_NUMRETRY")]
@@ -170,7 +170,7 @@ namespace valvivel.sysapp.bl
 		/// Numero di secondi di pausa tra i retry in caso di fallimento
 		/// </summary>
 		[CmpProperty(13), CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Numeric), CmpPropertyEditMask("")]
+		[CmpPropertyFormat(CmpDataFormat.Number), CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Numero di secondi di pausa tra i retry in caso di fallimento")]
 		[CmpPropertyRifLen(8)]
 		[CmpPropertyMapOnField("SHD_TOUTRETRY")]
@@ -211,7 +211,7 @@ namespace valvivel.sysapp.bl
 		/// Flag esecuzione in corso
 		/// </summary>
 		[CmpProperty(17), CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Boolean), CmpPropertyEditMask("")]
+		[CmpPropertyFormat(CmpDataFormat.Bool), CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Flag esecuzione in corso")]
 		[CmpPropertyRifLen(1)]
 		[CmpPropertyDefaultValue("false")]
@@ -227,7 +227,7 @@ namespace valvivel.sysapp.bl
 		/// Tentativo di esecuzione corrente
 		/// </summary>
 		[CmpProperty(18), CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Numeric), CmpPropertyEditMask("")]
+		[CmpPropertyFormat(CmpDataFormat.Number), CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Tentativo di esecuzione corrente")]
 		[CmpPropertyRifLen(4)]
 		[CmpPropertyMapOnField("SHW_CURRETRY")]
@@ -282,6 +282,23 @@ namespace valvivel.sysapp.bl
 		/// <summary>
 		/// Any call for a property index reaching this override throws ArgumentOutOfRangeException.
 		/// </summary>
+		// No runtime read-only condition is declared for this component (its descriptor never says
+		// Optional), so these hooks report no condition.
+		protected override bool IsCmpReadOnlyOnCondition()
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
 		protected override void OnPropertyChanged(int idx) { throw new System.ArgumentOutOfRangeException(); }
 
 		/// <summary>

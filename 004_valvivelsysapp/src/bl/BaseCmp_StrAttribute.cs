@@ -35,7 +35,7 @@ namespace valvivel.sysapp.bl {
 		/// Primary key, mapped to ATT_ID; it carries no CmpPropertyChgAllowed attribute, unlike the
 		/// editable fields.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_StrAttribute.PropDefs.CodAttributo)]
+		[CmpProperty((int)DefsCmp_StrAttribute.eProperties.CodAttributo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -46,10 +46,10 @@ namespace valvivel.sysapp.bl {
 		[CmpPropertyPrimaryKey(0)]
 		public virtual Guid? CodAttributo {
 			get {
-				return (Guid?)GetFieldValue((int)DefsCmp_StrAttribute.PropDefs.CodAttributo);
+				return (Guid?)GetFieldValue((int)DefsCmp_StrAttribute.eProperties.CodAttributo);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_StrAttribute.PropDefs.CodAttributo, value);
+				SetFieldValue((int)DefsCmp_StrAttribute.eProperties.CodAttributo, value);
 			}
 		}
 		/// <summary>
@@ -57,11 +57,11 @@ namespace valvivel.sysapp.bl {
 		/// </summary>
 		protected Guid? CodAttributoInitialValue {
 			get {
-				return (Guid?)GetInitialValue((int)DefsCmp_StrAttribute.PropDefs.CodAttributo);
+				return (Guid?)GetInitialValue((int)DefsCmp_StrAttribute.eProperties.CodAttributo);
 			}
 		}
 
-		[CmpProperty((int)DefsCmp_StrAttribute.PropDefs.Nome)]
+		[CmpProperty((int)DefsCmp_StrAttribute.eProperties.Nome)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -72,14 +72,14 @@ namespace valvivel.sysapp.bl {
 		[CmpPropertyChgAllowed]
 		public virtual String Nome {
 			get {
-				return (String)GetFieldValue((int)DefsCmp_StrAttribute.PropDefs.Nome);
+				return (String)GetFieldValue((int)DefsCmp_StrAttribute.eProperties.Nome);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_StrAttribute.PropDefs.Nome, value);
+				SetFieldValue((int)DefsCmp_StrAttribute.eProperties.Nome, value);
 			}
 		}
 
-		[CmpProperty((int)DefsCmp_StrAttribute.PropDefs.Descrizione)]
+		[CmpProperty((int)DefsCmp_StrAttribute.eProperties.Descrizione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -89,14 +89,14 @@ namespace valvivel.sysapp.bl {
 		[CmpPropertyChgAllowed]
 		public virtual String Descrizione {
 			get {
-				return (String)GetFieldValue((int)DefsCmp_StrAttribute.PropDefs.Descrizione);
+				return (String)GetFieldValue((int)DefsCmp_StrAttribute.eProperties.Descrizione);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_StrAttribute.PropDefs.Descrizione, value);
+				SetFieldValue((int)DefsCmp_StrAttribute.eProperties.Descrizione, value);
 			}
 		}
 
-		[CmpProperty((int)DefsCmp_StrAttribute.PropDefs.Tipo)]
+		[CmpProperty((int)DefsCmp_StrAttribute.eProperties.Tipo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -107,17 +107,17 @@ namespace valvivel.sysapp.bl {
 		[CmpPropertyChgAllowed]
 		public virtual String Tipo {
 			get {
-				return (String)GetFieldValue((int)DefsCmp_StrAttribute.PropDefs.Tipo);
+				return (String)GetFieldValue((int)DefsCmp_StrAttribute.eProperties.Tipo);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_StrAttribute.PropDefs.Tipo, value);
+				SetFieldValue((int)DefsCmp_StrAttribute.eProperties.Tipo, value);
 			}
 		}
 
 		/// <summary>
 		/// A length of -1 is used here for the unbounded value text.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_StrAttribute.PropDefs.Valore)]
+		[CmpProperty((int)DefsCmp_StrAttribute.eProperties.Valore)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -128,17 +128,17 @@ namespace valvivel.sysapp.bl {
 		[CmpPropertyChgAllowed]
 		public virtual String Valore {
 			get {
-				return (String)GetFieldValue((int)DefsCmp_StrAttribute.PropDefs.Valore);
+				return (String)GetFieldValue((int)DefsCmp_StrAttribute.eProperties.Valore);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_StrAttribute.PropDefs.Valore, value);
+				SetFieldValue((int)DefsCmp_StrAttribute.eProperties.Valore, value);
 			}
 		}
 
 		/// <summary>
 		/// Owning node key in STR_ID; it is marked as a key rather than editable.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_StrAttribute.PropDefs.CodNodo)]
+		[CmpProperty((int)DefsCmp_StrAttribute.eProperties.CodNodo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -149,19 +149,19 @@ namespace valvivel.sysapp.bl {
 		[CmpPropertyKey]
 		public virtual Guid? CodNodo {
 			get {
-				return (Guid?)GetFieldValue((int)DefsCmp_StrAttribute.PropDefs.CodNodo);
+				return (Guid?)GetFieldValue((int)DefsCmp_StrAttribute.eProperties.CodNodo);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_StrAttribute.PropDefs.CodNodo, value);
+				SetFieldValue((int)DefsCmp_StrAttribute.eProperties.CodNodo, value);
 			}
 		}
 
 		/// <summary>
 		/// Declared as Integer with length 4 but held as Int16, so values stay within Int16 range.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_StrAttribute.PropDefs.Priorita)]
+		[CmpProperty((int)DefsCmp_StrAttribute.eProperties.Priorita)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Integer)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Priorità attributo")]
 		[CmpPropertyRifLen(4)]
@@ -170,10 +170,10 @@ namespace valvivel.sysapp.bl {
 		[CmpPropertyChgAllowed]
 		public virtual Int16? Priorita {
 			get {
-				return (Int16?)GetFieldValue((int)DefsCmp_StrAttribute.PropDefs.Priorita);
+				return (Int16?)GetFieldValue((int)DefsCmp_StrAttribute.eProperties.Priorita);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_StrAttribute.PropDefs.Priorita, value);
+				SetFieldValue((int)DefsCmp_StrAttribute.eProperties.Priorita, value);
 			}
 		}
 
@@ -194,6 +194,23 @@ namespace valvivel.sysapp.bl {
 		/// <summary>
 		/// No condition blocks a change; only the per-property attributes restrict edits.
 		/// </summary>
+		// No runtime read-only condition is declared for this component (its descriptor never says
+		// Optional), so these hooks report no condition.
+		protected override bool IsCmpReadOnlyOnCondition()
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
 		protected override bool IsChangeAllowedOnCondition(string PropertyName) {
 			return true;
 		}
@@ -203,7 +220,7 @@ namespace valvivel.sysapp.bl {
 		/// </summary>
 		public virtual void SetPrimaryKeys(Guid? CodAttributo) {
 			if (CodAttributo != null) {
-				SetFieldValue((int)DefsCmp_StrAttribute.PropDefs.CodAttributo, CodAttributo);
+				SetFieldValue((int)DefsCmp_StrAttribute.eProperties.CodAttributo, CodAttributo);
 			}
 		}
 
@@ -252,7 +269,7 @@ namespace valvivel.sysapp.bl {
 		/// </summary>
 		public ICmp_StrAttribute GetNewCmpCopy(System.Guid? CodAttributo) {
 			Dictionary<int, Object> dict = new Dictionary<int, Object>();
-			dict.Add((int)DefsCmp_StrAttribute.PropDefs.CodAttributo, CodAttributo);
+			dict.Add((int)DefsCmp_StrAttribute.eProperties.CodAttributo, CodAttributo);
 			return (ICmp_StrAttribute)base.GetNewCmpCopy(dict);
 		}
 

@@ -35,21 +35,21 @@ namespace valvivel.sysapp.bl {
         /// Primary key of the filter; it has no change-allowed attribute, unlike the descriptive
         /// fields, so it stays fixed once set.
         /// </summary>
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.CodFiltro)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.CodFiltro)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.AlfaNum)]
+        [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Codice filtro")]
         [CmpPropertyRifLen(36)]
         [CmpPropertyMapOnField("FLT_ID")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.CodFiltro)]
+        [CmpPropertyPrimaryKey((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.CodFiltro)]
         public virtual System.Nullable<System.Guid> CodFiltro {
             get {
-                return (System.Nullable<System.Guid>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.CodFiltro);
+                return (System.Nullable<System.Guid>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.CodFiltro);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.CodFiltro, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.CodFiltro, value);
             }
         }
         
@@ -59,14 +59,14 @@ namespace valvivel.sysapp.bl {
         /// </summary>
         protected System.Nullable<System.Guid> CodFiltroInitialValue {
             get {
-                return (System.Nullable<System.Guid>)GetInitialValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.CodFiltro);
+                return (System.Nullable<System.Guid>)GetInitialValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.CodFiltro);
             }
         }
         
         
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.NomeRif)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.NomeRif)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.AlfaNum)]
+        [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Nome risorsa a cui si applica il filtro")]
         [CmpPropertyRifLen(64)]
@@ -75,16 +75,16 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyChgAllowed]
         public virtual string NomeRif {
             get {
-                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.NomeRif);
+                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.NomeRif);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.NomeRif, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.NomeRif, value);
             }
         }
         
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.Descrizione)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.Descrizione)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.AlfaNum)]
+        [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Descrizione filtro")]
         [CmpPropertyRifLen(100)]
@@ -92,10 +92,10 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyChgAllowed]
         public virtual string Descrizione {
             get {
-                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.Descrizione);
+                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.Descrizione);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.Descrizione, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.Descrizione, value);
             }
         }
         
@@ -103,9 +103,9 @@ namespace valvivel.sysapp.bl {
         /// Key name and value are both required; the value may hold up to 128 characters, twice the
         /// key name length.
         /// </summary>
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.NomeChiave)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.NomeChiave)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.AlfaNum)]
+        [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Nome chiave della risorsa a cui si applica il filtro")]
         [CmpPropertyRifLen(64)]
@@ -114,16 +114,16 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyChgAllowed]
         public virtual string NomeChiave {
             get {
-                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.NomeChiave);
+                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.NomeChiave);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.NomeChiave, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.NomeChiave, value);
             }
         }
         
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.ValoreChiave)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.ValoreChiave)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.AlfaNum)]
+        [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Valore del filtro")]
         [CmpPropertyRifLen(128)]
@@ -132,10 +132,10 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyChgAllowed]
         public virtual string ValoreChiave {
             get {
-                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.ValoreChiave);
+                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.ValoreChiave);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.ValoreChiave, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.ValoreChiave, value);
             }
         }
         
@@ -143,9 +143,9 @@ namespace valvivel.sysapp.bl {
         /// Node the filter belongs to; it is marked as a key and has no change-allowed attribute,
         /// so a filter cannot be moved to another node by editing it.
         /// </summary>
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.CodNodo)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.CodNodo)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.AlfaNum)]
+        [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Codice nodo di appartenenza")]
         [CmpPropertyRifLen(36)]
@@ -154,10 +154,10 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyKey]
         public virtual System.Nullable<System.Guid> CodNodo {
             get {
-                return (System.Nullable<System.Guid>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.CodNodo);
+                return (System.Nullable<System.Guid>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.CodNodo);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.CodNodo, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.CodNodo, value);
             }
         }
         
@@ -182,7 +182,7 @@ namespace valvivel.sysapp.bl {
         /// A null argument is ignored, so an existing key is never cleared through this method.
         /// </summary>
         public virtual void SetPrimaryKeys(System.Nullable<System.Guid> CodFiltro) {
-            if (CodFiltro.HasValue) SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperty.CodFiltro, CodFiltro);
+            if (CodFiltro.HasValue) SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eProperties.CodFiltro, CodFiltro);
         }
 
         /// <summary>

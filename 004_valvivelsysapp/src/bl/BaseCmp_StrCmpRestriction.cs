@@ -31,21 +31,21 @@ namespace valvivel.sysapp.bl {
         /// Primary key of the restriction; it has no change-allowed attribute, so it stays fixed
         /// once set.
         /// </summary>
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.CodRestrizione)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.CodRestrizione)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.AlfaNum)]
+        [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Codice restrizione")]
         [CmpPropertyRifLen(36)]
         [CmpPropertyMapOnField("RST_ID")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.CodRestrizione)]
+        [CmpPropertyPrimaryKey((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.CodRestrizione)]
         public virtual System.Nullable<System.Guid> CodRestrizione {
             get {
-                return (System.Nullable<System.Guid>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.CodRestrizione);
+                return (System.Nullable<System.Guid>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.CodRestrizione);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.CodRestrizione, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.CodRestrizione, value);
             }
         }
         
@@ -55,14 +55,14 @@ namespace valvivel.sysapp.bl {
         /// </summary>
         protected System.Nullable<System.Guid> CodRestrizioneInitialValue {
             get {
-                return (System.Nullable<System.Guid>)GetInitialValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.CodRestrizione);
+                return (System.Nullable<System.Guid>)GetInitialValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.CodRestrizione);
             }
         }
         
         
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.NomeRif)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.NomeRif)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.AlfaNum)]
+        [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Nome risorsa a cui si applica la restrizione")]
         [CmpPropertyRifLen(64)]
@@ -71,16 +71,16 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyChgAllowed]
         public virtual string NomeRif {
             get {
-                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.NomeRif);
+                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.NomeRif);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.NomeRif, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.NomeRif, value);
             }
         }
         
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.Descrizione)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.Descrizione)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.AlfaNum)]
+        [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Descrizione restrizione")]
         [CmpPropertyRifLen(100)]
@@ -88,10 +88,10 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyChgAllowed]
         public virtual string Descrizione {
             get {
-                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.Descrizione);
+                return (string)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.Descrizione);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.Descrizione, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.Descrizione, value);
             }
         }
         
@@ -99,9 +99,9 @@ namespace valvivel.sysapp.bl {
         /// The four flags are required nullable booleans stored with length 1; each forbids one
         /// operation: use, creation, update or removal.
         /// </summary>
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagUsoNonAmmesso)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagUsoNonAmmesso)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.TrueFalse)]
+        [CmpPropertyFormat(CmpDataFormat.Bool)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Flag di accesso non consentito")]
         [CmpPropertyRifLen(1)]
@@ -110,16 +110,16 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyChgAllowed]
         public virtual System.Nullable<bool> FlagUsoNonAmmesso {
             get {
-                return (System.Nullable<bool>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagUsoNonAmmesso);
+                return (System.Nullable<bool>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagUsoNonAmmesso);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagUsoNonAmmesso, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagUsoNonAmmesso, value);
             }
         }
         
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagCreazioneNonAmmessa)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagCreazioneNonAmmessa)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.TrueFalse)]
+        [CmpPropertyFormat(CmpDataFormat.Bool)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Flag di creazione non consentita")]
         [CmpPropertyRifLen(1)]
@@ -128,16 +128,16 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyChgAllowed]
         public virtual System.Nullable<bool> FlagCreazioneNonAmmessa {
             get {
-                return (System.Nullable<bool>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagCreazioneNonAmmessa);
+                return (System.Nullable<bool>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagCreazioneNonAmmessa);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagCreazioneNonAmmessa, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagCreazioneNonAmmessa, value);
             }
         }
         
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagAggiornamentoNonAmmesso)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagAggiornamentoNonAmmesso)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.TrueFalse)]
+        [CmpPropertyFormat(CmpDataFormat.Bool)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Flag di aggiornamento non consentito")]
         [CmpPropertyRifLen(1)]
@@ -146,16 +146,16 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyChgAllowed]
         public virtual System.Nullable<bool> FlagAggiornamentoNonAmmesso {
             get {
-                return (System.Nullable<bool>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagAggiornamentoNonAmmesso);
+                return (System.Nullable<bool>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagAggiornamentoNonAmmesso);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagAggiornamentoNonAmmesso, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagAggiornamentoNonAmmesso, value);
             }
         }
         
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagCancellazioneNonAmmessa)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagCancellazioneNonAmmessa)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.TrueFalse)]
+        [CmpPropertyFormat(CmpDataFormat.Bool)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Flag di rimozione non consentita")]
         [CmpPropertyRifLen(1)]
@@ -164,19 +164,19 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyChgAllowed]
         public virtual System.Nullable<bool> FlagCancellazioneNonAmmessa {
             get {
-                return (System.Nullable<bool>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagCancellazioneNonAmmessa);
+                return (System.Nullable<bool>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagCancellazioneNonAmmessa);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.FlagCancellazioneNonAmmessa, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.FlagCancellazioneNonAmmessa, value);
             }
         }
         
         /// <summary>
         /// Node the restriction belongs to; it is a key and cannot be changed through an edit.
         /// </summary>
-        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.CodNodo)]
+        [CmpProperty((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.CodNodo)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.AlfaNum)]
+        [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
         [CmpPropertyDescription("Codice nodo di appartenenza")]
         [CmpPropertyRifLen(36)]
@@ -185,10 +185,10 @@ namespace valvivel.sysapp.bl {
         [CmpPropertyKey]
         public virtual System.Nullable<System.Guid> CodNodo {
             get {
-                return (System.Nullable<System.Guid>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.CodNodo);
+                return (System.Nullable<System.Guid>)GetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.CodNodo);
             }
             set {
-                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.CodNodo, value);
+                SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.CodNodo, value);
             }
         }
         
@@ -213,7 +213,7 @@ namespace valvivel.sysapp.bl {
         /// A null argument leaves the current key untouched.
         /// </summary>
         public virtual void SetPrimaryKeys(System.Nullable<System.Guid> CodRestrizione) {
-            if (CodRestrizione.HasValue) SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperty.CodRestrizione, CodRestrizione);
+            if (CodRestrizione.HasValue) SetFieldValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpRestriction.eProperties.CodRestrizione, CodRestrizione);
         }
 
         /// <summary>

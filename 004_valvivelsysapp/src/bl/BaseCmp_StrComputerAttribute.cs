@@ -40,7 +40,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty(0)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Id)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Codice nodo di appartenenza")]
 		[CmpPropertyRifLen(36)]
@@ -72,7 +72,7 @@ namespace valvivel.sysapp.bl
 
 		[CmpProperty(1)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Id)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Codice utente")]
 		[CmpPropertyRifLen(36)]
@@ -101,7 +101,7 @@ namespace valvivel.sysapp.bl
 
 		[CmpProperty(2)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Id)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Codice attributo")]
 		[CmpPropertyRifLen(36)]
@@ -130,7 +130,7 @@ namespace valvivel.sysapp.bl
 
 		[CmpProperty(3)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Id)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Nome attributo")]
 		[CmpPropertyRifLen(255)]
@@ -151,7 +151,7 @@ namespace valvivel.sysapp.bl
 
 		[CmpProperty(4)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Id)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Descrizione attributo")]
 		[CmpPropertyRifLen(100)]
@@ -171,7 +171,7 @@ namespace valvivel.sysapp.bl
 
 		[CmpProperty(5)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Id)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Tipo attributo")]
 		[CmpPropertyRifLen(64)]
@@ -195,7 +195,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty(6)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Id)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Valore attributo")]
 		[CmpPropertyRifLen(-1)]
@@ -252,6 +252,23 @@ namespace valvivel.sysapp.bl
 		#endregion
 
 		#region Metodi
+
+		// No runtime read-only condition is declared for this component (its descriptor never says
+		// Optional), so these hooks report no condition.
+		protected override bool IsCmpReadOnlyOnCondition()
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
 
 		protected override bool IsChangeAllowedOnCondition(string PropertyName)
 		{

@@ -26,7 +26,7 @@ namespace valvivel.sysapp.bl
 		/// Primary key, stored as STR_ID with length 36, which fits a GUID's text form; it is
 		/// required and also a dependent key passed to children.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_StrNode.ePropertyIndexes.CodNodo)]
+		[CmpProperty((int)DefsCmp_StrNode.eProperties.CodNodo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -38,22 +38,22 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyKeyDep]
 		public virtual Guid? CodNodo
 		{
-			get { return (Guid?)GetFieldValue((int)DefsCmp_StrNode.ePropertyIndexes.CodNodo); }
-			set { SetFieldValue((int)DefsCmp_StrNode.ePropertyIndexes.CodNodo, value); }
+			get { return (Guid?)GetFieldValue((int)DefsCmp_StrNode.eProperties.CodNodo); }
+			set { SetFieldValue((int)DefsCmp_StrNode.eProperties.CodNodo, value); }
 		}
 		/// <summary>
 		/// Value at load time, letting derived code compare it with the current key.
 		/// </summary>
 		protected Guid? CodNodoInitialValue
 		{
-			get { return (Guid?)GetInitialValue((int)DefsCmp_StrNode.ePropertyIndexes.CodNodo); }
+			get { return (Guid?)GetInitialValue((int)DefsCmp_StrNode.eProperties.CodNodo); }
 		}
 
 		/// <summary>
 		/// Required one-character node type, also a lookup key; it has no change-allowed attribute,
 		/// unlike the description.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_StrNode.ePropertyIndexes.TipoNodo)]
+		[CmpProperty((int)DefsCmp_StrNode.eProperties.TipoNodo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -64,11 +64,11 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyKey]
 		public virtual string TipoNodo
 		{
-			get { return (string)GetFieldValue((int)DefsCmp_StrNode.ePropertyIndexes.TipoNodo); }
-			set { SetFieldValue((int)DefsCmp_StrNode.ePropertyIndexes.TipoNodo, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_StrNode.eProperties.TipoNodo); }
+			set { SetFieldValue((int)DefsCmp_StrNode.eProperties.TipoNodo, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_StrNode.ePropertyIndexes.Descrizione)]
+		[CmpProperty((int)DefsCmp_StrNode.eProperties.Descrizione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -78,14 +78,14 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed]
 		public virtual string Descrizione
 		{
-			get { return (string)GetFieldValue((int)DefsCmp_StrNode.ePropertyIndexes.Descrizione); }
-			set { SetFieldValue((int)DefsCmp_StrNode.ePropertyIndexes.Descrizione, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_StrNode.eProperties.Descrizione); }
+			set { SetFieldValue((int)DefsCmp_StrNode.eProperties.Descrizione, value); }
 		}
 
 		/// <summary>
 		/// Parent link stored in STR_IDPARENT; it is not required, so a node may have no parent.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_StrNode.ePropertyIndexes.CodNodoGenitore)]
+		[CmpProperty((int)DefsCmp_StrNode.eProperties.CodNodoGenitore)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -95,15 +95,15 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyKey]
 		public virtual Guid? CodNodoGenitore
 		{
-			get { return (Guid?)GetFieldValue((int)DefsCmp_StrNode.ePropertyIndexes.CodNodoGenitore); }
-			set { SetFieldValue((int)DefsCmp_StrNode.ePropertyIndexes.CodNodoGenitore, value); }
+			get { return (Guid?)GetFieldValue((int)DefsCmp_StrNode.eProperties.CodNodoGenitore); }
+			set { SetFieldValue((int)DefsCmp_StrNode.eProperties.CodNodoGenitore, value); }
 		}
 		/// <summary>
 		/// Enabled flag defaults to true and is required.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_StrNode.ePropertyIndexes.Abilitato)]
+		[CmpProperty((int)DefsCmp_StrNode.eProperties.Abilitato)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Boolean)]
+		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Flag nodo abilitato")]
 		[CmpPropertyRifLen(1)]
@@ -113,8 +113,8 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed]
 		public virtual bool? Abilitato
 		{
-			get { return (bool?)GetFieldValue((int)DefsCmp_StrNode.ePropertyIndexes.Abilitato); }
-			set { SetFieldValue((int)DefsCmp_StrNode.ePropertyIndexes.Abilitato, value); }
+			get { return (bool?)GetFieldValue((int)DefsCmp_StrNode.eProperties.Abilitato); }
+			set { SetFieldValue((int)DefsCmp_StrNode.eProperties.Abilitato, value); }
 		}
 		/// <summary>
 		/// Reads 0 when no record version is set yet.
@@ -220,6 +220,23 @@ namespace valvivel.sysapp.bl
 		/// <summary>
 		/// Every property change is allowed here, with no condition checked.
 		/// </summary>
+		// No runtime read-only condition is declared for this component (its descriptor never says
+		// Optional), so these hooks report no condition.
+		protected override bool IsCmpReadOnlyOnCondition()
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
 		protected override bool IsChangeAllowedOnCondition(string PropertyName)
 		{
 			return true;
@@ -232,7 +249,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		public virtual void SetPrimaryKeys(Guid? CodNodo)
 		{
-			if (CodNodo.HasValue) SetFieldValue((int)DefsCmp_StrNode.ePropertyIndexes.CodNodo, CodNodo);
+			if (CodNodo.HasValue) SetFieldValue((int)DefsCmp_StrNode.eProperties.CodNodo, CodNodo);
 
 			SetDepKeysToChildCmpColls();
 		}
@@ -244,7 +261,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		protected override void OnPropertyChanged(int idx)
 		{
-			switch ((DefsCmp_StrNode.ePropertyIndexes)idx)
+			switch ((DefsCmp_StrNode.eProperties)idx)
 			{
 				default
 				:
@@ -257,7 +274,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		protected override void GetLookUpProperty(int idx)
 		{
-			switch ((DefsCmp_StrNode.ePropertyIndexes)idx)
+			switch ((DefsCmp_StrNode.eProperties)idx)
 			{
 				default
 				:
@@ -301,7 +318,7 @@ namespace valvivel.sysapp.bl
 			System.Collections.Generic.Dictionary<int, object> KeyValues =
 				new System.Collections.Generic.Dictionary<int, object>();
 
-			KeyValues.Add((int)DefsCmp_StrNode.ePropertyIndexes.CodNodo, CodNodo);
+			KeyValues.Add((int)DefsCmp_StrNode.eProperties.CodNodo, CodNodo);
 
 			return (ICmp_StrNode)GetNewCmpCopy(KeyValues);
 		}

@@ -41,7 +41,7 @@ namespace valvivel.sysapp.bl
         /// First part of the primary key (position 0); required, at most 36 characters, mapped on
         /// USR_ID. It is a dependency key for child collections, so child rows follow its value.
         /// </summary>
-        [CmpProperty((int)DefsSysApp.ePropsDefs.CodUtente)]
+        [CmpProperty((int)DefsSysApp.eProperties.CodUtente)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -56,12 +56,12 @@ namespace valvivel.sysapp.bl
         {
             get
             {
-                return (string)GetFieldValue((int)DefsSysApp.ePropsDefs.CodUtente);
+                return (string)GetFieldValue((int)DefsSysApp.eProperties.CodUtente);
             }
 
             set
             {
-                SetFieldValue((int)DefsSysApp.ePropsDefs.CodUtente, value);
+                SetFieldValue((int)DefsSysApp.eProperties.CodUtente, value);
             }
         }
 
@@ -71,14 +71,14 @@ namespace valvivel.sysapp.bl
         /// </summary>
         protected string CodUtenteInitialValue
         {
-            get { return (string)GetInitialValue((int)DefsSysApp.ePropsDefs.CodUtente); }
+            get { return (string)GetInitialValue((int)DefsSysApp.eProperties.CodUtente); }
         }
 
         /// <summary>
         /// Login identifier, required and declared as a search key but not part of the primary key;
         /// at most 80 characters.
         /// </summary>
-        [CmpProperty((int)DefsSysApp.ePropsDefs.IdLogin)]
+        [CmpProperty((int)DefsSysApp.eProperties.IdLogin)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -92,16 +92,16 @@ namespace valvivel.sysapp.bl
         {
             get
             {
-                return (string)GetFieldValue((int)DefsSysApp.ePropsDefs.IdLogin);
+                return (string)GetFieldValue((int)DefsSysApp.eProperties.IdLogin);
             }
 
             set
             {
-                SetFieldValue((int)DefsSysApp.ePropsDefs.IdLogin, value);
+                SetFieldValue((int)DefsSysApp.eProperties.IdLogin, value);
             }
         }
 
-        [CmpProperty((int)DefsSysApp.ePropsDefs.Descrizione)]
+        [CmpProperty((int)DefsSysApp.eProperties.Descrizione)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -113,12 +113,12 @@ namespace valvivel.sysapp.bl
         {
             get
             {
-                return (string)GetFieldValue((int)DefsSysApp.ePropsDefs.Descrizione);
+                return (string)GetFieldValue((int)DefsSysApp.eProperties.Descrizione);
             }
 
             set
             {
-                SetFieldValue((int)DefsSysApp.ePropsDefs.Descrizione, value);
+                SetFieldValue((int)DefsSysApp.eProperties.Descrizione, value);
             }
         }
 
@@ -126,7 +126,7 @@ namespace valvivel.sysapp.bl
         /// Second part of the primary key at position 2, with no position 1 declared; the Attributi
         /// dependency keys refer to these positions.
         /// </summary>
-        [CmpProperty((int)DefsSysApp.ePropsDefs.CodNodo)]
+        [CmpProperty((int)DefsSysApp.eProperties.CodNodo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -141,12 +141,12 @@ namespace valvivel.sysapp.bl
         {
             get
             {
-                return (Guid?)GetFieldValue((int)DefsSysApp.ePropsDefs.CodNodo);
+                return (Guid?)GetFieldValue((int)DefsSysApp.eProperties.CodNodo);
             }
 
             set
             {
-                SetFieldValue((int)DefsSysApp.ePropsDefs.CodNodo, value);
+                SetFieldValue((int)DefsSysApp.eProperties.CodNodo, value);
             }
         }
 
@@ -155,13 +155,13 @@ namespace valvivel.sysapp.bl
         /// </summary>
         protected Guid? CodNodoInitialValue
         {
-            get { return (Guid?)GetInitialValue((int)DefsSysApp.ePropsDefs.CodNodo); }
+            get { return (Guid?)GetInitialValue((int)DefsSysApp.eProperties.CodNodo); }
         }
 
         /// <summary>
         /// Nullable although required; a new component starts from the default "true".
         /// </summary>
-        [CmpProperty((int)DefsSysApp.ePropsDefs.LoginOnChildren)]
+        [CmpProperty((int)DefsSysApp.eProperties.LoginOnChildren)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Bool)]
         [CmpPropertyEditMask("")]
@@ -175,19 +175,19 @@ namespace valvivel.sysapp.bl
         {
             get
             {
-                return (bool?)GetFieldValue((int)DefsSysApp.ePropsDefs.LoginOnChildren);
+                return (bool?)GetFieldValue((int)DefsSysApp.eProperties.LoginOnChildren);
             }
 
             set
             {
-                SetFieldValue((int)DefsSysApp.ePropsDefs.LoginOnChildren, value);
+                SetFieldValue((int)DefsSysApp.eProperties.LoginOnChildren, value);
             }
         }
 
         /// <summary>
         /// Single-character level, default "A"; the allowed values are not enforced here.
         /// </summary>
-        [CmpProperty((int)DefsSysApp.ePropsDefs.Livello)]
+        [CmpProperty((int)DefsSysApp.eProperties.Livello)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -201,12 +201,12 @@ namespace valvivel.sysapp.bl
         {
             get
             {
-                return (string)GetFieldValue((int)DefsSysApp.ePropsDefs.Livello);
+                return (string)GetFieldValue((int)DefsSysApp.eProperties.Livello);
             }
 
             set
             {
-                SetFieldValue((int)DefsSysApp.ePropsDefs.Livello, value);
+                SetFieldValue((int)DefsSysApp.eProperties.Livello, value);
             }
         }
 
@@ -214,7 +214,7 @@ namespace valvivel.sysapp.bl
         /// Enabled flag, nullable though required, default "true"; the home's Abilitati key
         /// searches on it.
         /// </summary>
-        [CmpProperty((int)DefsSysApp.ePropsDefs.Abilitato)]
+        [CmpProperty((int)DefsSysApp.eProperties.Abilitato)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Bool)]
         [CmpPropertyEditMask("")]
@@ -228,16 +228,16 @@ namespace valvivel.sysapp.bl
         {
             get
             {
-                return (bool?)GetFieldValue((int)DefsSysApp.ePropsDefs.Abilitato);
+                return (bool?)GetFieldValue((int)DefsSysApp.eProperties.Abilitato);
             }
 
             set
             {
-                SetFieldValue((int)DefsSysApp.ePropsDefs.Abilitato, value);
+                SetFieldValue((int)DefsSysApp.eProperties.Abilitato, value);
             }
         }
 
-        [CmpProperty((int)DefsSysApp.ePropsDefs.VoipIP)]
+        [CmpProperty((int)DefsSysApp.eProperties.VoipIP)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -249,16 +249,16 @@ namespace valvivel.sysapp.bl
         {
             get
             {
-                return (string)GetFieldValue((int)DefsSysApp.ePropsDefs.VoipIP);
+                return (string)GetFieldValue((int)DefsSysApp.eProperties.VoipIP);
             }
 
             set
             {
-                SetFieldValue((int)DefsSysApp.ePropsDefs.VoipIP, value);
+                SetFieldValue((int)DefsSysApp.eProperties.VoipIP, value);
             }
         }
 
-        [CmpProperty((int)DefsSysApp.ePropsDefs.VoipNumeroInterno)]
+        [CmpProperty((int)DefsSysApp.eProperties.VoipNumeroInterno)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -270,16 +270,16 @@ namespace valvivel.sysapp.bl
         {
             get
             {
-                return (string)GetFieldValue((int)DefsSysApp.ePropsDefs.VoipNumeroInterno);
+                return (string)GetFieldValue((int)DefsSysApp.eProperties.VoipNumeroInterno);
             }
 
             set
             {
-                SetFieldValue((int)DefsSysApp.ePropsDefs.VoipNumeroInterno, value);
+                SetFieldValue((int)DefsSysApp.eProperties.VoipNumeroInterno, value);
             }
         }
 
-        [CmpProperty((int)DefsSysApp.ePropsDefs.VoipPrefissoCentralino)]
+        [CmpProperty((int)DefsSysApp.eProperties.VoipPrefissoCentralino)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -291,12 +291,12 @@ namespace valvivel.sysapp.bl
         {
             get
             {
-                return (string)GetFieldValue((int)DefsSysApp.ePropsDefs.VoipPrefissoCentralino);
+                return (string)GetFieldValue((int)DefsSysApp.eProperties.VoipPrefissoCentralino);
             }
 
             set
             {
-                SetFieldValue((int)DefsSysApp.ePropsDefs.VoipPrefissoCentralino, value);
+                SetFieldValue((int)DefsSysApp.eProperties.VoipPrefissoCentralino, value);
             }
         }
 
@@ -304,7 +304,7 @@ namespace valvivel.sysapp.bl
         /// Property is mapped on the column UserApplicazione0, not on a column with its own name;
         /// keep the mapping when renaming either side.
         /// </summary>
-        [CmpProperty((int)DefsSysApp.ePropsDefs.ForzaHostRSP)]
+        [CmpProperty((int)DefsSysApp.eProperties.ForzaHostRSP)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -316,12 +316,12 @@ namespace valvivel.sysapp.bl
         {
             get
             {
-                return (string)GetFieldValue((int)DefsSysApp.ePropsDefs.ForzaHostRSP);
+                return (string)GetFieldValue((int)DefsSysApp.eProperties.ForzaHostRSP);
             }
 
             set
             {
-                SetFieldValue((int)DefsSysApp.ePropsDefs.ForzaHostRSP, value);
+                SetFieldValue((int)DefsSysApp.eProperties.ForzaHostRSP, value);
             }
         }
 
@@ -359,6 +359,23 @@ namespace valvivel.sysapp.bl
         /// Every property may change whatever the component's state; the change-allowed attributes
         /// alone decide.
         /// </summary>
+        // No runtime read-only condition is declared for this component (its descriptor never says
+        // Optional), so these hooks report no condition.
+        protected override bool IsCmpReadOnlyOnCondition()
+        {
+        	return false;
+        }
+
+        protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
+        {
+        	return false;
+        }
+
+        protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
+        {
+        	return false;
+        }
+
         protected override bool IsChangeAllowedOnCondition(string PropertyName)
         {
             return true;
@@ -374,8 +391,8 @@ namespace valvivel.sysapp.bl
             Guid?     CodNodo
         )
         {
-            if (CodUtente != null) SetFieldValue((int)DefsSysApp.ePropsDefs.CodUtente, CodUtente);
-            if (CodNodo != null) SetFieldValue((int)DefsSysApp.ePropsDefs.CodNodo, CodNodo);
+            if (CodUtente != null) SetFieldValue((int)DefsSysApp.eProperties.CodUtente, CodUtente);
+            if (CodNodo != null) SetFieldValue((int)DefsSysApp.eProperties.CodNodo, CodNodo);
 
             // Must come after the key writes, so children take the new key values.
             SetDepKeysToChildCmpColls();
@@ -425,8 +442,8 @@ namespace valvivel.sysapp.bl
         )
         {
             Dictionary<int, object> primaryKeyValues = new Dictionary<int, object>();
-            primaryKeyValues.Add((int)DefsSysApp.ePropsDefs.CodUtente, CodUtente);
-            primaryKeyValues.Add((int)DefsSysApp.ePropsDefs.CodNodo, CodNodo);
+            primaryKeyValues.Add((int)DefsSysApp.eProperties.CodUtente, CodUtente);
+            primaryKeyValues.Add((int)DefsSysApp.eProperties.CodNodo, CodNodo);
             return (ICmp_StrUser)GetNewCmpCopy(primaryKeyValues);
         }
 

@@ -202,7 +202,7 @@ namespace valvivel.sysapp.bl
         /// </summary>
         [CmpProperty(7)]
         [CmpPropertyInfo("")]
-        [CmpPropertyFormat(CmpDataFormat.Int16)]
+        [CmpPropertyFormat(CmpDataFormat.Number)]
         [CmpPropertyEditMask("")][CmpPropertyDescription("Priorità attributo")]
         [CmpPropertyRifLen(4)]
         [CmpPropertyMapOnField("ATT_PRIORITY")]
@@ -232,6 +232,23 @@ namespace valvivel.sysapp.bl
         ///<summary>
         ///IsChangeAllowedOnCondition
         ///</summary>
+        // No runtime read-only condition is declared for this component (its descriptor never says
+        // Optional), so these hooks report no condition.
+        protected override bool IsCmpReadOnlyOnCondition()
+        {
+        	return false;
+        }
+
+        protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
+        {
+        	return false;
+        }
+
+        protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
+        {
+        	return false;
+        }
+
         protected override bool IsChangeAllowedOnCondition(string PropertyName)
         { 
             // Every property marked CmpPropertyChgAllowed may change regardless of the component's

@@ -35,10 +35,10 @@ namespace valvivel.sysapp.bl {
 
 		#region ICmp_SystemLog - Attributi e Metodi
 		
-		[CmpProperty((int)DefsCmp_SystemLog.ePropertyNames.CodRecord)]
+		[CmpProperty((int)DefsCmp_SystemLog.eProperties.CodRecord)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyDescription("Codice record")]
-		[CmpPropertyFormat(CmpDataFormat.TStr)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(36)]
 		[CmpPropertyMapOnField("SYL_CODICE")]
@@ -48,12 +48,12 @@ namespace valvivel.sysapp.bl {
 		{
 			// The property has no setter, so outside code cannot change the key; only SetCodRecord
 			// or SetPrimaryKeys write it.
-			get { return (System.Guid?)GetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.CodRecord) ;}
+			get { return (System.Guid?)GetFieldValue((int)DefsCmp_SystemLog.eProperties.CodRecord) ;}
 		}
 
 		protected void SetCodRecord(System.Guid? value)
 		{
-			SetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.CodRecord, value);
+			SetFieldValue((int)DefsCmp_SystemLog.eProperties.CodRecord, value);
 		}
 
 		///<summary>Valore originale della proprietà CodRecord</summary>
@@ -61,10 +61,10 @@ namespace valvivel.sysapp.bl {
 		{
 			// Returns the value as first loaded, so a changed key can still be compared with the
 			// stored one.
-			get { return (System.Guid?)GetInitialValue((int)DefsCmp_SystemLog.ePropertyNames.CodRecord) ;}
+			get { return (System.Guid?)GetInitialValue((int)DefsCmp_SystemLog.eProperties.CodRecord) ;}
 		}
 		
-		[CmpProperty((int)DefsCmp_SystemLog.ePropertyNames.Data)]
+		[CmpProperty((int)DefsCmp_SystemLog.eProperties.Data)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyDescription("Data e ora di creazione")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
@@ -74,149 +74,149 @@ namespace valvivel.sysapp.bl {
 		[CmpPropertyRequired()]
 		public virtual System.DateTime? Data
 		{
-			get { return (System.DateTime?)GetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.Data) ;}
+			get { return (System.DateTime?)GetFieldValue((int)DefsCmp_SystemLog.eProperties.Data) ;}
 		}
 
 		protected void SetData(System.DateTime? value)
 		{
-			SetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.Data, value);
+			SetFieldValue((int)DefsCmp_SystemLog.eProperties.Data, value);
 		}
 
-		[CmpProperty((int)DefsCmp_SystemLog.ePropertyNames.Tipo)]
+		[CmpProperty((int)DefsCmp_SystemLog.eProperties.Tipo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyDescription("Tipo record")]
-		[CmpPropertyFormat(CmpDataFormat.TStr)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(1)]
 		[CmpPropertyMapOnField("SYL_TIPO")]
 		[CmpPropertyRequired()]
 		public virtual System.String Tipo
 		{
-			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.Tipo) ;}
+			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.eProperties.Tipo) ;}
 		}
 
 		protected void SetTipo(System.String value)
 		{
-			SetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.Tipo, value);
+			SetFieldValue((int)DefsCmp_SystemLog.eProperties.Tipo, value);
 		}
 
-		[CmpProperty((int)DefsCmp_SystemLog.ePropertyNames.Descrizione)]
+		[CmpProperty((int)DefsCmp_SystemLog.eProperties.Descrizione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyDescription("Descrizione")]
-		[CmpPropertyFormat(CmpDataFormat.TStr)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(250)]
 		[CmpPropertyMapOnField("SYL_DESCRIZIONE")]
 		public virtual System.String Descrizione
 		{
-			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.Descrizione) ;}
+			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.eProperties.Descrizione) ;}
 		}
 
 		protected void SetDescrizione(System.String value)
 		{
-			SetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.Descrizione, value);
+			SetFieldValue((int)DefsCmp_SystemLog.eProperties.Descrizione, value);
 		}
 
 		/// <summary>
 		/// CodEvento is the control field of the DescEvento lookup, so a change of code is paired
 		/// with a new description.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_SystemLog.ePropertyNames.CodEvento)]
+		[CmpProperty((int)DefsCmp_SystemLog.eProperties.CodEvento)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyDescription("Codice evento")]
-		[CmpPropertyFormat(CmpDataFormat.Int)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyMapOnField("EVT_CODICE")]
-		[CmpPropertyLookupRelatedFields((int)DefsCmp_SystemLog.ePropertyNames.DescEvento)]
+		[CmpPropertyLookupRelatedFields((int)DefsCmp_SystemLog.eProperties.DescEvento)]
 		[CmpPropertyKey()]
 		public virtual System.Int32? CodEvento
 		{
-			get { return (System.Int32?)GetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.CodEvento) ;}
+			get { return (System.Int32?)GetFieldValue((int)DefsCmp_SystemLog.eProperties.CodEvento) ;}
 		}
 
 		protected void SetCodEvento(System.Int32? value)
 		{
-			SetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.CodEvento, value);
+			SetFieldValue((int)DefsCmp_SystemLog.eProperties.CodEvento, value);
 		}
 
 		/// <summary>
 		/// Not mapped on a column: the value comes only from the lookup, never from the table.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_SystemLog.ePropertyNames.DescEvento)]
+		[CmpProperty((int)DefsCmp_SystemLog.eProperties.DescEvento)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyDescription("Descrizione evento")]
-		[CmpPropertyFormat(CmpDataFormat.TStr)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(100)]
 		[CmpPropertyNoMap()]
-		[CmpPropertyLookupControlFields((int)DefsCmp_SystemLog.ePropertyNames.CodEvento)]
+		[CmpPropertyLookupControlFields((int)DefsCmp_SystemLog.eProperties.CodEvento)]
 		public virtual System.String DescEvento
 		{
-			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.DescEvento) ;}
+			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.eProperties.DescEvento) ;}
 		}
 
 		protected void SetDescEvento(System.String value)
 		{
-			SetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.DescEvento, value);
+			SetFieldValue((int)DefsCmp_SystemLog.eProperties.DescEvento, value);
 		}
 
-		[CmpProperty((int)DefsCmp_SystemLog.ePropertyNames.AplExtra1)]
+		[CmpProperty((int)DefsCmp_SystemLog.eProperties.AplExtra1)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyDescription("Codice applicativo 1")]
-		[CmpPropertyFormat(CmpDataFormat.TStr)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(100)]
 		[CmpPropertyMapOnField("SYL_APLEXTRA1")]
 		[CmpPropertyKey()]
 		public virtual System.String AplExtra1
 		{
-			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.AplExtra1) ;}
+			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.eProperties.AplExtra1) ;}
 		}
 
 		protected void SetAplExtra1(System.String value)
 		{
-			SetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.AplExtra1, value);
+			SetFieldValue((int)DefsCmp_SystemLog.eProperties.AplExtra1, value);
 		}
 
-		[CmpProperty((int)DefsCmp_SystemLog.ePropertyNames.AplExtra2)]
+		[CmpProperty((int)DefsCmp_SystemLog.eProperties.AplExtra2)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyDescription("Codice applicativo 2")]
-		[CmpPropertyFormat(CmpDataFormat.TStr)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(100)]
 		[CmpPropertyMapOnField("SYL_APLEXTRA2")]
 		[CmpPropertyKey()]
 		public virtual System.String AplExtra2
 		{
-			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.AplExtra2) ;}
+			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.eProperties.AplExtra2) ;}
 		}
 
 		protected void SetAplExtra2(System.String value)
 		{
-			SetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.AplExtra2, value);
+			SetFieldValue((int)DefsCmp_SystemLog.eProperties.AplExtra2, value);
 		}
 
 		/// <summary>
 		/// Declared with Int format but typed as a string of up to 64 characters; the getter casts
 		/// to String, so the stored value must be a string.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_SystemLog.ePropertyNames.IdBLC)]
+		[CmpProperty((int)DefsCmp_SystemLog.eProperties.IdBLC)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyDescription("Identificativo BLC")]
-		[CmpPropertyFormat(CmpDataFormat.Int)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(64)]
 		[CmpPropertyMapOnField("SYL_IDBLC")]
 		[CmpPropertyKey()]
 		public virtual System.String IdBLC
 		{
-			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.IdBLC) ;}
+			get { return (System.String)GetFieldValue((int)DefsCmp_SystemLog.eProperties.IdBLC) ;}
 		}
 
 		protected void SetIdBLC(System.String value)
 		{
-			SetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.IdBLC, value);
+			SetFieldValue((int)DefsCmp_SystemLog.eProperties.IdBLC, value);
 		}
 
 		#endregion
@@ -230,6 +230,23 @@ namespace valvivel.sysapp.bl {
 		}
 
 		
+		// No runtime read-only condition is declared for this component (its descriptor never says
+		// Optional), so these hooks report no condition.
+		protected override bool IsCmpReadOnlyOnCondition()
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
 		protected override bool IsChangeAllowedOnCondition (string PropertyName)
 		{
 			// Every property may be changed in any state; no condition is checked.
@@ -242,7 +259,7 @@ namespace valvivel.sysapp.bl {
 		{
 			// A null key is ignored, so the current key stays in place rather than being cleared.
 			if (CodRecord != null)
-				SetFieldValue((int)DefsCmp_SystemLog.ePropertyNames.CodRecord, CodRecord);
+				SetFieldValue((int)DefsCmp_SystemLog.eProperties.CodRecord, CodRecord);
 		}
 		#endregion
 
@@ -274,10 +291,10 @@ namespace valvivel.sysapp.bl {
 		#region Lookup a figlio
 		protected override void GetLookUpProperty (int idx)
 		{
-			switch((DefsCmp_SystemLog.ePropertyNames)idx)
+			switch((DefsCmp_SystemLog.eProperties)idx)
 			{
 				// DescEvento is the only lookup property; any other index throws.
-				case ePropertyNames.DescEvento: GetLookUpDescEvento() ; break ;
+				case eProperties.DescEvento: GetLookUpDescEvento() ; break ;
 				default: throw new ArgumentOutOfRangeException() ;
 			}
 		}
@@ -304,7 +321,7 @@ namespace valvivel.sysapp.bl {
 			// Only the primary key is replaced in the copy; all other fields are taken from this
 			// record.
 			var dicNewKeys = new Dictionary<int, dynamic>();
-			dicNewKeys.Add((int) DefsCmp_SystemLog.ePropertyNames.CodRecord, CodRecord);
+			dicNewKeys.Add((int) DefsCmp_SystemLog.eProperties.CodRecord, CodRecord);
 			return (ICmp_SystemLog) base.GetNewCmpCopy(dicNewKeys);
 		}
 		#endregion

@@ -42,7 +42,7 @@ namespace valvivel.sysapp.bl {
     [CmpProperty(0)]
     [CmpPropertyDescription ("Codice task")]
     [CmpPropertyInfo ("")]
-    [CmpPropertyFormat(CmpDataFormat.Text)]
+    [CmpPropertyFormat(CmpDataFormat.String)]
     [CmpPropertyEditMask ("")]
     [CmpPropertyRifLen (64)]
     [CmpPropertyMapOnField("TSK_CODICE")]
@@ -64,7 +64,7 @@ namespace valvivel.sysapp.bl {
     [CmpProperty(1)]
     [CmpPropertyDescription ("Descrizione task")]
     [CmpPropertyInfo ("")]
-    [CmpPropertyFormat(CmpDataFormat.Text)]
+    [CmpPropertyFormat(CmpDataFormat.String)]
     [CmpPropertyEditMask ("")]
     [CmpPropertyRifLen (100)]
     [CmpPropertyMapOnField("TSK_DESCRIZIONE")]
@@ -82,7 +82,7 @@ namespace valvivel.sysapp.bl {
     [CmpProperty(2)]
     [CmpPropertyDescription ("Codice applicazione")]
     [CmpPropertyInfo ("")]
-    [CmpPropertyFormat(CmpDataFormat.Integer)]
+    [CmpPropertyFormat(CmpDataFormat.Number)]
     [CmpPropertyEditMask ("")]
     [CmpPropertyRifLen (9)]
     [CmpPropertyMapOnField("APP_CODICE")]
@@ -103,7 +103,7 @@ namespace valvivel.sysapp.bl {
     [CmpProperty(3)]
     [CmpPropertyDescription ("Descrizione applicazione")]
     [CmpPropertyInfo ("")]
-    [CmpPropertyFormat(CmpDataFormat.Text)]
+    [CmpPropertyFormat(CmpDataFormat.String)]
     [CmpPropertyEditMask ("")]
     [CmpPropertyRifLen (100)]
     [CmpPropertyNoMap]
@@ -120,7 +120,7 @@ namespace valvivel.sysapp.bl {
     [CmpProperty(4)]
     [CmpPropertyDescription ("Identificativo del task nell'ambito del sistema")]
     [CmpPropertyInfo ("")]
-    [CmpPropertyFormat(CmpDataFormat.Integer)]
+    [CmpPropertyFormat(CmpDataFormat.Number)]
     [CmpPropertyEditMask ("")]
     [CmpPropertyRifLen (9)]
     [CmpPropertyMapOnField("TSK_GLBIDBIT")]
@@ -139,7 +139,7 @@ namespace valvivel.sysapp.bl {
     [CmpProperty(5)]
     [CmpPropertyDescription ("Mappa di concorrenza del task nell'ambito del sistema")]
     [CmpPropertyInfo ("")]
-    [CmpPropertyFormat(CmpDataFormat.Integer)]
+    [CmpPropertyFormat(CmpDataFormat.Number)]
     [CmpPropertyEditMask ("")]
     [CmpPropertyRifLen (9)]
     [CmpPropertyMapOnField("TSK_GLBCONCURBITMAP")]
@@ -154,7 +154,7 @@ namespace valvivel.sysapp.bl {
     [CmpProperty(6)]
     [CmpPropertyDescription ("Identificativo del task nell'ambito dell'applicazione")]
     [CmpPropertyInfo ("")]
-    [CmpPropertyFormat(CmpDataFormat.Integer)]
+    [CmpPropertyFormat(CmpDataFormat.Number)]
     [CmpPropertyEditMask ("")]
     [CmpPropertyRifLen (9)]
     [CmpPropertyMapOnField("TSK_APPIDBIT")]
@@ -169,7 +169,7 @@ namespace valvivel.sysapp.bl {
     [CmpProperty(7)]
     [CmpPropertyDescription ("Mappa di concorrenza del task nell'ambito dell'applicazione")]
     [CmpPropertyInfo ("")]
-    [CmpPropertyFormat(CmpDataFormat.Integer)]
+    [CmpPropertyFormat(CmpDataFormat.Number)]
     [CmpPropertyEditMask ("")]
     [CmpPropertyRifLen (9)]
     [CmpPropertyMapOnField("TSK_APPCONCURBITMAP")]
@@ -184,7 +184,7 @@ namespace valvivel.sysapp.bl {
     [CmpProperty(8)]
     [CmpPropertyDescription ("Flag task abilitato")]
     [CmpPropertyInfo ("")]
-    [CmpPropertyFormat(CmpDataFormat.Boolean)]
+    [CmpPropertyFormat(CmpDataFormat.Bool)]
     [CmpPropertyEditMask ("")]
     [CmpPropertyRifLen (1)]
     [CmpPropertyMapOnField("TSK_ENABLED")]
@@ -216,6 +216,23 @@ namespace valvivel.sysapp.bl {
     /// Restituisce true se la variazione di un campo e' ammessa
     /// </summary>
     /// <param name="PropertyName">Nome del campo</param>
+    // No runtime read-only condition is declared for this component (its descriptor never says
+    // Optional), so these hooks report no condition.
+    protected override bool IsCmpReadOnlyOnCondition()
+    {
+    	return false;
+    }
+
+    protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
+    {
+    	return false;
+    }
+
+    protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
+    {
+    	return false;
+    }
+
     protected override bool IsChangeAllowedOnCondition(string PropertyName) {
       // There is no condition here, so every field flagged as changeable can always be changed.
       return true;
@@ -376,7 +393,7 @@ namespace valvivel.sysapp.bl {
     /// </summary>
     [CmpKey(0)]
     [CmpPrimaryKey]
-    [CmpKeyFormat(CmpDataFormat.Text)]
+    [CmpKeyFormat(CmpDataFormat.String)]
     [CmpKeyEditMask ("")]
     [CmpKeyRifLen (64)]
     [CmpKeyModelType(4)]
@@ -388,7 +405,7 @@ namespace valvivel.sysapp.bl {
     #endregion
     #region CodApplicazione
     [CmpKey(1)]
-    [CmpKeyFormat(CmpDataFormat.Integer)]
+    [CmpKeyFormat(CmpDataFormat.Number)]
     [CmpKeyEditMask ("")]
     [CmpKeyRifLen (9)]
     [CmpKeyModelType(1)]

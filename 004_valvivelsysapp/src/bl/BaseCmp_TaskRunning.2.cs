@@ -48,7 +48,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty((int)DefsCmp_TaskRunning.eProperties.HandleTask)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Text)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(36)]
 		[CmpPropertyMapOnField("TSK_HANDLE")]
@@ -71,7 +71,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty((int)DefsCmp_TaskRunning.eProperties.CodTask)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Text)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(64)]
 		[CmpPropertyMapOnField("TSK_CODICE")]
@@ -91,7 +91,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty((int)DefsCmp_TaskRunning.eProperties.DescTask)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Text)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(100)]
 		[CmpPropertyNoMap()]
@@ -109,7 +109,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty((int)DefsCmp_TaskRunning.eProperties.CodApplicazione)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Integer)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyMapOnField("APP_CODICE")]
@@ -129,7 +129,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty((int)DefsCmp_TaskRunning.eProperties.DescApplicazione)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Text)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(100)]
 		[CmpPropertyNoMap()]
@@ -147,7 +147,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty((int)DefsCmp_TaskRunning.eProperties.IdTaskGlobale)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Integer)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyMapOnField("TSK_GLBIDBIT")]
@@ -165,7 +165,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty((int)DefsCmp_TaskRunning.eProperties.MascheraTaskGlobale)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Integer)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyMapOnField("TSK_GLBCONCURBITMAP")]
@@ -183,7 +183,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty((int)DefsCmp_TaskRunning.eProperties.IdTaskApplicazione)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Integer)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyMapOnField("TSK_APPIDBIT")]
@@ -201,7 +201,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty((int)DefsCmp_TaskRunning.eProperties.MascheraTaskApplicazione)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Integer)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyMapOnField("TSK_APPCONCURBITMAP")]
@@ -237,7 +237,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty((int)DefsCmp_TaskRunning.eProperties.PercEsecuzione)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Integer)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(3)]
 		[CmpPropertyMapOnField("TSK_PERCEXEC")]
@@ -255,7 +255,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty((int)DefsCmp_TaskRunning.eProperties.IdBLC)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Text)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyRifLen(64)]
 		[CmpPropertyMapOnField("TSK_IDBLC")]
@@ -279,6 +279,23 @@ namespace valvivel.sysapp.bl
 
 		#region Validation			
 		/// <inheritdoc/>
+		// No runtime read-only condition is declared for this component (its descriptor never says
+		// Optional), so these hooks report no condition.
+		protected override bool IsCmpReadOnlyOnCondition()
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
 		protected override bool IsChangeAllowedOnCondition(string PropertyName)
 		{
 			// Every property may change under every condition. A concrete component overrides this

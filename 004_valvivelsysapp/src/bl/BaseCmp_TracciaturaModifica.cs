@@ -30,9 +30,9 @@ namespace valvivel.sysapp.bl
 	
 
 		/// <summary>Progressivo TracciaturaModifica</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.Progressivo)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.Progressivo)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.Integer)]
+		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Chiave")]
 		[CmpPropertyRifLen(9)]
@@ -44,19 +44,19 @@ namespace valvivel.sysapp.bl
 			// Every property reads and writes through the base field store by its eCmpProperties
 			// index, so the index in the attribute and in the accessor must name the same
 			// property.
-			get { return (System.Int32?)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.Progressivo ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.Progressivo, value ); }
+			get { return (System.Int32?)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.Progressivo ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.Progressivo, value ); }
 		}
 		/// <summary>
 		/// Value the key had when the component was loaded, for comparison with the current
 		/// Progressivo.
 		/// </summary>
 		protected System.Int32? ProgressivoInitialValue {
-			get { return (System.Int32?)this.GetInitialValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.Progressivo ); }
+			get { return (System.Int32?)this.GetInitialValue( (int)DefsCmp_TracciaturaModifica.eProperties.Progressivo ); }
 		}
 
 		/// <summary>Codice dell'oggetto aggiornato</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.CodOggetto)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.CodOggetto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -66,12 +66,12 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.Guid? CodOggetto
 		{
-			get { return (System.Guid?)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.CodOggetto ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.CodOggetto, value ); }
+			get { return (System.Guid?)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.CodOggetto ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.CodOggetto, value ); }
 		}
 
 		/// <summary>Elenco dei campi variati e dei loro valori</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.CampiVariati)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.CampiVariati)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -81,12 +81,12 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String CampiVariati
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.CampiVariati ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.CampiVariati, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.CampiVariati ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.CampiVariati, value ); }
 		}
 
 		/// <summary>Nome utente che ha fatto la login</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.UserName)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.UserName)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -96,12 +96,12 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String UserName
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.UserName ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.UserName, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.UserName ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.UserName, value ); }
 		}
 
 		/// <summary>Postazione della login</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.Postazione)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.Postazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -111,12 +111,12 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String Postazione
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.Postazione ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.Postazione, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.Postazione ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.Postazione, value ); }
 		}
 
 		/// <summary>Nome utente di windows</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.UserWindows)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.UserWindows)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -126,12 +126,12 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String UserWindows
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.UserWindows ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.UserWindows, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.UserWindows ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.UserWindows, value ); }
 		}
 
 		/// <summary>Nome Computer</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.ComputerName)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.ComputerName)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -141,12 +141,12 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String ComputerName
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.ComputerName ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.ComputerName, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.ComputerName ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.ComputerName, value ); }
 		}
 
 		/// <summary>Data e ora della creazione del record</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.DataModifica)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.DataModifica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -159,12 +159,12 @@ namespace valvivel.sysapp.bl
 		{
 			// Declared with default ".NOW", so a new record starts with the current date and time
 			// unless DataModifica is set.
-			get { return (System.DateTime?)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.DataModifica ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.DataModifica, value ); }
+			get { return (System.DateTime?)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.DataModifica ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.DataModifica, value ); }
 		}
 
 		/// <summary>Tipo operazione</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.TipoOperazione)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.TipoOperazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -174,12 +174,12 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String TipoOperazione
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.TipoOperazione ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.TipoOperazione, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.TipoOperazione ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.TipoOperazione, value ); }
 		}
 
 		/// <summary>Tipo di oggetto che e' stato modificato: StrAttribute, StrNode...</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.TipoOggetto)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.TipoOggetto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -189,12 +189,12 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String TipoOggetto
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.TipoOggetto ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.TipoOggetto, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.TipoOggetto ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.TipoOggetto, value ); }
 		}
 
 		/// <summary>Path dell'oggetto che e' stato modificato</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.PathOggetto)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.PathOggetto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -204,12 +204,12 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String PathOggetto
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.PathOggetto ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.PathOggetto, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.PathOggetto ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.PathOggetto, value ); }
 		}
 
 		/// <summary>Path della struttura di login da cui e' stata fatta la modifica</summary>
-		[CmpProperty((int)DefsCmp_TracciaturaModifica.eCmpProperties.PathStruttura)]
+		[CmpProperty((int)DefsCmp_TracciaturaModifica.eProperties.PathStruttura)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -219,8 +219,8 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String PathStruttura
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.PathStruttura ); }
-			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.PathStruttura, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.PathStruttura ); }
+			set { this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.PathStruttura, value ); }
 		}
 
 
@@ -245,7 +245,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		virtual public void SetPrimaryKeys(System.Int32? Progressivo)
 		{
-			if(Progressivo != null) this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eCmpProperties.Progressivo, Progressivo);
+			if(Progressivo != null) this.SetFieldValue( (int)DefsCmp_TracciaturaModifica.eProperties.Progressivo, Progressivo);
 		}
 
 
@@ -306,7 +306,7 @@ namespace valvivel.sysapp.bl
         new public ICmp_TracciaturaModifica GetNewCmpCopy(System.Int32? Progressivo)
         {
             var initialValues = new Dictionary<int, object>();
-            initialValues.Add((int)DefsCmp_TracciaturaModifica.eCmpProperties.Progressivo, Progressivo);
+            initialValues.Add((int)DefsCmp_TracciaturaModifica.eProperties.Progressivo, Progressivo);
             return (ICmp_TracciaturaModifica)this.GetNewCmpCopy(initialValues);
         }
 

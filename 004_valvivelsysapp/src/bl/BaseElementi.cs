@@ -132,7 +132,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty(0)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.StdGuidAsUC36)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 
 		//Attributi di documentazione
@@ -181,7 +181,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty(1)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.StdGuidAsUC36)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 
 		//Attributi di documentazione
@@ -217,7 +217,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty(2)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.StdGuidAsUC36)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 
 		//Attributi di documentazione
@@ -251,7 +251,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty(3)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.NonStdFlag)]
+		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
 
 		//Attributi di documentazione
@@ -288,7 +288,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpProperty(4)]
 		[CmpPropertyInfo("")]
-		[CmpPropertyFormat(CmpDataFormat.StdGuidAsUC36)]
+		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 
 		//Attributi di documentazione
@@ -352,6 +352,23 @@ namespace valvivel.sysapp.bl
 		}
 		#endregion
 		#region PRIVATE METHODS - ON-MODIFY CHECK ROUTINES
+
+		// No runtime read-only condition is declared for this component (its descriptor never says
+		// Optional), so these hooks report no condition.
+		protected override bool IsCmpReadOnlyOnCondition()
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
+
+		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
+		{
+			return false;
+		}
 
 		protected override bool IsChangeAllowedOnCondition(string PropertyName)
 		{
@@ -482,7 +499,7 @@ namespace valvivel.sysapp.bl
 
 		//Attributi di definizione chiave
 		[CmpPrimaryKey]
-		[CmpKeyFormat(CmpDataFormat.StdGuidAsUC36)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(36)]
 		[CmpKeyModelType(12)]
@@ -509,7 +526,7 @@ namespace valvivel.sysapp.bl
 		[CmpKey(1)]
 
 		//Attributi di definizione chiave
-		[CmpKeyFormat(CmpDataFormat.StdGuidAsUC36)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(16)]
 		[CmpKeyModelType(4)]
@@ -534,7 +551,7 @@ namespace valvivel.sysapp.bl
 		[CmpKey(2)]
 
 		//Attributi di definizione chiave
-		[CmpKeyFormat(CmpDataFormat.StdGuidAsUC36)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(36)]
 		[CmpKeyModelType(12)]
@@ -559,7 +576,7 @@ namespace valvivel.sysapp.bl
 		[CmpKey(3)]
 
 		//Attributi di definizione chiave
-		[CmpKeyFormat(CmpDataFormat.NonStdFlag)]
+		[CmpKeyFormat(CmpDataFormat.Bool)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(1)]
 		[CmpKeyModelType(3)]

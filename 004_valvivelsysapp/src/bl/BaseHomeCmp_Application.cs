@@ -26,13 +26,13 @@ namespace valvivel.sysapp.bl
 
 		// ---------------------------------------------------- CodApplicazione
 
-		[CmpKey((int)DefsCmp_Application.eKeys.CodApplicazione)]
+		[CmpKey((int)DefsHomeCmp_Application.eKeys.CodApplicazione)]
 		[CmpPrimaryKey]
-		[CmpKeyFormat(CmpDataFormat.Integer)]
+		[CmpKeyFormat(CmpDataFormat.Number)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(9)]
 		[CmpKeyModelType(1)]
-		public int? CodApplicazione { get { return (int?)GetKeyValue((int)DefsCmp_Application.eKeys.CodApplicazione); } set { SetKeyValue((int)DefsCmp_Application.eKeys.CodApplicazione, value); } }
+		public int? CodApplicazione { get { return (int?)GetKeyValue((int)DefsHomeCmp_Application.eKeys.CodApplicazione); } set { SetKeyValue((int)DefsHomeCmp_Application.eKeys.CodApplicazione, value); } }
 
 		// ---------------------------------------------------------------------------------
 		// ----------------------------------- DAL -----------------------------------------
@@ -45,7 +45,7 @@ namespace valvivel.sysapp.bl
 
 		// ---------------------------------------------------------------------------------
 		// ------------------------ METODI DI SUPPORTO AL CMP ------------------------------
-		protected override void SetPrimaryKeys(BaseCmp<ICmp_Application> cmp, Hashtable keys) { ((BaseCmp_Application)cmp).SetPrimaryKeys((int?)keys[DefsCmp_Application.ePropertyIDs.CodApplicazione.ToString()]); }
+		protected override void SetPrimaryKeys(BaseCmp<ICmp_Application> cmp, Hashtable keys) { ((BaseCmp_Application)cmp).SetPrimaryKeys((int?)keys[DefsCmp_Application.eProperties.CodApplicazione.ToString()]); }
 
 		// ---------------------------------------------------------------------------------
 		// ---------------------------- IMPLEMENTAZIONE INTERFACCE -------------------------

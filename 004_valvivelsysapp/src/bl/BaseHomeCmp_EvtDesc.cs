@@ -23,7 +23,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpKey(0)]
 		[CmpPrimaryKey]
-		[CmpKeyFormat(CmpDataFormat.Integer)]
+		[CmpKeyFormat(CmpDataFormat.Number)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(9)]
 		[CmpKeyModelType(1)]

@@ -131,7 +131,7 @@ namespace valvivel.sysapp.bl
 		/// Slots 6 to 10 carry the import connection settings and have no length limit (RifLen -1).
 		/// </summary>
 		[CmpKey(6)]
-		[CmpKeyFormat(CmpDataFormat.Integer)]
+		[CmpKeyFormat(CmpDataFormat.Number)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(-1)]
 		[CmpKeyModelType(1)]

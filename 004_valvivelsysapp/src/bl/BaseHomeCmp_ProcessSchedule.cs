@@ -64,7 +64,7 @@ namespace valvivel.sysapp.bl {
 			}
 		}
 		[CmpKey(3)]
-		[CmpKeyFormat(CmpDataFormat.SmallInteger)]
+		[CmpKeyFormat(CmpDataFormat.Number)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(1)]
 		[CmpKeyModelType(3)]

@@ -22,31 +22,31 @@ namespace valvivel.sysapp.bl {
         /// <summary>
         /// CodFiltro is the primary key of the home; CodNodo below is a second, non-primary key.
         /// </summary>
-        [CmpKey((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eKey.CodFiltro)]
+        [CmpKey((int)valvivel.sysapp.itfbl.DefsHomeCmp_StrCmpFilter.eKeys.CodFiltro)]
         [CmpPrimaryKey]
-        [CmpKeyFormat(CmpDataFormat.AlfaNum)]
+        [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(36)]
         [CmpKeyModelType(12)]
         public System.Nullable<System.Guid> CodFiltro {
             get {
-                return (System.Nullable<System.Guid>)GetKeyValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eKey.CodFiltro);
+                return (System.Nullable<System.Guid>)GetKeyValue((int)valvivel.sysapp.itfbl.DefsHomeCmp_StrCmpFilter.eKeys.CodFiltro);
             }
             set {
-                SetKeyValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eKey.CodFiltro,value);
+                SetKeyValue((int)valvivel.sysapp.itfbl.DefsHomeCmp_StrCmpFilter.eKeys.CodFiltro,value);
             }
         }
-        [CmpKey((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eKey.CodNodo)]
-        [CmpKeyFormat(CmpDataFormat.AlfaNum)]
+        [CmpKey((int)valvivel.sysapp.itfbl.DefsHomeCmp_StrCmpFilter.eKeys.CodNodo)]
+        [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(36)]
         [CmpKeyModelType(12)]
         public System.Nullable<System.Guid> CodNodo {
             get {
-                return (System.Nullable<System.Guid>)GetKeyValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eKey.CodNodo);
+                return (System.Nullable<System.Guid>)GetKeyValue((int)valvivel.sysapp.itfbl.DefsHomeCmp_StrCmpFilter.eKeys.CodNodo);
             }
             set {
-                SetKeyValue((int)valvivel.sysapp.itfbl.DefsCmp_StrCmpFilter.eKey.CodNodo,value);
+                SetKeyValue((int)valvivel.sysapp.itfbl.DefsHomeCmp_StrCmpFilter.eKeys.CodNodo,value);
             }
         }
 

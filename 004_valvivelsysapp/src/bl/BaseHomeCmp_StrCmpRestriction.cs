@@ -36,10 +36,10 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpKey(0)]
 		[CmpPrimaryKey()]
-		[CmpKeyFormat(CmpDataFormat.Id)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(36)]
-		[CmpKeyModelType(InfModelType.FISSUUID)]
+		[CmpKeyModelType((int)eModelType.type_Guid)]
 				public Guid? CodRestrizione
 		{
 			get
@@ -59,10 +59,10 @@ namespace valvivel.sysapp.bl
 		/// through SetPrimaryKeys.
 		/// </summary>
 		[CmpKey(1)]
-		[CmpKeyFormat(CmpDataFormat.Id)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(36)]
-		[CmpKeyModelType(InfModelType.FISSUUID)]
+		[CmpKeyModelType((int)eModelType.type_Guid)]
 				public Guid? CodNodo
 		{
 			get

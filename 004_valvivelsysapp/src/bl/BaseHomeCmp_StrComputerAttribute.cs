@@ -37,10 +37,10 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpKey(0)]
 		[CmpPrimaryKey()]
-		[CmpKeyFormat(CmpDataFormat.Id)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(36)]
-		[CmpKeyModelType(InfModelType.FISSUUID)]
+		[CmpKeyModelType((int)eModelType.type_Guid)]
 				public Guid? CodNodo
 		{
 			get
@@ -58,10 +58,10 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpKey(1)]
 		[CmpPrimaryKey()]
-		[CmpKeyFormat(CmpDataFormat.Id)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(36)]
-		[CmpKeyModelType(InfModelType.FISSUUID)]
+		[CmpKeyModelType((int)eModelType.type_Guid)]
 				public Guid? CodPostazione
 		{
 			get
@@ -79,10 +79,10 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		[CmpKey(2)]
 		[CmpPrimaryKey()]
-		[CmpKeyFormat(CmpDataFormat.Id)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(36)]
-		[CmpKeyModelType(InfModelType.FISSUUID)]
+		[CmpKeyModelType((int)eModelType.type_Guid)]
 				public Guid? CodAttributo
 		{
 			get

@@ -22,7 +22,7 @@ namespace valvivel.sysapp.bl
 		/// <summary>
 		/// Primary lookup key; the 36 length fits a GUID's text form.
 		/// </summary>
-		[CmpKey((int)DefsCmp_StrNode.ePropertyIndexes.CodNodo)]
+		[CmpKey((int)DefsCmp_StrNode.eProperties.CodNodo)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -30,19 +30,19 @@ namespace valvivel.sysapp.bl
 		[CmpKeyModelType(12)]
 		public Guid? CodNodo
 		{
-			get { return (Guid?)GetKeyValue((int)DefsCmp_StrNode.ePropertyIndexes.CodNodo); }
-			set { SetKeyValue((int)DefsCmp_StrNode.ePropertyIndexes.CodNodo, value); }
+			get { return (Guid?)GetKeyValue((int)DefsCmp_StrNode.eProperties.CodNodo); }
+			set { SetKeyValue((int)DefsCmp_StrNode.eProperties.CodNodo, value); }
 		}
 
-		[CmpKey((int)DefsCmp_StrNode.ePropertyIndexes.TipoNodo)]
+		[CmpKey((int)DefsCmp_StrNode.eProperties.TipoNodo)]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(1)]
 		[CmpKeyModelType(4)]
 		public string TipoNodo
 		{
-			get { return (string)GetKeyValue((int)DefsCmp_StrNode.ePropertyIndexes.TipoNodo); }
-			set { SetKeyValue((int)DefsCmp_StrNode.ePropertyIndexes.TipoNodo, value); }
+			get { return (string)GetKeyValue((int)DefsCmp_StrNode.eProperties.TipoNodo); }
+			set { SetKeyValue((int)DefsCmp_StrNode.eProperties.TipoNodo, value); }
 		}
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace valvivel.sysapp.bl
 		/// Plural name: used as a filter on enabled nodes.
 		/// </summary>
 		[CmpKey(3)]
-		[CmpKeyFormat(CmpDataFormat.Boolean)]
+		[CmpKeyFormat(CmpDataFormat.Bool)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(1)]
 		[CmpKeyModelType(3)]

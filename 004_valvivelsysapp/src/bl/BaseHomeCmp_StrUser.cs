@@ -24,40 +24,40 @@ namespace valvivel.sysapp.bl
         /// <summary>
         /// Search key matching the first primary key part, entered freely.
         /// </summary>
-        [CmpKey((int)DefsSysApp.ePropsDefs.CodUtente)]
+        [CmpKey((int)DefsSysApp.eProperties.CodUtente)]
         [CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(36)]
-        [CmpKeyModelType(KeyMdTp.Free)]
+        [CmpKeyModelType((int)eModelType.type_String)]
         public string CodUtente
         {
             get
             {
-                return (string)GetKeyValue((int)DefsSysApp.ePropsDefs.CodUtente);
+                return (string)GetKeyValue((int)DefsSysApp.eProperties.CodUtente);
             }
 
             set
             {
-                SetKeyValue((int)DefsSysApp.ePropsDefs.CodUtente, value);
+                SetKeyValue((int)DefsSysApp.eProperties.CodUtente, value);
             }
         }
 
-        [CmpKey((int)DefsSysApp.ePropsDefs.IdLogin)]
+        [CmpKey((int)DefsSysApp.eProperties.IdLogin)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(80)]
-        [CmpKeyModelType(KeyMdTp.Free)]
+        [CmpKeyModelType((int)eModelType.type_String)]
         public string IdLogin
         {
             get
             {
-                return (string)GetKeyValue((int)DefsSysApp.ePropsDefs.IdLogin);
+                return (string)GetKeyValue((int)DefsSysApp.eProperties.IdLogin);
             }
 
             set
             {
-                SetKeyValue((int)DefsSysApp.ePropsDefs.IdLogin, value);
+                SetKeyValue((int)DefsSysApp.eProperties.IdLogin, value);
             }
         }
 
@@ -70,7 +70,7 @@ namespace valvivel.sysapp.bl
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(36)]
-        [CmpKeyModelType(KeyMdTp.Combo)]
+        [CmpKeyModelType((int)eModelType.type_Guid)]
         public Guid? CodNodo
         {
             get
@@ -92,7 +92,7 @@ namespace valvivel.sysapp.bl
         [CmpKeyFormat(CmpDataFormat.Bool)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(1)]
-        [CmpKeyModelType(KeyMdTp.Yesno)]
+        [CmpKeyModelType((int)eModelType.type_boolean)]
         public bool? Abilitati
         {
             get

@@ -19,17 +19,17 @@ namespace valvivel.sysapp.bl
 		/// <summary>
 		/// Codice record
 		/// </summary>
-		[CmpKey((int) DefsCmp_SystemLog.ePropertyNames.CodRecord)]
+		[CmpKey((int) DefsCmp_SystemLog.eProperties.CodRecord)]
 		[CmpPrimaryKey()]
-		[CmpKeyFormat(CmpDataFormat.TStr)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(36)]
 		[CmpKeyModelType(12)]
 		public System.Guid? CodRecord
 		{
 			// Search key for a single record by its primary key.
-			get { return (System.Guid?) GetKeyValue((int) DefsCmp_SystemLog.ePropertyNames.CodRecord) ;}
-			set { SetKeyValue((int) DefsCmp_SystemLog.ePropertyNames.CodRecord, value); }
+			get { return (System.Guid?) GetKeyValue((int) DefsCmp_SystemLog.eProperties.CodRecord) ;}
+			set { SetKeyValue((int) DefsCmp_SystemLog.eProperties.CodRecord, value); }
 		}
   
 		/// <summary>
@@ -66,7 +66,7 @@ namespace valvivel.sysapp.bl
 		/// Tipo di record
 		/// </summary>
 		[CmpKey(3)]
-		[CmpKeyFormat(CmpDataFormat.TStr)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(1)]
 		[CmpKeyModelType(4)]
@@ -80,22 +80,22 @@ namespace valvivel.sysapp.bl
 		/// <summary>
 		/// Codice evento
 		/// </summary>
-		[CmpKey((int) DefsCmp_SystemLog.ePropertyNames.CodEvento)]
-		[CmpKeyFormat(CmpDataFormat.Int)]
+		[CmpKey((int) DefsCmp_SystemLog.eProperties.CodEvento)]
+		[CmpKeyFormat(CmpDataFormat.Number)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(9)]
 		[CmpKeyModelType(1)]
 		public System.Int32? CodEvento
 		{
-			get { return (System.Int32?) GetKeyValue((int) DefsCmp_SystemLog.ePropertyNames.CodEvento) ;}
-			set { SetKeyValue((int) DefsCmp_SystemLog.ePropertyNames.CodEvento, value); }
+			get { return (System.Int32?) GetKeyValue((int) DefsCmp_SystemLog.eProperties.CodEvento) ;}
+			set { SetKeyValue((int) DefsCmp_SystemLog.eProperties.CodEvento, value); }
 		}
   
 		/// <summary>
 		/// Codice applicativo 1
 		/// </summary>
 		[CmpKey(5)]
-		[CmpKeyFormat(CmpDataFormat.TStr)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(100)]
 		[CmpKeyModelType(4)]
@@ -109,7 +109,7 @@ namespace valvivel.sysapp.bl
 		/// Codice applicativo 2
 		/// </summary>
 		[CmpKey(6)]
-		[CmpKeyFormat(CmpDataFormat.TStr)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(100)]
 		[CmpKeyModelType(4)]
@@ -123,7 +123,7 @@ namespace valvivel.sysapp.bl
 		/// Identificativo BLC
 		/// </summary>
 		[CmpKey(7)]
-		[CmpKeyFormat(CmpDataFormat.TStr)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(64)]
 		[CmpKeyModelType(4)]

@@ -24,7 +24,7 @@ namespace valvivel.sysapp.bl
 
 		[CmpKey(0)]
 		[CmpPrimaryKey()]
-		[CmpKeyFormat(CmpDataFormat.Text)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(36)]
 		[CmpKeyModelType(12)]
@@ -41,7 +41,7 @@ namespace valvivel.sysapp.bl
 		/// the primary key set by SetPrimaryKeys.
 		/// </summary>
 		[CmpKey(1)]
-		[CmpKeyFormat(CmpDataFormat.Text)]
+		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(63)]
 		[CmpKeyModelType(4)]
@@ -54,7 +54,7 @@ namespace valvivel.sysapp.bl
 		}
 		
 		[CmpKey(2)]
-		[CmpKeyFormat(CmpDataFormat.Integer)]
+		[CmpKeyFormat(CmpDataFormat.Number)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(9)]
 		[CmpKeyModelType(1)]

@@ -24,31 +24,31 @@ namespace valvivel.sysapp.bl
         /* CmpList TracciaturaModifica non presente */
 
         /// <summary>Progressivo TracciaturaModifica</summary>
-        [CmpKey((int)DefsCmp_TracciaturaModifica.eKeys.Progressivo)]
+        [CmpKey((int)DefsHomeCmp_TracciaturaModifica.eKeys.Progressivo)]
         [CmpPrimaryKey()]
-        [CmpKeyFormat(CmpDataFormat.Integer)]
+        [CmpKeyFormat(CmpDataFormat.Number)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(9)]
         [CmpKeyModelType(1)]
         public System.Int32? Progressivo
         {
             // Search key values are kept by eKeys index, apart from the component fields.
-            get { return (System.Int32?)this.GetKeyValue((int)DefsCmp_TracciaturaModifica.eKeys.Progressivo); }
-            set { this.SetKeyValue((int)DefsCmp_TracciaturaModifica.eKeys.Progressivo, value); }
+            get { return (System.Int32?)this.GetKeyValue((int)DefsHomeCmp_TracciaturaModifica.eKeys.Progressivo); }
+            set { this.SetKeyValue((int)DefsHomeCmp_TracciaturaModifica.eKeys.Progressivo, value); }
         }
 
         /// <summary>
         /// Free-text query key with no length limit (RifLen -1).
         /// </summary>
-        [CmpKey((int)DefsCmp_TracciaturaModifica.eKeys.UserQuery)]
+        [CmpKey((int)DefsHomeCmp_TracciaturaModifica.eKeys.UserQuery)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(-1)]
         [CmpKeyModelType(4)]
         public System.String UserQuery
         {
-            get { return (System.String)this.GetKeyValue((int)DefsCmp_TracciaturaModifica.eKeys.UserQuery); }
-            set { this.SetKeyValue((int)DefsCmp_TracciaturaModifica.eKeys.UserQuery, value); }
+            get { return (System.String)this.GetKeyValue((int)DefsHomeCmp_TracciaturaModifica.eKeys.UserQuery); }
+            set { this.SetKeyValue((int)DefsHomeCmp_TracciaturaModifica.eKeys.UserQuery, value); }
         }
 
         /// <summary>

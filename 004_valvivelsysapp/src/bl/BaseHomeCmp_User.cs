@@ -38,16 +38,16 @@ namespace valvivel.sysapp.bl
         /// Key 0 is the only primary key; SetPrimaryKeys below reads it from the hashtable under
         /// the same name "CodUtente", so renaming one without the other breaks key assignment.
         /// </summary>
-        [CmpKey(0), CmpPrimaryKey, CmpKeyFormat(CmpDataFormat.sString), CmpKeyEditMask(""), CmpKeyRifLen(36), CmpKeyModelType(4) ]
+        [CmpKey(0), CmpPrimaryKey, CmpKeyFormat(CmpDataFormat.String), CmpKeyEditMask(""), CmpKeyRifLen(36), CmpKeyModelType(4) ]
 		public string CodUtente { get { return (string)GetKeyValue(0); } set { SetKeyValue(0, value); } }
 
-        [CmpKey(1), CmpKeyFormat(CmpDataFormat.sString), CmpKeyEditMask(""), CmpKeyRifLen(80), CmpKeyModelType(4) ]
+        [CmpKey(1), CmpKeyFormat(CmpDataFormat.String), CmpKeyEditMask(""), CmpKeyRifLen(80), CmpKeyModelType(4) ]
 		public string IdLogin { get { return (string)GetKeyValue(1); } set { SetKeyValue(1, value); } }
 
         /// <summary>
         /// Key length -1 here, unlike the fixed lengths 36 and 80 on the other keys.
         /// </summary>
-        [CmpKey(2), CmpKeyFormat(CmpDataFormat.sString), CmpKeyEditMask(""), CmpKeyRifLen(-1), CmpKeyModelType(4) ]
+        [CmpKey(2), CmpKeyFormat(CmpDataFormat.String), CmpKeyEditMask(""), CmpKeyRifLen(-1), CmpKeyModelType(4) ]
 		public string UserQuery { get { return (string)GetKeyValue(2); } set { SetKeyValue(2, value); } }
 
 		private valvivel.sysapp.itfbl.CmpDalDbInfo_User m_dalDbInfo;

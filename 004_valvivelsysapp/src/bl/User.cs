@@ -121,7 +121,7 @@ namespace valvivel.sysapp.bl
 	
 
 		/// <summary>Codice utente</summary>
-		[CmpProperty((int)DefsCmp_User.eCmpProperties.CodUtente)]
+		[CmpProperty((int)DefsCmp_User.eProperties.CodUtente)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -132,15 +132,15 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyPrimaryKey(0)]
 		virtual public System.String CodUtente
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_User.eCmpProperties.CodUtente ); }
-			set { this.SetFieldValue( (int)DefsCmp_User.eCmpProperties.CodUtente, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_User.eProperties.CodUtente ); }
+			set { this.SetFieldValue( (int)DefsCmp_User.eProperties.CodUtente, value ); }
 		}
 		protected System.String CodUtenteInitialValue {
-			get { return (System.String)this.GetInitialValue( (int)DefsCmp_User.eCmpProperties.CodUtente ); }
+			get { return (System.String)this.GetInitialValue( (int)DefsCmp_User.eProperties.CodUtente ); }
 		}
 
 		/// <summary>Identificativo di login dell'utente</summary>
-		[CmpProperty((int)DefsCmp_User.eCmpProperties.IdLogin)]
+		[CmpProperty((int)DefsCmp_User.eProperties.IdLogin)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -154,12 +154,12 @@ namespace valvivel.sysapp.bl
 		{
 			// IdLogin is marked as a required key alongside the primary key CodUtente, yet it can
 			// still be changed.
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_User.eCmpProperties.IdLogin ); }
-			set { this.SetFieldValue( (int)DefsCmp_User.eCmpProperties.IdLogin, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_User.eProperties.IdLogin ); }
+			set { this.SetFieldValue( (int)DefsCmp_User.eProperties.IdLogin, value ); }
 		}
 
 		/// <summary>Password di login dell'utente</summary>
-		[CmpProperty((int)DefsCmp_User.eCmpProperties.PwdLogin)]
+		[CmpProperty((int)DefsCmp_User.eProperties.PwdLogin)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -172,12 +172,12 @@ namespace valvivel.sysapp.bl
 		{
 			// The stored password field is limited to 28 characters, so whatever SetClearPwdLogin
 			// or SetHashedPwdLogin write must fit in it.
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_User.eCmpProperties.PwdLogin ); }
-			set { this.SetFieldValue( (int)DefsCmp_User.eCmpProperties.PwdLogin, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_User.eProperties.PwdLogin ); }
+			set { this.SetFieldValue( (int)DefsCmp_User.eProperties.PwdLogin, value ); }
 		}
 
 		/// <summary>Descrizione utente</summary>
-		[CmpProperty((int)DefsCmp_User.eCmpProperties.Descrizione)]
+		[CmpProperty((int)DefsCmp_User.eProperties.Descrizione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -187,12 +187,12 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String Descrizione
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_User.eCmpProperties.Descrizione ); }
-			set { this.SetFieldValue( (int)DefsCmp_User.eCmpProperties.Descrizione, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_User.eProperties.Descrizione ); }
+			set { this.SetFieldValue( (int)DefsCmp_User.eProperties.Descrizione, value ); }
 		}
 
 		/// <summary>Owner utente</summary>
-		[CmpProperty((int)DefsCmp_User.eCmpProperties.Owner)]
+		[CmpProperty((int)DefsCmp_User.eProperties.Owner)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -202,8 +202,8 @@ namespace valvivel.sysapp.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String Owner
 		{
-			get { return (System.String)this.GetFieldValue( (int)DefsCmp_User.eCmpProperties.Owner ); }
-			set { this.SetFieldValue( (int)DefsCmp_User.eCmpProperties.Owner, value ); }
+			get { return (System.String)this.GetFieldValue( (int)DefsCmp_User.eProperties.Owner ); }
+			set { this.SetFieldValue( (int)DefsCmp_User.eProperties.Owner, value ); }
 		}
 
 
@@ -226,7 +226,7 @@ namespace valvivel.sysapp.bl
 		/// </summary>
 		virtual public void SetPrimaryKeys(System.String CodUtente)
 		{
-			if(CodUtente != null) this.SetFieldValue( (int)DefsCmp_User.eCmpProperties.CodUtente, CodUtente);
+			if(CodUtente != null) this.SetFieldValue( (int)DefsCmp_User.eProperties.CodUtente, CodUtente);
 		}
 
 
@@ -275,7 +275,7 @@ namespace valvivel.sysapp.bl
 		new public ICmp_User GetNewCmpCopy(System.String CodUtente)
 		{
 			Dictionary<int, object> initialValues = new Dictionary<int, object>();
-			initialValues.Add( (int)DefsCmp_User.eCmpProperties.CodUtente, CodUtente);
+			initialValues.Add( (int)DefsCmp_User.eProperties.CodUtente, CodUtente);
 			return(ICmp_User)this.GetNewCmpCopy( initialValues );
 		}
 

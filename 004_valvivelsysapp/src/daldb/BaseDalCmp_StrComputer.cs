@@ -31,10 +31,10 @@ namespace valvivel.sysapp.daldb
     )]
 
     [DalCmpKeyDescriptors(
-    "CodPostazione", true, false, new int[] { 0, 1 }, true, "PST_ID", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_UNIQUEIDENTIFIER,
-    "IdLogin", false, false, new int[] { 0, 1 }, true, "PST_IDLOGIN", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_VARCHAR,
-    "CodNodo", false, false, new int[] { 0, 1 }, true, "STR_ID", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_UNIQUEIDENTIFIER,
-    "Abilitati", false, false, new int[] { 0, 1 }, true, "PST_ENABLED", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_CHAR
+    "CodPostazione", true, false, new int[] { 0, 1 }, true, "PST_ID", false, false, (int)DorroNor.CmpModel.eModelType.type_Guid,
+    "IdLogin", false, false, new int[] { 0, 1 }, true, "PST_IDLOGIN", false, false, (int)DorroNor.CmpModel.eModelType.type_String,
+    "CodNodo", false, false, new int[] { 0, 1 }, true, "STR_ID", false, false, (int)DorroNor.CmpModel.eModelType.type_Guid,
+    "Abilitati", false, false, new int[] { 0, 1 }, true, "PST_ENABLED", false, false, (int)DorroNor.CmpModel.eModelType.type_String
     )]
 
     [DalCmpPropertyDescriptors(

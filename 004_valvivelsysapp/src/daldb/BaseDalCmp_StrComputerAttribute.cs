@@ -31,9 +31,9 @@ namespace valvivel.sysapp.daldb
     )]
 
     [DalCmpKeyDescriptors(
-    "CodNodo", true, false, new int[] { 0, 1 }, true, "STR_ID", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_UNIQUEIDENTIFIER,
-    "CodPostazione", true, false, new int[] { 0, 1 }, true, "PST_ID", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_UNIQUEIDENTIFIER,
-    "CodAttributo", true, false, new int[] { 0, 1 }, true, "ATT_ID", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_UNIQUEIDENTIFIER
+    "CodNodo", true, false, new int[] { 0, 1 }, true, "STR_ID", false, false, (int)DorroNor.CmpModel.eModelType.type_Guid,
+    "CodPostazione", true, false, new int[] { 0, 1 }, true, "PST_ID", false, false, (int)DorroNor.CmpModel.eModelType.type_Guid,
+    "CodAttributo", true, false, new int[] { 0, 1 }, true, "ATT_ID", false, false, (int)DorroNor.CmpModel.eModelType.type_Guid
     )]
 
     [DalCmpPropertyDescriptors(

@@ -31,10 +31,10 @@ namespace valvivel.sysapp.daldb
     )]
 
     [DalCmpKeyDescriptors(
-    "CodNodo", true, false, new int[] { 0 }, true, "STR_ID", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_UNIQUEIDENTIFIER,
-    "TipoNodo", false, false, new int[] { 0 }, true, "STR_NODETYPE", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_VARCHAR,
-    "CodNodoGenitore", false, false, new int[] { 0 }, true, "STR_IDPARENT", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_UNIQUEIDENTIFIER,
-    "Abilitati", false, false, new int[] { 0 }, true, "STR_ENABLED", true, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_CHAR
+    "CodNodo", true, false, new int[] { 0 }, true, "STR_ID", false, false, (int)DorroNor.CmpModel.eModelType.type_Guid,
+    "TipoNodo", false, false, new int[] { 0 }, true, "STR_NODETYPE", false, false, (int)DorroNor.CmpModel.eModelType.type_String,
+    "CodNodoGenitore", false, false, new int[] { 0 }, true, "STR_IDPARENT", false, false, (int)DorroNor.CmpModel.eModelType.type_Guid,
+    "Abilitati", false, false, new int[] { 0 }, true, "STR_ENABLED", true, false, (int)DorroNor.CmpModel.eModelType.type_String
     )]
 
     [DalCmpPropertyDescriptors(

@@ -31,9 +31,9 @@ namespace valvivel.sysapp.daldb
     )]
 
     [DalCmpKeyDescriptors(
-    "CodNodo", true, false, new int[] { 0, 1 }, true, "STR_ID", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_UNIQUEIDENTIFIER,
-    "CodUtente", true, false, new int[] { 0, 1 }, true, "USR_ID", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_VARCHAR,
-    "CodAttributo", true, false, new int[] { 0, 1 }, true, "ATT_ID", false, false, (int)DorroNor.Database.SlcCmpDbTypes.SQL_UNIQUEIDENTIFIER
+    "CodNodo", true, false, new int[] { 0, 1 }, true, "STR_ID", false, false, (int)DorroNor.CmpModel.eModelType.type_Guid,
+    "CodUtente", true, false, new int[] { 0, 1 }, true, "USR_ID", false, false, (int)DorroNor.CmpModel.eModelType.type_String,
+    "CodAttributo", true, false, new int[] { 0, 1 }, true, "ATT_ID", false, false, (int)DorroNor.CmpModel.eModelType.type_Guid
     )]
 
     [DalCmpPropertyDescriptors(

@@ -19,42 +19,42 @@ namespace valvivel.sysapp.daldb
     [CmpComponentRecVerField("RECVER")]
 	[DalCmpLogQueries(false)]
 	[DalCmpFindModeDescriptors(
-		(int)FindModeDefsCmp_TracciaturaModifica.eFindModes.MANUAL,
+		DefsHomeCmp_TracciaturaModifica.idFM_STD,
 		"TracciaturaModifiche", false, "Progressivo", false,
-		(int)FindModeDefsCmp_TracciaturaModifica.eFindModes.QUERY_DA_UTENTE,
-		FindModeDefsCmp_TracciaturaModifica.eFindModes.MANUAL, true,
-		FindModeDefsCmp_TracciaturaModifica.eFindModes.MANUAL, true
+		DefsHomeCmp_TracciaturaModifica.idFM_QUERY_UTENTE,
+		DefsHomeCmp_TracciaturaModifica.idFM_STD, true,
+		DefsHomeCmp_TracciaturaModifica.idFM_STD, true
 	)]
 	[DalCmpKeyDescriptors(
-		 KeyDefsCmp_TracciaturaModifica.eKeys.Progressivo, true, false, new int[] { (int)FindModeDefsCmp_TracciaturaModifica.eFindModes.MANUAL }, true,
+		 DefsHomeCmp_TracciaturaModifica.eKeys.Progressivo, true, false, new int[] { DefsHomeCmp_TracciaturaModifica.idFM_STD }, true,
 			"Progressivo", false, false, 1,
-		 KeyDefsCmp_TracciaturaModifica.eKeys.UserQuery, false, false, new int[] { (int)FindModeDefsCmp_TracciaturaModifica.eFindModes.QUERY_DA_UTENTE }, false,
+		 DefsHomeCmp_TracciaturaModifica.eKeys.UserQuery, false, false, new int[] { DefsHomeCmp_TracciaturaModifica.idFM_QUERY_UTENTE }, false,
 			"NOMAP", true, false, 4
 	)]
     [DalCmpPropertyDescriptors(
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.Progressivo, typeof(int), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.Progressivo, typeof(int), false, true,
             "Progressivo", false, false, false,
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.CodOggetto, typeof(Guid), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.CodOggetto, typeof(Guid), false, true,
             "CodOggetto", false, false, true,
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.CampiVariati, typeof(string), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.CampiVariati, typeof(string), false, true,
             "CampiVariati", false, false, true,
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.UserName, typeof(string), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.UserName, typeof(string), false, true,
             "UserName", false, false, true,
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.Postazione, typeof(string), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.Postazione, typeof(string), false, true,
             "Postazione", false, false, true,
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.UserWindows, typeof(string), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.UserWindows, typeof(string), false, true,
             "UserWindows", false, false, true,
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.ComputerName, typeof(string), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.ComputerName, typeof(string), false, true,
             "ComputerName", false, false, true,
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.DataModifica, typeof(DateTime), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.DataModifica, typeof(DateTime), false, true,
             "DataModifica", false, false, true,
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.TipoOperazione, typeof(string), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.TipoOperazione, typeof(string), false, true,
             "TipoOperazione", false, false, true,
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.TipoOggetto, typeof(string), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.TipoOggetto, typeof(string), false, true,
             "TipoOggetto", false, false, true,
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.PathOggetto, typeof(string), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.PathOggetto, typeof(string), false, true,
             "PathOggetto", false, false, true,
-         PropDefsCmp_TracciaturaModifica.ePropertyIDs.PathStruttura, typeof(string), false, true,
+         DefsCmp_TracciaturaModifica.eProperties.PathStruttura, typeof(string), false, true,
             "PathStruttura", false, false, true
 	)]
 	public abstract class BaseDalCmp_TracciaturaModifica : BaseDalDbCmp
@@ -129,11 +129,11 @@ namespace valvivel.sysapp.daldb
 		// here.
 		protected override string GetCountFindQueryManual(int IdFindMode, Hashtable Keys)
 		{
-			switch ((FindModeDefsCmp_TracciaturaModifica.eFindModes)IdFindMode)
+			switch (IdFindMode)
 			{
 				// The key is looked up by the enum name, so the Hashtable must be keyed by the
 				// string "UserQuery"; a missing key yields null.
-				case FindModeDefsCmp_TracciaturaModifica.eFindModes.QUERY_DA_UTENTE: return GetCountFindQuery_idFM_QUERY_UTENTE((string)Keys[eKeys.UserQuery.ToString()]);
+				case DefsHomeCmp_TracciaturaModifica.idFM_QUERY_UTENTE: return GetCountFindQuery_idFM_QUERY_UTENTE((string)Keys[eKeys.UserQuery.ToString()]);
 			}
 			throw new System.ArgumentOutOfRangeException();
 		}
@@ -144,10 +144,10 @@ namespace valvivel.sysapp.daldb
 		// UserQuery key.
 		protected override string GetSelectFindQueryManual(int IdFindMode, Hashtable keys)
 		{
-			switch ((FindModeDefsCmp_TracciaturaModifica.eFindModes)IdFindMode)
+			switch (IdFindMode)
 			{
-				case FindModeDefsCmp_TracciaturaModifica.eFindModes.MANUAL:
-				case FindModeDefsCmp_TracciaturaModifica.eFindModes.QUERY_DA_UTENTE: return GetSelectFindQuery_idFM_QUERY_UTENTE((string)keys[eKeys.UserQuery.ToString()]);
+				case DefsHomeCmp_TracciaturaModifica.idFM_STD:
+				case DefsHomeCmp_TracciaturaModifica.idFM_QUERY_UTENTE: return GetSelectFindQuery_idFM_QUERY_UTENTE((string)keys[eKeys.UserQuery.ToString()]);
 			}
 			throw new System.ArgumentOutOfRangeException();
 		}
@@ -198,9 +198,9 @@ namespace valvivel.sysapp.daldb
 		// Only the user-query mode supplies an ORDER BY; MANUAL throws here.
 		protected override string GetFindOrderByClauseManual(int IdFindMode)
 		{
-			switch ((FindModeDefsCmp_TracciaturaModifica.eFindModes)IdFindMode)
+			switch (IdFindMode)
 			{
-				case FindModeDefsCmp_TracciaturaModifica.eFindModes.QUERY_DA_UTENTE: return GetFindOrderByClause_idFM_QUERY_UTENTE();
+				case DefsHomeCmp_TracciaturaModifica.idFM_QUERY_UTENTE: return GetFindOrderByClause_idFM_QUERY_UTENTE();
 			}
 			throw new System.ArgumentOutOfRangeException();
 		}

@@ -19,32 +19,32 @@ namespace valvivel.sysapp.daldb
     [CmpComponentRecVerField("RECVER")]
 	[DalCmpLogQueries(false)]
 	[DalCmpFindModeDescriptors(
-		(int)FindModeDefsCmp_User.eFindModes.MANUAL,
+		DefsHomeCmp_User.idFM_STD,
 		"BLCSYS_USERS", false, "USR_ID", false,
-		(int)FindModeDefsCmp_User.eFindModes.BLCSYS_USERS,
+		DefsHomeCmp_User.idFM_ALFABETICO,
 		"BLCSYS_USERS", false, "USR_IDLOGIN", false,
-		(int)FindModeDefsCmp_User.eFindModes.QUERY_DA_UTENTE,
-		FindModeDefsCmp_User.eFindModes.MANUAL, true,
-		FindModeDefsCmp_User.eFindModes.MANUAL, true
+		DefsHomeCmp_User.idFM_QUERY_UTENTE,
+		DefsHomeCmp_User.idFM_STD, true,
+		DefsHomeCmp_User.idFM_STD, true
 	)]
 	[DalCmpKeyDescriptors(
-		 KeyDefsCmp_User.eKeys.CodUtente, true, false, new int[] { (int)FindModeDefsCmp_User.eFindModes.MANUAL,(int)FindModeDefsCmp_User.eFindModes.BLCSYS_USERS }, true,
+		 DefsHomeCmp_User.eKeys.CodUtente, true, false, new int[] { DefsHomeCmp_User.idFM_STD,DefsHomeCmp_User.idFM_ALFABETICO }, true,
 			"USR_ID", false, false, 4,
-		 KeyDefsCmp_User.eKeys.IdLogin, false, false, new int[] { (int)FindModeDefsCmp_User.eFindModes.MANUAL,(int)FindModeDefsCmp_User.eFindModes.BLCSYS_USERS }, true,
+		 DefsHomeCmp_User.eKeys.IdLogin, false, false, new int[] { DefsHomeCmp_User.idFM_STD,DefsHomeCmp_User.idFM_ALFABETICO }, true,
 			"USR_IDLOGIN", false, false, 4,
-		 KeyDefsCmp_User.eKeys.UserQuery, false, false, new int[] { (int)FindModeDefsCmp_User.eFindModes.QUERY_DA_UTENTE }, false,
+		 DefsHomeCmp_User.eKeys.UserQuery, false, false, new int[] { DefsHomeCmp_User.idFM_QUERY_UTENTE }, false,
 			"NOMAP", true, false, 4
 	)]
     [DalCmpPropertyDescriptors(
-         PropDefsCmp_User.ePropertyIDs.CodUtente, typeof(string), false, true,
+         DefsCmp_User.eProperties.CodUtente, typeof(string), false, true,
             "USR_ID", false, false, false,
-         PropDefsCmp_User.ePropertyIDs.IdLogin, typeof(string), false, true,
+         DefsCmp_User.eProperties.IdLogin, typeof(string), false, true,
             "USR_IDLOGIN", false, false, true,
-         PropDefsCmp_User.ePropertyIDs.PwdLogin, typeof(string), false, true,
+         DefsCmp_User.eProperties.PwdLogin, typeof(string), false, true,
             "USR_PWD", false, false, true,
-         PropDefsCmp_User.ePropertyIDs.Descrizione, typeof(string), false, true,
+         DefsCmp_User.eProperties.Descrizione, typeof(string), false, true,
             "USR_DESCRIPTION", false, false, true,
-         PropDefsCmp_User.ePropertyIDs.Owner, typeof(string), false, true,
+         DefsCmp_User.eProperties.Owner, typeof(string), false, true,
             "USR_OWNER", false, false, true
 	)]
 	public abstract class BaseDalCmp_User : BaseDalDbCmp
@@ -116,9 +116,9 @@ namespace valvivel.sysapp.daldb
 		// here.
 		protected override string GetCountFindQueryManual(int IdFindMode, Hashtable Keys)
 		{
-			switch ((FindModeDefsCmp_User.eFindModes)IdFindMode)
+			switch (IdFindMode)
 			{
-				case FindModeDefsCmp_User.eFindModes.QUERY_DA_UTENTE: return GetCountFindQuery_idFM_QUERY_UTENTE((string)Keys[eKeys.UserQuery.ToString()]);
+				case DefsHomeCmp_User.idFM_QUERY_UTENTE: return GetCountFindQuery_idFM_QUERY_UTENTE((string)Keys[eKeys.UserQuery.ToString()]);
 			}
 			throw new System.ArgumentOutOfRangeException();
 		}
@@ -129,11 +129,11 @@ namespace valvivel.sysapp.daldb
 		// caller did not supply it.
 		protected override string GetSelectFindQueryManual(int IdFindMode, Hashtable keys)
 		{
-			switch ((FindModeDefsCmp_User.eFindModes)IdFindMode)
+			switch (IdFindMode)
 			{
-				case FindModeDefsCmp_User.eFindModes.MANUAL:
-				case FindModeDefsCmp_User.eFindModes.BLCSYS_USERS:
-				case FindModeDefsCmp_User.eFindModes.QUERY_DA_UTENTE: return GetSelectFindQuery_idFM_QUERY_UTENTE((string)keys[eKeys.UserQuery.ToString()]);
+				case DefsHomeCmp_User.idFM_STD:
+				case DefsHomeCmp_User.idFM_ALFABETICO:
+				case DefsHomeCmp_User.idFM_QUERY_UTENTE: return GetSelectFindQuery_idFM_QUERY_UTENTE((string)keys[eKeys.UserQuery.ToString()]);
 			}
 			throw new System.ArgumentOutOfRangeException();
 		}
@@ -191,9 +191,9 @@ namespace valvivel.sysapp.daldb
 		// Only the user-query mode supplies an ORDER BY.
 		protected override string GetFindOrderByClauseManual(int IdFindMode)
 		{
-			switch ((FindModeDefsCmp_User.eFindModes)IdFindMode)
+			switch (IdFindMode)
 			{
-				case FindModeDefsCmp_User.eFindModes.QUERY_DA_UTENTE: return GetFindOrderByClause_idFM_QUERY_UTENTE();
+				case DefsHomeCmp_User.idFM_QUERY_UTENTE: return GetFindOrderByClause_idFM_QUERY_UTENTE();
 			}
 			throw new System.ArgumentOutOfRangeException();
 		}

@@ -30,6 +30,13 @@ namespace valvivel.sysapp.itfbl
 	public class DefsCmp_EvtDesc
 	{
 		/// <summary>
+		/// The component has no child collections.
+		/// </summary>
+		public enum eChildCmpColls
+		{
+		}
+
+		/// <summary>
 		/// Name and description under which the system event constant set is published.
 		/// </summary>
 		public const string SYSEVT_CONSTS_NAME = "SYSEVT";

@@ -42,6 +42,13 @@ namespace valvivel.sysapp.itfbl
 	public class DefsCmp_ProcessSchedule
 	{
 		/// <summary>
+		/// The component has no child collections.
+		/// </summary>
+		public enum eChildCmpColls
+		{
+		}
+
+		/// <summary>
 		/// Names of the two constant sets published by this component.
 		/// </summary>
 		public const string TIPOSCHED_CONSTS_NAME = "TIPOSCHED";

@@ -39,6 +39,13 @@ namespace valvivel.sysapp.itfbl
 
 	public class DefsCmp_StrAttribute
 	{
+		/// <summary>
+		/// The component has no child collections.
+		/// </summary>
+		public enum eChildCmpColls
+		{
+		}
+
 		public const string EVLD_CONSTS_NAME = "EVLD";
 		public const string EVLD_CONSTS_DESCRIPTION = "Errori di validazione";
 

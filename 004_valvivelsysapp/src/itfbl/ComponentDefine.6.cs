@@ -33,6 +33,13 @@ namespace valvivel.sysapp.itfbl
 
 	public class DefsCmp_StrCmpRestriction
 	{
+		/// <summary>
+		/// The component has no child collections.
+		/// </summary>
+		public enum eChildCmpColls
+		{
+		}
+
 		#region Component fields list
 
 		/// <summary>

@@ -32,6 +32,13 @@ namespace valvivel.sysapp.itfbl
 
 	public class DefsCmp_Application
 	{
+		/// <summary>
+		/// The component has no child collections.
+		/// </summary>
+		public enum eChildCmpColls
+		{
+		}
+
 		#region Component fields list
 
 		/// <summary>

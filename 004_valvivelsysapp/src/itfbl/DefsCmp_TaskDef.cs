@@ -23,6 +23,13 @@ namespace valvivel.sysapp.itfbl
   public class DefsCmp_TaskDef
   {
     /// <summary>
+    /// The component has no child collections.
+    /// </summary>
+    public enum eChildCmpColls
+    {
+    }
+
+    /// <summary>
     /// Member order gives the int index used for field mapping; adding a member anywhere but the
     /// end shifts every later index.
     /// </summary>

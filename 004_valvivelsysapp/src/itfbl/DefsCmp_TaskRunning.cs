@@ -24,6 +24,13 @@ namespace valvivel.sysapp.itfbl
   public class DefsCmp_TaskRunning
   {
     /// <summary>
+    /// The component has no child collections.
+    /// </summary>
+    public enum eChildCmpColls
+    {
+    }
+
+    /// <summary>
     /// Ordinals are passed as ints to the base mapping, so this order must stay aligned with the
     /// registered descriptors.
     /// </summary>

@@ -22,6 +22,13 @@ namespace valvivel.sysapp.itfbl
   public class DefsCmp_TracciaturaModifica
   {
     /// <summary>
+    /// The component has no child collections.
+    /// </summary>
+    public enum eChildCmpColls
+    {
+    }
+
+    /// <summary>
     /// Each member's ordinal is the index used by GetFieldMapped; the trailing comma allows
     /// appending, but inserting shifts later indexes.
     /// </summary>

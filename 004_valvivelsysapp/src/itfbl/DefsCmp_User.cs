@@ -25,6 +25,13 @@ namespace valvivel.sysapp.itfbl
 
   public class DefsCmp_User
   {
+    /// <summary>
+    /// The component has no child collections.
+    /// </summary>
+    public enum eChildCmpColls
+    {
+    }
+
     #region Defs
 
     /// <summary>

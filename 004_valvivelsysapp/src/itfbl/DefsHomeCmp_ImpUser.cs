@@ -41,6 +41,13 @@ namespace valvivel.sysapp.itfbl
 
 	public class DefsCmp_ImpUser
 	{
+		/// <summary>
+		/// The component has no child collections.
+		/// </summary>
+		public enum eChildCmpColls
+		{
+		}
+
 		#region Component fields list
 
 		/// <summary>

@@ -45,6 +45,13 @@ namespace valvivel.sysapp.itfbl
   public class DefsCmp_StrComputerAttribute
   {
     /// <summary>
+    /// The component has no child collections.
+    /// </summary>
+    public enum eChildCmpColls
+    {
+    }
+
+    /// <summary>
     /// The integer values index the base class field mappings; keep them contiguous from zero and
     /// in step with the mapping.
     /// </summary>

@@ -42,6 +42,13 @@ namespace valvivel.sysapp.itfbl
   public class DefsCmp_StrUserAttribute
   {
     /// <summary>
+    /// The component has no child collections.
+    /// </summary>
+    public enum eChildCmpColls
+    {
+    }
+
+    /// <summary>
     /// Same layout as the computer attribute properties with CodUtente in place of CodPostazione;
     /// the values index the field mapping.
     /// </summary>

@@ -51,6 +51,13 @@ namespace valvivel.sysapp.itfbl
   #region ENTITY_COMPONENTS
   public class DefsCmp_SystemLog
   {
+    /// <summary>
+    /// The component has no child collections.
+    /// </summary>
+    public enum eChildCmpColls
+    {
+    }
+
     public const string EVT_CONSTS_NAME = "EVT";
     public const string EVT_CONSTS_DESCRIPTION = "Tipo di record";
 

@@ -289,7 +289,7 @@ namespace SollaRa.Navigation
         
         protected bool quadroFacoltativo = true;
         
-        private SollaRa.MessaggiErrore.RisultatoValidazioneQuadro m_RisultatoValidazioneQuadro = new SollaRa.MessaggiErrore.RisultatoValidazioneQuadro();
+        private SollaRa.RisultatoValidazioneQuadro m_RisultatoValidazioneQuadro = new SollaRa.RisultatoValidazioneQuadro();
 
         public BaseNavSlcControl()
         {
@@ -401,7 +401,7 @@ namespace SollaRa.Navigation
         /// </summary>
         public virtual void OnTabPageDeselecting(TabControlCancelEventArgs e)
         {
-            if (((this.NavManager.Modo == DorroNor.Profiling.ModalitaApertura.None) 
+            if (((this.NavManager.Modo == ModalitaApertura.None) 
                         || (this.NavManager.IsVerified || IsQuadroReadOnly)))
             {
                 return;
@@ -798,7 +798,7 @@ namespace SollaRa.Navigation
             // A verified return or a read-only section always opens in read state, whatever the
             // mode asked for.
             this.m_StateManager.FormState = (NavManager.IsVerified || IsQuadroReadOnly) ? 
-                    NavUtils.getStateByMode(DorroNor.Profiling.ModalitaApertura.ReadOnly) : NavUtils.getStateByMode(this.modo);
+                    NavUtils.getStateByMode(ModalitaApertura.ReadOnly) : NavUtils.getStateByMode(this.modo);
             this.IsRegistered = true;
         }
         
@@ -840,7 +840,7 @@ namespace SollaRa.Navigation
             this.ResumeLayout();
         }
 
-        public System.Nullable<SollaRa.Navigation.TipiValidazionePagina> StatoDeattivazione { get; set; }
+        public System.Nullable<SollaRa.TipiValidazionePagina> StatoDeattivazione { get; set; }
 
         /// <summary>
         /// Called before the section is deactivated. It runs a full save with recursive validation
@@ -1055,7 +1055,7 @@ namespace SollaRa.Navigation
         
         protected virtual void SendImplicitVerifyCommand()
         {
-            if (((this.NavManager.Modo == DorroNor.Profiling.ModalitaApertura.None) 
+            if (((this.NavManager.Modo == ModalitaApertura.None) 
                         || this.NavManager.IsVerified))
             {
                 return;
@@ -1417,7 +1417,7 @@ namespace SollaRa.Navigation
         {
         }
         
-        public void changeStateManager(DorroNor.Profiling.ModalitaApertura mode)
+        public void changeStateManager(ModalitaApertura mode)
         {
             this.m_StateManager.FormState = NavUtils.getStateByMode(mode);
         }
@@ -1557,7 +1557,7 @@ namespace SollaRa.Navigation
             // The changed flag is read before calculating, so the later steps follow the state at
             // entry and are not affected by side effects of the calculation.
             bool cambiato = NavManager.IsChanged;
-            if ((this.NavManager.Modo == DorroNor.Profiling.ModalitaApertura.None) || (NavManager.IsVerified) || IsQuadroReadOnly)
+            if ((this.NavManager.Modo == ModalitaApertura.None) || (NavManager.IsVerified) || IsQuadroReadOnly)
             {
                 return new StatoRisultatiValidazione(RisultatiValidazione.Ok);
             }
@@ -1648,7 +1648,7 @@ namespace SollaRa.Navigation
                 if (!NavManager.DoCommand(BaseNavSlcControl.cmdRecursiveValidate, errors, ref r, SollaRa.Navigation.NavigationManager.eCommandCastingMethod.CmdCMCastToAll, SollaRa.Navigation.NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst))
                 {
                     var o= new StatoRisultatiValidazione(RisultatiValidazione.ConErroreBloccante);
-                    if (StatoDeattivazione ==SollaRa.Navigation.TipiValidazionePagina.RimaniNelQuadro) { o.RimaniNelquadro = true; }
+                    if (StatoDeattivazione ==SollaRa.TipiValidazionePagina.RimaniNelQuadro) { o.RimaniNelquadro = true; }
                     return o;
                 }
             }
@@ -1676,7 +1676,7 @@ namespace SollaRa.Navigation
             if ((this.PreCommitChanges() == false))
             {
                 var o = new StatoRisultatiValidazione(RisultatiValidazione.ConErroreBloccante);
-                o.RimaniNelquadro = (ord != null && ord.RimaniNelquadro) || (StatoDeattivazione == SollaRa.Navigation.TipiValidazionePagina.RimaniNelQuadro);
+                o.RimaniNelquadro = (ord != null && ord.RimaniNelquadro) || (StatoDeattivazione == SollaRa.TipiValidazionePagina.RimaniNelQuadro);
                 return o;
             }
             if ((this.m_StateManager.OperationAllowed(StateManager.eStandardOperation.eOperationSave) == true))
@@ -1688,7 +1688,7 @@ namespace SollaRa.Navigation
             var ord2= new StatoRisultatiValidazione(risul) ;
             // Stay-in-section holds if either the grouped handler or an earlier
             // HandleErroriRaggruppati call set it through StatoDeattivazione.
-            ord2.RimaniNelquadro = (ord != null && ord.RimaniNelquadro) || (StatoDeattivazione == SollaRa.Navigation.TipiValidazionePagina.RimaniNelQuadro);
+            ord2.RimaniNelquadro = (ord != null && ord.RimaniNelquadro) || (StatoDeattivazione == SollaRa.TipiValidazionePagina.RimaniNelQuadro);
             return ord2;
 
         }
@@ -1758,7 +1758,7 @@ namespace SollaRa.Navigation
             {
                 this.m_StateManager.FormState = StateManager.eStandardState.eStateRead;
             }
-            if (((this.NavManager.Modo == DorroNor.Profiling.ModalitaApertura.None) 
+            if (((this.NavManager.Modo == ModalitaApertura.None) 
                         || this.NavManager.IsVerified))
             {
                 return;

@@ -58,13 +58,13 @@ namespace SollaRa.Navigation
             m_navManagerCytarix = new QuadriNavigationManagerSlcToCytarix(this);
         }
 
-        public BaseNavSlcToCytarixControl(IExtUserSession ses, DorroNor.Manager.NavigationManager navigationManager)
+        public BaseNavSlcToCytarixControl(IExtUserSession ses, NavigationManager navigationManager)
             : base(ses, navigationManager)
         {
             m_navManagerCytarix = new QuadriNavigationManagerSlcToCytarix(this);
         }
         
-        public BaseNavSlcToCytarixControl(DorroNor.Manager.NavigationManager navigationManager)
+        public BaseNavSlcToCytarixControl(NavigationManager navigationManager)
             : base(navigationManager)
         {
             m_navManagerCytarix = new QuadriNavigationManagerSlcToCytarix(this);

@@ -28,8 +28,8 @@ namespace SollaRa.Navigation
             object res = null;
             // Broadcast to all listeners, stopping at the first one that consumes the command.
             m_slcToCytarixControl.NavManager.DoCommand("cmdRefreshStatiVerifiche", null, ref res,
-                DorroNor.Manager.NavigationManager.eCommandCastingMethod.CmdCMCastToAll,
-                DorroNor.Manager.NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst);
+                NavigationManager.eCommandCastingMethod.CmdCMCastToAll,
+                NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst);
             
         }
 
@@ -50,7 +50,7 @@ namespace SollaRa.Navigation
         }
 
 
-        public void VisualizzaQuadro(DorroNor.Quadri.CytarixQuadro cytarixQuadro)
+        public void VisualizzaQuadro(CytarixQuadro cytarixQuadro)
         {
         }
 
@@ -125,7 +125,7 @@ namespace SollaRa.Navigation
             m_slcToCytarixControl.NavigateNextNodo();
         }
 
-        public bool IsLastQuadro(DorroNor.Quadri.CytarixQuadro precQuadro)
+        public bool IsLastQuadro(CytarixQuadro precQuadro)
         {
             return false;
         }
@@ -156,7 +156,7 @@ namespace SollaRa.Navigation
         {
         }
 
-        public bool ChangeCurrentQuadroWith(DorroNor.Quadri.CytarixQuadro quadro, bool doDeselecting, bool doDeselect)
+        public bool ChangeCurrentQuadroWith(CytarixQuadro quadro, bool doDeselecting, bool doDeselect)
         {
             return true;
         }
@@ -199,22 +199,22 @@ namespace SollaRa.Navigation
         #region IQuadriNavigationManager Members
 
 
-        public void RefreshColoreNodo(DorroNor.Quadri.CytarixQuadro quadro)
+        public void RefreshColoreNodo(CytarixQuadro quadro)
         {
         }
 
-        public DorroNor.Quadri.CytarixQuadro[] GetAllQuadriChildVisibili(DorroNor.Quadri.CytarixQuadro quadro)
+        public CytarixQuadro[] GetAllQuadriChildVisibili(CytarixQuadro quadro)
         {
             // Calling this always throws.
             throw new NotSupportedException();
         }
 
-        public System.Windows.Forms.TreeNode GetNodeFromQuadro(DorroNor.Quadri.CytarixQuadro quadro)
+        public System.Windows.Forms.TreeNode GetNodeFromQuadro(CytarixQuadro quadro)
         {
             throw new NotSupportedException();
         }
 
-        public DorroNor.Quadri.CytarixQuadro DeterminaNextQuadro(DorroNor.Quadri.CytarixQuadro fromQuadro)
+        public CytarixQuadro DeterminaNextQuadro(CytarixQuadro fromQuadro)
         {
             return null;
         }

@@ -752,7 +752,7 @@ namespace SollaRa.StrutturaDatabase
                     if (UtilsWindow.Show("PDFLib non installata, si desidera installarla adesso?", "Attenzione", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                     {
                         UtilsLogs.LoggaOperazione("Installazione PDF lib");
-                        string param = Application.StartupPath + @"\pdflib_com.dll /s";
+                        string param = System.Windows.Forms.Application.StartupPath + @"\pdflib_com.dll /s";
                         ProcessStartInfo psi = new ProcessStartInfo() { Verb = "runas", FileName = "regsvr32.exe", Arguments = param };
                         Process.Start(psi);
                         UtilsLogs.LoggaOperazione("PDF lib installata correttamente");

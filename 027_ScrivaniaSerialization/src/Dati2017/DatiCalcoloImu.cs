@@ -4,7 +4,6 @@ using DorroNor.CmpModel;
 using DorroNor.CmpModel.BaseList;
 using DorroNor.CmpModel.Validation;
 using DorroNor.Parser;
-using DorroNor.System;
 using DorroNor.Utilita;
 using System;
 using System.Collections.Generic;

@@ -10,7 +10,6 @@ namespace ScrivaniaSerialization.Dati2017
     using DorroNor.CmpModel.BaseList;
     using DorroNor.CmpModel.Validation;
     using DorroNor.Parser;
-    using DorroNor.System;
     using DorroNor.Utilita;
 
     /// <summary>

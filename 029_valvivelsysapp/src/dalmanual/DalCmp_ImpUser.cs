@@ -93,6 +93,36 @@ namespace valvivel.sysapp.dalmanual
 			catch (Exception ex) { ExcpLogger.LogException(ex); throw new CmpFatalException(ex); }
 		}
 
+		protected override CmpLightStateCollection ImplLoadCmpLightBuffer(int IdFindMode, string CodUtente, string K0, string K1, string K2, string K3, string K4,
+			int? TipoPlugIn, string DomainPathLDAP, string ImportUrlSSO, string UserLDAP, string PasswordLDAP, bool bIncludeChildren)
+		{
+			CmpLightStateCollection stateColl = new CmpLightStateCollection();
+			try
+			{
+				//leggo tutti gli utenti
+				ImpUserPlugins.UserData[] users =  GetPlugin(TipoPlugIn, DomainPathLDAP, ImportUrlSSO, UserLDAP, PasswordLDAP)
+					.FindUsers(IdFindMode, CodUtente, K0, K1, K2, K3, K4);
+
+				foreach (ImpUserPlugins.UserData user in users)
+				{
+					CmpLightState state = new CmpLightState();
+					state.Data = new object[] { user.CodUtente, user.IdLogin, user.Descrizione, user.Livello, user.Abilitato, user.GetGruppi() };
+					stateColl.Collection.Add(state);
+				}
+			}
+			catch (Exception ex) { ExcpLogger.LogException(ex); throw new CmpFatalException(ex); }
+
+			return stateColl;
+		}
+
+		/// <summary>
+		/// The plugins only read the users from SSO or LDAP: the imported users cannot be written back.
+		/// </summary>
+		public override void SaveCmpBuffer(CmpState state, bool bAddForExport)
+		{
+			throw new CmpComponentReadOnlyException("ImpUser", null);
+		}
+
 		private void AddRowToState(CmpStateCollection stateColl, string codUtente, string idLogin, string descrizione, string livello,
 			bool? abilitato, string gruppi)
 		{

@@ -1,0 +1,2 @@
+// Namespaces named by using lines of this part; nothing is taken from them.
+namespace conservazionesostitutiva.enums { }

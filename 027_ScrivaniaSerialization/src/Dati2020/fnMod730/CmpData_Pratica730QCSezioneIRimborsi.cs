@@ -1,0 +1,12 @@
+using DorroNor.CmpModel;
+
+namespace ScrivaniaSerialization.Dati2020.fnMod730
+{
+    /// <summary>
+    /// Data record of table Pratica730QCSezioneIRimborsi; no year of this tree lists its columns, so it
+    /// carries none of its own.
+    /// </summary>
+    public class CmpData_Pratica730QCSezioneIRimborsi : BaseCmpData<CmpData_Pratica730QCSezioneIRimborsi>
+    {
+    }
+}

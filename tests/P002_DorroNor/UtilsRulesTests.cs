@@ -1,0 +1,53 @@
+#if PENDING_P002
+using DorroNor.Engine;
+using DorroNor.Utils;
+using Xunit;
+
+namespace Tests.P002
+{
+    public class UtilsRulesTests
+    {
+        [Theory]
+        [InlineData("1,5", 1.5)]
+        [InlineData("1.5", 1.5)]
+        [InlineData("-1,5", -1.5)]
+        [InlineData("12,", 12)]
+        public void ParseDecimal_TakesEitherSeparatorAsDecimalMark(string text, double expected)
+        {
+            Assert.Equal((decimal)expected, UtilsString.ParseDecimal(text, null));
+        }
+
+        [Fact]
+        public void ParseDecimal_GivesTheDefaultForText()
+        {
+            Assert.Equal(7m, UtilsString.ParseDecimal("abc", 7m));
+        }
+
+        [Fact]
+        public void SplitTabellaConAlias_ReadsAliasWithOrWithoutAs()
+        {
+            var plain = UtilsDB.SplitTabellaConAlias("Tab t");
+            var withAs = UtilsDB.SplitTabellaConAlias("Tab AS t");
+
+            Assert.Equal("Tab", plain.First);
+            Assert.Equal("t", plain.Second);
+            Assert.Equal("t", withAs.Second);
+            Assert.Null(UtilsDB.SplitTabellaConAlias("a b c"));
+        }
+
+        [Fact]
+        public void MatchEngine_KeepsOnlyClassEntriesOfTheMatchingClasses()
+        {
+            var configs = new SlcNomeValoreCollection();
+            configs.Add("obj.A.class", "Ns.Foo@a.dll");
+            configs.Add("obj.B.class", "Other.Bar@b.dll");
+            configs.Add("obj.A.refsvc.X", "Ns.Foo@a.dll");
+
+            var result = new ValvivelConfigMatchEngine().Match(configs, "obj.class.Ns.*");
+
+            Assert.Equal(1, result.Count);
+            Assert.Equal("Ns.Foo@a.dll", result["obj.A.class"]);
+        }
+    }
+}
+#endif

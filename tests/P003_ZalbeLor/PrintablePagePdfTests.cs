@@ -1,0 +1,71 @@
+#if PENDING_P003
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using Xunit;
+using ZalbeLor;
+using ZalbeLor.Core;
+
+namespace Tests.P003
+{
+    public class PrintablePagePdfTests
+    {
+        // A one-page A4 PDF with a text form field "Nome", used as the page background.
+        static string BackgroundPdf()
+        {
+            string path = Path.GetTempFileName();
+            using (var fs = new FileStream(path, FileMode.Create))
+            {
+                var doc = new iTextSharp.text.Document(PageSize.A4);
+                var writer = PdfWriter.GetInstance(doc, fs);
+                doc.Open();
+                doc.Add(new Paragraph("Modulo"));
+                var field = new TextField(writer, new Rectangle(100, 700, 300, 720), "Nome");
+                writer.AddAnnotation(field.GetTextField());
+                doc.Close();
+            }
+            return path;
+        }
+
+        public class Modulo : PrintablePage
+        {
+            public Modulo(string background)
+            {
+                PageDef = new PageAttribute("Modulo", PageSchema.ePageFormat.A4, 2099, 2970, "Modulo");
+                BackgroundDef = new BackgroundAttribute("Modulo", BackgroundDefinition.eWhen.Before, background, 1);
+                FontAttrsList = new List<FontAttribute> { new FontAttribute("FontCourier10", false, "Courier", 10) };
+            }
+
+            [TextField(200, 300, 800, 50, PrintablePage.ALIGN_SINISTRA_ALTO, "FontCourier10")]
+            public string Cognome { get; set; }
+        }
+
+        [Fact]
+        public void SetField_FillsTheFormFieldOfTheBackground()
+        {
+            var page = new Modulo(BackgroundPdf());
+            page.SetField("Nome", "Mario Rossi");
+
+            byte[] pdf = page.GetFieldPdf();
+
+            Assert.Equal("Mario Rossi", new PdfReader(pdf).AcroFields.GetField("Nome"));
+        }
+
+        [Fact]
+        public void PrintPdf_DrawsTheFieldValuesOverTheBackground()
+        {
+            var doc = new PrintableDocumentBase();
+            doc.AddPage(new Modulo(BackgroundPdf()) { Cognome = "ROSSI" });
+            doc.AddPage(null);
+
+            byte[] pdf = doc.printPDF();
+
+            var reader = new PdfReader(pdf);
+            Assert.Equal(1, reader.NumberOfPages);
+            Assert.Contains("(ROSSI)", Encoding.ASCII.GetString(reader.GetPageContent(1)));
+        }
+    }
+}
+#endif

@@ -1,0 +1,45 @@
+#if PENDING_P013
+using SollaRa.Controls;
+using Xunit;
+
+namespace Tests.P013
+{
+    public class CodiceFiscalePartitaIVATextBoxTests
+    {
+        [Fact]
+        public void PrimaCifra_ScegliePartitaIva()
+        {
+            using (var t = new CodiceFiscalePartitaIVATextBox())
+            {
+                t.Text = "12345678901";
+                Assert.Equal("99999999999", t.Mask);
+                Assert.True(t.IsPIVA);
+            }
+        }
+
+        [Fact]
+        public void PartitaIvaDisabilitata_CifraDaMascheraCodiceFiscale()
+        {
+            using (var t = new CodiceFiscalePartitaIVATextBox())
+            {
+                t.SetAbilitaPartitaIVA(false);
+                Assert.Equal(">LLLLLL99L99LAAAA", t.Mask);
+                t.Text = "1";
+                Assert.Equal(">LLLLLL99L99LAAAA", t.Mask);
+            }
+        }
+
+        [Fact]
+        public void FreeMaskAbilitata_VinceSulValore()
+        {
+            using (var t = new CodiceFiscalePartitaIVATextBox())
+            {
+                t.SetFreeMask("000");
+                t.AbilitaFreeMask(true);
+                t.Text = "123";
+                Assert.Equal("000", t.Mask);
+            }
+        }
+    }
+}
+#endif
