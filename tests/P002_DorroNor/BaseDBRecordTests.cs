@@ -1,4 +1,3 @@
-#if PENDING_P002
 using System;
 using System.Data.SqlClient;
 using DorroNor.Utils;
@@ -54,4 +53,4 @@ namespace Tests.P002
         }
     }
 }
-#endif
+

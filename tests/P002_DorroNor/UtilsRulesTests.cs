@@ -1,4 +1,3 @@
-#if PENDING_P002
 using DorroNor.Engine;
 using DorroNor.Utils;
 using Xunit;
@@ -50,4 +49,4 @@ namespace Tests.P002
         }
     }
 }
-#endif
+

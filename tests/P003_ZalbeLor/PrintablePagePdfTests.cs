@@ -38,7 +38,7 @@ namespace Tests.P003
                 FontAttrsList = new List<FontAttribute> { new FontAttribute("FontCourier10", false, "Courier", 10) };
             }
 
-            [TextField(200, 300, 800, 50, PrintablePage.ALIGN_SINISTRA_ALTO, "FontCourier10")]
+            [ZalbeLor.Core.TextField(200, 300, 800, 50, PrintablePage.ALIGN_SINISTRA_ALTO, "FontCourier10")]
             public string Cognome { get; set; }
         }
 

@@ -1,4 +1,3 @@
-#if PENDING_P009
 using AutoUpdate;
 using Xunit;
 
@@ -27,4 +26,4 @@ namespace Tests.P009
         }
     }
 }
-#endif
+

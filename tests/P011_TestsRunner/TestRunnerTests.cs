@@ -1,4 +1,3 @@
-#if PENDING_P011
 using System;
 using TestsRunner;
 using Xunit;
@@ -44,4 +43,4 @@ namespace Tests.P011
         }
     }
 }
-#endif
+

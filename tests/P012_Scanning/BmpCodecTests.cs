@@ -1,4 +1,3 @@
-#if PENDING_P012
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -56,4 +55,4 @@ namespace Tests.P012
         }
     }
 }
-#endif
+

@@ -1,4 +1,3 @@
-#if PENDING_P015
 using System.Linq;
 using CudInps.Core;
 using Xunit;
@@ -45,4 +44,4 @@ namespace Tests.P015
         }
     }
 }
-#endif
+

@@ -1,4 +1,3 @@
-#if PENDING_P015
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -61,4 +60,4 @@ namespace Tests.P015
         }
     }
 }
-#endif
+

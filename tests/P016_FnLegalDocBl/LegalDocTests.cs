@@ -1,4 +1,3 @@
-#if PENDING_P016
 using System;
 using FnLegalDocBl.Models;
 using TelveTec.Models;
@@ -49,4 +48,4 @@ namespace Tests.P016
         }
     }
 }
-#endif
+

@@ -1,4 +1,3 @@
-#if PENDING_P019
 using System;
 using Galrorel.Util.Http.BusinessObjects;
 using Xunit;
@@ -34,4 +33,4 @@ namespace Tests.P019
         }
     }
 }
-#endif
+

@@ -1,4 +1,3 @@
-#if PENDING_P028
 using System;
 using System.IO;
 using System.Net;
@@ -52,4 +51,4 @@ namespace Tests.P028
         }
     }
 }
-#endif
+

@@ -1,4 +1,3 @@
-#if PENDING_P031
 using FnUtilsWinForms.Excel;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -42,4 +41,3 @@ namespace Tests.P031
         }
     }
 }
-#endif
