@@ -13,6 +13,7 @@ namespace priraren.system
 	/// </summary>
 	public class DefsCmp_Punto
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// The referenced district, zone and office codes use the same lengths, 2, 1 and 4, as the
 		/// key columns, so they can hold a key of another office.

@@ -15,6 +15,7 @@ namespace priraren.system
     /// </summary>
     public class DefsCmp_Query
     {
+		public enum eChildCmpColls { }
 		// Consts NomeConnessioneRiservato
 		/// <summary>
 		/// Nome della grandezza NomeConnessioneRiservato

@@ -16,6 +16,7 @@ namespace priraren.system
     /// </summary>
     public class DefsCmp_RaccoltaDifferitaServizioClassiDocumentali
     {
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Enum dei campi
 		/// </summary>

@@ -16,6 +16,7 @@ namespace priraren.system
     /// </summary>
     public class DefsCmp_RedditiInps
     {
+		public enum eChildCmpColls { }
 		// Consts Tipologia
 		/// <summary>
 		/// Nome della grandezza Tipologia

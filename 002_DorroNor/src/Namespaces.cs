@@ -12,6 +12,7 @@ namespace DorroNor.Applic { }
 namespace DorroNor.ApplicationConfiguration { }
 namespace DorroNor.Apps.ACL { }
 namespace DorroNor.AssemblyDal { }
+namespace DorroNor.AttUtils { }
 namespace DorroNor.Attr { }
 namespace DorroNor.AttrModel { }
 namespace DorroNor.Attributes { }
@@ -37,6 +38,7 @@ namespace DorroNor.BlEngine { }
 namespace DorroNor.BlMng { }
 namespace DorroNor.BlModel.DB { }
 namespace DorroNor.BlgModel { }
+namespace DorroNor.Bll { }
 namespace DorroNor.Boxing { }
 namespace DorroNor.Broker { }
 namespace DorroNor.BsnSupport { }
@@ -68,6 +70,7 @@ namespace DorroNor.CmpConfManager { }
 namespace DorroNor.CmpDal { }
 namespace DorroNor.CmpData.CmpEnum { }
 namespace DorroNor.CmpData.Utilita { }
+namespace DorroNor.CmpDecorators { }
 namespace DorroNor.CmpEngine { }
 namespace DorroNor.CmpEntityModel { }
 namespace DorroNor.CmpHomeCustomization { }
@@ -79,6 +82,7 @@ namespace DorroNor.CmpModel.ApmModel { }
 namespace DorroNor.CmpModel.AppBus { }
 namespace DorroNor.CmpModel.AttribPlugIns { }
 namespace DorroNor.CmpModel.Attributes { }
+namespace DorroNor.CmpModel.BO { }
 namespace DorroNor.CmpModel.Base { }
 namespace DorroNor.CmpModel.BaseList { }
 namespace DorroNor.CmpModel.Binding { }
@@ -263,6 +267,7 @@ namespace DorroNor.Databases { }
 namespace DorroNor.DatiModel { }
 namespace DorroNor.DatiStampa { }
 namespace DorroNor.Db.Dal { }
+namespace DorroNor.Db.SqlAst { }
 namespace DorroNor.DbAccess { }
 namespace DorroNor.DbAccessLayer { }
 namespace DorroNor.DbCompatibility { }
@@ -277,6 +282,7 @@ namespace DorroNor.DbProxy { }
 namespace DorroNor.DbQueryModel { }
 namespace DorroNor.DbSource { }
 namespace DorroNor.DbSpec { }
+namespace DorroNor.DbUtils { }
 namespace DorroNor.Debug { }
 namespace DorroNor.DebugMng { }
 namespace DorroNor.Declarations { }
@@ -348,6 +354,7 @@ namespace DorroNor.Generics { }
 namespace DorroNor.GestoreConfigurazioni { }
 namespace DorroNor.GestorePluginDinamico { }
 namespace DorroNor.GlbExceptions { }
+namespace DorroNor.Global.Strings { }
 namespace DorroNor.Globalization { }
 namespace DorroNor.GlyphCube { }
 namespace DorroNor.Han { }
@@ -365,6 +372,7 @@ namespace DorroNor.Integrazione.RpaCore { }
 namespace DorroNor.InterOp { }
 namespace DorroNor.Interfacce.Istanze { }
 namespace DorroNor.Interfaces.CD { }
+namespace DorroNor.Internal { }
 namespace DorroNor.Ipc { }
 namespace DorroNor.Jdf { }
 namespace DorroNor.Jobs { }
@@ -459,6 +467,8 @@ namespace DorroNor.QMng { }
 namespace DorroNor.Qeury.Criterion { }
 namespace DorroNor.Queries { }
 namespace DorroNor.Query.QueryObjects { }
+namespace DorroNor.QueryLanguage.CORE.LlmOps { }
+namespace DorroNor.QueryLanguage.DefsKrn_Llm { }
 namespace DorroNor.QueryModel { }
 namespace DorroNor.RPC { }
 namespace DorroNor.Rbe { }
@@ -467,6 +477,7 @@ namespace DorroNor.Refreshing { }
 namespace DorroNor.Relation { }
 namespace DorroNor.Report { }
 namespace DorroNor.Reports { }
+namespace DorroNor.ResStrings { }
 namespace DorroNor.Resource { }
 namespace DorroNor.Resources { }
 namespace DorroNor.Riflessione { }
@@ -586,3 +597,4 @@ namespace DorroNor.attributes { }
 namespace DorroNor.eProc.OP { }
 namespace DorroNor.exception { }
 namespace DorroNor.i18n { }
+namespace DorroNor.torraRix { }

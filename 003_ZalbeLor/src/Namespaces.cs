@@ -1,3 +1,2 @@
 // Namespaces that files name in a using directive but that hold no type of their own.
-namespace ZalbeLor.PraticheCaaf { }
 namespace ZalbeLor.Printers { }

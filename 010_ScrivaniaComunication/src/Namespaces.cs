@@ -3,3 +3,4 @@ namespace Common { }
 namespace ScrivaniaComunication.Portale { }
 namespace ScrivaniaComunication.Lettura.Login { }
 namespace Sp.Controlli.Qualita.Connettori.WinForms { }
+namespace ScrivaniaComunication.quaveTix { }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using slc.dlgs.config;
 
 namespace LoginLib
 {

@@ -13,6 +13,7 @@ using ProfilazioneScrivaniaLib.Editors;
 using ScrivaniaSettings.Profiling;
 using DorroNor.Profiling;
 using DorroNor.Utils;
+using WrapperManager = ProfilazioneScrivaniaLib.NodiTree.WrapperManager;
 
 namespace ProfilazioneScrivaniaLib
 {

@@ -7,3 +7,16 @@ namespace valvivel.sysapp.util { }
 namespace valvivel.fnsysapp.dalc { }
 namespace valvivel.libcalcola { }
 namespace valvivel.alberofunzionale.itfbl { }
+namespace ProfilazioneScrivaniaLib.Queries { }
+namespace ProfilazioneScrivaniaLib.NodiTree.Standard { }
+namespace ProfilazioneScrivaniaLib.NodiTree.AppFunzioni { }
+namespace ProfilazioneScrivaniaLib.Editors.Mail { }
+namespace SlcContenitoreCommon { }
+namespace NodiCommon { }
+namespace valvivel.util { }
+namespace valvivel.comunicazioneitfbl.itfbl { }
+namespace valvivel.sysapp.itfml { }
+namespace valvivel.sysapp.itfsl { }
+namespace valvivel.sysapp.sllogica { }
+namespace SollaRa.Controls.CompoundControls { }
+namespace ScrivaniaSettings.Profiling { }

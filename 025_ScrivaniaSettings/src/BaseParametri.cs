@@ -321,6 +321,14 @@ namespace ScrivaniaSettings
             SetStr(index, string.IsNullOrEmpty(value) ? "" : UtilsCrypto.EncriptString3Des(value, CryptoKey));
         }
 
+        /// <summary>
+        /// The archiving prefix format named in slot index; empty or unknown text gives Standard.
+        /// </summary>
+        protected FormatoPrefixArchiviazione GetPrefixArch(int index)
+        {
+            return ParseEnum<FormatoPrefixArchiviazione>(index) ?? FormatoPrefixArchiviazione.Standard;
+        }
+
         protected SmartClientMode? GetSCMode(int index)
         {
             string str = GetStr(index);

@@ -9,6 +9,15 @@ namespace ScrivaniaSettings
 		UsaCredenzialiScrivania,
 		RichiediLoginEsplicito,
 		UsaCredenzialiSpecificate,
+		/// <summary>
+		/// Started by another process, which hands over the session.
+		/// </summary>
+		Slave,
+		// The same modes under the names the login of a started application uses: the login
+		// form, the credentials passed with the start, the desk's own credentials.
+		Form = RichiediLoginEsplicito,
+		LoginUrl = UsaCredenzialiSpecificate,
+		Locale = UsaCredenzialiScrivania,
 	}
 
 	/// <summary>
@@ -115,5 +124,19 @@ namespace ScrivaniaSettings
 		Off = ClientServer,
 		Remoto = WebService,
 		OfflineFstsWebService = WebService,
+	}
+
+	/// <summary>
+	/// Kind of company record (cTipoSoggetto of the company data table) that the settings look up
+	/// for the user's district.
+	/// </summary>
+	public enum TipoSoggetto : byte
+	{
+		Caaf = 1,
+		CentroServizi = 2,
+		Responsabile1RAF = 3,
+		InfoCaaf = 5,
+		ResponsabileTrattamentoDati = 6,
+		ResponsabileRAF = 7,
 	}
 }

@@ -16,3 +16,8 @@ namespace SLCORE.Linguaggio { }
 namespace Dorrorex.Profilazione.Parametri { }
 namespace ScrivaniaSettings.BaseSet { }
 namespace ScrivaniaSettings.DocFascicoloMaster { }
+namespace ScrivaniaSettings.ImpExp.SqlSrvExpImpDB { }
+namespace ScrivaniaSettings.DatiPratica { }
+namespace ScrivaniaSettings.SettingsCustomization { }
+namespace ScrivaniaSettings.Pratiche { }
+namespace ScrivaniaSettings.PersonalFolder.Service { }

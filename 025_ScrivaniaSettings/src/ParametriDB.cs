@@ -77,7 +77,11 @@ namespace ScrivaniaSettings
             StrConnSvcCaafWeb,
             StrConnSvcCaafWebAP,
             StrConnSvcPraticheTreAnniPrecedenti,
-            StrConnSvcPraticheQuattroAnniPrecedenti
+            StrConnSvcPraticheQuattroAnniPrecedenti,
+            // Stored by name, so new kinds go at the end: the registry databases from which the
+            // profiling imports workstations.
+            DUN_Anagrafica,
+            DUN_Assicurativo
             }
          /// <summary>
          /// The connection kind is persisted as its enum name in string slot 0; a stored name that

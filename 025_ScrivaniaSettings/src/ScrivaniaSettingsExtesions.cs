@@ -6,6 +6,15 @@ namespace ScrivaniaSettings
     public static class ScrivaniaSettingsExtesions
     {
         /// <summary>
+        /// The object the factory registers under refName (e.g. "HomeCmp_Zona"), through its
+        /// native interface.
+        /// </summary>
+        public static object GetObject(this IObjectFactory factory, string refName)
+        {
+            return ((INativeObjectFactory)factory).GetObject(refName);
+        }
+
+        /// <summary>
         /// Shared fallback instance, returned when the factory cannot supply user settings.
         /// </summary>
         private static readonly AppUserSettings DefaultAppUserSettings = new AppUserSettings();

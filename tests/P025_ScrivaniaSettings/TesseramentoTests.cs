@@ -47,7 +47,7 @@ namespace Tests.P025
             }
             Assert.Equal(ZalbeLor.Rsp.ModiAperturaFilePDF.NonAprireFile, new ImpostazioniStampaRSPStandAlone(Slot("False")).ModoAperturaFilePdfDiStampa);
             Assert.Equal(ZalbeLor.Rsp.ModiAperturaFilePDF.ApriFileSuRSP, new ImpostazioniStampaRSPStandAlone(Slot("1")).ModoAperturaFilePdfDiStampa);
-            Assert.Equal(ZalbeLor.Rsp.ModiAperturaFilePDF.ApriFileSuTS, new ImpostazioniStampaRSPStandAlone(Slot("apriFileSuTS")).ModoAperturaFilePdfDiStampa);
+            Assert.Equal(ZalbeLor.Rsp.ModiAperturaFilePDF.ApriFileSuTS, new ImpostazioniStampaRSPStandAlone(Slot("ApriFileSuTS")).ModoAperturaFilePdfDiStampa);
         }
     }
 }

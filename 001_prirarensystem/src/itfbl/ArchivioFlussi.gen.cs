@@ -37,6 +37,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public  class DefsCmp_ArchivioFlussi
 	{
+		public enum eChildCmpColls { }
 	
 		// Tipi
 

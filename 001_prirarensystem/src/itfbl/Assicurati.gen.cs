@@ -34,6 +34,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public  class DefsCmp_Assicurati
 	{
+		public enum eChildCmpColls { }
 	
 		// Tipi
 

@@ -10,6 +10,7 @@ namespace priraren.system.itfbl
 {
   partial class DefsCmp_RapportoBancario
   {
+		public enum eChildCmpColls { }
     /// <summary>
     /// Elenco degli identificativi delle proprietà
     /// </summary>

@@ -156,6 +156,7 @@ public class CmpDalDbInfo_TblComuneConv_Parametro : CmpDalDbInfo
 	/// </summary>
 	public class DefsCmp_TblComuneSismico
 	{
+		public enum eChildCmpColls { }
         /// <summary>
         /// Member order gives the int index passed to CmpDalDbInfo.GetFieldMapped. Append new
         /// members at the end rather than inserting them.
@@ -362,6 +363,7 @@ public class CmpDalDbInfo_TblComuneConv_Parametro : CmpDalDbInfo
 	/// </summary>
 	public class DefsCmp_TblComune
 	{
+		public enum eChildCmpColls { }
         public enum eLookupsCmps
         {
             /// <summary>
@@ -972,6 +974,7 @@ public class CmpDalDbInfo_TblComuneConv_Parametro : CmpDalDbInfo
 	/// </summary>
 	public class DefsCmp_TblConsenso
 	{
+		public enum eChildCmpColls { }
         /// <summary>
         /// Order gives the column index used by CmpDalDbInfo_TblConsenso. Add new members only at
         /// the end.
@@ -1082,6 +1085,7 @@ public class CmpDalDbInfo_TblComuneConv_Parametro : CmpDalDbInfo
 	/// </summary>
 	public class DefsCmp_TblConvSind
 	{
+		public enum eChildCmpColls { }
         public enum eLookupsCmps
         {
 

@@ -46,6 +46,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_UtenteDelegati
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Properties.
 		/// </summary>

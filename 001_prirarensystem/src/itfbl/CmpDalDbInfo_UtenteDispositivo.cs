@@ -43,6 +43,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_UtenteDispositivo
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Properties.
 		/// </summary>

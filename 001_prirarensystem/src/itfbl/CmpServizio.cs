@@ -28,6 +28,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_Servizio
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Each value is the integer index passed to the base mapping lookup, so the numbers must
         /// stay in step with the stored mapping.

@@ -66,7 +66,7 @@ namespace priraren.system.itfbl
 
     //==================================================  Defs_Cmp_SistemaDb  ===================================================
 
-    public class DefsCmp_SistemaDb
+    public partial class DefsCmp_SistemaDb
     {
         /// <summary>
         /// Property indexes for a version record. Ambiente must stay at 0 to match the home key.

@@ -70,7 +70,7 @@ namespace priraren.system.itfbl
     }
 
     //==================================================  Defs_Cmp_SistemaDbCheck  ===================================================
-    public class DefsCmp_SistemaDbCheck
+    public partial class DefsCmp_SistemaDbCheck
     {
         /// <summary>
         /// Property indexes for one database check. The first two match the home keys, and the rest

@@ -37,6 +37,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_SpesaArredo
     {
+		public enum eChildCmpColls { }
         //nomi di tavole tipizzate
         public const string TIPI_ACQUISTO_EFFETTUATO_DA_CONSTS_NAME = "TIPI_ACQUISTO_EFFETTUATO_DA";
         /// <summary>

@@ -7,6 +7,7 @@ namespace priraren.system.itfbl
 {
     public partial class DefsCmp_ChiamataAccoglienza
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Each member's ordinal is cast to int and passed to the base mapping lookup, so
         /// reordering or inserting members changes which field each name resolves to.

@@ -28,6 +28,7 @@ namespace priraren.system.itfbl
 {
     public partial class DefsCmp_Comunicazione
     {
+		public enum eChildCmpColls { }
         // CONSTANTS
 
         public const string TIPO_INVIO_CONSTS_NAME = "TIPO_INVIO";

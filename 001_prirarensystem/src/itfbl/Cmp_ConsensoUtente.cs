@@ -35,6 +35,7 @@ namespace priraren.system.itfbl
 {
     public partial class DefsCmp_ConsensoUtente
     {
+		public enum eChildCmpColls { }
         // CONSTANTS
 
         public const string TIPOCNS_CONSTS_NAME = "TIPOCNS";

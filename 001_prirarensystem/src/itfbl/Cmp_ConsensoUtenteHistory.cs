@@ -37,6 +37,7 @@ namespace priraren.system.itfbl
 {
     public partial class DefsCmp_ConsensoUtenteHistory
     {
+		public enum eChildCmpColls { }
     }
 }
 #region convenzioni

@@ -28,6 +28,7 @@ namespace priraren.system.itfbl
 {
     public partial class DefsCmp_Contraenti
     {
+		public enum eChildCmpColls { }
     }
 }
 #region convenzioni

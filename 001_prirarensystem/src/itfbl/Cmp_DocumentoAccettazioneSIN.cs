@@ -23,7 +23,7 @@ namespace priraren.system.itfbl
     /// Support definitions for the accepted-document record. The enums give ordinal positions, so
     /// inserting or reordering a member shifts every later index.
     /// </summary>
-    public static class DefsCmp_DocumentoAccettazioneSIN
+    public static partial class DefsCmp_DocumentoAccettazioneSIN
     {
         /// <summary>
         /// One entry per exposed property. UtenteCD appears here but not in eFieldIndex, so it is a
@@ -86,13 +86,6 @@ namespace priraren.system.itfbl
         {
         }
 
-        /// <summary>
-        /// No lookup components exist, so _NONE_ is the only value InvalidateLookup can receive.
-        /// </summary>
-        public enum eLookupsCmps
-        {
-            _NONE_ = 0
-        }
     }
 
     #endregion

@@ -24,8 +24,9 @@ namespace priraren.system.itfbl
     /// Support definitions for the user-consent document. It has no lookup components and no
     /// navigation properties, so both enums list the same members in the same order.
     /// </summary>
-    public static class DefsCmp_DocumentoConsensoUtente
+    public static partial class DefsCmp_DocumentoConsensoUtente
     {
+		public enum eChildCmpColls { }
         public enum ePropertyIndex
         {
             IDAnagrafica,

@@ -22,8 +22,9 @@ namespace priraren.system.itfbl
     /// <summary>
     /// Support definitions for a person's identity document, keyed by CFPersona plus Progressivo.
     /// </summary>
-    public static class DefsCmp_DocumentoPersona
+    public static partial class DefsCmp_DocumentoPersona
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Covers stored, derived and navigation properties. IsScaduto and IsPermessoSoggiornoArt13
         /// have no entry in eFieldIndex and are computed.
@@ -109,10 +110,6 @@ namespace priraren.system.itfbl
         {
         }
 
-        public enum eLookupsCmps
-        {
-            _NONE_ = 0
-        }
     }
 
     #endregion

@@ -23,7 +23,7 @@ namespace priraren.system.itfbl
     /// Support definitions for a practice-processing log entry, keyed by a single Guid,
     /// IDElaborazione.
     /// </summary>
-    public static class DefsCmp_ElaborazionePratica
+    public static partial class DefsCmp_ElaborazionePratica
     {
         /// <summary>
         /// Property and field enums list the same members in the same order, because the record has

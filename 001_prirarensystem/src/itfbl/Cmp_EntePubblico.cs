@@ -22,8 +22,9 @@ namespace priraren.system.itfbl
     /// <summary>
     /// Support definitions for a public body, keyed by CodEnte plus a short Progressivo.
     /// </summary>
-    public static class DefsCmp_EntePubblico
+    public static partial class DefsCmp_EntePubblico
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// TblComune is the last entry and has no counterpart in eFieldIndex, because it is the
         /// lookup object and not a stored column.
@@ -80,15 +81,6 @@ namespace priraren.system.itfbl
         }
         #region Lookups
 
-        /// <summary>
-        /// Index values for the lookup components. _Length_ equals the number of lookups, 1, so add
-        /// a member before it and raise it by one.
-        /// </summary>
-        public enum eLookupsCmps
-        {
-            TblComune = 0,
-            _Length_ = 1  // Lunghezza
-        }
 
         
         #endregion

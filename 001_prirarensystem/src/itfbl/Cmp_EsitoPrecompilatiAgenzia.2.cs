@@ -23,8 +23,9 @@ namespace priraren.system.itfbl
     /// Support definitions for an agency outcome receipt. It has a three-part key: IDAnagrafica,
     /// AnnoReddito and NomeFileRicevuta.
     /// </summary>
-    public static class DefsCmp_EsitoPrecompilatiAgenzia
+    public static partial class DefsCmp_EsitoPrecompilatiAgenzia
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// AE_-prefixed members hold the agency's reply. The *Importazione members record who
         /// imported it and where.

@@ -12,7 +12,7 @@ namespace priraren.system.itfbl
 {
 	#region DefsCmp
 
-	public class DefsCmp_EsitoPrecompilatiAgenzia
+	public partial class DefsCmp_EsitoPrecompilatiAgenzia
 	{
 		/// <summary>
 		/// Each member's position is cast to int and used as the mapping index, so inserting or

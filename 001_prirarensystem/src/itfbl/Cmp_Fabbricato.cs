@@ -23,7 +23,7 @@ namespace priraren.system.itfbl
     /// Support definitions for a building record, keyed by the integer Chiave and linked by
     /// GuidOggetto.
     /// </summary>
-    public static class DefsCmp_Fabbricato
+    public static partial class DefsCmp_Fabbricato
     {
         /// <summary>
         /// Includes the Persone child collection and the Comune and ComuneEstinto lookups at the
@@ -158,16 +158,6 @@ namespace priraren.system.itfbl
         }
         #region Lookups
 
-        /// <summary>
-        /// Two lookups on the same table type. _Length_ is 2 and must stay equal to the count of
-        /// real members.
-        /// </summary>
-        public enum eLookupsCmps
-        {
-            Comune = 0,
-            ComuneEstinto = 1,
-            _Length_ = 2  // Lunghezza
-        }
 
         
         #endregion

@@ -23,7 +23,7 @@ namespace priraren.system.itfbl
     /// Support definitions for a building used in charge declarations, keyed by IDAnagrafica plus
     /// Progressivo.
     /// </summary>
-    public static class DefsCmp_FabbricatoPerOneri
+    public static partial class DefsCmp_FabbricatoPerOneri
     {
         /// <summary>
         /// cProvinciaComune appears here but only in eLocalFieldIndex, so it is computed. Comune
@@ -112,15 +112,6 @@ namespace priraren.system.itfbl
         }
         #region Lookups
 
-        /// <summary>
-        /// Comune is index 0 and _Length_ is 1, so add any new lookup before _Length_ and bump the
-        /// count.
-        /// </summary>
-        public enum eLookupsCmps
-        {
-            Comune = 0,
-            _Length_ = 1  // Lunghezza
-        }
 
         
         #endregion

@@ -31,8 +31,9 @@ namespace priraren.system.itfbl
 
 	#region DefsCmp
 
-	public class DefsCmp_FabbricatoPerOneri
+	public partial class DefsCmp_FabbricatoPerOneri
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Ordinal order is the mapping index used by CmpDalDbInfo_FabbricatoPerOneri, so members
 		/// can only be appended at the end.

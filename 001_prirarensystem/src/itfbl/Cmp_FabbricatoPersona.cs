@@ -22,7 +22,7 @@ namespace priraren.system.itfbl
     /// <summary>
     /// Support definitions for one person's share of a building, keyed by Chiave plus IDAnagrafica.
     /// </summary>
-    public static class DefsCmp_FabbricatoPersona
+    public static partial class DefsCmp_FabbricatoPersona
     {
         /// <summary>
         /// Many members, from Cognome to IsFabbricatoEstero, are computed and appear only in
@@ -132,11 +132,6 @@ namespace priraren.system.itfbl
         }
         #region Lookups
 
-        public enum eLookupsCmps
-        {
-            Utente = 0,
-            _Length_ = 1  // Lunghezza
-        }
 
         
         #endregion

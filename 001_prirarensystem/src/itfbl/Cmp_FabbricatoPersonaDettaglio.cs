@@ -23,8 +23,9 @@ namespace priraren.system.itfbl
     /// Support definitions for a detail row of a person's building share, keyed by Chiave,
     /// IDAnagrafica and Progressivo.
     /// </summary>
-    public static class DefsCmp_FabbricatoPersonaDettaglio
+    public static partial class DefsCmp_FabbricatoPersonaDettaglio
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Holds both stored and computed members. Utente and Contratto at the end are lookups, not
         /// fields.
@@ -222,16 +223,6 @@ namespace priraren.system.itfbl
         }
         #region Lookups
 
-        /// <summary>
-        /// Utente is 0, Contratto is 1 and _Length_ is 2. Keep the count equal to the real members
-        /// when editing.
-        /// </summary>
-        public enum eLookupsCmps
-        {
-            Utente = 0,
-            Contratto = 1,
-            _Length_ = 2  // Lunghezza
-        }
 
         
         #endregion

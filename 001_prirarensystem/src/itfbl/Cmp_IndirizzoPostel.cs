@@ -50,6 +50,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_IndirizzoPostel
 	{
+		public enum eChildCmpColls { }
 
 		/// <summary>
 		/// These members are passed to the base class as positions 0 to 7; their order must match

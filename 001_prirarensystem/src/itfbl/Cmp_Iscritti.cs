@@ -35,6 +35,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_Iscritti
 	{
+		public enum eChildCmpColls { }
 
 		/// <summary>
 		/// The property order differs from the key order: cFiscale is property 0 but key 1, so keys

@@ -41,6 +41,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_ModificheAnagrafica
 	{
+		public enum eChildCmpColls { }
 
 		/// <summary>
 		/// Positions go from IDModifica at 0 to dtModifica at 11; members are passed to the base

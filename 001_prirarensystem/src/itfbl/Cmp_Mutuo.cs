@@ -44,6 +44,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_Mutuo
 	{
+		public enum eChildCmpColls { }
 
 		#region constant values
 

@@ -40,6 +40,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_OggettoAccoglienza
     {
+		public enum eChildCmpColls { }
 
         /// <summary>
         /// The order matters because DalDbInfo passes these members to the base class as integers:

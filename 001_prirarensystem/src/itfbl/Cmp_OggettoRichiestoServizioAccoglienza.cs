@@ -38,6 +38,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_OggettoRichiestoServizioAccoglienza
     {
+		public enum eChildCmpColls { }
 
         /// <summary>
         /// Servizio and Oggetto appear in the same order as the keys, followed by IsRichiesto;

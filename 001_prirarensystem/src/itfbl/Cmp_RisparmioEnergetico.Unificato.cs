@@ -10,6 +10,7 @@ namespace priraren.system.itfbl
   /// </summary>
   public class DefsCmp_RisparmioEnergetico
   {
+		public enum eChildCmpColls { }
     #region Consturctor
     /// <summary>
     /// The class holds only constants, enums and static arrays. An instance carries no state.

@@ -22,6 +22,7 @@ namespace priraren.system.itfbl
 	}
 	public partial class DefsCmp_SportBonus
 	{
+		public enum eChildCmpColls { }
 		public enum eLookupsCmps
 		{
 			UtenteCD = 0			

@@ -178,6 +178,7 @@ namespace priraren.system.itfbl
 	}
 	public partial class DefsCmp_StatTempiLav
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Column indexes shared by every StatTempiLav variant. Renumbering them breaks the mapping
 		/// for all areas at once.

@@ -45,6 +45,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_TipoDiRelazione
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Properties.
 		/// </summary>

@@ -46,6 +46,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_ToDoDordeTec
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Lookups.
 		/// </summary>

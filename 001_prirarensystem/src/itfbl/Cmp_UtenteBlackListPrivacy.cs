@@ -42,6 +42,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_UtenteBlackListPrivacy
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Properties.
 		/// </summary>

@@ -16,6 +16,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_TerrenoPersonaDettaglio
         {
+		public enum eChildCmpColls { }
         /// <summary>
         /// The only lookup defined here is Utente.
         /// </summary>

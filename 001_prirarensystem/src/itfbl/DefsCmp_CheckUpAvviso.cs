@@ -8,6 +8,7 @@ namespace priraren.system.itfbl
 {
 	public class DefsCmp_CheckUpAvviso
 	{
+		public enum eChildCmpColls { }
 
 	#region ENUM ProprOrd & ChildCmpOrd & DefFieldOrd & LookupCmpOrd ALIAS
 		/// <summary>

@@ -9,6 +9,7 @@ namespace priraren.system.itfbl
 {
 	public class DefsCmp_Colonnine
 	{
+		public enum eChildCmpColls { }
 
 		#region		DEFINIZIONE DELLE COSTANTI DEL COMPONENTE
 

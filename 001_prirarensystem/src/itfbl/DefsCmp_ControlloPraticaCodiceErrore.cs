@@ -34,6 +34,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_ControlloPraticaCodiceErrore
 	{
+		public enum eChildCmpColls { }
 		public enum eLookupsCmps
 		{
 			/// <summary>

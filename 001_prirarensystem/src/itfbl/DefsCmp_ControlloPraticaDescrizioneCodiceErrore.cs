@@ -24,6 +24,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_ControlloPraticaDescrizioneCodiceErrore
 	{
+		public enum eChildCmpColls { }
 
 		/// <summary>
 		/// Indices must stay aligned with the base mapping; Descrizione at 2 follows the two key

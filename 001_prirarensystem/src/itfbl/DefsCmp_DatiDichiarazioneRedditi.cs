@@ -2,6 +2,7 @@ namespace priraren.system.itfbl
 {
 	public class DefsCmp_DatiDichiarazioneRedditi
 	{
+		public enum eChildCmpColls { }
 		#region Proprieta'
 
 			/// <summary>

@@ -49,6 +49,7 @@ namespace priraren.system.itfbl
 	// ------------------------
 	public class DefsCmp_DatiOperazioniLogin
 	{
+		public enum eChildCmpColls { }
 		public DefsCmp_DatiOperazioniLogin() {}
 		/// <summary>
 		/// Positions here act as mapping indexes for CmpDalDbInfo_DatiOperazioniLogin, so members

@@ -41,6 +41,7 @@ namespace priraren.system.itfbl
 	// ------------------------
 	public class DefsCmp_DelegaSindacale
 	{
+		public enum eChildCmpColls { }
 		public DefsCmp_DelegaSindacale() {}
 		public enum eProperties
 		{

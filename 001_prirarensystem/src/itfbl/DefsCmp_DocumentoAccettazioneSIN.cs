@@ -1,7 +1,8 @@
 namespace priraren.system.itfbl
 {
-  public class DefsCmp_DocumentoAccettazioneSIN
+  public partial class DefsCmp_DocumentoAccettazioneSIN
   {
+		public enum eChildCmpColls { }
     public enum eLookupsCmps
     {
       UtenteCD,

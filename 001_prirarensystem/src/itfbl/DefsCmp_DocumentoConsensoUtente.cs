@@ -1,6 +1,6 @@
 namespace priraren.system.itfbl
 {
-  public class DefsCmp_DocumentoConsensoUtente
+  public partial class DefsCmp_DocumentoConsensoUtente
   {
     /// <summary>
     /// Ordinals index the base field map; append new members to keep existing mappings valid.

@@ -8,7 +8,7 @@ namespace priraren.system.itfbl {
 	/// TIPI_DOCUMENTO_* string equals the last field of the tuple with the same short name in
 	/// TIPI_DOCUMENTO_VALUES, so a change to one must be made in both.
 	/// </summary>
-	public class DefsCmp_DocumentoPersona {
+	public partial class DefsCmp_DocumentoPersona {
 		
 		// TIPI_DOCUMENTO
 		public const string TIPI_DOCUMENTO_CONSTS_NAME = "TIPI_DOCUMENTO";

@@ -5,7 +5,8 @@ namespace priraren.system.itfbl {
 	/// <summary>
 	/// Property ids for a processing log entry of a client case.
 	/// </summary>
-	public class DefsCmp_ElaborazionePratica {
+	public partial class DefsCmp_ElaborazionePratica {
+		public enum eChildCmpColls { }
 		
 		// PROPERTIES
 		public enum eProperties {

@@ -5,7 +5,7 @@ namespace priraren.system.itfbl {
 	/// <summary>
 	/// Property ids for a public body, together with its lookup to the municipality table.
 	/// </summary>
-	public class DefsCmp_EntePubblico {
+	public partial class DefsCmp_EntePubblico {
 		
 		// LOOKUPS
 		public enum eLookupsCmps {

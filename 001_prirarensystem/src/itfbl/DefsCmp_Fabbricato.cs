@@ -15,7 +15,7 @@ namespace priraren.system.itfbl
 	/// <para>- Proprietà CmpTypeName (static string CmpTypeName {get;}): <br></br>Nome univoco del tipo Componente.</para>
 	/// <para>- Proprietà CmpShortName (static string CmpShortName {get;}): <br></br>Nome breve del tipo Componente.</para>
 	/// </summary>
-	public class DefsCmp_Fabbricato 
+	public partial class DefsCmp_Fabbricato 
 	{
 		public DefsCmp_Fabbricato () 
 		{

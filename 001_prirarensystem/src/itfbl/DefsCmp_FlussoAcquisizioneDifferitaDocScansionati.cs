@@ -17,6 +17,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_FlussoAcquisizioneDifferitaDocScansionati 
 	{
+		public enum eChildCmpColls { }
 		public DefsCmp_FlussoAcquisizioneDifferitaDocScansionati () 
 		{
 		}

@@ -8,6 +8,7 @@ namespace priraren.system.itfbl
 /// Property indexes for a file inside a batch. The Lotto lookup links the record to its batch.
 /// </summary>
 public class DefsCmp_FlussoLotto {
+		public enum eChildCmpColls { }
     //-------------------------------------------------------------------------
     public enum eProperties {
       /// IDLotto

@@ -9,6 +9,7 @@ namespace priraren.system.itfbl
 /// Processing outcome of each return in a flow, stored as a byte.
 /// </summary>
 public class DefsCmp_FlussoPratica {
+		public enum eChildCmpColls { }
     public const string ESITO_CONSTS_NAME = "ESITO";
     public const string ESITO_CONSTS_DESCRIPTION = "Esito dell'elaborazione";
     public const byte ESITO_INIZIALE = 0;

@@ -9,6 +9,7 @@ namespace priraren.system.itfbl
 /// accepted.
 /// </summary>
 public class DefsCmp_FlussoRicevuteScarti {
+		public enum eChildCmpColls { }
     public const string TipologieServizio_CONSTS_NAME = "TipologieServizio";
     public const string TipologieServizio_CONSTS_DESCRIPTION = "Descrizione tipologie pratiche della ricevuta o scarto";
     public const string TipologieServizio_RED = "RED";

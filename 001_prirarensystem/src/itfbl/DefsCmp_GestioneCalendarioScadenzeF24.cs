@@ -20,6 +20,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_GestioneCalendarioScadenzeF24
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// BloccaData sits beside the key date; its index must stay 1 to match the field mapping.
 		/// </summary>

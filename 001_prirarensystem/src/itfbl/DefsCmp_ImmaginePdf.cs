@@ -20,6 +20,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_ImmaginePdf
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// These indexes are cast to int for field mapping, so a new property must take the next
 		/// free number rather than shift existing ones.

@@ -23,6 +23,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_IncaricoDelegaUnica
 	{
+		public enum eChildCmpColls { }
 		public enum eProperties
 		{
 			/// <summary>

@@ -23,6 +23,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_IncaricoDelegaUtente
 	{
+		public enum eChildCmpColls { }
 		public enum eProperties
 		{
 			IDAnagrafica = 0,

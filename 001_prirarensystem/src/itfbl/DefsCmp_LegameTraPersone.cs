@@ -3,6 +3,7 @@ namespace priraren.system.itfbl {
 
 	// Defs for the Component
 	public class DefsCmp_LegameTraPersone {
+		public enum eChildCmpColls { }
 		// Enumerable for Cmp Properties
 		public enum eProperties : int {
 			/// <summary>

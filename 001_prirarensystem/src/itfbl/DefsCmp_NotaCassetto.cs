@@ -6,6 +6,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_NotaCassetto
     {
+		public enum eChildCmpColls { }
         public enum eLookupsCmps
         {
             UtenteCD,

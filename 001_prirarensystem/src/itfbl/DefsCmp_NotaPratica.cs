@@ -79,6 +79,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_NotaPratica
 	{
+		public enum eChildCmpColls { }
 
 		#region Classi e tipi
 

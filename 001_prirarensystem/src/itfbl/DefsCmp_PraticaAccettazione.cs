@@ -8,6 +8,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_PraticaAccettazione
 	{
+		public enum eChildCmpColls { }
 
 		#region Classi e tipi
 

@@ -15,6 +15,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_PraticaAppuntamentoAnnoSuccessivo
     {
+		public enum eChildCmpColls { }
 
         #region Constructor/Destructor
         public DefsCmp_PraticaAppuntamentoAnnoSuccessivo()

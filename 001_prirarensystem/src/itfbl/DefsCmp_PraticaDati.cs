@@ -15,6 +15,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_PraticaDati
     {
+		public enum eChildCmpColls { }
 
         #region Constructor/Destructor
 

@@ -5,6 +5,7 @@ using ZalbeLor;
 namespace priraren.system.itfbl {
 	#pragma warning disable 1591
 	public class DefsCmp_PraticaPersonaAnno {
+		public enum eChildCmpColls { }
 		#region Defs dei LookupsCmps
 		public enum eLookupsCmps {
 			UtenteCD,

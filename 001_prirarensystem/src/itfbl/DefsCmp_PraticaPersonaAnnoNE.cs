@@ -4,6 +4,7 @@ using ZalbeLor;
 namespace priraren.system.itfbl {
 	#pragma warning disable 1591
 	public class DefsCmp_PraticaPersonaAnnoNE {
+		public enum eChildCmpColls { }
 		#region Defs dei LookupsCmps
 		/// <summary>
 		/// Lookup components attached to this record, one per entry.

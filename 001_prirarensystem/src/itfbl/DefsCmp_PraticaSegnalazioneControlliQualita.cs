@@ -7,6 +7,7 @@ namespace priraren.system.itfbl {
   /// Shared by every per-procedure subclass, so changes here affect all of them.
   /// </summary>
   public class DefsCmp_PraticaSegnalazioneControlliQualita {
+		public enum eChildCmpColls { }
     #region SlcCmpModel EnumTypes
     /// <summary>
     /// Values are indexes into the base mapping; the key parts come first at 0 and 1.

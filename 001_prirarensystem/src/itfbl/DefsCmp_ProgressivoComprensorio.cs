@@ -8,6 +8,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_ProgressivoComprensorio
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Name and description under which the counter-type list below is published as a constant
         /// set.

@@ -4,6 +4,7 @@ namespace priraren.system.itfbl
 {
     public class DefsCmp_Promemoria
     {
+		public enum eChildCmpColls { }
         public enum eLookupsCmps
         {
             UtenteCD,

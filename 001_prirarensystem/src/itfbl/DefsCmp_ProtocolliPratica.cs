@@ -7,6 +7,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_ProtocolliPratica
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Only five of the eleven fields carry a column definition; Anno, cTipoPratica,
         /// cTipologia, Comprensorio, Zona and Punto have none here. The two test expressions

@@ -4,6 +4,7 @@ namespace priraren.system.itfbl
 {
     public class DefsCmp_RegKey
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// DataModifica and Valore are data, not key parts; the first four match the key values by
         /// order.

@@ -27,6 +27,7 @@ public class DefsHomeCmp_RegistroCu
 /// </remarks>
 public class DefsCmp_RegistroCu 
 {
+		public enum eChildCmpColls { }
     // constanti di vario genere!
     public const string TIPI_SCELTE_CONSTS_NAME = "TIPI_SCELTE";
     /// <summary>

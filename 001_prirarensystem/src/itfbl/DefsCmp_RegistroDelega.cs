@@ -9,6 +9,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_RegistroDelega
     {
+		public enum eChildCmpColls { }
         #region Constants
 
         public const string TIPI_SCELTE_CONSTS_NAME = "TIPI_SCELTE";

@@ -22,6 +22,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_RegistroIncaricoDelega
     {
+		public enum eChildCmpColls { }
         #region definizione delle costanti consts
         //tipi di scelte
         public const string TIPI_SCELTE_CONSTS_NAME = "TIPI_SCELTE";

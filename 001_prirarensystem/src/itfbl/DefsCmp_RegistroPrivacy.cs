@@ -4,6 +4,7 @@ namespace priraren.system.itfbl
 {
     public class DefsCmp_RegistroPrivacy
     {
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Names the lookup components tied to a privacy register entry.
 		/// </summary>

@@ -54,6 +54,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_Ristrutturazione
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Constants TIPI_INTERVENTO
 		/// </summary>

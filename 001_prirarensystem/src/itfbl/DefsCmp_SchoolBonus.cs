@@ -16,6 +16,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_SchoolBonus
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Enumera i lookup disponibili per <see cref="ICmp_SchoolBonus"/>.
 		/// </summary>

@@ -7,6 +7,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_TblCategoriaCatastale
 	{
+		public enum eChildCmpColls { }
 		public const string PRM_CONSTS_NAME = "PRM";
 		public const string PRM_CONSTS_DESCRIPTION = "Parametri ICI";
 

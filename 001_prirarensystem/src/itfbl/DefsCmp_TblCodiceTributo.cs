@@ -10,6 +10,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_TblCodiceTributo
 	{
+		public enum eChildCmpColls { }
 		public const string CODICE_SEZIONE_CONSTS_NAME = "CODICE_SEZIONE";
 		public const string CODICE_SEZIONE_CONSTS_DESCRIPTION = "Codici sezioni modelli";
 

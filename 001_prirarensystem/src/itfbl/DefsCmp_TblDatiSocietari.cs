@@ -22,6 +22,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_TblDatiSocietari
 	{
+		public enum eChildCmpColls { }
 		public const string TIPOSOGGETTO_CONSTS_NAME = "TIPOSOGGETTO";
 		public const string TIPOSOGGETTO_CONSTS_DESCRIPTION = "";
 

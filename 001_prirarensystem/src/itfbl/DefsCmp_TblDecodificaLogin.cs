@@ -26,6 +26,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_TblDecodificaLogin
 	{
+		public enum eChildCmpColls { }
 		public const string LIMITE_UTENZE_CONSTS_NAME = "LIMITE_UTENZE";
 		public const string LIMITE_UTENZE_CONSTS_DESCRIPTION = "Numero massimo di utenze per accedere ai servizi";
 

@@ -8,6 +8,7 @@ namespace priraren.system.itfbl
     [Serializable()]
     public class DefsCmp_TblIscrizSind
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Codici iscrizione al sindacato
         /// </summary>

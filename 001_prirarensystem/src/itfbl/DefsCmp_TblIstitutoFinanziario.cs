@@ -27,6 +27,7 @@ namespace priraren.system.itfbl
     [Serializable()]
     public class DefsCmp_TblIstitutoFinanziario
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// COSTANTI
         /// </summary>

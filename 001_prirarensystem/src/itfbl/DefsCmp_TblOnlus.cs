@@ -27,6 +27,7 @@ namespace priraren.system.itfbl
     [Serializable()]
     public class DefsCmp_TblOnlus
     {
+		public enum eChildCmpColls { }
     #region Properties
     /// <summary>
     /// NomeComuneIrpef and cProvinciaComuneIrpef have no accessor in FieldsMapped, so they can be

@@ -23,6 +23,7 @@ namespace priraren.system.itfbl
     [Serializable()]
     public class DefsCmp_TblPSConvenzioneComune
     {
+		public enum eChildCmpColls { }
     #region Properties
     /// <summary>
     /// The three key columns come first, in the same order as eKeys, and Dato is last.

@@ -16,6 +16,7 @@ namespace priraren.system.itfbl
     [Serializable()]
     public class DefsCmp_TblParametriProtocollo
     {
+		public enum eChildCmpColls { }
     #region Properties
     /// <summary>
     /// IdentificativoPratiche is a plain property; only CodiceComprensorio is also a search key.

@@ -19,6 +19,7 @@ namespace priraren.system.itfbl
     [Serializable()]
     public class DefsCmp_TblProvincia
     {
+		public enum eChildCmpColls { }
     #region Properties
     /// <summary>
     /// dRegione belongs to the properties but is not among the keys, and FieldsMapped exposes no

@@ -18,6 +18,7 @@ namespace priraren.system.itfbl
     [Serializable()]
     public class DefsCmp_TblProvinciaINPS
     {
+		public enum eChildCmpColls { }
     #region Properties
     /// <summary>
     /// id comes first, so its ordinal is 0; cProvinciaInps sits between id and dProvinciaInps and

@@ -22,6 +22,7 @@ namespace priraren.system.itfbl
     [Serializable()]
     public class DefsCmp_TblRaccoglitore
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// RaccoglitoreManuale
         /// </summary>

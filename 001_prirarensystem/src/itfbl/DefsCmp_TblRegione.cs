@@ -17,6 +17,7 @@ namespace priraren.system.itfbl
     [Serializable()]
     public class DefsCmp_TblRegione
     {
+		public enum eChildCmpColls { }
     #region Properties
     /// <summary>
     /// AbilitaStampaDeleghe has ordinal 2 and is a plain column, not a search key.

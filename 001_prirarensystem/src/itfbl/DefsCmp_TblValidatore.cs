@@ -40,6 +40,7 @@ namespace priraren.system.itfbl
 	/// Collezione di definizioni e funzioni per la gestione di liste di elemnti.
 	/// </summary>
 	public class DefsCmp_TblValidatore {
+		public enum eChildCmpColls { }
 
 		/// <summary>
 		/// Chiavi di accesso della collettore dati di CmpTblValidatore.

@@ -5,6 +5,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_TblValute
     {
+		public enum eChildCmpColls { }
         #region costruttori
         public DefsCmp_TblValute()
         {

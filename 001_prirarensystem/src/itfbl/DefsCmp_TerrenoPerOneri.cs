@@ -5,6 +5,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_TerrenoPerOneri
     {
+		public enum eChildCmpColls { }
         #region costruttori
         public DefsCmp_TerrenoPerOneri()
         {

@@ -41,6 +41,7 @@ namespace priraren.system.itfbl
   /// </summary>
   public class DefsCmp_UtenteElsaren
   {
+		public enum eChildCmpColls { }
     public const string STATOTRASF_CONSTS_NAME = "STATOTRASF";
     public const string STATOTRASF_CONSTS_DESCRIPTION = "Stato trasferimento";
     /// <summary>

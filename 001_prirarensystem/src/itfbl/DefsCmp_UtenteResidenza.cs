@@ -26,6 +26,7 @@ namespace priraren.system.itfbl
   /// </summary>
   public class DefsCmp_UtenteResidenza
   {
+		public enum eChildCmpColls { }
     public const string TIPO_RESIDENZA_CONSTS_NAME = "TIPO_RESIDENZA";
     public const string TIPO_RESIDENZA_CONSTS_DESCRIPTION = "Tipologia residenza";
     /// <summary>

@@ -57,6 +57,7 @@ namespace priraren.system.itfbl
   /// </summary>
   public class DefsCmp_UtenteRicevuta
   {
+		public enum eChildCmpColls { }
     public const string AVVISO_TIPO_CONSTS_NAME = "AVVISO_TIPO";
     public const string AVVISO_TIPO_CONSTS_DESCRIPTION = "Tipologie di avviso";
     public const string AVVISO_TIPO_RICEVUTA = "RIC";

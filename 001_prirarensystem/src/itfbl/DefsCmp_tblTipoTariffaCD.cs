@@ -37,6 +37,7 @@ namespace priraren.system.itfbl
     /// </summary>
 	public class DefsCmp_tblTipoTariffaCD
 	{
+		public enum eChildCmpColls { }
 
 		/// <summary>
 		/// Name of the tariff constant group, paired with TIPO_TARIFFA_VALUES.

@@ -33,6 +33,7 @@ namespace priraren.system.itfbl
     /// </summary>
 	public class DefsCmp_TblTipoUtilizzoImmobile
 	{
+		public enum eChildCmpColls { }
 
 		/// <summary>
 		/// Name and description of the property kind constant group, paired with

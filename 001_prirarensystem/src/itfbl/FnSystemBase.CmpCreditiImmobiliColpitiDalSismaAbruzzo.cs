@@ -36,7 +36,8 @@ namespace priraren.system.itfbl
 	#region CreditiImmobiliColpitiDalSismaAbruzzo
 	
 	public class DefsCmp_CreditiImmobiliColpitiDalSismaAbruzzo
-	{		
+	{
+		public enum eChildCmpColls { }		
 		/// <summary>
 		/// Name and description under which the credit-type constant set is registered.
 		/// </summary>

@@ -34,7 +34,7 @@ namespace priraren.system.itfbl
      * @brief Definition class of 'DefsCmp_FabbricatoPersonaDettaglio'
      * 
     */ 
-	public class DefsCmp_FabbricatoPersonaDettaglio
+	public partial class DefsCmp_FabbricatoPersonaDettaglio
 	{
 		/** Property collection identifier... */
 		public enum eProperties
@@ -829,7 +829,7 @@ namespace priraren.system.itfbl
      * @brief Definition class of 'DefsCmp_FabbricatoPersona'
      * 
     */ 
-	public class DefsCmp_FabbricatoPersona
+	public partial class DefsCmp_FabbricatoPersona
 	{
 		/** Property collection identifier... */
 		public enum eProperties

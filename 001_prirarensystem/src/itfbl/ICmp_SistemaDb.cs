@@ -50,7 +50,7 @@ namespace priraren.system.itfbl
 
   #region definitions
 
-  public class DefsCmp_SistemaDb
+  public partial class DefsCmp_SistemaDb
   {
     #region property by index
 

@@ -101,7 +101,7 @@ namespace priraren.system.itfbl
 
   #region definitions
 
-  public class DefsCmp_SistemaDbCheck
+  public partial class DefsCmp_SistemaDbCheck
   {
     #region property by index
 

@@ -10,6 +10,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_MappaturaPrenotazioneServizio
     {
+		public enum eChildCmpColls { }
         public enum eProperties
         {
             cComprensorio,

@@ -9,6 +9,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_Monopattini
     {
+		public enum eChildCmpColls { }
         public enum eLookupsCmps
         {
             UtenteCD,

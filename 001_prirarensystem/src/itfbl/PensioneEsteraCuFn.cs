@@ -42,6 +42,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_PensioneEsteraCu
 	{
+		public enum eChildCmpColls { }
 
 
 		#region Classi e tipi

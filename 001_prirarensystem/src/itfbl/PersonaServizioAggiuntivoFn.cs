@@ -57,6 +57,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_PersonaServizioAggiuntivo
 	{
+		public enum eChildCmpColls { }
 		#region Classi e tipi
 
 

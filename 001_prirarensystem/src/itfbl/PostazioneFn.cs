@@ -45,6 +45,7 @@ namespace priraren.system.itfbl
 
 	public class DefsCmp_Postazione
 	{
+		public enum eChildCmpColls { }
 		#region Classi e tipi
 
 

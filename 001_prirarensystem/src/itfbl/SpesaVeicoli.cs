@@ -39,6 +39,7 @@ namespace priraren.system.itfbl
 	}
 	public partial class DefsCmp_SpesaMedicaVeicoli
 	{
+		public enum eChildCmpColls { }
 		public const string TIPOONERE_CONSTS_NAME = "TIPOONERE";
 		public const string TIPOONERE_CONSTS_DESCRIPTION = "";
 		public const string TIPOONERE_ACQUISTO = "A";

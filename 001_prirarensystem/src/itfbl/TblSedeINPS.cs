@@ -28,6 +28,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_TblSedeINPS
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Ordinals used as column indexes by CmpDalDbInfo_TblSedeINPS; keep them contiguous from
         /// 0.

@@ -26,6 +26,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_TblSettProdSind
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// DescrizioneEstesa has ordinal 3 but FieldsMapped below exposes no getter for it; callers
         /// use GetFieldMapped with the enum directly.

@@ -22,6 +22,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_TblSettorePensione
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Ordinals act as column indexes for the mapping class below; NumeroSettore is a plain
         /// property, not part of the key.

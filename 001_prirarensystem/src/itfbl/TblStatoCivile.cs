@@ -23,6 +23,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_TblStatoCivile
     {
+		public enum eChildCmpColls { }
          public const string STATO_CIVILE_CONSTS_NAME = "STATO_CIVILE";
          public const string STATO_CIVILE_CONSTS_DESCRIPTION = "Stati civili";
          /// <summary>

@@ -22,6 +22,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_TblTipiUtente
     {
+		public enum eChildCmpColls { }
             /// <summary>
             /// Annullato is mapped like any other column; its ordinal 2 must stay in line with the
             /// base registration.

@@ -23,6 +23,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_TblTipoDettaglioUtilizzoImmobile
     {
+		public enum eChildCmpColls { }
          /// <summary>
          /// Property type codes are single letters, "F" or "T", stored as strings, and
          /// TIPO_IMMOBILE_VALUES lists them in the same order.

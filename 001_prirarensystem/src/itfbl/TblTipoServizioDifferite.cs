@@ -21,6 +21,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_tblTipoServizioDifferite
     {
+		public enum eChildCmpColls { }
         public enum eProperties
         {
             cTipoServizio = 0,

@@ -27,6 +27,7 @@ namespace priraren.system.itfbl
 
     public class DefsCmp_TblTipologiaStrada
     {
+		public enum eChildCmpColls { }
             public enum eProperties
             {
                 IdTipologia = 0,

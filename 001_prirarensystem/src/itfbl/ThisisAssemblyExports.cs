@@ -40,6 +40,7 @@ namespace priraren.system.itfbl {
     }
 
     public class DefsCmp_PraticaStatoVariazione {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Ordinals of this enum are the indexes used by CmpDalDbInfo_PraticaStatoVariazione for
         /// column lookups. GlobalID is 0 and IsCancellata is 20, so new members belong at the end.
@@ -206,6 +207,7 @@ namespace priraren.system.itfbl {
     /// The full list of state properties shared by all generic record-state types.
     /// </summary>
     public class DefsCmp_PraticaStato {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Ordinals of this enum index the column map in CmpDalDbInfo_PraticaStato. IDPratica is 0
         /// and StazioneCreazionePratica is 44, so inserting in the middle remaps every later

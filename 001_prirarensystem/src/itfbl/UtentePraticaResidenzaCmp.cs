@@ -35,6 +35,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_UtentePraticaResidenza
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// These numbers are passed as ints to the base column lookup, so each value is the
         /// property's identity. Append new members with the next free number. Never reorder or

@@ -26,6 +26,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_UtenteRedditi730AnniPrecedenti
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Values are cast to int for the column lookup. Append after 9 and never renumber, or a
         /// property reads another column.

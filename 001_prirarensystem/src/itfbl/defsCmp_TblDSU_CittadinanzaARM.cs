@@ -35,6 +35,7 @@ namespace priraren.system.itfbl
 
   public class DefsCmp_TblDSU_CittadinanzaARM
   {
+		public enum eChildCmpColls { }
     #region Consts
     #endregion
   

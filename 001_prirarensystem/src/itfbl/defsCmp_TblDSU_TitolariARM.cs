@@ -35,6 +35,7 @@ namespace priraren.system.itfbl
 
   public class DefsCmp_TblDSU_TitolariARM
   {
+		public enum eChildCmpColls { }
     #region Consts
     #endregion
   

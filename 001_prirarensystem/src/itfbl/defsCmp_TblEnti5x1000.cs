@@ -48,6 +48,7 @@ namespace priraren.system.itfbl
 
   public class DefsCmp_TblEnti5x1000
   {
+		public enum eChildCmpColls { }
     #region Consts
     #endregion
 

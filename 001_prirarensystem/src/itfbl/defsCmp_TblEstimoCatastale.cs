@@ -45,6 +45,7 @@ namespace priraren.system.itfbl
 
   public class DefsCmp_TblEstimoCatastale
   {
+		public enum eChildCmpColls { }
     #region Consts
     #endregion
 

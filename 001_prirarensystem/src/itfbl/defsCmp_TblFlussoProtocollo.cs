@@ -36,6 +36,7 @@ namespace priraren.system.itfbl
 
   public class DefsCmp_TblFlussoProtocollo
   {
+		public enum eChildCmpColls { }
     #region Consts
     #endregion
 

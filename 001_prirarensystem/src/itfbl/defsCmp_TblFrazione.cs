@@ -38,6 +38,7 @@ namespace priraren.system.itfbl
 
   public class DefsCmp_TblFrazione
   {
+		public enum eChildCmpColls { }
     #region Consts
     #endregion
 

@@ -30,6 +30,7 @@ namespace priraren.system.itfbl
 
   public class DefsCmp_TblInteresseLegalePeriodo
   {
+		public enum eChildCmpColls { }
     #region Consts
     #endregion
 

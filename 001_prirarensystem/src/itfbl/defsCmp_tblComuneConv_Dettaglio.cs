@@ -5,6 +5,7 @@ namespace priraren.system.itfbl
     /// <summary><para>DefsCmp_TblComuneConv_Dettaglio Definitions.</para></summary>
     public class DefsCmp_TblComuneConv_Dettaglio
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Chiave stays at 0, and the int order must match the mapping used by the DAL info class.
         /// </summary>

@@ -5,6 +5,7 @@ namespace priraren.system.itfbl
     /// <summary><para>DefsCmp_TblComuneConv_Nota Definitions.</para></summary>
     public class DefsCmp_TblComuneConv_Nota
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// Chiave stays at 0; the mapping class relies on this int order.
         /// </summary>

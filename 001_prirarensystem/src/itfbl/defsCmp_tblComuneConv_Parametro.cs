@@ -5,6 +5,7 @@ namespace priraren.system.itfbl
     /// <summary><para>DefsCmp_TblComuneConv_Parametro Definitions.</para></summary>
     public class DefsCmp_TblComuneConv_Parametro
     {
+		public enum eChildCmpColls { }
         /// <summary>
         /// cConvenzione stays at 0; new members go at the end, as the Delega3 group already does
         /// after the Portale fields.

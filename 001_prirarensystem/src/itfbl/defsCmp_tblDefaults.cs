@@ -12,6 +12,7 @@ namespace priraren.system.itfbl
   /// </summary>
   public class DefsCmp_tblDefaults
   {
+		public enum eChildCmpColls { }
     #region Consts
 
     #region QUADRO

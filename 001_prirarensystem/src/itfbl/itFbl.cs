@@ -14,6 +14,7 @@ namespace priraren.system.itfbl
  /// </summary>
  public class DefsCmp_ContrattoImmobile
  {
+		public enum eChildCmpColls { }
   public enum eProperties
   {
    ChiaveContratto = 0,
@@ -119,6 +120,7 @@ namespace priraren.system.itfbl
  
  public class DefsCmp_ContrattoLavoro
  {
+		public enum eChildCmpColls { }
   
   
   public const string TIPO_CONTRATTO_SPI_CONSTS_NAME = "TIPO_CONTRATTO_SPI";
@@ -257,6 +259,7 @@ namespace priraren.system.itfbl
  
  public class DefsCmp_ContrattoLeasing
  {
+		public enum eChildCmpColls { }
   
   
   public enum eLookupsCmps
@@ -373,6 +376,7 @@ namespace priraren.system.itfbl
  
  public class DefsCmp_ContrattoLocatario
  {
+		public enum eChildCmpColls { }
   
   
   public enum eLookupsCmps
@@ -458,6 +462,7 @@ namespace priraren.system.itfbl
  
  public class DefsCmp_ContrattoLocatore
  {
+		public enum eChildCmpColls { }
   
   
   public enum eLookupsCmps

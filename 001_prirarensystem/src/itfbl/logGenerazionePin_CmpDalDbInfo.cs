@@ -10,6 +10,7 @@ namespace priraren.system.itfbl
     /// </summary>
     public class DefsCmp_logGenerazionePin
     {
+		public enum eChildCmpColls { }
         public enum eProperties
         {
             UserName,

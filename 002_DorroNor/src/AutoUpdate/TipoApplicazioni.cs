@@ -163,6 +163,10 @@ namespace AutoUpdate
         monitor = 120,
         scrivaniaFileManager = 121,
         scrivaniaSlim = 122,
+        Back_Office_SUAPER = 123,
+        Back_Office_SUAPP_ONLINE = 124,
+        Front_Office_SUAPER = 125,
+        GestioneBandi = 126,
         // The same applications under the names that other files use.
         RSP = Rsp,
         RSP_RABBIT = RspRabbit,

@@ -239,7 +239,7 @@ namespace DorroNor.CRC
 
 		private bool GetIsLookup(PropertyInfo prop)
 		{
-			return AttributesReflector.IsCustomAttributeDefined<CmpLookupCmp>(prop);
+			return AttributesReflector.IsCustomAttributeDefined<CmpLookupCmpAttribute>(prop);
 		}
 
 		private void SerializzaOggetto(string nome, object obj, Hashtable oggettiEsplorati, bool ignoraStringheVuote)
@@ -272,13 +272,13 @@ namespace DorroNor.CRC
 				foreach (PropertyInfo prop in props)
 				{
 					DateTime t0sub = DateTime.Now;
-					if (AttributesReflector.IsCustomAttributeDefined<CmpPropertySystem>(prop))
+					if (AttributesReflector.IsCustomAttributeDefined<CmpPropertySystemAttribute>(prop))
 					{
 						// il decoratore indica di ignorare completamente la proprieta'
 						continue;
 					}
 
-					bool hasNoMapOnDb = AttributesReflector.IsCustomAttributeDefined<CmpPropertyNoMap>(prop);
+					bool hasNoMapOnDb = AttributesReflector.IsCustomAttributeDefined<CmpPropertyNoMapAttribute>(prop);
 					bool isOverride = AttributesReflector.IsCustomAttributeDefined<IncludiInElencoPropertiesAttribute>(prop);
 					// Read-only and write-only properties are skipped, as are XmlIgnore'd
 					// "...Specified" flags, unless the property is NoMap or carries
@@ -459,7 +459,7 @@ namespace DorroNor.CRC
 
 		private string GetNomeCampoDB(PropertyInfo prop)
 		{
-			var attr = AttributesReflector.GetCustomAttribute<CmpPropertyMapOnField>(prop);
+			var attr = AttributesReflector.GetCustomAttribute<CmpPropertyMapOnFieldAttribute>(prop);
 			if (attr != null) return attr.Value;
 			return string.Empty;
 		}
@@ -471,12 +471,12 @@ namespace DorroNor.CRC
 
 		private bool IsDbProp(PropertyInfo prop)
 		{
-			return AttributesReflector.IsCustomAttributeDefined<CmpPropertyMapOnField>(prop);
+			return AttributesReflector.IsCustomAttributeDefined<CmpPropertyMapOnFieldAttribute>(prop);
 		}
 
 		private bool IsKeyProp(PropertyInfo prop)
 		{
-			return AttributesReflector.IsCustomAttributeDefined<CmpPropertyPrimaryKey>(prop);
+			return AttributesReflector.IsCustomAttributeDefined<CmpPropertyPrimaryKeyAttribute>(prop);
 		}
 
 		private object GetValueObject(object obj, PropertyInfo prop)
@@ -505,7 +505,7 @@ namespace DorroNor.CRC
 			// ForzaUsoInCalcoloCRC wins over the NoMap attribute and over the read-only string
 			// rule.
 			if (GetForzaUsoInCrc(prop)) return false;
-			if (AttributesReflector.IsCustomAttributeDefined<CmpPropertyNoMap>(prop)) return true;
+			if (AttributesReflector.IsCustomAttributeDefined<CmpPropertyNoMapAttribute>(prop)) return true;
 			if (prop.PropertyType == typeof(string) && !prop.CanWrite) return true;
 			return false;
 		}

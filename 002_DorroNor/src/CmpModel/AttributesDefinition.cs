@@ -12,14 +12,14 @@ namespace DorroNor.CmpModel {
     ///	Proprietà da visualizzare in forma breve in una vista tabellare tipo combo, multiListView, ect.);
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpProperty : Attribute {
+    public class CmpPropertyAttribute : Attribute {
         /// <summary>
         /// The -1 initializer is always overwritten by the constructor; the index meanings are
         /// listed in the summary above.
         /// </summary>
         private readonly int idx = -1;
 
-        public CmpProperty(int idx) {
+        public CmpPropertyAttribute(int idx) {
             this.idx = idx;
         }
 
@@ -33,14 +33,14 @@ namespace DorroNor.CmpModel {
     /// Attributo che definisce una property di tipo CmpObjCollection
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpCollectionProperty : Attribute {
+    public class CmpCollectionPropertyAttribute : Attribute {
         private readonly int idx; 
 
         /// <summary>
         /// Property di tipo collection
         /// </summary>
         /// <param name="idx">Idx della property</param>
-        public CmpCollectionProperty(int idx) {
+        public CmpCollectionPropertyAttribute(int idx) {
             this.idx = idx;
         }
 
@@ -101,10 +101,10 @@ namespace DorroNor.CmpModel {
     /// Definisce il formato dei dati di una property
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyFormat : Attribute {
+    public class CmpPropertyFormatAttribute : Attribute {
         private readonly CmpDataFormat format;
 
-        public CmpPropertyFormat(CmpDataFormat format) {
+        public CmpPropertyFormatAttribute(CmpDataFormat format) {
             this.format = format;
         }
 
@@ -137,10 +137,10 @@ namespace DorroNor.CmpModel {
     /// Definisce una Mascherade dei dati Esempio : (99/99/9999)
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyEditMask : Attribute {
+    public class CmpPropertyEditMaskAttribute : Attribute {
         private readonly string EditMask;
 
-        public CmpPropertyEditMask(string EditMask) {
+        public CmpPropertyEditMaskAttribute(string EditMask) {
             this.EditMask = EditMask;
         }
 
@@ -154,7 +154,7 @@ namespace DorroNor.CmpModel {
     /// The rifLen define the width in chars of the property when showed in a edit box.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyRifLen : Attribute {
+    public class CmpPropertyRifLenAttribute : Attribute {
         private readonly int rifLen;
         private readonly int rifLenPrecision;
         private readonly int rifLenScale;
@@ -163,7 +163,7 @@ namespace DorroNor.CmpModel {
         /// Single-length form: precision equals the length and scale is zero, e.g. 10 gives length
         /// 10, precision 10, scale 0.
         /// </summary>
-        public CmpPropertyRifLen(int rifLen)
+        public CmpPropertyRifLenAttribute(int rifLen)
             : base() {
             this.rifLen = rifLen;
             this.rifLenPrecision = rifLen;
@@ -174,7 +174,7 @@ namespace DorroNor.CmpModel {
         /// Width is one more than precision to leave room for the decimal separator, e.g. (8, 2)
         /// gives length 9.
         /// </summary>
-        public CmpPropertyRifLen(int rifLenPrecision, int rifLenScale) : base() {
+        public CmpPropertyRifLenAttribute(int rifLenPrecision, int rifLenScale) : base() {
             this.rifLen = rifLenPrecision + 1;
             this.rifLenPrecision = rifLenPrecision;
             this.rifLenScale = rifLenScale;
@@ -198,10 +198,10 @@ namespace DorroNor.CmpModel {
     /// The value of a property that has not a value assigned.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyDefaultValue : Attribute {
+    public class CmpPropertyDefaultValueAttribute : Attribute {
         private readonly String value;
 
-        public CmpPropertyDefaultValue(String value) {
+        public CmpPropertyDefaultValueAttribute(String value) {
             this.value = value;
         }
 
@@ -215,14 +215,14 @@ namespace DorroNor.CmpModel {
     /// The property should not be empty when stored in the database.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyRequired : Attribute {
+    public class CmpPropertyRequiredAttribute : Attribute {
     }
 
     /// <summary>
     /// Definisce che la proprietà non è mappata sul db
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyNoMap : Attribute {
+    public class CmpPropertyNoMapAttribute : Attribute {
     }
 
     /// <summary>
@@ -230,21 +230,21 @@ namespace DorroNor.CmpModel {
     /// per made in cloud non compare tra i campi data agg, cod ope, etc..
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertySystem : Attribute {
+    public class CmpPropertySystemAttribute : Attribute {
     }
 
     /// <summary>
     /// Definisce che la proprietà è la primary key (univoca).
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyPrimaryKey : Attribute {
+    public class CmpPropertyPrimaryKeyAttribute : Attribute {
         /// <summary>
         /// -1 means no home index, kept when the parameterless constructor is used.
         /// </summary>
         private readonly int homeIdx = -1;
-        public CmpPropertyPrimaryKey() { }
+        public CmpPropertyPrimaryKeyAttribute() { }
 
-        public CmpPropertyPrimaryKey(int homeIdx) {
+        public CmpPropertyPrimaryKeyAttribute(int homeIdx) {
             this.homeIdx = homeIdx;
         }
 
@@ -258,7 +258,7 @@ namespace DorroNor.CmpModel {
     /// se non ci sono, allora AUTOINCREMENT.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyKey : Attribute {
+    public class CmpPropertyKeyAttribute : Attribute {
 
     }
 
@@ -288,13 +288,13 @@ namespace DorroNor.CmpModel {
     /// --> In questo caso il campo dati nella tabella dati sarà ANNULLA e la tabella dati sarà specificata a runtime.<br/>
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyMapOnField : Attribute {
+    public class CmpPropertyMapOnFieldAttribute : Attribute {
         private readonly String fieldName;
         /// <summary>
         /// Value is stored as written; any parsing of a ";"-separated form, as in the example,
         /// happens elsewhere.
         /// </summary>
-        public CmpPropertyMapOnField(String fieldName) {
+        public CmpPropertyMapOnFieldAttribute(String fieldName) {
             this.fieldName = fieldName;
         }
 
@@ -314,10 +314,10 @@ namespace DorroNor.CmpModel {
     /// Definisce le proprietà informative di una property
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyInfo : Attribute {
+    public class CmpPropertyInfoAttribute : Attribute {
         private readonly String Info;
 
-        public CmpPropertyInfo(String Info) {
+        public CmpPropertyInfoAttribute(String Info) {
             this.Info = Info;
         }
 
@@ -332,7 +332,7 @@ namespace DorroNor.CmpModel {
         /// Tag BLOCCO_CHANGE_EVENT
         /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyChgEvent : Attribute {
+    public class CmpPropertyChgEventAttribute : Attribute {
 
     }
 
@@ -340,7 +340,7 @@ namespace DorroNor.CmpModel {
         /// Definisce che la property è modificabile durante il normale ciclo di vita del componente.
         /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPropertyChgAllowed : Attribute {
+    public class CmpPropertyChgAllowedAttribute : Attribute {
 
     }
         /// <summary>

@@ -799,14 +799,14 @@ namespace DorroNor.CmpModel
                 {
                     foreach (PropertyInfo pi in this.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
                     {
-                        object oKey = Attribute.GetCustomAttribute(pi, typeof(CmpKey));
+                        object oKey = Attribute.GetCustomAttribute(pi, typeof(CmpKeyAttribute));
                         if (oKey != null)
                         {
-                            object oPrimaryKey = Attribute.GetCustomAttribute(pi, typeof(CmpPrimaryKey));
+                            object oPrimaryKey = Attribute.GetCustomAttribute(pi, typeof(CmpPrimaryKeyAttribute));
                             // A key property must also carry the model type and length attributes,
                             // because both are read without a null check.
-                            CmpKeyModelType oModelType = (CmpKeyModelType)Attribute.GetCustomAttribute(pi, typeof(CmpKeyModelType));
-                            CmpKeyRifLen oRifLen = (CmpKeyRifLen)Attribute.GetCustomAttribute(pi, typeof(CmpKeyRifLen));
+                            CmpKeyModelTypeAttribute oModelType = (CmpKeyModelTypeAttribute)Attribute.GetCustomAttribute(pi, typeof(CmpKeyModelTypeAttribute));
+                            CmpKeyRifLenAttribute oRifLen = (CmpKeyRifLenAttribute)Attribute.GetCustomAttribute(pi, typeof(CmpKeyRifLenAttribute));
 
                             this._listaProperties.Add(new InfoKey()
                             {

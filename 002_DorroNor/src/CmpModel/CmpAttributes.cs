@@ -10,13 +10,13 @@ namespace DorroNor.CmpModel {
     /// Indica il componente di lookup o il messaggio di lookup;
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpLookupCmp : Attribute {
+    public class CmpLookupCmpAttribute : Attribute {
         /// <summary>
         /// The -1 default is always replaced by the constructor argument.
         /// </summary>
         private readonly int idx = -1;
 
-        public CmpLookupCmp(int idx) {
+        public CmpLookupCmpAttribute(int idx) {
             this.idx = idx;
         }
 
@@ -38,10 +38,10 @@ namespace DorroNor.CmpModel {
     /// Indica il nome del componente che deve essere istanziato per il lookup
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpLookupCmpName : Attribute {
+    public class CmpLookupCmpNameAttribute : Attribute {
         private readonly String m_value;
 
-        public CmpLookupCmpName(String value) {
+        public CmpLookupCmpNameAttribute(String value) {
             m_value = value;
         }
 
@@ -54,14 +54,14 @@ namespace DorroNor.CmpModel {
     /// Indica le chiavi del componente di lookup
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpLookupCmpKeys : Attribute {
+    public class CmpLookupCmpKeysAttribute : Attribute {
         private readonly int[] m_values;
 
         /// <summary>
         /// Key property indexes of the lookup component; an empty params call gives an empty array,
         /// not null.
         /// </summary>
-        public CmpLookupCmpKeys(params int[] values) {
+        public CmpLookupCmpKeysAttribute(params int[] values) {
             m_values = values;
         }
 
@@ -75,7 +75,7 @@ namespace DorroNor.CmpModel {
     /// - es: Azienda Fiscale, Causale Magazzino, Listino Nominale.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpLookupCardinalityOneToOne : Attribute {
+    public class CmpLookupCardinalityOneToOneAttribute : Attribute {
     }
 
     /// <summary>
@@ -91,14 +91,14 @@ namespace DorroNor.CmpModel {
     /// Key Filtered usa CmpFind e non filtra per codice azienda
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpLookupCmpFindMode : Attribute {
+    public class CmpLookupCmpFindModeAttribute : Attribute {
         private readonly int m_value;
 
         /// <summary>
         /// Raw mode number; how each value selects Key or Key Filtered behaviour is decided by the
         /// lookup code.
         /// </summary>
-        public CmpLookupCmpFindMode(int value) {
+        public CmpLookupCmpFindModeAttribute(int value) {
             m_value = value;
         }
 

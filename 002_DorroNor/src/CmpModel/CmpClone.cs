@@ -378,26 +378,26 @@ namespace DorroNor.CmpModel
 
         public static bool IsDbProp(PropertyInfo prop)
         {
-            var attrColonnaDB = AttributesReflector.GetCustomAttributes(prop, typeof(CmpPropertyMapOnField), true);
+            var attrColonnaDB = AttributesReflector.GetCustomAttributes(prop, typeof(CmpPropertyMapOnFieldAttribute), true);
             return attrColonnaDB != null && attrColonnaDB.Length > 0;
         }
 
         public static int? GetRifLen(PropertyInfo prop)
         {
-            var rifLenAttr = AttributesReflector.GetCustomAttributes(prop, typeof(CmpPropertyRifLen), true);
+            var rifLenAttr = AttributesReflector.GetCustomAttributes(prop, typeof(CmpPropertyRifLenAttribute), true);
             if (rifLenAttr == null || rifLenAttr.Length == 0) return null;
-            return ((CmpPropertyRifLen)rifLenAttr[0]).Value;
+            return ((CmpPropertyRifLenAttribute)rifLenAttr[0]).Value;
         }
 
         public static bool IsPrimaryKey(PropertyInfo prop)
         {
-            var rifLenAttr = AttributesReflector.GetCustomAttributes(prop, typeof(CmpPropertyPrimaryKey), true);
+            var rifLenAttr = AttributesReflector.GetCustomAttributes(prop, typeof(CmpPropertyPrimaryKeyAttribute), true);
             return rifLenAttr != null && rifLenAttr.Length > 0;
         }
 
         public static bool IsNoMap(PropertyInfo prop)
         {
-            var rifLenAttr = AttributesReflector.GetCustomAttributes(prop, typeof(CmpPropertyNoMap), true);
+            var rifLenAttr = AttributesReflector.GetCustomAttributes(prop, typeof(CmpPropertyNoMapAttribute), true);
             return rifLenAttr != null && rifLenAttr.Length > 0;
         }
 
@@ -582,7 +582,7 @@ namespace DorroNor.CmpModel
 
                 try
                 {
-                    var attr = AttributesReflector.GetCustomAttributes(prop, typeof(CmpPropertyNoMap), true);
+                    var attr = AttributesReflector.GetCustomAttributes(prop, typeof(CmpPropertyNoMapAttribute), true);
                     if (attr != null && attr.Length > 0)
                         continue;
 

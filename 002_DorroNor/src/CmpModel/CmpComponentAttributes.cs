@@ -10,7 +10,7 @@ namespace DorroNor.CmpModel
 	/// <summary>
 	/// Definisce il nome del componente all'interno del package 
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface)]
     public class CmpComponentNameAttribute : Attribute
     {
         /// <summary>

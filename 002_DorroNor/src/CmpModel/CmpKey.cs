@@ -3,18 +3,18 @@ using System;
 namespace DorroNor.CmpModel
 {
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpKey:Attribute
+    public class CmpKeyAttribute:Attribute
     {
         /// <summary>
         /// -1 is the value when no index is given.
         /// </summary>
         private readonly int idx = -1;
 
-        public CmpKey()
+        public CmpKeyAttribute()
         {
         }
 
-        public CmpKey(int idx)
+        public CmpKeyAttribute(int idx)
         {
             this.idx = idx;
         }

@@ -3,27 +3,27 @@ using System;
 namespace DorroNor.CmpModel
 {
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpPrimaryKey : Attribute
+    public class CmpPrimaryKeyAttribute : Attribute
     {
-        public CmpPrimaryKey() { }
+        public CmpPrimaryKeyAttribute() { }
     }
 
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpKeyFiltered : Attribute
+    public class CmpKeyFilteredAttribute : Attribute
     {
 
-        public CmpKeyFiltered() { }
+        public CmpKeyFilteredAttribute() { }
     }
 
     /// <summary>
     /// The model type is a plain int code, taken as is.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpKeyModelType : Attribute
+    public class CmpKeyModelTypeAttribute : Attribute
     {
         private readonly int modelType;
 
-        public CmpKeyModelType(int modelType)
+        public CmpKeyModelTypeAttribute(int modelType)
         {
             this.modelType = modelType;
         }
@@ -35,12 +35,12 @@ namespace DorroNor.CmpModel
     }
 
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpKeyFormat : Attribute
+    public class CmpKeyFormatAttribute : Attribute
     {
         readonly CmpDataFormat format;
 
         // This is a positional argument
-        public CmpKeyFormat(CmpDataFormat format)
+        public CmpKeyFormatAttribute(CmpDataFormat format)
         {
             this.format = format;
         }
@@ -52,12 +52,12 @@ namespace DorroNor.CmpModel
     }
 
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpKeyEditMask : Attribute
+    public class CmpKeyEditMaskAttribute : Attribute
     {
         readonly string EditMask;
 
         // This is a positional argument
-        public CmpKeyEditMask(string EditMask)
+        public CmpKeyEditMaskAttribute(string EditMask)
         {
             this.EditMask = EditMask;
         }
@@ -69,14 +69,14 @@ namespace DorroNor.CmpModel
     }
 
     [AttributeUsage(AttributeTargets.Property)]
-    public class CmpKeyRifLen : Attribute
+    public class CmpKeyRifLenAttribute : Attribute
     {
         /// <summary>
         /// Stored as given with no range check.
         /// </summary>
         private readonly int rifLen;
 
-        public CmpKeyRifLen(int rifLen)
+        public CmpKeyRifLenAttribute(int rifLen)
         {
             this.rifLen = rifLen;
         }

@@ -362,7 +362,7 @@ namespace DorroNor.CmpModel
         /// </summary>
         private static int getHomeCmpProprertyModelType(PropertyInfo property)
         {
-            CmpKeyModelType modelTypeKey = AttributesReflector.GetCustomAttribute<CmpKeyModelType>(property);
+            CmpKeyModelTypeAttribute modelTypeKey = AttributesReflector.GetCustomAttribute<CmpKeyModelTypeAttribute>(property);
             if (modelTypeKey == null)
                 return -1;
             return modelTypeKey.ModelType;
@@ -370,12 +370,12 @@ namespace DorroNor.CmpModel
 
         private static bool getHomeCmpProprertyPrimaryKey(PropertyInfo property)
         {
-            return AttributesReflector.IsCustomAttributeDefined<CmpPrimaryKey>(property);
+            return AttributesReflector.IsCustomAttributeDefined<CmpPrimaryKeyAttribute>(property);
         }
 
         private static bool getHomeCmpProprertyApplyFilters(PropertyInfo property)
         {
-            return AttributesReflector.IsCustomAttributeDefined<CmpKeyFiltered>(property);
+            return AttributesReflector.IsCustomAttributeDefined<CmpKeyFilteredAttribute>(property);
         }
 
         private static string getHomeCmpProprertyName(PropertyInfo property)
@@ -385,7 +385,7 @@ namespace DorroNor.CmpModel
 
         private static int getHomeCmpProprertyIdx(PropertyInfo property)
         {
-            CmpKey attr = AttributesReflector.GetCustomAttribute<CmpKey>(property);
+            CmpKeyAttribute attr = AttributesReflector.GetCustomAttribute<CmpKeyAttribute>(property);
             if (attr == null)
                 return -1;
             return attr.Idx;
@@ -393,7 +393,7 @@ namespace DorroNor.CmpModel
 
         private static bool isHomeCmpKey(PropertyInfo property)
         {
-            return AttributesReflector.IsCustomAttributeDefined<CmpKey>(property);
+            return AttributesReflector.IsCustomAttributeDefined<CmpKeyAttribute>(property);
         }
         private static bool getHomeCmpRmvAllowed(Type type)
         {
@@ -480,11 +480,11 @@ namespace DorroNor.CmpModel
 
         private static bool getCmpPrimaryKey(PropertyInfo property)
         {
-            return AttributesReflector.IsCustomAttributeDefined<CmpPropertyPrimaryKey>(property);
+            return AttributesReflector.IsCustomAttributeDefined<CmpPropertyPrimaryKeyAttribute>(property);
         }
         private static int getCmpPrimaryKeyHomeIdx(PropertyInfo property)
         {
-            CmpPropertyPrimaryKey attr = AttributesReflector.GetCustomAttribute<CmpPropertyPrimaryKey>(property);
+            CmpPropertyPrimaryKeyAttribute attr = AttributesReflector.GetCustomAttribute<CmpPropertyPrimaryKeyAttribute>(property);
             if(attr == null)
                 return -1;
             return attr.HomeIdx;
@@ -496,7 +496,7 @@ namespace DorroNor.CmpModel
         }
         private static int getCmpProprertyIdx(PropertyInfo property)
         {
-            CmpProperty attr = AttributesReflector.GetCustomAttribute<CmpProperty>(property);
+            CmpPropertyAttribute attr = AttributesReflector.GetCustomAttribute<CmpPropertyAttribute>(property);
             if (attr == null)
                 return -1;
             return attr.Idx;
@@ -504,7 +504,7 @@ namespace DorroNor.CmpModel
 
         private static bool isCmpProperty(PropertyInfo property)
         {
-            return AttributesReflector.IsCustomAttributeDefined<CmpProperty>(property);
+            return AttributesReflector.IsCustomAttributeDefined<CmpPropertyAttribute>(property);
         }
         
         /// <summary>

@@ -216,7 +216,7 @@ namespace DorroNor.CmpModel
 
         private static string getEditMask(System.Reflection.PropertyInfo property)
         {
-            var attr = property.GetCustomAttribute<CmpPropertyEditMask>();
+            var attr = property.GetCustomAttribute<CmpPropertyEditMaskAttribute>();
             return attr?.Value;
         }
 
@@ -256,27 +256,27 @@ namespace DorroNor.CmpModel
 
         private static string getDefaultValue(System.Reflection.PropertyInfo property)
         {
-            var defValue = property.GetCustomAttribute<CmpPropertyDefaultValue>();
+            var defValue = property.GetCustomAttribute<CmpPropertyDefaultValueAttribute>();
             return defValue?.Value;
         }
 
         private static int getRifLen(System.Reflection.PropertyInfo property)
         {
-            var defRifLen = property.GetCustomAttribute<CmpPropertyRifLen>();
+            var defRifLen = property.GetCustomAttribute<CmpPropertyRifLenAttribute>();
             // -1 stands for "no declared length", so 0 remains a real length.
             return defRifLen?.Value ?? -1;
         }
 
         private static int getRifLenPrecision(System.Reflection.PropertyInfo property)
         {
-            var defRifLen = property.GetCustomAttribute<CmpPropertyRifLen>();
+            var defRifLen = property.GetCustomAttribute<CmpPropertyRifLenAttribute>();
             return defRifLen?.RifLenPrecision ?? -1;
         }
 
 
         private static int getRifLenScale(System.Reflection.PropertyInfo property)
         {
-            var defRifLen = property.GetCustomAttribute<CmpPropertyRifLen>();
+            var defRifLen = property.GetCustomAttribute<CmpPropertyRifLenAttribute>();
             return defRifLen?.RifLenScale ?? -1;
         }
 
@@ -284,7 +284,7 @@ namespace DorroNor.CmpModel
         {
             // Properties are optional by default, and only the Required marker makes them
             // mandatory.
-            return !property.IsCustomAttributeDefined<CmpPropertyRequired>();
+            return !property.IsCustomAttributeDefined<CmpPropertyRequiredAttribute>();
         }
 
         private static bool getChgAllowedOnCondition(System.Reflection.PropertyInfo property)
@@ -294,7 +294,7 @@ namespace DorroNor.CmpModel
 
         private static bool getChgAllowed(System.Reflection.PropertyInfo property)
         {
-            return property.IsCustomAttributeDefined<CmpPropertyChgAllowed>();
+            return property.IsCustomAttributeDefined<CmpPropertyChgAllowedAttribute>();
         }
 
         private static bool getCmpKeyFiltered(System.Reflection.PropertyInfo property)
@@ -304,7 +304,7 @@ namespace DorroNor.CmpModel
 
         private static bool getCmpPrimaryKey(System.Reflection.PropertyInfo property)
         {
-            return property.IsCustomAttributeDefined<CmpPropertyPrimaryKey>();
+            return property.IsCustomAttributeDefined<CmpPropertyPrimaryKeyAttribute>();
         }
 
         private static bool getCmpKeyDep(System.Reflection.PropertyInfo property)
@@ -336,16 +336,16 @@ namespace DorroNor.CmpModel
 
         private static string getCmpFieldMapped(System.Reflection.PropertyInfo property)
         {
-            var cmpFieldMapped = property.GetCustomAttribute<CmpPropertyMapOnField>();
+            var cmpFieldMapped = property.GetCustomAttribute<CmpPropertyMapOnFieldAttribute>();
             return cmpFieldMapped?.Value;
         }
         private static bool getCmpChgEvent(System.Reflection.PropertyInfo property)
         {
-            return property.IsCustomAttributeDefined<CmpPropertyChgEvent>();
+            return property.IsCustomAttributeDefined<CmpPropertyChgEventAttribute>();
         }
         private static bool getCmpFieldMapper(System.Reflection.PropertyInfo property)
         {
-            return property.IsCustomAttributeDefined<CmpPropertyMapOnField>();
+            return property.IsCustomAttributeDefined<CmpPropertyMapOnFieldAttribute>();
         }
         /// <summary>
         /// Read-only means the property has no set accessor at all. A property with a private
@@ -369,7 +369,7 @@ namespace DorroNor.CmpModel
         /// </summary>
         private static int getCmpProprertyIdx(System.Reflection.PropertyInfo property)
         {
-            var cmpProperty = property.GetCustomAttribute<CmpProperty>();
+            var cmpProperty = property.GetCustomAttribute<CmpPropertyAttribute>();
             if (cmpProperty == null) return -1;
             return cmpProperty.Idx;
         }
@@ -380,27 +380,27 @@ namespace DorroNor.CmpModel
         /// </summary>
         private static int getCmpProprertyIdxKey(System.Reflection.PropertyInfo property)
         {
-            var cmpProperty = property.GetCustomAttribute<CmpPropertyPrimaryKey>();
+            var cmpProperty = property.GetCustomAttribute<CmpPropertyPrimaryKeyAttribute>();
             if (cmpProperty == null) return -1;
             return cmpProperty.HomeIdx;
         }
 
         private static int getCmpLookupCmpIdx(System.Reflection.PropertyInfo property)
         {
-            var cmpProperty = property.GetCustomAttribute<CmpLookupCmp>();
+            var cmpProperty = property.GetCustomAttribute<CmpLookupCmpAttribute>();
             if (cmpProperty == null) return -1;
             return cmpProperty.Idx;
         }
 
         private static string getCmpLookupCmpName(System.Reflection.PropertyInfo property)
         {
-            var attr = property.GetCustomAttribute<CmpLookupCmpName>();
+            var attr = property.GetCustomAttribute<CmpLookupCmpNameAttribute>();
             return attr?.Value;
         }
 
         private static int getCmpLookupCmpFindMode(System.Reflection.PropertyInfo property)
         {
-            var attr = property.GetCustomAttribute<CmpLookupCmpFindMode>();
+            var attr = property.GetCustomAttribute<CmpLookupCmpFindModeAttribute>();
             // A find mode of 0 is used when the lookup declares none.
             return attr?.Value ?? 0;
         }
@@ -411,7 +411,7 @@ namespace DorroNor.CmpModel
         /// </summary>
         private static eCardinalityTypes getCmpLookupCmpeCardinalityType(System.Reflection.PropertyInfo property)
         {
-            var attr = property.GetCustomAttribute<CmpLookupCardinalityOneToOne>();
+            var attr = property.GetCustomAttribute<CmpLookupCardinalityOneToOneAttribute>();
             if (attr != null) return eCardinalityTypes.OneToOne;
             var attrOneToMany = property.GetCustomAttribute<CmpLookupCardinalityOneToMany>();
             if (attrOneToMany != null) return eCardinalityTypes.OneToMany;
@@ -426,7 +426,7 @@ namespace DorroNor.CmpModel
         private static CmpLookupCmpKeyDescriptor[] getCmpLookupCmpKeyDescriptors(System.Reflection.PropertyInfo property)
         {
             var lst = new List<CmpLookupCmpKeyDescriptor>();
-            var attr = property.GetCustomAttribute<CmpLookupCmpKeys>();
+            var attr = property.GetCustomAttribute<CmpLookupCmpKeysAttribute>();
             // A length that is not a multiple of three would leave an incomplete triple, so it is
             // rejected before any key is built.
             if (attr.Values.Length % 3 != 0) throw new CmpReflectorException();
@@ -453,12 +453,12 @@ namespace DorroNor.CmpModel
         /// </summary>
         private static bool isCmpProperty(this System.Reflection.PropertyInfo property)
         {
-            return property.IsCustomAttributeDefined<CmpProperty>();
+            return property.IsCustomAttributeDefined<CmpPropertyAttribute>();
         }
 
         private static bool isCmpLookupCmp(this System.Reflection.PropertyInfo property)
         {
-            return property.IsCustomAttributeDefined<CmpLookupCmp>();
+            return property.IsCustomAttributeDefined<CmpLookupCmpAttribute>();
         }
 
         /// <summary>
@@ -555,7 +555,7 @@ namespace DorroNor.CmpModel
 
         private static int getChildCollIdx(System.Reflection.PropertyInfo property)
         {
-            var cmpProperty = property.GetCustomAttribute<CmpCollectionProperty>();
+            var cmpProperty = property.GetCustomAttribute<CmpCollectionPropertyAttribute>();
             // Returns -1 when there is no collection marker. Callers only pass properties that
             // have one.
             if (cmpProperty == null) return -1;
@@ -564,7 +564,7 @@ namespace DorroNor.CmpModel
 
         private static bool isCmpChildColl(this System.Reflection.PropertyInfo property)
         {
-            return property.IsCustomAttributeDefined<CmpCollectionProperty>();
+            return property.IsCustomAttributeDefined<CmpCollectionPropertyAttribute>();
         }
     }
 }

@@ -22,7 +22,7 @@ namespace DorroNor.CmpModel
 						// ignora la proprietà
 						continue;
 					}
-					Object[] ats = AttributesReflector.GetCustomAttributes(srcPI, typeof(CmpPropertyInfo), true);
+					Object[] ats = AttributesReflector.GetCustomAttributes(srcPI, typeof(CmpPropertyInfoAttribute), true);
 					if(ats.Length == 0) {
 						continue; // non è una proprietà mappata
 					}
@@ -104,7 +104,7 @@ namespace DorroNor.CmpModel
 				if(srcObj is IChildCmpColl && dstObj is IChildCmpColl) {
 					continue;
 				}
-				Object[] ats = AttributesReflector.GetCustomAttributes(srcPI, typeof(CmpPropertyInfo), true);
+				Object[] ats = AttributesReflector.GetCustomAttributes(srcPI, typeof(CmpPropertyInfoAttribute), true);
 				if(ats.Length == 0) {
 					continue; // non è una proprietà mappata
 				}
@@ -125,7 +125,7 @@ namespace DorroNor.CmpModel
 					// ignora la proprietà
 					continue;
 				}
-				Object[] ats = AttributesReflector.GetCustomAttributes(srcPI, typeof(CmpPropertyInfo), true);
+				Object[] ats = AttributesReflector.GetCustomAttributes(srcPI, typeof(CmpPropertyInfoAttribute), true);
 				if(ats.Length == 0) {
 					continue; // non è una proprietà mappata
 				}
@@ -147,7 +147,7 @@ namespace DorroNor.CmpModel
 					// ignora la proprietà
 					continue;
 				}
-				Object[] ats = AttributesReflector.GetCustomAttributes(srcPI, typeof(CmpPropertyInfo), true);
+				Object[] ats = AttributesReflector.GetCustomAttributes(srcPI, typeof(CmpPropertyInfoAttribute), true);
 				if(ats.Length == 0) {
 					continue; // non è una proprietà mappata
 				}
@@ -246,7 +246,7 @@ namespace DorroNor.CmpModel
 					if(bCheckOnlyChildCmpColl) {
 						continue;
 					}
-					Object[] ats = AttributesReflector.GetCustomAttributes(srcPI, typeof(CmpPropertyInfo), true);
+					Object[] ats = AttributesReflector.GetCustomAttributes(srcPI, typeof(CmpPropertyInfoAttribute), true);
 					if(ats.Length == 0) {
 						continue; // non è una proprietà mappata
 					}

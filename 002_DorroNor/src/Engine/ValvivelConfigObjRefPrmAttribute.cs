@@ -9,7 +9,11 @@ namespace DorroNor.Engine
     [AttributeUsage(AttributeTargets.Property |AttributeTargets.Field)]
     public class SlcConfigObjRefPrmAttribute:Attribute
     {
-        private readonly string m_value;
+        private string m_value;
+
+        public SlcConfigObjRefPrmAttribute()
+        {
+        }
 
         public SlcConfigObjRefPrmAttribute(string fieldName)
         {
@@ -19,6 +23,15 @@ namespace DorroNor.Engine
         public string Value
         {
             get { return m_value; }
+        }
+
+        /// <summary>
+        /// Same value as the constructor argument, given as a named argument.
+        /// </summary>
+        public string getSvcRefField
+        {
+            get { return m_value; }
+            set { m_value = value; }
         }
     }
 }

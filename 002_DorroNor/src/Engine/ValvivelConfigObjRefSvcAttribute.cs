@@ -8,7 +8,7 @@ namespace DorroNor.Engine
     [AttributeUsage(AttributeTargets.Property |AttributeTargets.Field)]
     public class SlcConfigObjRefSvcAttribute:Attribute
     {
-        private readonly string m_value;
+        private string m_value;
 
         public SlcConfigObjRefSvcAttribute()
         {
@@ -22,6 +22,15 @@ namespace DorroNor.Engine
         public string Value
         {
             get { return m_value; }
+        }
+
+        /// <summary>
+        /// Same value as the constructor argument, given as a named argument.
+        /// </summary>
+        public string getSvcRefField
+        {
+            get { return m_value; }
+            set { m_value = value; }
         }
     }
 }

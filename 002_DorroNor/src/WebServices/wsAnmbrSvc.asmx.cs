@@ -16,7 +16,7 @@ namespace DorroNor.WebServices
 		[System.Web.Services.Protocols.SoapHeader("SecurityTokenHeader")]
 		public int GetNextNumber(string CtrName)
 		{
-			IExtUserSession objUserSession = (IExtUserSession) ((ValvivelSecureEngine) Application.Contents["ValvivelSecureEngine"]).GetUserSession();
+			IExtUserSession objUserSession = (IExtUserSession) ((ValvivelSecureEngine) Application.Contents["SlcSecureEngine"]).GetUserSession();
 			objUserSession.Signon(SecurityTokenHeader.UserContextId);
 			
 			IAnmbrSvc obj = (IAnmbrSvc) objUserSession.GetObjectFactory().GetObject<WrapperAnmbrSvc>();

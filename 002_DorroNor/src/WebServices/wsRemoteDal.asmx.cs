@@ -216,7 +216,7 @@ namespace DorroNor.WebServices
 
         private IObjectFactory GetObjectFactory()
         {
-            IExtUserSession objUserSession = (IExtUserSession)((ValvivelSecureEngine)Application.Contents["ValvivelSecureEngine"]).GetUserSession();
+            IExtUserSession objUserSession = (IExtUserSession)((ValvivelSecureEngine)Application.Contents["SlcSecureEngine"]).GetUserSession();
             objUserSession.Signon(SecurityTokenHeader.UserContextId);
             return objUserSession.GetObjectFactory();
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace ZalbeLor.Core
 {
@@ -38,6 +39,13 @@ namespace ZalbeLor.Core
                 // Looks up by the name held in the base class.
                 return (Field)GetByName(name);
             }
+        }
+
+        /// <summary>Enumera i campi nell'ordine di inserimento.</summary>
+        public new IEnumerator<Field> GetEnumerator()
+        {
+            foreach (Field field in List)
+                yield return field;
         }
         #endregion
     }

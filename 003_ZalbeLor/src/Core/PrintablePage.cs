@@ -261,7 +261,7 @@ namespace ZalbeLor.Core
                     catch { }
                     if (value != null && value.ToString() != "")
                     {
-                        Attribute[] ats = AttributesReflector.GetCustomAttributes(propertyInfo, typeof(TextFieldAttribute), true);
+                        System.Attribute[] ats = AttributesReflector.GetCustomAttributes(propertyInfo, typeof(TextFieldAttribute), true);
                         if (ats == null || ats.Length == 0)
                             ats = AttributesReflector.GetCustomAttributes(propertyInfo, typeof(BarCodeFieldAttribute), true);
                         if (ats == null || ats.Length == 0)
@@ -576,7 +576,7 @@ namespace ZalbeLor.Core
             List<PropertyInfo> output = new List<PropertyInfo>();
             foreach (PropertyInfo pi in props)
             {
-                Attribute[] ats = AttributesReflector.GetCustomAttributes(pi, typeof(ImgFieldAttribute), true);
+                System.Attribute[] ats = AttributesReflector.GetCustomAttributes(pi, typeof(ImgFieldAttribute), true);
                 if (ats == null || ats.Length == 0)
                     continue;
                 output.Add(pi);
@@ -590,7 +590,7 @@ namespace ZalbeLor.Core
             PropertyInfo[] props = GetType().GetProperties();
             foreach (PropertyInfo pi in props)
             {
-                Attribute[] ats = AttributesReflector.GetCustomAttributes(pi, typeof(TextFieldAttribute), true);
+                System.Attribute[] ats = AttributesReflector.GetCustomAttributes(pi, typeof(TextFieldAttribute), true);
                 TextFieldAttribute tf = (ats == null || ats.Length == 0) ? null : (TextFieldAttribute)ats[0];
                 if (tf != null)
                 {
@@ -628,7 +628,7 @@ namespace ZalbeLor.Core
 
             foreach (PropertyInfo pi in props)
             {
-                Attribute[] ats = AttributesReflector.GetCustomAttributes(pi, typeof(BarCodeFieldAttribute), true);
+                System.Attribute[] ats = AttributesReflector.GetCustomAttributes(pi, typeof(BarCodeFieldAttribute), true);
                 BarCodeFieldAttribute tf = (ats == null || ats.Length == 0) ? null : (BarCodeFieldAttribute)ats[0];
                 if (tf != null)
                 {
@@ -902,7 +902,7 @@ namespace ZalbeLor.Core
                 ITextFieldPerStampa tfStamp =
                     (ITextFieldPerStampa)(AttributesReflector.GetCustomAttributes(pi, typeof(TextFieldAttribute), true)
                     .FirstOrDefault() ??
-                    (ITextFieldPerStampa)AttributesReflector.GetCustomAttributes(pi, typeof(BarCodeFieldAttribute), true)
+                    AttributesReflector.GetCustomAttributes(pi, typeof(BarCodeFieldAttribute), true)
                     .FirstOrDefault());
                 retVal += AddCampo("    ", tfStamp, pi, maxOrdine);
                 retVal += "\n";
@@ -996,7 +996,7 @@ namespace ZalbeLor.Core
             {
                 if (pi.CanWrite)
                 {
-                    Attribute[] ats = AttributesReflector.GetCustomAttributes(pi, typeof(TextFieldAttribute), true);
+                    System.Attribute[] ats = AttributesReflector.GetCustomAttributes(pi, typeof(TextFieldAttribute), true);
                     if (ats != null && ats.Length > 0 && pi.PropertyType == typeof(String))
                         pi.SetValue(this, val, null);
                 }

@@ -716,7 +716,7 @@ namespace ZalbeLor.Pdf
 			int heightInDots = (int)((heightp - textSpace) / 0.5f);
             int len = 0;
             int retHeight = 0;
-            byte[] raster = DorroNor.Utils.SimpleCodeBar39Rasterizer.RasterizeBarCode39(value.ToString(), defwidth, heightInDots, ref retHeight, ref len);
+            byte[] raster = DorroNor.Utils.SimpleCodeBar39Rasterizer.RasterizeBarCode39(value.ToString(), defwidth, heightInDots, out retHeight, out len);
 
 			float yBar = sheetheight - dmmToPoints(Y + psOffsetY) - heightp;
 			if ((Alignment & PdrEnums.TextAlignTop) > 0)

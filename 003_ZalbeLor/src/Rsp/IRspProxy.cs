@@ -16,7 +16,11 @@ namespace ZalbeLor.Rsp
     /// </summary>
     NonAprireFile = 0,
     ApriFileSuRSP,
-    ApriFileSuTS
+    ApriFileSuTS,
+    /// <summary>
+    /// Il file PDF di stampa non viene salvato né restituito.
+    /// </summary>
+    NonSalvare
   }
 
   /// <summary>

@@ -36,7 +36,7 @@ namespace priraren.system.bl
             // properties of key contain throw exception
             foreach (var propInfo in GetType().GetProperties())
             {
-                if (AttributesReflector.GetCustomAttribute<CmpKey>(propInfo) != null)
+                if (AttributesReflector.GetCustomAttribute<CmpKeyAttribute>(propInfo) != null)
                     if (propInfo.CanRead)
                     {
                         object value = propInfo.GetValue(this, null);

@@ -269,7 +269,7 @@ namespace priraren.system.bl
             foreach (System.Reflection.PropertyInfo piSrc in this.GetType().GetProperties())
             {
                 //for each key
-                if (piSrc.GetCustomAttribute<DorroNor.CmpModel.CmpKey>() != null && piSrc.CanRead)
+                if (piSrc.GetCustomAttribute<DorroNor.CmpModel.CmpKeyAttribute>() != null && piSrc.CanRead)
                 {
                     //get the value
                     object srcVal = piSrc.GetValue(this, null);

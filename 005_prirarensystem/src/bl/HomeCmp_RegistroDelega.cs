@@ -278,7 +278,7 @@ namespace priraren.system.bl
             //le chiavi sono le stesse, prova a riallinearle
             foreach (var xx in this.GetType().GetProperties())
             {
-                var xxCmpKey = AttributesReflector.GetCustomAttribute<CmpKey>(xx);
+                var xxCmpKey = AttributesReflector.GetCustomAttribute<CmpKeyAttribute>(xx);
                 if (xxCmpKey != null && xx.CanRead )
                 {
                     var val = xx.GetValue(this, null);

@@ -30,7 +30,7 @@ namespace priraren.system.bl {
       // Only readable properties marked CmpKey are copied. These carry the current search key, so
       // the backup home runs the same query as this one.
       foreach ( var pi in this.GetType().GetProperties() ) {
-        if ( DorroNor.Utils.AttributesReflector.GetCustomAttribute<CmpKey>(pi)!=null && pi.CanRead ) {
+        if ( DorroNor.Utils.AttributesReflector.GetCustomAttribute<CmpKeyAttribute>(pi)!=null && pi.CanRead ) {
           var val = pi.GetValue(this,null);
           // Null key values are skipped, which leaves the backup object's own defaults in place.
           if ( val!=null ) {

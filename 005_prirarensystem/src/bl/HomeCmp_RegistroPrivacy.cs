@@ -36,7 +36,7 @@ namespace priraren.system.bl
                 var home = chome.GetObject(logicalBackUp);
                 foreach (var item in GetType().GetProperties())
                 {
-                    var key = AttributesReflector.GetCustomAttribute<CmpKey>(item);
+                    var key = AttributesReflector.GetCustomAttribute<CmpKeyAttribute>(item);
                     if (key != null)
                     {
                         if (item.CanRead)

@@ -90,10 +90,10 @@ namespace SollaRa.Controls
         public virtual bool HasFocus => ContainsFocus;
 
         [Browsable(false)]
-        public virtual object ControlValue => GetValue();
+        public virtual object ControlValue { get => GetValue(); set => SetValue(value); }
 
         [Browsable(false)]
-        public virtual string InputMask => null;
+        public virtual string InputMask { get; set; }
 
         public virtual int MaxLength { get; set; }
 

@@ -547,9 +547,9 @@ namespace SollaRa.Currency
       MaskedCurrencyTextBox maskedBox = (MaskedCurrencyTextBox)control;
 
       
-      var attMask = Attribute.GetCustomAttribute(info, typeof(CmpPropertyEditMask), true);
+      var attMask = Attribute.GetCustomAttribute(info, typeof(CmpPropertyEditMaskAttribute), true);
       if (attMask == null) return;
-      maskedBox.Mask = ((CmpPropertyEditMask)attMask).Value;
+      maskedBox.Mask = ((CmpPropertyEditMaskAttribute)attMask).Value;
     }
 
     private void SetAttributesToTextBox(Control control, Hashtable indexMap)
@@ -563,10 +563,10 @@ namespace SollaRa.Currency
 
       TextBox textBox = (TextBox)control;
 
-      var attRifLen = Attribute.GetCustomAttribute(info, typeof(CmpPropertyRifLen), true);
+      var attRifLen = Attribute.GetCustomAttribute(info, typeof(CmpPropertyRifLenAttribute), true);
       // A negative length attribute is ignored, and MaxLength keeps its current value.
-      if (attRifLen == null || ((CmpPropertyRifLen)attRifLen).Value < 0) return;
-      textBox.MaxLength = ((CmpPropertyRifLen)attRifLen).Value;
+      if (attRifLen == null || ((CmpPropertyRifLenAttribute)attRifLen).Value < 0) return;
+      textBox.MaxLength = ((CmpPropertyRifLenAttribute)attRifLen).Value;
     }
 
     private void SetAttributesToMaskedTextBox(Control control, Hashtable indexMap)
@@ -580,9 +580,9 @@ namespace SollaRa.Currency
 
       var maskedTextBox = (MaskedTextBox)control;
 
-      var attMask = Attribute.GetCustomAttribute(info, typeof(CmpPropertyEditMask), true);
+      var attMask = Attribute.GetCustomAttribute(info, typeof(CmpPropertyEditMaskAttribute), true);
       if (attMask == null) return;
-      maskedTextBox.Mask = ((CmpPropertyEditMask)attMask).Value;
+      maskedTextBox.Mask = ((CmpPropertyEditMaskAttribute)attMask).Value;
     }
 
     private object GetBindingObject(Control control, string bindName)

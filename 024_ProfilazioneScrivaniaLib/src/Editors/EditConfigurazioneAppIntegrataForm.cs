@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using ProfilazioneScrivaniaLib.NodiTree;
 using ScrivaniaSettings;
 using DorroNor.Utils;
+using WrapperManager = ProfilazioneScrivaniaLib.NodiTree.WrapperManager;
 
 
 namespace ProfilazioneScrivaniaLib.Editors

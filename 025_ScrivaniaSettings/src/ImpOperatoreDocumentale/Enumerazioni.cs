@@ -24,6 +24,12 @@ namespace ScrivaniaSettings.ImpOperatoreDocumentale
 		NessunaScansione,
 		ScansioneObbligatoria,
 		ScansioneAccessoria,
+		// The same modes under the names that other files use: scanning off, and the mode in
+		// force before the settings are read (the settings' own default).
+		NULL = NessunaScansione,
+		Disattivo = NessunaScansione,
+		NonAmmessa = NessunaScansione,
+		F7E_L10P = ScansioneObbligatoria,
 	}
 
 	/// <summary>

@@ -385,11 +385,11 @@ namespace ScrivaniaSettings.ImpStampaRSP
 				if (IsEnum(s, typeof(ZalbeLor.Rsp.ModiAperturaFilePDF)) == false)
 				{
 					// Older settings stored this field as a boolean or as 0/1. "0" or "false" (any
-					// case) maps to NonAprire, and every other value that is not a member,
-					// including empty or null, maps to ApriConVisualizzatoreEsterno.
+					// case) maps to NonAprireFile, and every other value that is not a member,
+					// including empty or null, maps to ApriFileSuRSP.
 					if (s == "0" || (s ?? "").ToLower() == "false")
-						return ZalbeLor.Rsp.ModiAperturaFilePDF.NonAprire;
-					return ZalbeLor.Rsp.ModiAperturaFilePDF.ApriConVisualizzatoreEsterno;
+						return ZalbeLor.Rsp.ModiAperturaFilePDF.NonAprireFile;
+					return ZalbeLor.Rsp.ModiAperturaFilePDF.ApriFileSuRSP;
 				}
 				// Parsing ignores case, matching how the value is checked above.
 				return (ZalbeLor.Rsp.ModiAperturaFilePDF)Enum.Parse(typeof(ZalbeLor.Rsp.ModiAperturaFilePDF), s, true);

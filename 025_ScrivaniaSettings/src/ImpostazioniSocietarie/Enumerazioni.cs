@@ -20,5 +20,9 @@ namespace ScrivaniaSettings.ImpostazioniSocietarie
 		PerStazione,
 		PerStazioneEUtente,
 		LasciaPraticaBloccata,
+		/// <summary>
+		/// The name the login gives the default mode: the same value as PerUtente.
+		/// </summary>
+		NonGestito = PerUtente,
 	}
 }

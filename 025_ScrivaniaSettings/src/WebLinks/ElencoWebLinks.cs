@@ -583,7 +583,7 @@ namespace ScrivaniaSettings.WebLinks
 
 		/// <summary>
 		/// Builds a new array on every read, holding only the links whose type falls in the
-		/// inclusive range Libero1..Libero10. The range test depends on those members being
+		/// inclusive range LinkLibero1..LinkLibero10. The range test depends on those members being
 		/// declared in order in the enum. The result is empty if no such link was added.
 		/// </summary>
 		public ParametriLinkScrivania[] LinksLiberi
@@ -595,7 +595,7 @@ namespace ScrivaniaSettings.WebLinks
 				{
 					// Filters on the link's own GetNomeLink().Value, not on the list key, and
 					// reads .Value directly, so it assumes every stored link reports a name.
-					if (w.GetNomeLink().Value >= ParametriLink.TipiLink.Libero1 && w.GetNomeLink().Value <= ParametriLink.TipiLink.Libero10)
+					if (w.GetNomeLink().Value >= ParametriLink.TipiLink.LinkLibero1 && w.GetNomeLink().Value <= ParametriLink.TipiLink.LinkLibero10)
 						l.Add(w);
 				}
 				return l.ToArray();

@@ -131,14 +131,14 @@ namespace RenreFen.CRC {
                                 BindingFlags bindingFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
                                 PropertyInfo[] props = t.GetProperties(bindingFlags);
                                 foreach (PropertyInfo pi in props) {
-                                    atts = DorroNor.Utils.AttributesReflector.GetCustomAttributes(pi, typeof(DorroNor.CmpModel.CmpPropertyMapOnField), true);
+                                    atts = DorroNor.Utils.AttributesReflector.GetCustomAttributes(pi, typeof(DorroNor.CmpModel.CmpPropertyMapOnFieldAttribute), true);
                                     if (atts != null && atts.Length > 0) {
                                         // Primary key fields are not listed as used in the
                                         // checksum.
                                         if (DorroNor.CmpModel.CmpClone.IsPrimaryKey(pi)) {
                                             continue;
                                         } else {
-                                            String nomeField = ((DorroNor.CmpModel.CmpPropertyMapOnField)atts[0]).Value;
+                                            String nomeField = ((DorroNor.CmpModel.CmpPropertyMapOnFieldAttribute)atts[0]).Value;
                                             ListViewItem item = new ListViewItem(valStr);
                                             item.SubItems.Add(nomeField);
                                             item.SubItems.Add("SI");

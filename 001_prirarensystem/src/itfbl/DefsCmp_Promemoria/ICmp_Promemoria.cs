@@ -2,17 +2,6 @@ using priraren.system.Base;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using System;
 
-namespace priraren.system.itfbl.DefsCmp_Promemoria
-{
-	/// <summary>
-	/// Names the linked records that InvalidateLookup can drop so they are loaded again.
-	/// </summary>
-	public enum eLookupsCmps
-	{
-		UtenteCD,
-	}
-}
-
 namespace priraren.system.itfbl
 {
 	/// <summary>

@@ -9,6 +9,7 @@ using ProfilazioneScrivaniaLib.NodiTree.Nodo;
 using ProfilazioneScrivaniaLib.NodiTree.Sistema;
 
 using ProfilazioneScrivaniaLib.NodiTree.WrapperManager;
+using ScrivaniaSettings;
 using ScrivaniaSettings.Torroza.AbbFunzionali;
 
 namespace ProfilazioneScrivaniaLib.NodiTree.Torroza

@@ -5,6 +5,7 @@ using DorroNor.CmpModel;
 using DorroNor.Engine;
 using ProfilazioneScrivaniaLib.Editors;
 using ProfilazioneScrivaniaLib.NodiTree.WrapperManager;
+using ScrivaniaSettings;
 
 namespace ProfilazioneScrivaniaLib.NodiTree.quaveTix
 {

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using ProfilazioneScrivaniaLib.Editors;
 using ProfilazioneScrivaniaLib.NodiTree.WrapperManager;
+using ScrivaniaSettings;
 using ScrivaniaSettings.Reports;
 using valvivel.sysapp.itfbl;
 using DorroNor.CmpModel;

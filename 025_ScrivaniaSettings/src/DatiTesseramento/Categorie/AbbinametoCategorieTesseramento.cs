@@ -103,12 +103,12 @@ namespace ScrivaniaSettings.DatiTesseramento.Categorie
         }
 
         /// <summary>
-        /// Here a false from the base yields true, and a category with no info is never excluded.
+        /// A category the base excludes stays excluded, and a category with no info is never excluded.
         /// The period's last day is then tested against the exclusion range.
         /// </summary>
         public override bool IsCategoriaEsclusaDaiCalcoli(CategorieTesseramento cat, int anno, String trimestre)
         {
-            if (base.IsCategoriaEsclusaDaiCalcoli(cat, anno, trimestre) == false)
+            if (base.IsCategoriaEsclusaDaiCalcoli(cat, anno, trimestre) == true)
                 return true;
 
             InfoCategoriaTesseramento info = m_Parent.Tesseramento.InfoCategorie[cat];

@@ -180,7 +180,7 @@ namespace ScrivaniaSettings.PersonalFolder.SyncEngine
             while (true)
             {
                 ChangeFileSystemItemInfo item = null;
-                var hasItem = m_queue.TryDequeue(ref item, DefaultDequeueTimeout);
+                var hasItem = m_queue.TryDequeue(out item, DefaultDequeueTimeout);
                 // The loop ends only when the queue is closing and empty, so items already queued
                 // are still processed after Stop.
                 if (!hasItem && m_queue.IsClosing) break;

@@ -103,6 +103,12 @@ namespace priraren.docstrg.itfbl
             /// </summary>
             ProtocolloArchiviazione,
         }
+        /// <summary>
+        /// Indici delle collezioni figlie: il componente non ne ha.
+        /// </summary>
+        public enum eChildCmpColls
+        {
+        }
         #endregion
     }
 }

@@ -44,6 +44,12 @@ namespace priraren.docstrg.itfbl
             /// </summary>
             lToDrop,
         }
+        /// <summary>
+        /// Indici delle collezioni figlie: il componente non ne ha.
+        /// </summary>
+        public enum eChildCmpColls
+        {
+        }
         #endregion
 
     }

@@ -38,7 +38,7 @@ namespace priraren.storico.bl
         /// Primary key, position 0. The length 36 matches a Guid in its hyphenated text form: 32
         /// hex digits plus 4 hyphens.
         /// </summary>
-        [CmpProperty((int)DefsCmp_ArchivioDocumentoLegale.ePropIds.Identificativo)]
+        [CmpProperty((int)DefsCmp_ArchivioDocumentoLegale.eProperties.Identificativo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Low_Char)]
         [CmpPropertyEditMask("")]
@@ -51,11 +51,11 @@ namespace priraren.storico.bl
         {
             get
             {
-                return ((System.Nullable<System.Guid>)(GetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.ePropIds.Identificativo)))));
+                return ((System.Nullable<System.Guid>)(GetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.eProperties.Identificativo)))));
             }
             set
             {
-                SetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.ePropIds.Identificativo)), value);
+                SetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.eProperties.Identificativo)), value);
             }
         }
         
@@ -67,11 +67,11 @@ namespace priraren.storico.bl
         {
             get
             {
-                return ((System.Nullable<System.Guid>)(GetInitialValue(((int)(DefsCmp_ArchivioDocumentoLegale.ePropIds.Identificativo)))));
+                return ((System.Nullable<System.Guid>)(GetInitialValue(((int)(DefsCmp_ArchivioDocumentoLegale.eProperties.Identificativo)))));
             }
         }
         
-        [CmpProperty((int)DefsCmp_ArchivioDocumentoLegale.ePropIds.Blob)]
+        [CmpProperty((int)DefsCmp_ArchivioDocumentoLegale.eProperties.Blob)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Blob)]
         [CmpPropertyEditMask("")]
@@ -83,11 +83,11 @@ namespace priraren.storico.bl
         {
             get
             {
-                return ((byte[])(GetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.ePropIds.Blob)))));
+                return ((byte[])(GetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.eProperties.Blob)))));
             }
             set
             {
-                SetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.ePropIds.Blob)), value);
+                SetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.eProperties.Blob)), value);
             }
         }
         
@@ -95,7 +95,7 @@ namespace priraren.storico.bl
         /// Also declared as a key, beside the primary key, and mirrored by the NomeDocumento key on
         /// the home component. At most 250 characters.
         /// </summary>
-        [CmpProperty((int)DefsCmp_ArchivioDocumentoLegale.ePropIds.NomeDocumento)]
+        [CmpProperty((int)DefsCmp_ArchivioDocumentoLegale.eProperties.NomeDocumento)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Low_Char)]
         [CmpPropertyEditMask("")]
@@ -108,18 +108,18 @@ namespace priraren.storico.bl
         {
             get
             {
-                return ((string)(GetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.ePropIds.NomeDocumento)))));
+                return ((string)(GetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.eProperties.NomeDocumento)))));
             }
             set
             {
-                SetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.ePropIds.NomeDocumento)), value);
+                SetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.eProperties.NomeDocumento)), value);
             }
         }
         
         /// <summary>
         /// At most 500 characters.
         /// </summary>
-        [CmpProperty((int)DefsCmp_ArchivioDocumentoLegale.ePropIds.DatiApplicativo)]
+        [CmpProperty((int)DefsCmp_ArchivioDocumentoLegale.eProperties.DatiApplicativo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Low_Char)]
         [CmpPropertyEditMask("")]
@@ -131,11 +131,11 @@ namespace priraren.storico.bl
         {
             get
             {
-                return ((string)(GetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.ePropIds.DatiApplicativo)))));
+                return ((string)(GetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.eProperties.DatiApplicativo)))));
             }
             set
             {
-                SetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.ePropIds.DatiApplicativo)), value);
+                SetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.eProperties.DatiApplicativo)), value);
             }
         }
         
@@ -184,7 +184,7 @@ namespace priraren.storico.bl
         {
             if (Identificativo.HasValue)
             {
-                SetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.ePropIds.Identificativo)), Identificativo);
+                SetFieldValue(((int)(DefsCmp_ArchivioDocumentoLegale.eProperties.Identificativo)), Identificativo);
             }
         }
         
@@ -229,7 +229,7 @@ namespace priraren.storico.bl
         public ICmp_ArchivioDocumentoLegale GetNewCmpCopy(System.Nullable<System.Guid> Identificativo)
         {
             Dictionary<int, object> dicKeyValuesByPropIdx = new Dictionary<int, object>();
-            dicKeyValuesByPropIdx.Add(((int)(DefsCmp_ArchivioDocumentoLegale.ePropIds.Identificativo)), Identificativo);
+            dicKeyValuesByPropIdx.Add(((int)(DefsCmp_ArchivioDocumentoLegale.eProperties.Identificativo)), Identificativo);
             return ((ICmp_ArchivioDocumentoLegale)(base.GetNewCmpCopy(dicKeyValuesByPropIdx)));
         }
         
@@ -294,7 +294,7 @@ namespace priraren.storico.bl
         /// <summary>
         /// Primary key. Same 36-character Guid text length as the property on the component.
         /// </summary>
-        [CmpKey((int)DefsCmp_ArchivioDocumentoLegale.eKeys.Identificativo)]
+        [CmpKey((int)DefsHomeCmp_ArchivioDocumentoLegale.eKeys.Identificativo)]
         [CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.Low_Char)]
         [CmpKeyEditMask("")]
@@ -304,18 +304,18 @@ namespace priraren.storico.bl
         {
             get
             {
-                return ((System.Nullable<System.Guid>)(base.GetKeyValue(((int)(DefsCmp_ArchivioDocumentoLegale.eKeys.Identificativo)))));
+                return ((System.Nullable<System.Guid>)(base.GetKeyValue(((int)(DefsHomeCmp_ArchivioDocumentoLegale.eKeys.Identificativo)))));
             }
             set
             {
-                base.SetKeyValue(((int)(DefsCmp_ArchivioDocumentoLegale.eKeys.Identificativo)), value);
+                base.SetKeyValue(((int)(DefsHomeCmp_ArchivioDocumentoLegale.eKeys.Identificativo)), value);
             }
         }
         
         /// <summary>
         /// Secondary key matching NomeDocumento on the component, limited to 250 characters.
         /// </summary>
-        [CmpKey((int)DefsCmp_ArchivioDocumentoLegale.eKeys.NomeDocumento)]
+        [CmpKey((int)DefsHomeCmp_ArchivioDocumentoLegale.eKeys.NomeDocumento)]
         [CmpKeyFormat(CmpDataFormat.Low_Char)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(250)]
@@ -324,11 +324,11 @@ namespace priraren.storico.bl
         {
             get
             {
-                return ((string)(base.GetKeyValue(((int)(DefsCmp_ArchivioDocumentoLegale.eKeys.NomeDocumento)))));
+                return ((string)(base.GetKeyValue(((int)(DefsHomeCmp_ArchivioDocumentoLegale.eKeys.NomeDocumento)))));
             }
             set
             {
-                base.SetKeyValue(((int)(DefsCmp_ArchivioDocumentoLegale.eKeys.NomeDocumento)), value);
+                base.SetKeyValue(((int)(DefsHomeCmp_ArchivioDocumentoLegale.eKeys.NomeDocumento)), value);
             }
         }
         #endregion

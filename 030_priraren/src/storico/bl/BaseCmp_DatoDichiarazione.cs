@@ -30,7 +30,7 @@ namespace priraren.storico.bl
 		/// <summary>
 		/// Codice fiscale soggetto dichiarante
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.cFiscale)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.cFiscale)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -44,20 +44,20 @@ namespace priraren.storico.bl
 		{
 			// Getter and setter go through the field store by property index, so the eProp value
 			// must stay in step with the column mapping declared above.
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.cFiscale); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.cFiscale, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.cFiscale); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.cFiscale, value); }
 		}	// cFiscale
 
 		/// <summary>
 		/// Value as loaded, before any change in this instance; useful for spotting a change to
 		/// this key field.
 		/// </summary>
-		protected string cFiscaleInitialValue { get { return (string)GetInitialValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.cFiscale); } }
+		protected string cFiscaleInitialValue { get { return (string)GetInitialValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.cFiscale); } }
 
 		/// <summary>
 		/// Tipo dichiarazione 730
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.TipoDichiarazione)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.TipoDichiarazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldUInt8)]
 		[CmpPropertyEditMask("")]
@@ -71,19 +71,19 @@ namespace priraren.storico.bl
 		{
 			// Stored as a nullable byte although the key is required, so the getter returns null
 			// until the field has been set.
-			get { return (System.Nullable<byte>)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.TipoDichiarazione); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.TipoDichiarazione, value); }
+			get { return (System.Nullable<byte>)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.TipoDichiarazione); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.TipoDichiarazione, value); }
 		}	// TipoDichiarazione
 
 		/// <summary>
 		/// Loaded value of the second key field, kept separate from the current value.
 		/// </summary>
-		protected System.Nullable<byte> TipoDichiarazioneInitialValue { get { return (System.Nullable<byte>)GetInitialValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.TipoDichiarazione); } }
+		protected System.Nullable<byte> TipoDichiarazioneInitialValue { get { return (System.Nullable<byte>)GetInitialValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.TipoDichiarazione); } }
 
 		/// <summary>
 		/// Codice comprensorio origine
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.cComprensorio)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.cComprensorio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -93,14 +93,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string cComprensorio
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.cComprensorio); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.cComprensorio, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.cComprensorio); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.cComprensorio, value); }
 		}	// cComprensorio
 
 		/// <summary>
 		/// Cognome dichiarante
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Cognome)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Cognome)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -110,14 +110,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string Cognome
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Cognome); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Cognome, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Cognome); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Cognome, value); }
 		}	// Cognome
 
 		/// <summary>
 		/// Nome dichiarante
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Nome)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Nome)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -127,14 +127,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string Nome
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Nome); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Nome, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Nome); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Nome, value); }
 		}	// Nome
 
 		/// <summary>
 		/// Data di nascita dichiarante
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.dtNascita)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.dtNascita)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -144,14 +144,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string dtNascita
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.dtNascita); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.dtNascita, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.dtNascita); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.dtNascita, value); }
 		}	// dtNascita
 
 		/// <summary>
 		/// Flag di dichiarazione congiunta
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.IsCongiunta)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.IsCongiunta)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldBool)]
 		[CmpPropertyEditMask("")]
@@ -163,14 +163,14 @@ namespace priraren.storico.bl
 		{
 			// Nullable: a record may not state whether the return is joint, which differs from an
 			// explicit false.
-			get { return (System.Nullable<bool>)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.IsCongiunta); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.IsCongiunta, value); }
+			get { return (System.Nullable<bool>)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.IsCongiunta); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.IsCongiunta, value); }
 		}	// IsCongiunta
 
 		/// <summary>
 		/// Cognome coniuge
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.CognomeC)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.CognomeC)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -180,14 +180,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string CognomeC
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.CognomeC); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.CognomeC, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.CognomeC); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.CognomeC, value); }
 		}	// CognomeC
 
 		/// <summary>
 		/// Nome coniuge
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.NomeC)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.NomeC)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -197,14 +197,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string NomeC
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.NomeC); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.NomeC, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.NomeC); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.NomeC, value); }
 		}	// NomeC
 
 		/// <summary>
 		/// Codice fiscale soggetto coniuge
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.cFiscaleC)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.cFiscaleC)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -214,14 +214,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string cFiscaleC
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.cFiscaleC); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.cFiscaleC, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.cFiscaleC); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.cFiscaleC, value); }
 		}	// cFiscaleC
 
 		/// <summary>
 		/// Data di nascita coniuge
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.dtNascitaC)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.dtNascitaC)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -231,14 +231,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string dtNascitaC
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.dtNascitaC); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.dtNascitaC, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.dtNascitaC); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.dtNascitaC, value); }
 		}	// dtNascitaC
 
 		/// <summary>
 		/// Residenza dichiarante tipo via
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.TipoVia)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.TipoVia)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -248,14 +248,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string TipoVia
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.TipoVia); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.TipoVia, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.TipoVia); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.TipoVia, value); }
 		}	// TipoVia
 
 		/// <summary>
 		/// Residenza dichiarante indirizzo
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Indirizzo)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Indirizzo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -265,14 +265,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string Indirizzo
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Indirizzo); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Indirizzo, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Indirizzo); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Indirizzo, value); }
 		}	// Indirizzo
 
 		/// <summary>
 		/// Residenza dichiarante CAP
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.CAP)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.CAP)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -282,14 +282,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string CAP
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.CAP); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.CAP, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.CAP); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.CAP, value); }
 		}	// CAP
 
 		/// <summary>
 		/// Residenza dichiarante localita
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Localita)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Localita)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -299,14 +299,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string Localita
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Localita); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Localita, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Localita); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Localita, value); }
 		}	// Localita
 
 		/// <summary>
 		/// Residenza dichiarante frazione
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Frazione)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Frazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -316,14 +316,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string Frazione
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Frazione); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Frazione, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Frazione); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Frazione, value); }
 		}	// Frazione
 
 		/// <summary>
 		/// Residenza dichiarante provincia
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Provincia)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Provincia)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -333,14 +333,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string Provincia
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Provincia); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Provincia, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Provincia); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Provincia, value); }
 		}	// Provincia
 
 		/// <summary>
 		/// Nazione di nascita
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Nazione)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Nazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldString)]
 		[CmpPropertyEditMask("")]
@@ -350,14 +350,14 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string Nazione
 		{
-			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Nazione); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.Nazione, value); }
+			get { return (string)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Nazione); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.Nazione, value); }
 		}	// Nazione
 
 		/// <summary>
 		/// Dichiarazione incompleta
 		/// </summary>
-		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProp.bIncompleta)]
+		[CmpProperty((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.bIncompleta)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FieldBool)]
 		[CmpPropertyEditMask("")]
@@ -371,8 +371,8 @@ namespace priraren.storico.bl
 		{
 			// Declared with a default of false and as required, so a new record starts as complete
 			// unless this is set.
-			get { return (System.Nullable<bool>)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.bIncompleta); }
-			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.bIncompleta, value); }
+			get { return (System.Nullable<bool>)GetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.bIncompleta); }
+			set { SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.bIncompleta, value); }
 		}	// bIncompleta
 
 		/// <summary>
@@ -389,7 +389,7 @@ namespace priraren.storico.bl
 
 		// -------- Liste --------
 		[CmpCollectionProperty((int)itfbl.DefsCmp_DatoDichiarazione.eChildCmpColls.Documenti)]
-		[CmpCollectionPropertyDepKeys((int)itfbl.DefsCmp_DatoDichiarazione.eKeys.cFiscale, (int)itfbl.DefsCmp_DatoDichiarazione.eKeys.cFiscale, (int)itfbl.DefsCmp_DatoDichiarazione.eKeys.cFiscale, (int)itfbl.DefsCmp_DatoDichiarazione.eKeys.TipoDichiarazione, (int)itfbl.DefsCmp_DatoDichiarazione.eKeys.TipoDichiarazione, (int)itfbl.DefsCmp_DatoDichiarazione.eKeys.TipoDichiarazione)]
+		[CmpCollectionPropertyDepKeys((int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.cFiscale, (int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.cFiscale, (int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.cFiscale, (int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.TipoDichiarazione, (int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.TipoDichiarazione, (int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.TipoDichiarazione)]
 		[CmpCollectionPropertyUpdAllowed]
 		public virtual itfbl.IChildCmpColl_DatoDichiarazione_Documenti Documenti 
 		{
@@ -417,9 +417,9 @@ namespace priraren.storico.bl
 		{
 			// A null argument leaves the current key field as it is, so a caller can set one key
 			// and keep the other.
-			if (cFiscale != null) SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.cFiscale, cFiscale);
+			if (cFiscale != null) SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.cFiscale, cFiscale);
 			// Null leaves the return type as it is, in the same way as the tax code above.
-			if (TipoDichiarazione != null) SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProp.TipoDichiarazione, TipoDichiarazione);
+			if (TipoDichiarazione != null) SetFieldValue((int)itfbl.DefsCmp_DatoDichiarazione.eProperties.TipoDichiarazione, TipoDichiarazione);
 			// Imposto le chiavi di normalizzazione alle liste
 			SetDepKeysToChildCmpColls();
 		}
@@ -432,7 +432,7 @@ namespace priraren.storico.bl
 		{
 			// No property has a change handler, so any index that reaches here throws; a property
 			// that raises change notices needs its own case.
-			switch ((itfbl.DefsCmp_DatoDichiarazione.eProp)idx)
+			switch ((itfbl.DefsCmp_DatoDichiarazione.eProperties)idx)
 			{
 				default: throw (new System.ArgumentOutOfRangeException()); 
 			}
@@ -441,7 +441,7 @@ namespace priraren.storico.bl
 		protected override void GetLookUpProperty(int idx)
 		{
 			// No lookup properties are defined; every index throws until one is given a case.
-			switch ((itfbl.DefsCmp_DatoDichiarazione.eProp)idx)			
+			switch ((itfbl.DefsCmp_DatoDichiarazione.eProperties)idx)			
 			{
 				default: throw (new System.ArgumentOutOfRangeException()); 
 			}
@@ -466,8 +466,8 @@ namespace priraren.storico.bl
 		{
 			// Keys are given by eKeys index; both keys are always added, even when null.
 			Dictionary<int, object> pk = new Dictionary<int, object>();
-			pk.Add((int)itfbl.DefsCmp_DatoDichiarazione.eKeys.cFiscale, cFiscale);
-			pk.Add((int)itfbl.DefsCmp_DatoDichiarazione.eKeys.TipoDichiarazione, TipoDichiarazione);
+			pk.Add((int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.cFiscale, cFiscale);
+			pk.Add((int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.TipoDichiarazione, TipoDichiarazione);
 			return (itfbl.ICmp_DatoDichiarazione)GetNewCmpCopy(pk);
 		}	// GetNewCmpCopy
 
@@ -531,7 +531,7 @@ namespace priraren.storico.bl
 		/// <summary>
 		/// Codice fiscale soggetto dichiarante
 		/// </summary>
-		[CmpKey((int)itfbl.DefsCmp_DatoDichiarazione.eKeys.cFiscale)]
+		[CmpKey((int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.cFiscale)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.FieldString)]
 		[CmpKeyEditMask("")]
@@ -541,14 +541,14 @@ namespace priraren.storico.bl
 		{
 			// Key value used for searches and creation; it is stored by key index, apart from the
 			// field on each component.
-			get { return (string)GetKeyValue((int)itfbl.DefsCmp_DatoDichiarazione.eKeys.cFiscale); }
-			set { SetKeyValue((int)itfbl.DefsCmp_DatoDichiarazione.eKeys.cFiscale, value); }
+			get { return (string)GetKeyValue((int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.cFiscale); }
+			set { SetKeyValue((int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.cFiscale, value); }
 		}	// cFiscale
 
 		/// <summary>
 		/// Tipo dichiarazione 730
 		/// </summary>
-		[CmpKey((int)itfbl.DefsCmp_DatoDichiarazione.eKeys.TipoDichiarazione)]
+		[CmpKey((int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.TipoDichiarazione)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.FieldUInt8)]
 		[CmpKeyEditMask("")]
@@ -557,8 +557,8 @@ namespace priraren.storico.bl
 		public System.Nullable<byte> TipoDichiarazione
 		{
 			// Nullable, so an unset key reads as null.
-			get { return (System.Nullable<byte>)GetKeyValue((int)itfbl.DefsCmp_DatoDichiarazione.eKeys.TipoDichiarazione); }
-			set { SetKeyValue((int)itfbl.DefsCmp_DatoDichiarazione.eKeys.TipoDichiarazione, value); }
+			get { return (System.Nullable<byte>)GetKeyValue((int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.TipoDichiarazione); }
+			set { SetKeyValue((int)itfbl.DefsHomeCmp_DatoDichiarazione.eKeys.TipoDichiarazione, value); }
 		}	// TipoDichiarazione
 
 

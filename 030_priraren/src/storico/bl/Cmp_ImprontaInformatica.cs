@@ -24,7 +24,7 @@ namespace priraren.storico.bl
 
 		/// <summary>
 		/// Field values live in the base class store and are read and written by index from
-		/// DefsCmp_ImprontaInformatica.ePropertyIdx, so a property and its index entry must stay
+		/// DefsCmp_ImprontaInformatica.eProperties, so a property and its index entry must stay
 		/// paired.
 		/// </summary>
 		public BaseCmp_ImprontaInformatica(CmpState state, LogicalDataSource ldsrc) : base(state, ldsrc) {}
@@ -34,7 +34,7 @@ namespace priraren.storico.bl
 		#region "Proprietà del componente"
 
 		/*** PeriodoImposta [SHORT] ***/
-		[CmpProperty((int)DefsCmp_ImprontaInformatica.ePropertyIdx.PeriodoImposta)]
+		[CmpProperty((int)DefsCmp_ImprontaInformatica.eProperties.PeriodoImposta)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.FixedFormat)]
 		[CmpPropertyEditMask("")]
@@ -47,12 +47,12 @@ namespace priraren.storico.bl
 			get {
 				// The cast is unboxing: if the stored object is not a boxed short, or null, this
 				// throws rather than converting, so the field store must hold exactly that type.
-				return (short?)GetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.PeriodoImposta);
+				return (short?)GetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.PeriodoImposta);
 			}
 			set {
 				// A null value is passed through as is; the property is marked required, so null
 				// is only acceptable while the record is not yet saved.
-				SetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.PeriodoImposta, value);
+				SetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.PeriodoImposta, value);
 			}
 		}
 	
@@ -61,14 +61,14 @@ namespace priraren.storico.bl
 			get {
 				// Returns the value held before the current edits, which lets subclasses tell a
 				// changed tax year from the loaded one.
-				return (short?)GetInitialValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.PeriodoImposta);
+				return (short?)GetInitialValue((int)DefsCmp_ImprontaInformatica.eProperties.PeriodoImposta);
 			}
 		}
 	
 
 
 		/*** RicCreazioneLd [STRING] ***/
-		[CmpProperty((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RicCreazioneLd)]
+		[CmpProperty((int)DefsCmp_ImprontaInformatica.eProperties.RicCreazioneLd)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.RichText)]
 		[CmpPropertyEditMask("")]
@@ -79,15 +79,15 @@ namespace priraren.storico.bl
 		public virtual string RicCreazioneLd{
 			get {
 				// A direct cast, so a non-string stored value throws instead of being converted.
-				return (string)GetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RicCreazioneLd);
+				return (string)GetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.RicCreazioneLd);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RicCreazioneLd, value);
+				SetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.RicCreazioneLd, value);
 			}
 		}
 
 		/*** dtRicCreazioneLd [DATE TIME] ***/
-		[CmpProperty((int)DefsCmp_ImprontaInformatica.ePropertyIdx.dtRicCreazioneLd)]
+		[CmpProperty((int)DefsCmp_ImprontaInformatica.eProperties.dtRicCreazioneLd)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.TimeStampDateTime)]
 		[CmpPropertyEditMask("")]
@@ -97,15 +97,15 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? dtRicCreazioneLd{
 			get {
-				return (DateTime?)GetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.dtRicCreazioneLd);
+				return (DateTime?)GetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.dtRicCreazioneLd);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.dtRicCreazioneLd, value);
+				SetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.dtRicCreazioneLd, value);
 			}
 		}
 
 		/*** RispostaRicCreazioneLd [STRING] ***/
-		[CmpProperty((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RispostaRicCreazioneLd)]
+		[CmpProperty((int)DefsCmp_ImprontaInformatica.eProperties.RispostaRicCreazioneLd)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.RichText)]
 		[CmpPropertyEditMask("")]
@@ -115,15 +115,15 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string RispostaRicCreazioneLd{
 			get {
-				return (string)GetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RispostaRicCreazioneLd);
+				return (string)GetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.RispostaRicCreazioneLd);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RispostaRicCreazioneLd, value);
+				SetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.RispostaRicCreazioneLd, value);
 			}
 		}
 
 		/*** RicevutaRicCreazioneLd [BYTES] ***/
-		[CmpProperty((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RicevutaRicCreazioneLd)]
+		[CmpProperty((int)DefsCmp_ImprontaInformatica.eProperties.RicevutaRicCreazioneLd)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.OctetStream)]
 		[CmpPropertyEditMask("")]
@@ -135,15 +135,15 @@ namespace priraren.storico.bl
 			get {
 				// The array is returned as it sits in the field store; mutating it in place
 				// bypasses SetFieldValue and so any change tracking done there.
-				return (byte[])GetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RicevutaRicCreazioneLd);
+				return (byte[])GetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.RicevutaRicCreazioneLd);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RicevutaRicCreazioneLd, value);
+				SetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.RicevutaRicCreazioneLd, value);
 			}
 		}
 
 		/*** RispostaStatoCreazioneLd [STRING] ***/
-		[CmpProperty((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RispostaStatoCreazioneLd)]
+		[CmpProperty((int)DefsCmp_ImprontaInformatica.eProperties.RispostaStatoCreazioneLd)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.RichText)]
 		[CmpPropertyEditMask("")]
@@ -153,15 +153,15 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string RispostaStatoCreazioneLd{
 			get {
-				return (string)GetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RispostaStatoCreazioneLd);
+				return (string)GetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.RispostaStatoCreazioneLd);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RispostaStatoCreazioneLd, value);
+				SetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.RispostaStatoCreazioneLd, value);
 			}
 		}
 
 		/*** dtRicStatoImpronta [DATE TIME] ***/
-		[CmpProperty((int)DefsCmp_ImprontaInformatica.ePropertyIdx.dtRicStatoImpronta)]
+		[CmpProperty((int)DefsCmp_ImprontaInformatica.eProperties.dtRicStatoImpronta)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.TimeStampDateTime)]
 		[CmpPropertyEditMask("")]
@@ -171,15 +171,15 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? dtRicStatoImpronta{
 			get {
-				return (DateTime?)GetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.dtRicStatoImpronta);
+				return (DateTime?)GetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.dtRicStatoImpronta);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.dtRicStatoImpronta, value);
+				SetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.dtRicStatoImpronta, value);
 			}
 		}
 
 		/*** RispostaImprontaInformaticaLd [STRING] ***/
-		[CmpProperty((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RispostaImprontaInformaticaLd)]
+		[CmpProperty((int)DefsCmp_ImprontaInformatica.eProperties.RispostaImprontaInformaticaLd)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.RichText)]
 		[CmpPropertyEditMask("")]
@@ -189,15 +189,15 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual string RispostaImprontaInformaticaLd{
 			get {
-				return (string)GetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RispostaImprontaInformaticaLd);
+				return (string)GetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.RispostaImprontaInformaticaLd);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.RispostaImprontaInformaticaLd, value);
+				SetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.RispostaImprontaInformaticaLd, value);
 			}
 		}
 
 		/*** ImprontaInformatica [BYTES] ***/
-		[CmpProperty((int)DefsCmp_ImprontaInformatica.ePropertyIdx.ImprontaInformatica)]
+		[CmpProperty((int)DefsCmp_ImprontaInformatica.eProperties.ImprontaInformatica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.OctetStream)]
 		[CmpPropertyEditMask("")]
@@ -209,15 +209,15 @@ namespace priraren.storico.bl
 			get {
 				// Same rule as the receipt bytes: assign a new array through the setter rather
 				// than editing the returned one.
-				return (byte[])GetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.ImprontaInformatica);
+				return (byte[])GetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.ImprontaInformatica);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.ImprontaInformatica, value);
+				SetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.ImprontaInformatica, value);
 			}
 		}
 
 		/*** dtRicImprontaInformatica [DATE TIME] ***/
-		[CmpProperty((int)DefsCmp_ImprontaInformatica.ePropertyIdx.dtRicImprontaInformatica)]
+		[CmpProperty((int)DefsCmp_ImprontaInformatica.eProperties.dtRicImprontaInformatica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.TimeStampDateTime)]
 		[CmpPropertyEditMask("")]
@@ -227,10 +227,10 @@ namespace priraren.storico.bl
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? dtRicImprontaInformatica{
 			get {
-				return (DateTime?)GetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.dtRicImprontaInformatica);
+				return (DateTime?)GetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.dtRicImprontaInformatica);
 			}
 			set {
-				SetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.dtRicImprontaInformatica, value);
+				SetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.dtRicImprontaInformatica, value);
 			}
 		}
 
@@ -275,7 +275,7 @@ namespace priraren.storico.bl
 		/// </summary>
 		public virtual void SetPrimaryKeys(short? PeriodoImposta) {
 			if(PeriodoImposta != null){
-				SetFieldValue((int)DefsCmp_ImprontaInformatica.ePropertyIdx.PeriodoImposta, PeriodoImposta);
+				SetFieldValue((int)DefsCmp_ImprontaInformatica.eProperties.PeriodoImposta, PeriodoImposta);
 			}
 		}
 
@@ -321,7 +321,7 @@ namespace priraren.storico.bl
 			// the only key, so a null year is passed on unchanged.
 			Dictionary<int,object> KeyPropVals = new Dictionary<int, object>();
 
-			KeyPropVals.Add((int)DefsCmp_ImprontaInformatica.ePropertyIdx.PeriodoImposta, PeriodoImposta);
+			KeyPropVals.Add((int)DefsCmp_ImprontaInformatica.eProperties.PeriodoImposta, PeriodoImposta);
 			return (ICmp_ImprontaInformatica)GetNewCmpCopy(KeyPropVals);
 		}
 		
@@ -390,7 +390,7 @@ namespace priraren.storico.bl
 
 		#region "Chiave primaria del componente"
 		/*** PeriodoImposta ***/
-		[CmpKey((int)DefsCmp_ImprontaInformatica.eKeyIdx.PeriodoImposta)]
+		[CmpKey((int)DefsHomeCmp_ImprontaInformatica.eKeys.PeriodoImposta)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.FixedFormat)]
 		[CmpKeyEditMask("")]
@@ -400,10 +400,10 @@ namespace priraren.storico.bl
 			// Reads the key by eKeyIdx, a separate index set from the property indexes used by the
 			// component.
 			get {
-				return (short?)GetKeyValue((int)DefsCmp_ImprontaInformatica.eKeyIdx.PeriodoImposta);
+				return (short?)GetKeyValue((int)DefsHomeCmp_ImprontaInformatica.eKeys.PeriodoImposta);
 			}
 			set {
-				SetKeyValue((int)DefsCmp_ImprontaInformatica.eKeyIdx.PeriodoImposta, value);
+				SetKeyValue((int)DefsHomeCmp_ImprontaInformatica.eKeys.PeriodoImposta, value);
 			}
 		}
 

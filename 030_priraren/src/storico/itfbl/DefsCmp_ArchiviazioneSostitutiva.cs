@@ -162,6 +162,12 @@ namespace priraren.storico.itfbl
             /// </summary>
             IdLotto,
         }
+        /// <summary>
+        /// Indici delle collezioni figlie: il componente non ne ha.
+        /// </summary>
+        public enum eChildCmpColls
+        {
+        }
         #endregion
     }
 }

@@ -21,6 +21,12 @@ namespace priraren.storico.itfbl
       NomeDocumento                  = 2,
       DatiApplicativo                = 3,
     }
+    /// <summary>
+    /// Indici delle collezioni figlie: il componente non ne ha.
+    /// </summary>
+    public enum eChildCmpColls
+    {
+    }
 
 
   }

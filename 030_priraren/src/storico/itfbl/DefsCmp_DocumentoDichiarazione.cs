@@ -51,6 +51,12 @@ namespace priraren.storico.itfbl
       Progressivo                      = 3,
       IdentificativoDocumento          = 4,
     }
+    /// <summary>
+    /// Indici delle collezioni figlie: il componente non ne ha.
+    /// </summary>
+    public enum eChildCmpColls
+    {
+    }
 
 
   }

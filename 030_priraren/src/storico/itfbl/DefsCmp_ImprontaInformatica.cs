@@ -48,6 +48,12 @@ namespace priraren.storico.itfbl
       ImprontaInformatica              = 8,
       dtRicImprontaInformatica         = 9,
     }
+    /// <summary>
+    /// Indici delle collezioni figlie: il componente non ne ha.
+    /// </summary>
+    public enum eChildCmpColls
+    {
+    }
 
 
   }

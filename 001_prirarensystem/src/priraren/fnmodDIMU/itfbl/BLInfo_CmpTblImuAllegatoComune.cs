@@ -36,6 +36,7 @@ namespace priraren.fnmodDIMU.itfbl
   /// </summary>
   public class DefsCmp_TblImuAllegatoComune
   {
+		public enum eChildCmpColls { }
     public enum eProperties
     {
       Anno = 0,

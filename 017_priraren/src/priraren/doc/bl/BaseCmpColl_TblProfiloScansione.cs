@@ -70,7 +70,7 @@ namespace priraren.doc.bl
         /// <summary>
         /// Primary key. The property is named cProfilo but maps to the Id_Profilo column.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblProfiloScansione.ePropKeyMapping.Profilo)]
+        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProperties.cProfilo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Long)]
 		[CmpPropertyEditMask("")]
@@ -78,24 +78,24 @@ namespace priraren.doc.bl
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyMapOnField("Id_Profilo")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_TblProfiloScansione.ePropKeyMapping.Profilo)]
+		[CmpPropertyPrimaryKey((int)DefsCmp_TblProfiloScansione.eProperties.cProfilo)]
         public virtual Int32? cProfilo
         {
-            get { return (Int32?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.cProfilo); }
-            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.cProfilo, value); }
+            get { return (Int32?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.cProfilo); }
+            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.cProfilo, value); }
         }
 		/// <summary>
 		/// Key value as loaded, for comparison with the current cProfilo.
 		/// </summary>
 		protected Int32? cProfiloInitialValue
         {
-			get { return (Int32?)GetInitialValue((int)DefsCmp_TblProfiloScansione.eProps.cProfilo); }
+			get { return (Int32?)GetInitialValue((int)DefsCmp_TblProfiloScansione.eProperties.cProfilo); }
         }
 
         /// <summary>
         /// Required, with a reference length of 50 characters.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProps.Descrizione)]
+        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProperties.Descrizione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -106,15 +106,15 @@ namespace priraren.doc.bl
 		[CmpPropertyChgAllowed]
         public virtual String Descrizione
         {
-            get { return (String)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.Descrizione); }
-            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.Descrizione, value); }
+            get { return (String)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.Descrizione); }
+            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.Descrizione, value); }
         }
 
         /// <summary>
         /// Horizontal resolution, held as Int16, so values above 32767 cannot be stored. It is
         /// required.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProps.ResoluzioneX)]
+        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProperties.ResoluzioneX)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Long)]
 		[CmpPropertyEditMask("")]
@@ -125,15 +125,15 @@ namespace priraren.doc.bl
 		[CmpPropertyChgAllowed]
         public virtual Int16? ResoluzioneX
         {
-            get { return (Int16?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.ResoluzioneX); }
-            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.ResoluzioneX, value); }
+            get { return (Int16?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.ResoluzioneX); }
+            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.ResoluzioneX, value); }
         }
 
         /// <summary>
         /// Vertical resolution, which is also required. Keeping it separate from ResoluzioneX
         /// allows values such as 300 by 600.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProps.ResoluzioneY)]
+        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProperties.ResoluzioneY)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Long)]
 		[CmpPropertyEditMask("")]
@@ -144,15 +144,15 @@ namespace priraren.doc.bl
 		[CmpPropertyChgAllowed]
         public virtual Int16? ResoluzioneY
         {
-            get { return (Int16?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.ResoluzioneY); }
-            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.ResoluzioneY, value); }
+            get { return (Int16?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.ResoluzioneY); }
+            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.ResoluzioneY, value); }
         }
 
         /// <summary>
         /// Held in a Byte, so only 0 to 255 fit. It is not required, and a null means no pixel type
         /// is set in the profile.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProps.PixelType)]
+        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProperties.PixelType)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Long)]
 		[CmpPropertyEditMask("")]
@@ -162,15 +162,15 @@ namespace priraren.doc.bl
 		[CmpPropertyChgAllowed]
         public virtual Byte? PixelType
         {
-            get { return (Byte?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.PixelType); }
-            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.PixelType, value); }
+            get { return (Byte?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.PixelType); }
+            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.PixelType, value); }
         }
 
         /// <summary>
         /// Optional Int16. The type allows negative values, so brightness can be stored as an
         /// offset either side of zero.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProps.Luminosita)]
+        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProperties.Luminosita)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Long)]
 		[CmpPropertyEditMask("")]
@@ -180,14 +180,14 @@ namespace priraren.doc.bl
 		[CmpPropertyChgAllowed]
         public virtual Int16? Luminosita
         {
-            get { return (Int16?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.Luminosita); }
-            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.Luminosita, value); }
+            get { return (Int16?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.Luminosita); }
+            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.Luminosita, value); }
         }
 
         /// <summary>
         /// Optional Int16, stored in the same way as Luminosita.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProps.Contrasto)]
+        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProperties.Contrasto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Long)]
 		[CmpPropertyEditMask("")]
@@ -197,15 +197,15 @@ namespace priraren.doc.bl
 		[CmpPropertyChgAllowed]
         public virtual Int16? Contrasto
         {
-            get { return (Int16?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.Contrasto); }
-            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.Contrasto, value); }
+            get { return (Int16?)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.Contrasto); }
+            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.Contrasto, value); }
         }
 
         /// <summary>
         /// Optional free text of up to 100 characters, naming the source suggested for this
         /// profile.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProps.SourceConsigliata)]
+        [CmpProperty((int)DefsCmp_TblProfiloScansione.eProperties.SourceConsigliata)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -215,8 +215,8 @@ namespace priraren.doc.bl
 		[CmpPropertyChgAllowed]
         public virtual String SourceConsigliata
         {
-            get { return (String)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.SourceConsigliata); }
-            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.SourceConsigliata, value); }
+            get { return (String)GetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.SourceConsigliata); }
+            set { SetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.SourceConsigliata, value); }
         }
 
         /// <summary>
@@ -240,40 +240,40 @@ namespace priraren.doc.bl
         public virtual void SetPrimaryKeys(Int32? cProfilo)
         {
             // A null cProfilo keeps whatever key is already present.
-            if (cProfilo != null) SetFieldValue((int)DefsCmp_TblProfiloScansione.eProps.cProfilo, cProfilo);
+            if (cProfilo != null) SetFieldValue((int)DefsCmp_TblProfiloScansione.eProperties.cProfilo, cProfilo);
         }
 
         // OnEvents -------------------------------------------------------------------
         protected override void OnPropertyChanged(int idx)
         {
             // Casts the framework's int index to this component's enum.
-            DefsCmp_TblProfiloScansione.eProps prop = (DefsCmp_TblProfiloScansione.eProps)idx;
+            DefsCmp_TblProfiloScansione.eProperties prop = (DefsCmp_TblProfiloScansione.eProperties)idx;
             switch (prop)
             {
-                case DefsCmp_TblProfiloScansione.eProps.cProfilo:
-                case DefsCmp_TblProfiloScansione.eProps.Descrizione:
-                case DefsCmp_TblProfiloScansione.eProps.ResoluzioneX:
-                case DefsCmp_TblProfiloScansione.eProps.ResoluzioneY:
-                case DefsCmp_TblProfiloScansione.eProps.PixelType:
-                case DefsCmp_TblProfiloScansione.eProps.Luminosita:
-                case DefsCmp_TblProfiloScansione.eProps.Contrasto:
-                case DefsCmp_TblProfiloScansione.eProps.SourceConsigliata:
+                case DefsCmp_TblProfiloScansione.eProperties.cProfilo:
+                case DefsCmp_TblProfiloScansione.eProperties.Descrizione:
+                case DefsCmp_TblProfiloScansione.eProperties.ResoluzioneX:
+                case DefsCmp_TblProfiloScansione.eProperties.ResoluzioneY:
+                case DefsCmp_TblProfiloScansione.eProperties.PixelType:
+                case DefsCmp_TblProfiloScansione.eProperties.Luminosita:
+                case DefsCmp_TblProfiloScansione.eProperties.Contrasto:
+                case DefsCmp_TblProfiloScansione.eProperties.SourceConsigliata:
                 default: throw new ArgumentOutOfRangeException();
             }
         }
         protected override void GetLookUpProperty(int idx)
         {
-            DefsCmp_TblProfiloScansione.eProps prop = (DefsCmp_TblProfiloScansione.eProps)idx;
+            DefsCmp_TblProfiloScansione.eProperties prop = (DefsCmp_TblProfiloScansione.eProperties)idx;
 			switch (prop)
 			{
-                case DefsCmp_TblProfiloScansione.eProps.cProfilo:
-                case DefsCmp_TblProfiloScansione.eProps.Descrizione:
-                case DefsCmp_TblProfiloScansione.eProps.ResoluzioneX:
-                case DefsCmp_TblProfiloScansione.eProps.ResoluzioneY:
-                case DefsCmp_TblProfiloScansione.eProps.PixelType:
-                case DefsCmp_TblProfiloScansione.eProps.Luminosita:
-                case DefsCmp_TblProfiloScansione.eProps.Contrasto:
-                case DefsCmp_TblProfiloScansione.eProps.SourceConsigliata:
+                case DefsCmp_TblProfiloScansione.eProperties.cProfilo:
+                case DefsCmp_TblProfiloScansione.eProperties.Descrizione:
+                case DefsCmp_TblProfiloScansione.eProperties.ResoluzioneX:
+                case DefsCmp_TblProfiloScansione.eProperties.ResoluzioneY:
+                case DefsCmp_TblProfiloScansione.eProperties.PixelType:
+                case DefsCmp_TblProfiloScansione.eProperties.Luminosita:
+                case DefsCmp_TblProfiloScansione.eProperties.Contrasto:
+                case DefsCmp_TblProfiloScansione.eProperties.SourceConsigliata:
 				default: throw new ArgumentOutOfRangeException();
             }
         }

@@ -33,7 +33,7 @@ namespace priraren.doc.bl
 
         #region Un-analized Members
         #region Property IDAnomaliaArchiviazione
-        [CmpProperty((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.IDAnomaliaArchiviazione)]
+        [CmpProperty((int)DefsCmp_AnomaliaArchiviazione.eProperties.IDAnomaliaArchiviazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.CmpStr)]
 		[CmpPropertyEditMask("")]
@@ -49,13 +49,13 @@ namespace priraren.doc.bl
 			get 
 			{ 
                 // Each accessor reads and writes the base field store through its index in
-                // ePropertyList. That index must match the CmpProperty attribute, or the property
+                // eProperties. That index must match the CmpProperty attribute, or the property
                 // reads another field.
-                return (Guid?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.IDAnomaliaArchiviazione); 
+                return (Guid?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.IDAnomaliaArchiviazione); 
 			} 
 			set 
 			{ 
-                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.IDAnomaliaArchiviazione, value);	
+                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.IDAnomaliaArchiviazione, value);	
 			} 
 		}
 
@@ -67,13 +67,13 @@ namespace priraren.doc.bl
 		{ 
 			get 
 			{ 
-				return (Guid?) GetInitialValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.IDAnomaliaArchiviazione); 
+				return (Guid?) GetInitialValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.IDAnomaliaArchiviazione); 
 			} 
 		}
 		#endregion //Property IDAnomaliaArchiviazione
 
 		#region Property GlobalID
-		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.GlobalID)]
+		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.eProperties.GlobalID)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.CmpStr)]
 		[CmpPropertyEditMask("")]
@@ -87,18 +87,18 @@ namespace priraren.doc.bl
 		{ 
 			get 
 			{ 
-                return (Guid?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.GlobalID); 
+                return (Guid?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.GlobalID); 
 			} 
 			set 
 			{ 
-                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.GlobalID, value);	
+                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.GlobalID, value);	
 			} 
 		}
 
 		#endregion //Property GlobalID
 
 		#region Property IDDocumento
-		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.IDDocumento)]
+		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.eProperties.IDDocumento)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.CmpStr)]
 		[CmpPropertyEditMask("")]
@@ -111,18 +111,18 @@ namespace priraren.doc.bl
 		{ 
 			get 
 			{ 
-                return (Guid?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.IDDocumento); 
+                return (Guid?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.IDDocumento); 
 			} 
 			set 
 			{ 
-                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.IDDocumento, value);	
+                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.IDDocumento, value);	
 			} 
 		}
 
 		#endregion //Property IDDocumento
 
 		#region Property CodiceFiscale
-		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.CodiceFiscale)]
+		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.eProperties.CodiceFiscale)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.CmpStr)]
 		[CmpPropertyEditMask("")]
@@ -135,18 +135,18 @@ namespace priraren.doc.bl
 		{ 
 			get 
 			{ 
-                return (string) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.CodiceFiscale); 
+                return (string) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.CodiceFiscale); 
 			} 
 			set 
 			{ 
-                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.CodiceFiscale, value);	
+                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.CodiceFiscale, value);	
 			} 
 		}
 
 		#endregion //Property CodiceFiscale
 
 		#region Property cCodiceClasse
-		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.cCodiceClasse)]
+		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.eProperties.cCodiceClasse)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.CmpInt)]
 		[CmpPropertyEditMask("")]
@@ -159,18 +159,18 @@ namespace priraren.doc.bl
 		{ 
 			get 
 			{ 
-                return (int?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.cCodiceClasse); 
+                return (int?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.cCodiceClasse); 
 			} 
 			set 
 			{ 
-                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.cCodiceClasse, value);	
+                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.cCodiceClasse, value);	
 			} 
 		}
 
 		#endregion //Property cCodiceClasse
 
 		#region Property AnnoRiferimento
-		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.AnnoRiferimento)]
+		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.eProperties.AnnoRiferimento)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.CmpInt)]
 		[CmpPropertyEditMask("")]
@@ -183,18 +183,18 @@ namespace priraren.doc.bl
 		{ 
 			get 
 			{ 
-                return (int?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.AnnoRiferimento); 
+                return (int?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.AnnoRiferimento); 
 			} 
 			set 
 			{ 
-                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.AnnoRiferimento, value);	
+                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.AnnoRiferimento, value);	
 			} 
 		}
 
 		#endregion //Property AnnoRiferimento
 
 		#region Property EsitoControlloArchivio
-		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.EsitoControlloArchivio)]
+		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.eProperties.EsitoControlloArchivio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.CmpStr)]
 		[CmpPropertyEditMask("")]
@@ -207,18 +207,18 @@ namespace priraren.doc.bl
 		{ 
 			get 
 			{ 
-                return (string) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.EsitoControlloArchivio); 
+                return (string) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.EsitoControlloArchivio); 
 			} 
 			set 
 			{ 
-                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.EsitoControlloArchivio, value);	
+                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.EsitoControlloArchivio, value);	
 			} 
 		}
 
 		#endregion //Property EsitoControlloArchivio
 
 		#region Property IndiceGiustificazione
-		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.IndiceGiustificazione)]
+		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.eProperties.IndiceGiustificazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.CmpInt)]
 		[CmpPropertyEditMask("")]
@@ -231,18 +231,18 @@ namespace priraren.doc.bl
 		{ 
 			get 
 			{ 
-                return (int?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.IndiceGiustificazione); 
+                return (int?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.IndiceGiustificazione); 
 			} 
 			set 
 			{ 
-                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.IndiceGiustificazione, value);	
+                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.IndiceGiustificazione, value);	
 			} 
 		}
 
 		#endregion //Property IndiceGiustificazione
 
 		#region Property DataGiustificazione
-		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.DataGiustificazione)]
+		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.eProperties.DataGiustificazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.CmpDate)]
 		[CmpPropertyEditMask("")]
@@ -255,11 +255,11 @@ namespace priraren.doc.bl
 		{ 
 			get 
 			{ 
-                return (DateTime?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.DataGiustificazione); 
+                return (DateTime?) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.DataGiustificazione); 
 			} 
 			set 
 			{ 
-                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.DataGiustificazione, value);	
+                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.DataGiustificazione, value);	
 			} 
 		}
 
@@ -267,7 +267,7 @@ namespace priraren.doc.bl
 
 
 		#region Property UtenteGiustificazione
-		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.UtenteGiustificazione)]
+		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.eProperties.UtenteGiustificazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.CmpStr)]
 		[CmpPropertyEditMask("")]
@@ -280,18 +280,18 @@ namespace priraren.doc.bl
 		{ 
 			get 
 			{ 
-                return (string) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.UtenteGiustificazione); 
+                return (string) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.UtenteGiustificazione); 
 			} 
 			set 
 			{ 
-                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.UtenteGiustificazione, value);	
+                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.UtenteGiustificazione, value);	
 			} 
 		}
 
 		#endregion //Property UtenteGiustificazione
 
 		#region Property DescrizioneGiustificazione
-		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.DescrizioneGiustificazione)]
+		[CmpProperty((int)DefsCmp_AnomaliaArchiviazione.eProperties.DescrizioneGiustificazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.CmpStr)]
 		[CmpPropertyEditMask("")]
@@ -303,11 +303,11 @@ namespace priraren.doc.bl
 		{ 
 			get 
 			{ 
-                return (string) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.DescrizioneGiustificazione); 
+                return (string) GetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.DescrizioneGiustificazione); 
 			} 
 			set 
 			{ 
-                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.DescrizioneGiustificazione, value);	
+                SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.DescrizioneGiustificazione, value);	
 			} 
 		}
 
@@ -351,7 +351,7 @@ namespace priraren.doc.bl
         /// </summary>
         public virtual void SetPrimaryKeys(Guid? IDAnomaliaArchiviazione)
         {
-            if (IDAnomaliaArchiviazione != null) SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.ePropertyList.IDAnomaliaArchiviazione, IDAnomaliaArchiviazione);
+            if (IDAnomaliaArchiviazione != null) SetFieldValue((int)DefsCmp_AnomaliaArchiviazione.eProperties.IDAnomaliaArchiviazione, IDAnomaliaArchiviazione);
         }
 
         /// <summary>

@@ -26,8 +26,8 @@ namespace priraren.doc.bl
 
 
         /// <summary>Indica l'identificativo univoco di Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDControparte)]
-        [CmpPropertyPrimaryKey((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDControparte)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDControparte)]
+        [CmpPropertyPrimaryKey((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDControparte)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -41,8 +41,8 @@ namespace priraren.doc.bl
         {
             // The stored value is unboxed to Guid?. A value of any other type in this slot throws
             // InvalidCastException here rather than when it is set.
-            get { return (System.Guid?)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDControparte); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDControparte, value); }
+            get { return (System.Guid?)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDControparte); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDControparte, value); }
         }
         /// <summary>
         /// This is the value the key had before any change in this instance. Compare it with
@@ -50,10 +50,10 @@ namespace priraren.doc.bl
         /// </summary>
         protected System.Guid? IDControparteInitialValue
         {
-            get { return (System.Guid?)this.GetInitialValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDControparte); }
+            get { return (System.Guid?)this.GetInitialValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDControparte); }
         }
         /// <summary>Indica la decrizione di Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Descrizione)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Descrizione)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -63,11 +63,11 @@ namespace priraren.doc.bl
         [CmpPropertyMapOnField("Descrizione")]
         public virtual System.String Descrizione
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Descrizione); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Descrizione, value); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Descrizione); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Descrizione, value); }
         }
         /// <summary>Indica l'Indirizzo di Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Indirizzo)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Indirizzo)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -77,11 +77,11 @@ namespace priraren.doc.bl
         [CmpPropertyMapOnField("Indirizzo")]
         public virtual System.String Indirizzo
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Indirizzo); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Indirizzo, value); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Indirizzo); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Indirizzo, value); }
         }
         /// <summary>Indica il Numero Civico Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.NumeroCivico)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.NumeroCivico)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -91,11 +91,11 @@ namespace priraren.doc.bl
         [CmpPropertyMapOnField("NumeroCivico")]
         public virtual System.String NumeroCivico
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.NumeroCivico); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.NumeroCivico, value); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.NumeroCivico); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.NumeroCivico, value); }
         }
         /// <summary>Indica il Comune di Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDComune)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDComune)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -107,11 +107,11 @@ namespace priraren.doc.bl
         {
             // IDComune is held as text. It is the first key that the Comune lookup below uses to
             // find the TblComune row.
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDComune); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDComune, value); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDComune); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDComune, value); }
         }
         /// <summary>Indica la Prov Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Provincia)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Provincia)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -121,11 +121,11 @@ namespace priraren.doc.bl
         [CmpPropertyMapOnField("Provincia")]
         public virtual System.String Provincia
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Provincia); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Provincia, value); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Provincia); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Provincia, value); }
         }
         /// <summary>Indica il Cap di Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Cap)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Cap)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -135,11 +135,11 @@ namespace priraren.doc.bl
         [CmpPropertyMapOnField("Cap")]
         public virtual System.String Cap
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Cap); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Cap, value); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Cap); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Cap, value); }
         }
         /// <summary>Indica il Prefisso Telefonico di Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.PrefissoTelefonico)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.PrefissoTelefonico)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -149,11 +149,11 @@ namespace priraren.doc.bl
         [CmpPropertyMapOnField("PrefissoTelefonico")]
         public virtual System.String PrefissoTelefonico
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.PrefissoTelefonico); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.PrefissoTelefonico, value); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.PrefissoTelefonico); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.PrefissoTelefonico, value); }
         }
         /// <summary>Indica il Telefono di Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Telefono)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Telefono)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -163,11 +163,11 @@ namespace priraren.doc.bl
         [CmpPropertyMapOnField("Telefono")]
         public virtual System.String Telefono
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Telefono); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Telefono, value); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Telefono); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Telefono, value); }
         }
         /// <summary>Indica la Tipologia Strada</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDTipologiaStrada)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDTipologiaStrada)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Integer)]
         [CmpPropertyEditMask("")]
@@ -179,11 +179,11 @@ namespace priraren.doc.bl
         {
             // IDTipologiaStrada drives the TipologiaStrada lookup. Changing it changes which
             // TblTipologiaStrada row that lookup refers to.
-            get { return (System.Int32?)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDTipologiaStrada); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDTipologiaStrada, value); }
+            get { return (System.Int32?)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDTipologiaStrada); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDTipologiaStrada, value); }
         }
         /// <summary>Indica il Frazione</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Frazione)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Frazione)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Integer)]
         [CmpPropertyEditMask("")]
@@ -193,11 +193,11 @@ namespace priraren.doc.bl
         [CmpPropertyMapOnField("Frazione")]
         public virtual System.Int32? Frazione
         {
-            get { return (System.Int32?)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Frazione); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.Frazione, value); }
+            get { return (System.Int32?)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Frazione); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.Frazione, value); }
         }
         /// <summary>Indica la Ragione Sociale di Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.RagioneSociale)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.RagioneSociale)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -207,11 +207,11 @@ namespace priraren.doc.bl
         [CmpPropertyMapOnField("RagioneSociale")]
         public virtual System.String RagioneSociale
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.RagioneSociale); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.RagioneSociale, value); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.RagioneSociale); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.RagioneSociale, value); }
         }
         /// <summary>Indica il Partita IVA di Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.PIva)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.PIva)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -221,11 +221,11 @@ namespace priraren.doc.bl
         [CmpPropertyMapOnField("PIva")]
         public virtual System.String PIva
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.PIva); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.PIva, value); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.PIva); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.PIva, value); }
         }
         /// <summary>Indica il Settore Merceologico di Controparte</summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.SettoreMerceologico)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.SettoreMerceologico)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -235,14 +235,14 @@ namespace priraren.doc.bl
         [CmpPropertyMapOnField("SettoreMerceologico")]
         public virtual System.String SettoreMerceologico
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.SettoreMerceologico); }
-            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.SettoreMerceologico, value); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.SettoreMerceologico); }
+            set { this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.SettoreMerceologico, value); }
         }
         /// <summary>
         /// This property is not mapped to any column (NoMap). It has no public setter, so it only
         /// holds what SetDescrizioneComune writes.
         /// </summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.DescrizioneComune)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.DescrizioneComune)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -252,7 +252,7 @@ namespace priraren.doc.bl
         [CmpPropertyNoMap]
         public virtual System.String DescrizioneComune
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.DescrizioneComune); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.DescrizioneComune); }
         }
         /// <summary>
         /// This is the only way to fill DescrizioneComune. It is protected, so only derived
@@ -260,13 +260,13 @@ namespace priraren.doc.bl
         /// </summary>
         protected void SetDescrizioneComune(System.String value)
         {
-            this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.DescrizioneComune, value);
+            this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.DescrizioneComune, value);
         }
         /// <summary>
         /// Like DescrizioneComune, this is an unmapped, read-only value. It can only be filled
         /// through SetDescrizioneTipoStrada.
         /// </summary>
-        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.DescrizioneTipoStrada)]
+        [CmpProperty((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.DescrizioneTipoStrada)]
         [CmpPropertyChgAllowed()]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -276,11 +276,11 @@ namespace priraren.doc.bl
         [CmpPropertyNoMap]
         public virtual System.String DescrizioneTipoStrada
         {
-            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.DescrizioneTipoStrada); }
+            get { return (System.String)this.GetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.DescrizioneTipoStrada); }
         }
         protected void SetDescrizioneTipoStrada(System.String value)
         {
-            this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.DescrizioneTipoStrada, value);
+            this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.DescrizioneTipoStrada, value);
         }
         /// <summary>Indica l'Ultimo aggiornamento</summary>
         [CmpPropertySystem]
@@ -304,7 +304,7 @@ namespace priraren.doc.bl
         [CmpLookupCmpName("TblComune")]
         [CmpLookupCardinalityOneToOne]
         [CmpLookupCmpFindMode(0)]
-        [CmpLookupCmpKeys(new int[] { (int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDComune, 0, 0 })]
+        [CmpLookupCmpKeys(new int[] { (int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDComune, 0, 0 })]
         public virtual priraren.system.itfbl.ICmp_TblComune Comune
         {
             // The lookup matches on IDComune alone. The two trailing zeros in CmpLookupCmpKeys
@@ -316,7 +316,7 @@ namespace priraren.doc.bl
         [CmpLookupCmpName("TblTipologiaStrada")]
         [CmpLookupCardinalityOneToOne]
         [CmpLookupCmpFindMode(0)]
-        [CmpLookupCmpKeys(new int[] { (int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDTipologiaStrada, 0, 0 })]
+        [CmpLookupCmpKeys(new int[] { (int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDTipologiaStrada, 0, 0 })]
         public virtual priraren.system.itfbl.ICmp_TblTipologiaStrada TipologiaStrada
         {
             get { return (priraren.system.itfbl.ICmp_TblTipologiaStrada)this.GetLookupCmp((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eLookupsCmps.TipologiaStrada); }
@@ -343,7 +343,7 @@ namespace priraren.doc.bl
         {
 
             if (IDControparte.HasValue)
-                this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDControparte, IDControparte);
+                this.SetFieldValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDControparte, IDControparte);
 
         }
 
@@ -354,7 +354,7 @@ namespace priraren.doc.bl
         /// </summary>
         protected override void OnPropertyChanged(int idx)
         {
-            switch ((priraren.doc.itfbl.DefsCmp_ControparteFC.eFields)idx)
+            switch ((priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties)idx)
             {
 
                 default:
@@ -367,7 +367,7 @@ namespace priraren.doc.bl
         /// </summary>
         protected override void GetLookUpProperty(int idx)
         {
-            switch ((priraren.doc.itfbl.DefsCmp_ControparteFC.eFields)idx)
+            switch ((priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties)idx)
             {
 
                 default:
@@ -402,7 +402,7 @@ namespace priraren.doc.bl
             
             var key = new System.Collections.Generic.Dictionary<int, object>();
             
-            key.Add((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDControparte, IDControparte);
+            key.Add((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eProperties.IDControparte, IDControparte);
 
             return (priraren.doc.itfbl.ICmp_ControparteFC)(this.GetNewCmpCopy(key));
         }
@@ -498,8 +498,8 @@ namespace priraren.doc.bl
         [CmpKeyModelType(12)]
         public System.Guid? IDControparte
         {
-            get { return (System.Guid?)this.GetKeyValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDControparte); }
-            set { this.SetKeyValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.IDControparte, value); }
+            get { return (System.Guid?)this.GetKeyValue((int)priraren.doc.itfbl.DefsHomeCmp_ControparteFC.eKeys.IDControparte); }
+            set { this.SetKeyValue((int)priraren.doc.itfbl.DefsHomeCmp_ControparteFC.eKeys.IDControparte, value); }
         }
         /// <summary>
         /// cFiscale is a search key only. The component has no matching mapped property.
@@ -511,8 +511,8 @@ namespace priraren.doc.bl
         [CmpKeyModelType(4)]
         public System.String cFiscale
         {
-            get { return (System.String)this.GetKeyValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.cFiscale); }
-            set { this.SetKeyValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.cFiscale, value); }
+            get { return (System.String)this.GetKeyValue((int)priraren.doc.itfbl.DefsHomeCmp_ControparteFC.eKeys.cFiscale); }
+            set { this.SetKeyValue((int)priraren.doc.itfbl.DefsHomeCmp_ControparteFC.eKeys.cFiscale, value); }
         }
         [CmpKey(2)]
         [CmpKeyFormat(CmpDataFormat.Text)]
@@ -521,8 +521,8 @@ namespace priraren.doc.bl
         [CmpKeyModelType(4)]
         public System.String UserQuery
         {
-            get { return (System.String)this.GetKeyValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.UserQuery); }
-            set { this.SetKeyValue((int)priraren.doc.itfbl.DefsCmp_ControparteFC.eFields.UserQuery, value); }
+            get { return (System.String)this.GetKeyValue((int)priraren.doc.itfbl.DefsHomeCmp_ControparteFC.eKeys.UserQuery); }
+            set { this.SetKeyValue((int)priraren.doc.itfbl.DefsHomeCmp_ControparteFC.eKeys.UserQuery, value); }
         }
 
         #endregion

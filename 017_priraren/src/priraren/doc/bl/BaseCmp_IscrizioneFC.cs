@@ -46,7 +46,7 @@ namespace priraren.doc.bl
         /// UtenteExt lookup is keyed on, so changing it changes which record that lookup resolves
         /// to.
         /// </summary>
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.IDAnagrafica)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.IDAnagrafica)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Char)]
@@ -66,11 +66,11 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (string)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.IDAnagrafica);
+                return (string)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.IDAnagrafica);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.IDAnagrafica, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.IDAnagrafica, value);
             }
         }
         
@@ -78,7 +78,7 @@ namespace priraren.doc.bl
         /// This is the primary key, at position 0. The ".GUID" default is handed to the framework
         /// when a new record is created.
         /// </summary>
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.IDIscrizione)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.IDIscrizione)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Char)]
@@ -98,11 +98,11 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (Guid?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.IDIscrizione);
+                return (Guid?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.IDIscrizione);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.IDIscrizione, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.IDIscrizione, value);
             }
         }
         
@@ -114,7 +114,7 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (Guid?)base.GetInitialValue((int)DefsCmp_IscrizioneFC.eFields.IDIscrizione);
+                return (Guid?)base.GetInitialValue((int)DefsCmp_IscrizioneFC.eProperties.IDIscrizione);
             }
         }
         
@@ -122,7 +122,7 @@ namespace priraren.doc.bl
         /// Required, so a record without a registration date does not meet the declared field
         /// rules.
         /// </summary>
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.DataIscrizione)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.DataIscrizione)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
@@ -140,18 +140,18 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (DateTime?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.DataIscrizione);
+                return (DateTime?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.DataIscrizione);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.DataIscrizione, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.DataIscrizione, value);
             }
         }
         
         /// <summary>
         /// Optional, so a null expiry date is allowed.
         /// </summary>
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.DataScadenza)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.DataScadenza)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
@@ -169,18 +169,18 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (DateTime?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.DataScadenza);
+                return (DateTime?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.DataScadenza);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.DataScadenza, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.DataScadenza, value);
             }
         }
         
         /// <summary>
         /// Required integer status. The meaning of each value is not defined in this class.
         /// </summary>
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.StatoIscrizione)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.StatoIscrizione)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Int)]
@@ -198,15 +198,15 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (int?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.StatoIscrizione);
+                return (int?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.StatoIscrizione);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.StatoIscrizione, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.StatoIscrizione, value);
             }
         }
         
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.DescrizioneIscrizione)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.DescrizioneIscrizione)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Char)]
@@ -224,15 +224,15 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (string)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.DescrizioneIscrizione);
+                return (string)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.DescrizioneIscrizione);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.DescrizioneIscrizione, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.DescrizioneIscrizione, value);
             }
         }
         
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.NumeroTessera)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.NumeroTessera)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Int)]
@@ -250,15 +250,15 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (int?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.NumeroTessera);
+                return (int?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.NumeroTessera);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.NumeroTessera, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.NumeroTessera, value);
             }
         }
         
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.TipoIscrizione)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.TipoIscrizione)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Int)]
@@ -276,15 +276,15 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (int?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.TipoIscrizione);
+                return (int?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.TipoIscrizione);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.TipoIscrizione, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.TipoIscrizione, value);
             }
         }
         
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.Convenzionato)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.Convenzionato)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -302,15 +302,15 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (bool?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.Convenzionato);
+                return (bool?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.Convenzionato);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.Convenzionato, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.Convenzionato, value);
             }
         }
         
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.ConsensoL196)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.ConsensoL196)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -328,18 +328,18 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (bool?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.ConsensoL196);
+                return (bool?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.ConsensoL196);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.ConsensoL196, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.ConsensoL196, value);
             }
         }
         
         /// <summary>
         /// Limited to 250 characters by the declared length.
         /// </summary>
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.ConvenzioneNota)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.ConvenzioneNota)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Char)]
@@ -357,15 +357,15 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (string)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.ConvenzioneNota);
+                return (string)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.ConvenzioneNota);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.ConvenzioneNota, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.ConvenzioneNota, value);
             }
         }
         
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.ConvenzioneAnno)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.ConvenzioneAnno)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Int)]
@@ -383,18 +383,18 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (int?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.ConvenzioneAnno);
+                return (int?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.ConvenzioneAnno);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.ConvenzioneAnno, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.ConvenzioneAnno, value);
             }
         }
         
         /// <summary>
         /// Stored as text limited to 50 characters, unlike NumeroTessera, which is an integer.
         /// </summary>
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.ConvenzioneNumTessera)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.ConvenzioneNumTessera)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Char)]
@@ -412,11 +412,11 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (string)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.ConvenzioneNumTessera);
+                return (string)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.ConvenzioneNumTessera);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.ConvenzioneNumTessera, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.ConvenzioneNumTessera, value);
             }
         }
         
@@ -424,7 +424,7 @@ namespace priraren.doc.bl
         /// The fee is a decimal with a declared length of 15 and scale of 5, and defaults to "0"
         /// when not set. The edit mask groups digits in threes for display.
         /// </summary>
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.QuotaAssociativa)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.QuotaAssociativa)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Int)]
@@ -443,11 +443,11 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (decimal?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.QuotaAssociativa);
+                return (decimal?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.QuotaAssociativa);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.QuotaAssociativa, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.QuotaAssociativa, value);
             }
         }
         
@@ -455,7 +455,7 @@ namespace priraren.doc.bl
         /// This value is the key the TipoConvenzione lookup resolves on, so changing it changes the
         /// linked agreement type.
         /// </summary>
-        [CmpProperty((int)DefsCmp_IscrizioneFC.eFields.cTipoConvezione)]
+        [CmpProperty((int)DefsCmp_IscrizioneFC.eProperties.cTipoConvezione)]
         
         [CmpPropertyInfo(msg: "")]
         [CmpPropertyFormat(CmpDataFormat.Int)]
@@ -473,11 +473,11 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (int?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eFields.cTipoConvezione);
+                return (int?)base.GetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.cTipoConvezione);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.cTipoConvezione, value);
+                base.SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.cTipoConvezione, value);
             }
         }
         
@@ -519,7 +519,7 @@ namespace priraren.doc.bl
         
         [CmpLookupCardinalityOneToOne()]
         [CmpLookupCmpFindMode(0)]
-        [CmpLookupCmpKeys(new int[] {(int)priraren.doc.itfbl.DefsCmp_IscrizioneFC.eFields.IDAnagrafica, 0, 0})]
+        [CmpLookupCmpKeys(new int[] {(int)priraren.doc.itfbl.DefsCmp_IscrizioneFC.eProperties.IDAnagrafica, 0, 0})]
         public virtual priraren.doc.itfbl.ICmp_EstensioneAnagraficaFC UtenteExt
         {
             get
@@ -540,7 +540,7 @@ namespace priraren.doc.bl
         
         [CmpLookupCardinalityOneToOne()]
         [CmpLookupCmpFindMode(0)]
-        [CmpLookupCmpKeys(new int[] {(int)priraren.doc.itfbl.DefsCmp_IscrizioneFC.eFields.cTipoConvezione, 0, 0})]
+        [CmpLookupCmpKeys(new int[] {(int)priraren.doc.itfbl.DefsCmp_IscrizioneFC.eProperties.cTipoConvezione, 0, 0})]
         public virtual priraren.doc.itfbl.ICmp_TipoConvenzioneFC TipoConvenzione
         {
             get
@@ -574,7 +574,7 @@ namespace priraren.doc.bl
         public virtual void SetPrimaryKeys(Guid? IDIscrizione)
         {
             if (IDIscrizione != null)
-                SetFieldValue((int)DefsCmp_IscrizioneFC.eFields.IDIscrizione, IDIscrizione);
+                SetFieldValue((int)DefsCmp_IscrizioneFC.eProperties.IDIscrizione, IDIscrizione);
         }
 
         #region Overridables
@@ -621,7 +621,7 @@ namespace priraren.doc.bl
         public priraren.doc.itfbl.ICmp_IscrizioneFC GetNewCmpCopy(Guid? IDIscrizione)
         {
             Dictionary<int, object> _props = new Dictionary<int, object>();
-            _props.Add((int)priraren.doc.itfbl.DefsCmp_IscrizioneFC.eFields.IDIscrizione, IDIscrizione);
+            _props.Add((int)priraren.doc.itfbl.DefsCmp_IscrizioneFC.eProperties.IDIscrizione, IDIscrizione);
             return (priraren.doc.itfbl.ICmp_IscrizioneFC)base.GetNewCmpCopy(_props);
         }
         
@@ -710,7 +710,7 @@ namespace priraren.doc.bl
         /// Search key for the primary key. The model type is GUID, even though the display format
         /// is text.
         /// </summary>
-        [CmpKey((int)DefsCmp_IscrizioneFC.eFields.IDIscrizione)]
+        [CmpKey((int)DefsHomeCmp_IscrizioneFC.eKeys.IDIscrizione)]
         [CmpPrimaryKey()]
 
         [CmpKeyFormat(CmpDataFormat.Char)]
@@ -721,15 +721,15 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (Guid?)base.GetKeyValue((int)DefsCmp_IscrizioneFC.eFields.IDIscrizione);
+                return (Guid?)base.GetKeyValue((int)DefsHomeCmp_IscrizioneFC.eKeys.IDIscrizione);
             }
             set
             {
-                base.SetKeyValue((int)DefsCmp_IscrizioneFC.eFields.IDIscrizione, value);
+                base.SetKeyValue((int)DefsHomeCmp_IscrizioneFC.eKeys.IDIscrizione, value);
             }
         }
 
-        [CmpKey((int)DefsCmp_IscrizioneFC.eFields.IDAnagrafica)]
+        [CmpKey((int)DefsHomeCmp_IscrizioneFC.eKeys.IDAnagrafica)]
 
         [CmpKeyFormat(CmpDataFormat.Char)]
         [CmpKeyEditMask("")]
@@ -739,11 +739,11 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (string)base.GetKeyValue((int)DefsCmp_IscrizioneFC.eFields.IDAnagrafica);
+                return (string)base.GetKeyValue((int)DefsHomeCmp_IscrizioneFC.eKeys.IDAnagrafica);
             }
             set
             {
-                base.SetKeyValue((int)DefsCmp_IscrizioneFC.eFields.IDAnagrafica, value);
+                base.SetKeyValue((int)DefsHomeCmp_IscrizioneFC.eKeys.IDAnagrafica, value);
             }
         }  
 
@@ -751,7 +751,7 @@ namespace priraren.doc.bl
         /// This key is not a table field. It is keyed by the user-defined Query entry and carries a
         /// free query string for searches.
         /// </summary>
-        [CmpKey((int)DefsCmp_IscrizioneFC.eUdKeys.Query)]
+        [CmpKey((int)DefsHomeCmp_IscrizioneFC.eKeys.UserQuery)]
 
         [CmpKeyFormat(CmpDataFormat.Char)]
         [CmpKeyEditMask("")]
@@ -761,11 +761,11 @@ namespace priraren.doc.bl
         {
             get
             {
-                return (string)base.GetKeyValue((int)DefsCmp_IscrizioneFC.eUdKeys.Query);
+                return (string)base.GetKeyValue((int)DefsHomeCmp_IscrizioneFC.eKeys.UserQuery);
             }
             set
             {
-                base.SetKeyValue((int)DefsCmp_IscrizioneFC.eUdKeys.Query, value);
+                base.SetKeyValue((int)DefsHomeCmp_IscrizioneFC.eKeys.UserQuery, value);
             }
         }
 
@@ -802,7 +802,7 @@ namespace priraren.doc.bl
         /// </summary>
         protected override void SetPrimaryKeys(BaseCmp<ICmp_IscrizioneFC> cmp, Hashtable keys)
         {
-            ((BaseCmp_IscrizioneFC)cmp).SetPrimaryKeys((Guid?)keys[DefsCmp_IscrizioneFC.eFields.IDIscrizione.ToString()]);
+            ((BaseCmp_IscrizioneFC)cmp).SetPrimaryKeys((Guid?)keys[DefsHomeCmp_IscrizioneFC.eKeys.IDIscrizione.ToString()]);
         }
     #endregion
 

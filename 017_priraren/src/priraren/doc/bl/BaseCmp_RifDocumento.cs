@@ -6,6 +6,8 @@ using RenreFen;
 using priraren.system.itfbl;
 using priraren.doc.itfbl;
 using DorroNor.CmpModel;
+using eFields = priraren.doc.itfbl.DefsCmp_RifDocumento.eProperties;
+using eLookupsCmps = priraren.doc.itfbl.DefsCmp_RifDocumento.eLookupsCmps;
 
 namespace priraren.doc.bl
 {

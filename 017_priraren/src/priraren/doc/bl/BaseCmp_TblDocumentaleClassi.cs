@@ -31,7 +31,7 @@ namespace priraren.doc.bl
         /// exist before its key is assigned. The Required attribute still demands a value when the
         /// row is saved.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblDocumentaleClassi.ePropKeyMapping.CodiceClasse)]
+        [CmpProperty((int)DefsCmp_TblDocumentaleClassi.eProperties.cCodiceClasse)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Long)]
 		[CmpPropertyEditMask("")]
@@ -39,11 +39,11 @@ namespace priraren.doc.bl
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyMapOnField("cCodiceClasse")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_TblDocumentaleClassi.ePropKeyMapping.CodiceClasse)]
+		[CmpPropertyPrimaryKey((int)DefsCmp_TblDocumentaleClassi.eProperties.cCodiceClasse)]
         public virtual Int32? cCodiceClasse
         {
-            get { return (Int32?)GetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProps.cCodiceClasse); }
-            set { SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProps.cCodiceClasse, value); }
+            get { return (Int32?)GetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProperties.cCodiceClasse); }
+            set { SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProperties.cCodiceClasse, value); }
         }
 		/// <summary>
 		/// Key value as it was when loaded, before any edit in this session. Compare it with
@@ -51,14 +51,14 @@ namespace priraren.doc.bl
 		/// </summary>
 		protected Int32? cCodiceClasseInitialValue
         {
-			get { return (Int32?)GetInitialValue((int)DefsCmp_TblDocumentaleClassi.eProps.cCodiceClasse); }
+			get { return (Int32?)GetInitialValue((int)DefsCmp_TblDocumentaleClassi.eProperties.cCodiceClasse); }
         }
 
         /// <summary>
         /// Required, with a default of false. The value is nullable only while a new component is
         /// being filled; a saved row always carries true or false.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblDocumentaleClassi.eProps.lAccoda)]
+        [CmpProperty((int)DefsCmp_TblDocumentaleClassi.eProperties.lAccoda)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -70,14 +70,14 @@ namespace priraren.doc.bl
 		[CmpPropertyChgAllowed]
         public virtual Boolean? lAccoda
         {
-            get { return (Boolean?)GetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProps.lAccoda); }
-            set { SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProps.lAccoda, value); }
+            get { return (Boolean?)GetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProperties.lAccoda); }
+            set { SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProperties.lAccoda, value); }
         }
 
         /// <summary>
         /// Required, with a default of false, like lAccoda.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblDocumentaleClassi.eProps.lObblRifAnag)]
+        [CmpProperty((int)DefsCmp_TblDocumentaleClassi.eProperties.lObblRifAnag)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -89,15 +89,15 @@ namespace priraren.doc.bl
 		[CmpPropertyChgAllowed]
         public virtual Boolean? lObblRifAnag
         {
-            get { return (Boolean?)GetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProps.lObblRifAnag); }
-            set { SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProps.lObblRifAnag, value); }
+            get { return (Boolean?)GetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProperties.lObblRifAnag); }
+            set { SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProperties.lObblRifAnag, value); }
         }
 
         /// <summary>
         /// Not marked Required, unlike lAccoda and lObblRifAnag. A stored null is therefore
         /// possible, and readers should treat null as distinct from false.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblDocumentaleClassi.eProps.lCodiceDittaInBarCode)]
+        [CmpProperty((int)DefsCmp_TblDocumentaleClassi.eProperties.lCodiceDittaInBarCode)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -108,15 +108,15 @@ namespace priraren.doc.bl
 		[CmpPropertyChgAllowed]
         public virtual Boolean? lCodiceDittaInBarCode
         {
-            get { return (Boolean?)GetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProps.lCodiceDittaInBarCode); }
-            set { SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProps.lCodiceDittaInBarCode, value); }
+            get { return (Boolean?)GetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProperties.lCodiceDittaInBarCode); }
+            set { SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProperties.lCodiceDittaInBarCode, value); }
         }
 
         /// <summary>
         /// Not marked Required, so a null can reach the database just as with
         /// lCodiceDittaInBarCode.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblDocumentaleClassi.eProps.lAnnoInBarCode)]
+        [CmpProperty((int)DefsCmp_TblDocumentaleClassi.eProperties.lAnnoInBarCode)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -127,8 +127,8 @@ namespace priraren.doc.bl
 		[CmpPropertyChgAllowed]
         public virtual Boolean? lAnnoInBarCode
         {
-            get { return (Boolean?)GetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProps.lAnnoInBarCode); }
-            set { SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProps.lAnnoInBarCode, value); }
+            get { return (Boolean?)GetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProperties.lAnnoInBarCode); }
+            set { SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProperties.lAnnoInBarCode, value); }
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace priraren.doc.bl
         {
             // A null argument leaves any key already set untouched. Passing null therefore never
             // clears the key.
-            if (cCodiceClasse != null) SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProps.cCodiceClasse, cCodiceClasse);
+            if (cCodiceClasse != null) SetFieldValue((int)DefsCmp_TblDocumentaleClassi.eProperties.cCodiceClasse, cCodiceClasse);
         }
 
         // OnEvents -------------------------------------------------------------------
@@ -162,27 +162,27 @@ namespace priraren.doc.bl
         {
             // The framework passes the property as a plain int index, which is cast back to this
             // component's enum.
-            DefsCmp_TblDocumentaleClassi.eProps prop = (DefsCmp_TblDocumentaleClassi.eProps)idx;
+            DefsCmp_TblDocumentaleClassi.eProperties prop = (DefsCmp_TblDocumentaleClassi.eProperties)idx;
             switch (prop)
             {
-                case DefsCmp_TblDocumentaleClassi.eProps.cCodiceClasse:
-                case DefsCmp_TblDocumentaleClassi.eProps.lAccoda:
-                case DefsCmp_TblDocumentaleClassi.eProps.lObblRifAnag:
-                case DefsCmp_TblDocumentaleClassi.eProps.lCodiceDittaInBarCode:
-                case DefsCmp_TblDocumentaleClassi.eProps.lAnnoInBarCode:
+                case DefsCmp_TblDocumentaleClassi.eProperties.cCodiceClasse:
+                case DefsCmp_TblDocumentaleClassi.eProperties.lAccoda:
+                case DefsCmp_TblDocumentaleClassi.eProperties.lObblRifAnag:
+                case DefsCmp_TblDocumentaleClassi.eProperties.lCodiceDittaInBarCode:
+                case DefsCmp_TblDocumentaleClassi.eProperties.lAnnoInBarCode:
                 default: throw new ArgumentOutOfRangeException();
             }
         }
         protected override void GetLookUpProperty(int idx)
         {
-            DefsCmp_TblDocumentaleClassi.eProps prop = (DefsCmp_TblDocumentaleClassi.eProps)idx;
+            DefsCmp_TblDocumentaleClassi.eProperties prop = (DefsCmp_TblDocumentaleClassi.eProperties)idx;
 			switch (prop)
 			{
-                case DefsCmp_TblDocumentaleClassi.eProps.cCodiceClasse:
-                case DefsCmp_TblDocumentaleClassi.eProps.lAccoda:
-                case DefsCmp_TblDocumentaleClassi.eProps.lObblRifAnag:
-                case DefsCmp_TblDocumentaleClassi.eProps.lCodiceDittaInBarCode:
-                case DefsCmp_TblDocumentaleClassi.eProps.lAnnoInBarCode:
+                case DefsCmp_TblDocumentaleClassi.eProperties.cCodiceClasse:
+                case DefsCmp_TblDocumentaleClassi.eProperties.lAccoda:
+                case DefsCmp_TblDocumentaleClassi.eProperties.lObblRifAnag:
+                case DefsCmp_TblDocumentaleClassi.eProperties.lCodiceDittaInBarCode:
+                case DefsCmp_TblDocumentaleClassi.eProperties.lAnnoInBarCode:
 				default: throw new ArgumentOutOfRangeException();
             }
         }
@@ -257,7 +257,7 @@ namespace priraren.doc.bl
         [SlcConfigObjRefPrmAttribute("$TblDocumentaleClassi_IsCacheEnabled")]
         public bool IsCacheEnabled { get { return bCacheEnabled; } set { bCacheEnabled = value; } }
         // Cmp definitions ----------------------------------
-        [CmpKey((int)DefsCmp_TblDocumentaleClassi.eProps.cCodiceClasse)]
+        [CmpKey((int)DefsHomeCmp_TblDocumentaleClassi.eKeys.cCodiceClasse)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.Long)]
         [CmpKeyEditMask("")]
@@ -267,8 +267,8 @@ namespace priraren.doc.bl
         {
             // Key value used to filter searches through this home. It is separate from the key
             // stored on each component.
-            get { return (Int32?)GetKeyValue((int)DefsCmp_TblDocumentaleClassi.eProps.cCodiceClasse); }
-            set { SetKeyValue((int)DefsCmp_TblDocumentaleClassi.eProps.cCodiceClasse, value); }
+            get { return (Int32?)GetKeyValue((int)DefsHomeCmp_TblDocumentaleClassi.eKeys.cCodiceClasse); }
+            set { SetKeyValue((int)DefsHomeCmp_TblDocumentaleClassi.eKeys.cCodiceClasse, value); }
         }
         // DalDbInfo definition -----------------------------
         public CmpDalDbInfo_TblDocumentaleClassi Db

@@ -42,7 +42,7 @@ namespace priraren.doc.bl
 		/// This is the primary key in store PrmKey0 and is required. It has no
 		/// CmpPropertyChgAllowed attribute, unlike the other fields.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TipoConvenzioneFC.eProps.cTipoConvezione)]
+		[CmpProperty((int)DefsCmp_TipoConvenzioneFC.eProperties.cTipoConvezione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.None)]
 		[CmpPropertyEditMask("")]
@@ -55,10 +55,10 @@ namespace priraren.doc.bl
 		{ 
 			get
 			{
-				return (System.Int32? )GetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProps.cTipoConvezione);			}
+				return (System.Int32? )GetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProperties.cTipoConvezione);			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProps.cTipoConvezione, value);
+				SetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProperties.cTipoConvezione, value);
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace priraren.doc.bl
 		{ 
 			get
 			{
-				return (System.Int32? )GetInitialValue((int)DefsCmp_TipoConvenzioneFC.eProps.cTipoConvezione);
+				return (System.Int32? )GetInitialValue((int)DefsCmp_TipoConvenzioneFC.eProperties.cTipoConvezione);
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace priraren.doc.bl
 		/// <summary>
 		/// Free text of at most 100 characters, per CmpPropertyRifLen.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TipoConvenzioneFC.eProps.Descrizione)]
+		[CmpProperty((int)DefsCmp_TipoConvenzioneFC.eProperties.Descrizione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Varchar)]
 		[CmpPropertyEditMask("")]
@@ -92,10 +92,10 @@ namespace priraren.doc.bl
 		{ 
 			get
 			{
-				return (System.String )GetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProps.Descrizione);			}
+				return (System.String )GetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProperties.Descrizione);			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProps.Descrizione, value);
+				SetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProperties.Descrizione, value);
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace priraren.doc.bl
 		/// This field is required and defaults to false, so a new record always stores a value even
 		/// though the property type is nullable.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TipoConvenzioneFC.eProps.NotaUlteriore)]
+		[CmpProperty((int)DefsCmp_TipoConvenzioneFC.eProperties.NotaUlteriore)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -121,10 +121,10 @@ namespace priraren.doc.bl
 		{ 
 			get
 			{
-				return (System.Boolean? )GetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProps.NotaUlteriore);			}
+				return (System.Boolean? )GetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProperties.NotaUlteriore);			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProps.NotaUlteriore, value);
+				SetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProperties.NotaUlteriore, value);
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace priraren.doc.bl
 		{
 			// A null key is ignored, so any key already set on the component is kept.
 			if (cTipoConvezione != null)
-				SetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProps.cTipoConvezione, cTipoConvezione);
+				SetFieldValue((int)DefsCmp_TipoConvenzioneFC.eProperties.cTipoConvezione, cTipoConvezione);
 		}
 
 		/// <summary>

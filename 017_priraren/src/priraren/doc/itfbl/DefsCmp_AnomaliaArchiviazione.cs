@@ -82,6 +82,12 @@ namespace priraren.doc.itfbl {
 			DataGiustificazione  /* [DateTime=10] + FUM */ ,
 			UtenteGiustificazione  /* [int=2] + F/U/M */ ,
 			DescrizioneGiustificazione  /* [string=4000] + FUM */ } 
+		/// <summary>
+		/// Indici delle collezioni figlie: il componente non ne ha.
+		/// </summary>
+		public enum eChildCmpColls
+		{
+		}
 		}
 //		[/DefsCmp_AnomaliaArchiviazioneUniqueDataKeys]
 

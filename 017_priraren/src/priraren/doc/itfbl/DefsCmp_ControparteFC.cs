@@ -44,6 +44,12 @@ namespace priraren.doc.itfbl {
 			DescrizioneComune,
 			DescrizioneTipoStrada
 		} 
+		/// <summary>
+		/// Indici delle collezioni figlie: il componente non ne ha.
+		/// </summary>
+		public enum eChildCmpColls
+		{
+		}
 //		[/DefsCmp_ControparteFCUniqueDataKeys]
 	}
 

@@ -83,6 +83,12 @@ namespace priraren.doc.itfbl
             /// </summary>
             cTipoConvezione,
         }
+        /// <summary>
+        /// Indici delle collezioni figlie: il componente non ne ha.
+        /// </summary>
+        public enum eChildCmpColls
+        {
+        }
     }
 
     #region Class CmpDalDbInfo_IscrizioneFC

@@ -62,6 +62,12 @@ namespace priraren.doc.itfbl
             /// </summary>
             GlobalID,
         }
+        /// <summary>
+        /// Indici delle collezioni figlie: il componente non ne ha.
+        /// </summary>
+        public enum eChildCmpColls
+        {
+        }
     }
 
     #region Class CmpDalDbInfo_PraticaFC

@@ -245,6 +245,12 @@ namespace priraren.doc.itfbl
             /// </summary>
             HaFirmePresentiDichiarazioneSostitutivaVerificateDaOperatore,
         }
+        /// <summary>
+        /// Indici delle collezioni figlie: il componente non ne ha.
+        /// </summary>
+        public enum eChildCmpColls
+        {
+        }
     }
 
     #region Class CmpDalDbInfo_RifDocumento

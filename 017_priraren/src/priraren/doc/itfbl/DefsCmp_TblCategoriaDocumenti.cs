@@ -142,5 +142,11 @@ namespace priraren.doc.itfbl
             /// </summary>
             ConsentiScansioneDocumenti,
         }
+        /// <summary>
+        /// Indici delle collezioni figlie: il componente non ne ha.
+        /// </summary>
+        public enum eChildCmpColls
+        {
+        }
     }
 }

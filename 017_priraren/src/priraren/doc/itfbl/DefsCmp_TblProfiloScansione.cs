@@ -46,6 +46,12 @@ namespace priraren.doc.itfbl
             Contrasto,
             SourceConsigliata,
         }
+        /// <summary>
+        /// Indici delle collezioni figlie: il componente non ne ha.
+        /// </summary>
+        public enum eChildCmpColls
+        {
+        }
 
         public const String PIXEL_TYPE_CONSTS_NAME = "PIXEL_TYPE";
         public const String PIXEL_TYPE_CONSTS_DESCRIPTION = "";

@@ -40,6 +40,12 @@ namespace priraren.doc.itfbl
             Descrizione,
             NotaUlteriore,
         }
+        /// <summary>
+        /// Indici delle collezioni figlie: il componente non ne ha.
+        /// </summary>
+        public enum eChildCmpColls
+        {
+        }
 
     }
 }

@@ -1,0 +1,33 @@
+using System;
+using System.Windows.Forms;
+using ScrivaniaComunication;
+
+namespace LoginLib
+{
+    /// <summary>
+    /// Tells the user that the profile was changed on the server and asks whether to reload it
+    /// now; Ricarica reconnects to the structure with the new profile.
+    /// </summary>
+    public partial class AggiornamentoProfiloForm : Form
+    {
+        private readonly IConfigScrivania m_Config;
+
+        public AggiornamentoProfiloForm(IConfigScrivania config)
+        {
+            m_Config = config;
+            InitializeComponent();
+        }
+
+        private void buttonRicarica_Click(object sender, EventArgs e)
+        {
+            if (!m_Config.RiconnettiStruttura())
+                DorroNor.Utils.UtilsWindow.Show("Non è stato possibile ricaricare il profilo", "Profilazione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            Close();
+        }
+
+        private void buttonAnnulla_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
