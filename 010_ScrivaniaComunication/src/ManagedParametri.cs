@@ -464,7 +464,7 @@ namespace ScrivaniaComunication
             LoginController loginController = new LoginController(username, password, postazione, filtroApplicativo, serverUrl, null,ignoraPostazione);
             if (nomeStruttura != "")
             {
-                IExtUserSession session = loginController.Connetti(nomeStruttura);
+                var session = loginController.Connetti(nomeStruttura);
                 if (session != null)
                 {
                     m_Settings = loginController.Token;

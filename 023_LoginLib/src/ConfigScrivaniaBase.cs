@@ -165,7 +165,7 @@ namespace LoginLib
             SetExternalObjectHandler();
             ComboBoxCytarixControl.InitComboCache(Factory);
             EditableComboBoxCytarixControl.InitComboCache(Factory);
-            WrapperManager.IdLoginConverter.Factory = Factory;
+            ProfilazioneScrivaniaLib.NodiTree.WrapperManager.IdLoginConverter.Factory = Factory;
         }
 
         public string ServerLoginUrl

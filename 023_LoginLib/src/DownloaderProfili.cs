@@ -3,6 +3,7 @@ using System.Threading;
 using System.Windows.Forms;
 using AutoUpdate;
 using ScrivaniaSettings.Login;
+using ScrivaniaSettings;
 using DorroNor.Engine;
 using DorroNor.Utils;
 using valvivel.sysapp.itfbl;

@@ -1800,7 +1800,7 @@ namespace ScrivaniaSettings
             ctx.SetAttribute("offline", m_IsOffline ? "true" : "false");
             ses.SetUserSignedOn(ctx);
 
-            UtilsThread.BuildThread(delegate { ses.SignonWithUserCtx(ctx); }).Start();
+            UtilsThread.BuildThread(delegate () { ses.SignonWithUserCtx(ctx); }).Start();
 
             SetFactory(ses);
             return ses;
@@ -1869,7 +1869,7 @@ namespace ScrivaniaSettings
             ctx.SetAttribute("offline", m_IsOffline ? "true" : "false");
             ses.SetUserSignedOn(ctx);
 
-            UtilsThread.BuildThread(delegate { ses.SignonWithUserCtx(ctx); }).Start();
+            UtilsThread.BuildThread(delegate () { ses.SignonWithUserCtx(ctx); }).Start();
 
             errori = UpdateAllRemoteAddress();
 

@@ -47,7 +47,7 @@ namespace ScrivaniaSettings
         /// <summary>
         /// Null means no mode is set for the databases.
         /// </summary>
-        Nullable<slc.SmartClientMode> SmartClientModeDatabases
+        Nullable<SmartClientMode> SmartClientModeDatabases
         {
             get;
         }

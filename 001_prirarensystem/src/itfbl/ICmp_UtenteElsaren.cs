@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_UtenteElsaren = priraren.system.cmp.DefsCmp_UtenteElsaren;
+using DefsCmp_UtenteElsaren = priraren.system.itfbl.DefsCmp_UtenteElsaren;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

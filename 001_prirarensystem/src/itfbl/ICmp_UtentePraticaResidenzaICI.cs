@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_UtentePraticaResidenzaICI = priraren.system.cmp.DefsCmp_UtentePraticaResidenzaICI;
+using DefsCmp_UtentePraticaResidenzaICI = priraren.system.itfbl.DefsCmp_UtentePraticaResidenzaICI;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

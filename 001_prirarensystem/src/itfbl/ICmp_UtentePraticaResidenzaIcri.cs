@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_UtentePraticaResidenzaIcri = priraren.system.cmp.DefsCmp_UtentePraticaResidenzaIcri;
+using DefsCmp_UtentePraticaResidenzaIcri = priraren.system.itfbl.DefsCmp_UtentePraticaResidenzaIcri;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

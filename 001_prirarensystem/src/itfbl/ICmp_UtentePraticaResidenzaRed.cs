@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_UtentePraticaResidenzaRed = priraren.system.cmp.DefsCmp_UtentePraticaResidenzaRed;
+using DefsCmp_UtentePraticaResidenzaRed = priraren.system.itfbl.DefsCmp_UtentePraticaResidenzaRed;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_UtenteRed = priraren.system.cmp.DefsCmp_UtenteRed;
+using DefsCmp_UtenteRed = priraren.system.itfbl.DefsCmp_UtenteRed;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_UtenteRedditi730AnniPrecedenti = priraren.system.cmp.DefsCmp_UtenteRedditi730AnniPrecedenti;
+using DefsCmp_UtenteRedditi730AnniPrecedenti = priraren.system.itfbl.DefsCmp_UtenteRedditi730AnniPrecedenti;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

@@ -2,7 +2,7 @@ using System;
 using ScrivaniaSettings.Utenti;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_UtenteResidenza = priraren.system.cmp.DefsCmp_UtenteResidenza;
+using DefsCmp_UtenteResidenza = priraren.system.itfbl.DefsCmp_UtenteResidenza;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

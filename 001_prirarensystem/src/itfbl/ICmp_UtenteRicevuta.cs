@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_UtenteRicevuta = priraren.system.cmp.DefsCmp_UtenteRicevuta;
+using DefsCmp_UtenteRicevuta = priraren.system.itfbl.DefsCmp_UtenteRicevuta;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_ValoreAttributoPratica = priraren.system.cmp.DefsCmp_ValoreAttributoPratica;
+using DefsCmp_ValoreAttributoPratica = priraren.system.itfbl.DefsCmp_ValoreAttributoPratica;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_ValoreAttributoPraticaAP = priraren.system.cmp.DefsCmp_ValoreAttributoPraticaAP;
+using DefsCmp_ValoreAttributoPraticaAP = priraren.system.itfbl.DefsCmp_ValoreAttributoPraticaAP;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_ValoreAttributoPraticaAnnuale = priraren.system.cmp.DefsCmp_ValoreAttributoPraticaAnnuale;
+using DefsCmp_ValoreAttributoPraticaAnnuale = priraren.system.itfbl.DefsCmp_ValoreAttributoPraticaAnnuale;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_ValoreAttributoPraticaPluriennale = priraren.system.cmp.DefsCmp_ValoreAttributoPraticaPluriennale;
+using DefsCmp_ValoreAttributoPraticaPluriennale = priraren.system.itfbl.DefsCmp_ValoreAttributoPraticaPluriennale;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

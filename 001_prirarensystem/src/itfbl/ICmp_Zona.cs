@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_Zona = priraren.system.cmp.DefsCmp_Zona;
+using DefsCmp_Zona = priraren.system.itfbl.DefsCmp_Zona;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

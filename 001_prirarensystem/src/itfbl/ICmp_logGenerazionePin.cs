@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_logGenerazionePin = priraren.system.cmp.DefsCmp_logGenerazionePin;
+using DefsCmp_logGenerazionePin = priraren.system.itfbl.DefsCmp_logGenerazionePin;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_tblDefaults = priraren.system.cmp.DefsCmp_tblDefaults;
+using DefsCmp_tblDefaults = priraren.system.itfbl.DefsCmp_tblDefaults;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_tblTipoServizio = priraren.system.cmp.DefsCmp_tblTipoServizio;
+using DefsCmp_tblTipoServizio = priraren.system.itfbl.DefsCmp_tblTipoServizio;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

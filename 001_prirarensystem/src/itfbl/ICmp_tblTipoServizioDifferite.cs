@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_tblTipoServizioDifferite = priraren.system.cmp.DefsCmp_tblTipoServizioDifferite;
+using DefsCmp_tblTipoServizioDifferite = priraren.system.itfbl.DefsCmp_tblTipoServizioDifferite;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

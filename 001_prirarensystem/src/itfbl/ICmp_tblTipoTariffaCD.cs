@@ -1,7 +1,7 @@
 using System;
 using ScrivaniaSerialization;
 using DorroNor.CmpModel;
-using DefsCmp_tblTipoTariffaCD = priraren.system.cmp.DefsCmp_tblTipoTariffaCD;
+using DefsCmp_tblTipoTariffaCD = priraren.system.itfbl.DefsCmp_tblTipoTariffaCD;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
 

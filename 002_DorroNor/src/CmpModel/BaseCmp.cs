@@ -2141,15 +2141,15 @@ namespace DorroNor.CmpModel
         /// Indica se il record è in sola lettura a runtime
         /// </summary>
         /// <returns></returns>
-        protected abstract bool IsCmpReadOnlyOnCondition();
+        protected virtual bool IsCmpReadOnlyOnCondition() { return false; }
         /// <summary>
         /// Indica se la proprietà è readonly su condizione runtime
         /// </summary>
         /// <param name="idx"></param>
         /// <returns></returns>
-        protected abstract bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx);
+        protected virtual bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx) { return false; }
 
-        protected abstract bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx);
+        protected virtual bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx) { return false; }
 
         /// <summary>
         /// Metodo che ci permette di gestire qualcosa prima della validazione del cmp

@@ -15,6 +15,9 @@ namespace DorroNor.CmpModel
     /// </summary>
     public interface ICmpColl<ITF_COMPONENT> : ICmpColl, IList<ITF_COMPONENT>
     {
+        /// <summary>Count and the typed indexer stand once, for IList and IList&lt;T&gt; alike.</summary>
+        new int Count { get; }
+        new ITF_COMPONENT this[int index] { get; set; }
     }
 
     /// <summary>

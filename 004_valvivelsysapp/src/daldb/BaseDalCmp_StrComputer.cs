@@ -3,7 +3,6 @@ using System.Collections;
 
 using DorroNor.CmpModel;
 using DorroNor.Database;
-using DorroNor.DataSet;
 using DorroNor.DataSource;
 using DorroNor.Engine;
 using DorroNor.RPC;

@@ -8,7 +8,7 @@ namespace priraren.fnmodDIMU.itfbl
 	// (BaseCmpColl_, BaseCmpEnum_, BaseLightCmp_, BaseHomeCmp_) implement them.
 
 	#region TblImuAllegatoComune
-	public interface ICmpColl_TblImuAllegatoComune : ICmpColl, IList<ICmp_TblImuAllegatoComune> { }
+	public interface ICmpColl_TblImuAllegatoComune : ICmpColl<ICmp_TblImuAllegatoComune> { }
 	public interface ICmpEnum_TblImuAllegatoComune : ICmpEnum, IEnumerator<ICmp_TblImuAllegatoComune> { }
 	public interface ILightCmp_TblImuAllegatoComune : ILightCmp
 	{

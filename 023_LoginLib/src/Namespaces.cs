@@ -1,0 +1,2 @@
+// Namespaces that files import but from which nothing is used yet.
+namespace LoginLib.Providers { }
