@@ -1,4 +1,3 @@
-#if PENDING_P002
 using DorroNor.Utils;
 using Xunit;
 
@@ -28,4 +27,4 @@ namespace Tests.P002
         }
     }
 }
-#endif
+

@@ -1,4 +1,3 @@
-#if PENDING_P003
 using System.IO;
 using Xunit;
 using ZalbeLor.Core;
@@ -44,4 +43,4 @@ namespace Tests.P003
         }
     }
 }
-#endif
+

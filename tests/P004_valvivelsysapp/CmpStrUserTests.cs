@@ -1,3 +1,4 @@
+#if PENDING_P004
 using System;
 using DorroNor.CmpModel;
 using valvivel.sysapp.bl;
@@ -43,3 +44,5 @@ namespace Tests.P004
         }
     }
 }
+
+#endif

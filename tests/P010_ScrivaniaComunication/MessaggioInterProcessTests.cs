@@ -1,4 +1,3 @@
-#if PENDING_P010
 using ScrivaniaComunication;
 using Xunit;
 
@@ -23,4 +22,4 @@ namespace Tests.P010
         }
     }
 }
-#endif
+

@@ -1,4 +1,3 @@
-#if PENDING_P017
 using System.Drawing;
 using PelteRio;
 using Xunit;
@@ -41,4 +40,4 @@ namespace Tests.P017
         }
     }
 }
-#endif
+

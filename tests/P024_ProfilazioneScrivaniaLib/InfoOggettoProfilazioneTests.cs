@@ -1,4 +1,3 @@
-#if PENDING_P024
 using ProfilazioneScrivaniaLib.ImpExp;
 using Xunit;
 
@@ -18,4 +17,4 @@ namespace Tests.P024
         }
     }
 }
-#endif
+

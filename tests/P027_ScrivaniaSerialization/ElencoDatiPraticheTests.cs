@@ -1,4 +1,3 @@
-#if PENDING_P027
 using ScrivaniaSerialization;
 using ScrivaniaSerialization.Dati2014;
 using ScrivaniaSerialization.Dati2014.fnMod730;
@@ -27,4 +26,4 @@ namespace Tests.P027
         }
     }
 }
-#endif
+
