@@ -307,3 +307,5 @@ namespace priraren.system.itfbl.interfaces { }
 namespace Functions { }
 namespace MimeType { }
 namespace ZalbeLorFiscos { }
+namespace FnSystemBase.Collections { }
+namespace FnSystemBase.Util { }

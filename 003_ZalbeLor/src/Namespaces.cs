@@ -1,2 +1,8 @@
 // Namespaces that files name in a using directive but that hold no type of their own.
 namespace ZalbeLor.Printers { }
+namespace ZalbeLor.Controller { }
+namespace ZalbeLor.SCTorrarix { }
+namespace ZalbeLor.CmpLogic { }
+namespace ZalbeLor.Forms { }
+namespace ZalbeLor.Exceptions { }
+namespace IZalbeLor { }

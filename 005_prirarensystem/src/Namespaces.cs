@@ -110,7 +110,6 @@ namespace ScrivaniaCore.BusinessLogic { }
 namespace ScrivaniaDataAccess { }
 namespace ScrivaniaDataAccess.Modelli { }
 namespace SDI.SDIDataObjects.DBObjects { }
-namespace slc.priraren.system.bl { }
 namespace SlcAccessManager { }
 namespace SlcAccessManager.Access { }
 namespace SlcAdmin.itfbl { }
@@ -204,3 +203,5 @@ namespace ZalbeLorBase.Providers { }
 namespace priraren.system.DAL { }
 namespace priraren.system.itfbl.Delega { }
 namespace ZalbeLorInfo { }
+namespace ZalbeLor.CmpServBase.itf { }
+namespace ZalbeLor.CmpTorrarixBase.itfbl.itf { }

@@ -1,6 +1,9 @@
 #if PENDING_P004
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using DorroNor.CmpModel;
+using DorroNor.Engine;
 using valvivel.sysapp.bl;
 using Xunit;
 
@@ -10,7 +13,14 @@ namespace Tests.P004
     {
         private static Cmp_StrUser NewUser(string livello)
         {
-            var u = new Cmp_StrUser(new CmpState(), null);
+            // The factory builds the user's child collection of attributes, as it does at run time.
+            var f = new StdObjectFactory
+            {
+                ObjClasses = new SortedList<string, string> { { "ChildCmpColl_StrUser_Attributi", typeof(ChildCmpColl_StrUser_Attributi).AssemblyQualifiedName } },
+                DepInjectorFactory = new DepInjectorFactory(new Hashtable(), new Hashtable())
+            };
+            var u = new Cmp_StrUser(new CmpState(), LogicalDataSource.Standard) { ObjectFactory = f };
+            u.AfterInjection();
             u.CodUtente = Guid.NewGuid().ToString();
             u.IdLogin = "mrossi";
             u.CodNodo = Guid.NewGuid();

@@ -17,7 +17,7 @@ namespace Tests.P027
                 DettaglioAltreImposteCreditiRX = new[] { new CmpData_Pratica730AltreImposteCreditiRX { IDPratica = 7 } }
             };
 
-            var copia = CmpData_Pratica730CreditiRX.Deserialize(crediti.ToBinary());
+            var copia = CmpData_Pratica730CreditiRX.Deserialize(crediti.Serialize());
 
             Assert.Equal(120, copia.RX0104);
             Assert.Equal(10.5m, copia.PrimoAccontoIrpefConiuge);

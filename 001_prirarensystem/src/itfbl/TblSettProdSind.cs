@@ -3,7 +3,6 @@ using priraren.system;
 using DorroNor.CmpModel;
 using DorroNor.Cmp;
 using DorroNor.Dal;
-using DorroNor.System;
 using priraren.system.itfbl.TblSettProdSindFotoDati;
 
 namespace priraren.system.itfbl

@@ -2,7 +2,6 @@ using priraren.system;
 using DorroNor.CmpModel;
 using DorroNor.Cmp;
 using DorroNor.Dal;
-using DorroNor.System;
 using priraren.system.itfbl.TblTipiUtenteFotoDati;
 
 namespace priraren.system.itfbl

@@ -1389,6 +1389,11 @@ namespace DorroNor.CmpModel
         }
 
 
+        // The property index given as a member of the component's eProperties enum.
+        protected object GetFieldValue(System.Enum idx) { return GetFieldValue(Convert.ToInt32(idx)); }
+        public object GetInitialValue(System.Enum idx) { return GetInitialValue(Convert.ToInt32(idx)); }
+        public void SetFieldValue(System.Enum idx, object value) { SetFieldValue(Convert.ToInt32(idx), value); }
+
         /// <summary>
         /// Reading a field may trigger a database blob load or a lookup, so this is not a plain
         /// array read.

@@ -399,7 +399,7 @@ namespace DorroNor.Utils
         /// Converte dei dati in formato ZIP+Base64
         /// </summary>
         /// <param name="data">Dati in formato UTF8</param>
-        public static string ToBase64Zipped(string data)
+        public static string ToBase64Zipped(this string data)
         {
             return Convert.ToBase64String(ToZip(Encoding.UTF8.GetBytes(data)));
         }
@@ -418,7 +418,7 @@ namespace DorroNor.Utils
         /// </summary>
         /// <param name="base64">Stringa base64 di partenza</param>
         /// <returns>Stringa in formato UTF8</returns>
-        public static string FromBase64Zipped(string base64)
+        public static string FromBase64Zipped(this string base64)
         {
             // This reverses ToBase64Zipped: Base64 decode, then gunzip, then UTF-8. A malformed
             // string or bad gzip data throws.
@@ -559,7 +559,7 @@ namespace DorroNor.Utils
         /// </summary>
         /// <param name="bin">Array da elaborare</param>
         /// <returns>Stringa in formato Hex</returns>
-        public static string ToHex(byte[] bin)
+        public static string ToHex(this byte[] bin)
         {
             return ToHex(bin, 0);
         }

@@ -40,7 +40,9 @@ namespace DorroNor.Utils
         FLASHW_TRAY = 2,
         FLASHW_ALL = 3,
         FLASHW_TIMER = 4,
-        FLASHW_TIMERNOFG = 12
+        FLASHW_TIMERNOFG = 12,
+        /// <summary>Flashes the taskbar button only (FLASHW_TRAY).</summary>
+        FlashTaskBar = FLASHW_TRAY
     }
 
     /// <summary>

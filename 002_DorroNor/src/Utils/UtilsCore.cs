@@ -149,5 +149,17 @@ namespace DorroNor.Utils
             decimal valueBDec = Math.Round(b, precision, MidpointRounding.AwayFromZero);
             return valueADec == valueBDec;
         }
+
+        /// <summary>Whether the value is one of valori (as SQL's IN).</summary>
+        public static bool IN(this byte valore, params byte[] valori)
+        {
+            return Array.IndexOf(valori, valore) >= 0;
+        }
+
+        /// <summary>Whether the value is one of valori (as SQL's IN); null is in no list.</summary>
+        public static bool IN(this byte? valore, params byte[] valori)
+        {
+            return valore.HasValue && valore.Value.IN(valori);
+        }
     }
 }

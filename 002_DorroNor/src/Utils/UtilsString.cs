@@ -601,7 +601,7 @@ namespace DorroNor.Utils {
         /// </summary>
         /// <param name="val"></param>
         /// <returns></returns>
-        public static string FormattaNumeroConMigliaia(long val) {
+        public static string FormattaNumeroConMigliaia(this long val) {
             // The fixed mask always yields 15 characters with the culture's group separator.
             // Leading zeros and separators become spaces, keeping the width. Example (en-US): 1234
             // gives "000,000,001,234", which becomes ten spaces then "1,234".
@@ -744,7 +744,7 @@ namespace DorroNor.Utils {
         /// <param name="xml"></param>
         /// <param name="tag"></param>
         /// <returns></returns>
-        public static string RemoveTag(string xml, string tag) {
+        public static string RemoveTag(this string xml, string tag) {
             string apertura = "<" + tag + ">";
             string chiusura = "</" + tag + ">";
             // Only the first occurrence is removed, from the opening tag through the first closing
@@ -1757,7 +1757,7 @@ namespace DorroNor.Utils {
         /// </summary>
         /// <param name="str"></param>
         /// <returns></returns>
-        public static string FormattaStringaTraMaiuscoleMinuscole(string str) {
+        public static string FormattaStringaTraMaiuscoleMinuscole(this string str) {
             var parole = new List<string>();
             string parola = "";
             for(int i = 0; i < str.Length; i ++) {

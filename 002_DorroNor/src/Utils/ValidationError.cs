@@ -138,6 +138,15 @@ namespace DorroNor.Utils
             return m_propertiesInErrore.ToArray();
         }
 
+        /// <summary>
+        /// The kind of the error as the error list shows it: Bloccante wins over Forzabile, and
+        /// one that is neither is Informativo.
+        /// </summary>
+        public string GetTipoErrore()
+        {
+            return lBloccante ? "Bloccante" : lForzabile ? "Forzabile" : "Informativo";
+        }
+
         public override string ToString()
         {
             return Messaggio;

@@ -323,9 +323,7 @@ namespace valvivel.sysapp.bl
 		{
 			Dictionary<int, object> pk = new Dictionary<int, object>();
 			pk.Add(0, CodSchedulazione);
-			// Cast to the base type so the call reaches the dictionary overload rather than this
-			// method.
-			return (ICmp_ProcessSchedule) ((BaseCmp<ICmp_ProcessSchedule>) this).GetNewCmpCopy(pk);
+			return (ICmp_ProcessSchedule) base.GetNewCmpCopy(pk);
 		}
 
 		/// <summary>

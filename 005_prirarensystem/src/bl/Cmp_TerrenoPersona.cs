@@ -28,7 +28,6 @@ using ImuBase.Providers.ProprietaCollegate;
 using ImuBase.Providers.ProprietaCollegate.ProprietaCollegateBase;
 using IMUPerTe.Core;
 using IMUPerTe.Core.Detrazioni.CalcoloDetrazioni.Data;
-using slc.priraren.system.bl;
 using ZalbeLorBase.Providers;
 using SlcBase;
 using SlcBase.Providers;

@@ -40,7 +40,7 @@ namespace valvivel.sysapp.bl
 		}
 		protected void SetPwdLogin(string value)
 		{
-			SetFieldValue(UserFields.PwdLogin, value);
+			SetFieldValue((int)DefsCmp_User.eProperties.PwdLogin, value);
 		}
         
 		public override void OnPostCreate()

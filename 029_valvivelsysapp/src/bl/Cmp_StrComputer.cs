@@ -64,7 +64,7 @@ namespace valvivel.sysapp.bl
 
     IStrAttribute IStrAttributeManager.NewAttribute()
     {
-      return Attributi.NewCmp();
+      return (IStrAttribute)Attributi.NewCmp();
     }
 
     void IStrAttributeManager.Add(IStrAttribute atr)

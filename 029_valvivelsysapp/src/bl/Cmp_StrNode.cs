@@ -189,7 +189,7 @@ namespace valvivel.sysapp.bl
 
     public IStrAttribute NewAttribute()
     {
-      return Attributi.NewCmp();
+      return (IStrAttribute)Attributi.NewCmp();
     }
 
     public void Add(IStrAttribute atr)

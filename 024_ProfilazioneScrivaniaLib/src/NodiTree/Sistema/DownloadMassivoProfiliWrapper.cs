@@ -3,6 +3,7 @@ using System.ComponentModel;
 using ScrivaniaSettings;
 using ScrivaniaSettings.DownloadProfili;
 using ProfilazioneScrivaniaLib.Editors;
+using ProfilazioneScrivaniaLib.NodiTree.Nodo;
 using ProfilazioneScrivaniaLib.NodiTree.WrapperManager;
 using DorroNor.CmpModel;
 using DorroNor.Engine;

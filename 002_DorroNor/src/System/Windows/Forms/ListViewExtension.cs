@@ -360,6 +360,19 @@ namespace System.Windows.Forms
             return ris.ToArray();
         }
 
+        /// <summary>The open forms as they stand now, so the caller can loop while forms open or close.</summary>
+        public static Form[] ToArray(this FormCollection forms)
+        {
+            List<Form> ris = new List<Form>();
+
+            for (int i = 0; i < forms.Count; i++)
+            {
+                ris.Add(forms[i]);
+            }
+
+            return ris.ToArray();
+        }
+
         public static ListViewItem[] ToArray(this ListView lv)
         {
             List<ListViewItem> ris = new List<ListViewItem>();

@@ -1,0 +1,37 @@
+using System;
+using DorroNor.Utils;
+using Xunit;
+
+namespace Tests.P002
+{
+    public class StringRulesTests
+    {
+        [Fact]
+        public void RemoveTag_DropsTheFirstTagWithItsNewLineOnly()
+        {
+            string xml = "<a>\n<Blob>01</Blob>\n<b>x</b>\n<Blob>02</Blob>\n</a>";
+
+            Assert.Equal("<a>\n<b>x</b>\n<Blob>02</Blob>\n</a>", xml.RemoveTag("Blob"));
+            Assert.Equal(xml, xml.RemoveTag("Altro"));
+        }
+
+        [Fact]
+        public void Base64Zipped_GivesBackTheText()
+        {
+            string text = "Prova àèì " + new string('x', 500);
+
+            Assert.Equal(text, text.ToBase64Zipped().FromBase64Zipped());
+        }
+
+        [Fact]
+        public void CodiceFiscale_DayAbove40MeansFemale()
+        {
+            string cf = VarCodiceFiscale.CalcolaCodiceFiscale("MARIA", "ROSSI", new DateTime(1980, 3, 12), "F", "H501");
+            var vcf = new VarCodiceFiscale(cf);
+
+            Assert.Equal("52", cf.Substring(9, 2));
+            Assert.True(vcf.IsCoerenteSesso("F"));
+            Assert.False(vcf.IsCoerenteSesso("M"));
+        }
+    }
+}
