@@ -1,4 +1,3 @@
-#if PENDING_P004
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -55,4 +54,4 @@ namespace Tests.P004
     }
 }
 
-#endif
+

@@ -1,4 +1,3 @@
-#if PENDING_P025
 using ScrivaniaSettings.Database;
 using Xunit;
 
@@ -48,4 +47,4 @@ namespace Tests.P025
         }
     }
 }
-#endif
+

@@ -1,4 +1,3 @@
-#if PENDING_P025
 using ScrivaniaSettings;
 using ScrivaniaSettings.DatiTesseramento.Categorie;
 using ScrivaniaSettings.ImpStampaRSP;
@@ -51,4 +50,4 @@ namespace Tests.P025
         }
     }
 }
-#endif
+
