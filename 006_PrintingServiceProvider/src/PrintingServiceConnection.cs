@@ -1,4 +1,6 @@
 using System.Net.Sockets;
+using static PrintingServiceProvider.PrintingUtils;
+using SubCommand = PrintingServiceProvider.PrintingUtils.ReceivePrinterJobCommand;
 
 namespace PrintingServiceProvider
 {

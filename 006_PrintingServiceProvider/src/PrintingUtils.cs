@@ -11,7 +11,7 @@ namespace PrintingServiceProvider
         public const byte PositiveAck = 0;
         public const byte NegativeAck = 1;
         public enum PrintingCommand : int { PrintWaitingJobs = 1, ReceivePrinterJob, SendQueueStateShort, SendQueueStartLong, RemovePrinterJobs };
-        public enum ReceivePrinterJobCommand : int { AbortJob = 1, ReceiveControlFile, ReceiveDataFile };
+        public enum ReceivePrinterJobCommand : int { AbortJob = 1, ReceiveControlFile, ReceiveDataFile, ReceiveJobControlFile = ReceiveControlFile, ReceiveJobDataFile = ReceiveDataFile };
 
         /// <summary>
         /// Writes to trace output as well as the service log, so messages appear in a debugger even
