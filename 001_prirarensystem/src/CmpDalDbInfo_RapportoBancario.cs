@@ -1,7 +1,7 @@
 using DorroNor.CmpModel;
 using DorroNor.Utilities;
 
-namespace priraren.system
+namespace priraren.system.itfbl
 {
     /// <summary>
     /// Typed access to the column names mapped for RapportoBancario; every enum member has a

@@ -42,6 +42,7 @@ namespace Fsc.debug { }
 namespace Mz2.SIn.Packet.FileFormat.PacchettoPartner { }
 namespace priraren.activityapp.itfbl { }
 namespace priraren.bl.comunicazionegestita { }
+namespace priraren.CmpModel { }
 namespace priraren.commons { }
 namespace priraren.comunica { }
 namespace priraren.context.itfbl { }
@@ -308,4 +309,8 @@ namespace Functions { }
 namespace MimeType { }
 namespace ZalbeLorFiscos { }
 namespace FnSystemBase.Collections { }
+namespace FnSystemBase.Collections.ListManagement { }
 namespace FnSystemBase.Util { }
+namespace FnSystemBaseCmp { }
+namespace FnSystemBaseCmpBL { }
+namespace System.Resources.NetStandardPorting { }

@@ -292,6 +292,7 @@ namespace DorroNor.Diagnostic { }
 namespace DorroNor.Diagnostica { }
 namespace DorroNor.Diagnostics { }
 namespace DorroNor.Distribution { }
+namespace DorroNor.Domain { }
 namespace DorroNor.Dominio.Serializzabili.Abstractions { }
 namespace DorroNor.Drawing { }
 namespace DorroNor.DsKernel { }

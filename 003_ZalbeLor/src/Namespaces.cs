@@ -6,3 +6,5 @@ namespace ZalbeLor.CmpLogic { }
 namespace ZalbeLor.Forms { }
 namespace ZalbeLor.Exceptions { }
 namespace IZalbeLor { }
+namespace ZalbeLor.Settings { }
+namespace ZalbeLor.Utils { }

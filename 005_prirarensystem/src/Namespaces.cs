@@ -45,7 +45,6 @@ namespace FnSystemCore { }
 namespace FnSystemCore.Provider { }
 namespace FnSystemMain { }
 namespace FnSystemPlazaForm { }
-namespace FnUtils.Interfaces.DefsCmp_RifClasseDocumentale { }
 namespace GImuDownloader.Comuni { }
 namespace ImuAccExt.ImuBl.Providers { }
 namespace ImuBase.Providers { }
@@ -205,3 +204,9 @@ namespace priraren.system.itfbl.Delega { }
 namespace ZalbeLorInfo { }
 namespace ZalbeLor.CmpServBase.itf { }
 namespace ZalbeLor.CmpTorrarixBase.itfbl.itf { }
+namespace RenreFen.Consensi { }
+namespace RenreFen.Comune { }
+namespace RenreFen.Indirizzo { }
+namespace ValdeVio.Delega { }
+namespace FnLegalDocBl.itf { }
+namespace priraren.system.itfbl.Utils { }

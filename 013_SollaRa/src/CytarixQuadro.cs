@@ -1424,7 +1424,7 @@ namespace SollaRa
 
 		    // Leaving is allowed with no errors, or when navigation with blocking errors is
 		    // permitted and nothing forceable is left unforced. Pages may still veto it.
-		    var ok = ris.Ris == RisultatiValidazione.OK || (this.ConsentiNavigazioneConErroriBloccanti && !ris.EsistonoSoloErroriForazabiliNonForzati);
+		    var ok = ris.Ris == RisultatiValidazione.Ok || (this.ConsentiNavigazioneConErroriBloccanti && !ris.EsistonoSoloErroriForazabiliNonForzati);
 			if (ok)
 			{
 				ok = this.DeselezionaPagina();

@@ -14,6 +14,9 @@ namespace SollaRa
     {
         OK, 
         RimaniNelQuadro,
-        ConErrori
+        ConErrori,
+        // Names under which the navigation reads the outcome of leaving a quadro.
+        UscitaOkDalQuadro = OK,
+        UscitaConErroreBloccanteDalQuadro = ConErrori
     }
 }

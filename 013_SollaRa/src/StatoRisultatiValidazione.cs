@@ -20,5 +20,13 @@ namespace SollaRa
         public bool EsistonoSoloErroriForazabiliNonForzati { get; private set; }
         public RisultatiValidazione Ris { get;  private set; }
         public bool RimaniNelquadro { get; set; }
+
+        /// <summary>
+        /// The outcome of a form-level validation, under the names the multi-row navigation reads.
+        /// </summary>
+        public static class RisForm
+        {
+            public const RisultatiValidazione ValidationSucceeded = RisultatiValidazione.Ok;
+        }
     }
 }

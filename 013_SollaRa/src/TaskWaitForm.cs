@@ -97,7 +97,7 @@ namespace SollaRa
             this.orientedTextLabelCUD.AbilitaOmbra = label.AbilitaOmbra;
             this.orientedTextLabelCUD.ForeColor = label.ForeColor;
             this.pictureBox1.Width = 130;
-            this.pictureBox1.Image = Resources.spinningwheel;
+            this.pictureBox1.Image = SollaRa.Properties.Resources.spinningwheel;
             this.pnlElaborazione.BackColor = Color.FromArgb(237, 237, 238);
             if (string.IsNullOrEmpty(messaggio))
                 messaggio = "ELABORAZIONE IN CORSO";
@@ -348,7 +348,7 @@ namespace SollaRa
             this.lblTempoImpiegato = new System.Windows.Forms.Label();
             this.lblStatoAvanzamento = new System.Windows.Forms.Label();
             this.orientedTextLabelCUD = new SollaRa.Controls.OrientedTextLabel();
-            this.pictureBox1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.pnlElaborazione.SuspendLayout();
             this.pnlProgress.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -486,7 +486,7 @@ namespace SollaRa
             this.TopMost = true;
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.TaskWaitForm_FormClosed);
             this.Load += new System.EventHandler(this.TaskWaitForm_Load);
-            this.pictureBox1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.pnlElaborazione.ResumeLayout(false);
             this.pnlElaborazione.PerformLayout();
             this.pnlProgress.ResumeLayout(false);

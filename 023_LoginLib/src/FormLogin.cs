@@ -1168,7 +1168,7 @@ namespace LoginLib
 
     private void memoriaToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      MemoryInfoForm.ApriForm(this);
+      MemoryInfoForm.ApriForm(this, m_DatiAvvio?.Factory);
     }
 
     private void credenzialiLoginToolStripMenuItem_Click(object sender, EventArgs e)

@@ -27,6 +27,11 @@ namespace ProfilazioneScrivaniaLib
 {
     public class ProfilazioneGerarchicaForm : AutoSavePositionForm, IProfilazioneView
     {
+        /// <summary>
+        /// Positions in imageList1 of the tree nodes that the wrappers share.
+        /// </summary>
+        public enum ImageIndex { Attributi = 1 }
+
         private bool attivaTagCopia;
         private IObjectFactory m_Fact;
         private AppUserSettings m_Settings;
@@ -212,7 +217,7 @@ namespace ProfilazioneScrivaniaLib
                 case ICmp_StrUser u:
                     return IncollaUser(nodo, u);
                 case ICmp_StrAttribute a:
-                    return IncollaAttributo(nodo, a);
+                    return IncollaAttributo((IStrAttributeManager)nodo, (IStrAttribute)a);
             }
 
             return false;
@@ -236,7 +241,7 @@ namespace ProfilazioneScrivaniaLib
                 case ICmp_StrUserAttribute _:
                 case ICmp_StrComputerAttribute _:
                 case ICmp_StrAttribute _:
-                    return IncollaAttributo(nodo, (IStrAttribute) obj);
+                    return IncollaAttributo((IStrAttributeManager)nodo, (IStrAttribute) obj);
                 case ICmp_StrComputer _:
                     return IncollaPostazione(nodo, (ICmp_StrComputer) obj);
                 case ICmp_StrUser _:
@@ -253,7 +258,7 @@ namespace ProfilazioneScrivaniaLib
                 case ICmp_StrUserAttribute _:
                 case ICmp_StrComputerAttribute _:
                 case ICmp_StrAttribute _:
-                    return IncollaAttributo(u, (IStrAttribute) obj);
+                    return IncollaAttributo((IStrAttributeManager)u, (IStrAttribute) obj);
             }
 
             return false;
@@ -266,7 +271,7 @@ namespace ProfilazioneScrivaniaLib
                 case ICmp_StrUserAttribute _:
                 case ICmp_StrComputerAttribute _:
                 case ICmp_StrAttribute _:
-                    return IncollaAttributo(u, (IStrAttribute) obj);
+                    return IncollaAttributo((IStrAttributeManager)u, (IStrAttribute) obj);
             }
 
             return false;
@@ -279,7 +284,7 @@ namespace ProfilazioneScrivaniaLib
                 case ICmp_StrUserAttribute _:
                 case ICmp_StrComputerAttribute _:
                 case ICmp_StrAttribute _:
-                    return IncollaAttributo(nodo, (IStrAttribute) obj);
+                    return IncollaAttributo((IStrAttributeManager)nodo, (IStrAttribute) obj);
                 case ICmp_StrComputer _:
                     return IncollaPostazione(nodo, (ICmp_StrComputer) obj);
                 case ICmp_StrUser _:
@@ -853,7 +858,7 @@ namespace ProfilazioneScrivaniaLib
 
         private void PopolaImpPlugin()
         {
-            foreach (var pi in m_Settings.ElencoImpUtentiPlugins)
+            foreach (UserPlugIn pi in m_Settings.ElencoImpUtentiPlugins)
             {
                 var mnuItem = new ToolStripMenuItem(pi.Descrizione);
                 mnuItem.Click += menuImportaUserLDAP_Click;

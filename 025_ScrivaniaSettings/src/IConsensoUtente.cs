@@ -13,11 +13,10 @@ namespace ScrivaniaSettings
 		public partial interface IConsensoUtente
 		{
 			/// <summary>
-			/// Typed as Guid? here, while the query home takes a string for the same filter.
+			/// A string, like the query home's filter and the component's key.
 			/// </summary>
-			Guid? IDAnagrafica { get; set; }
+			string IDAnagrafica { get; set; }
 			string cConsenso { get; set; }
-			Guid? GlobalID { get; set; }
 			Guid? GuidOggetto { get; set; }
 		}
 

@@ -21,3 +21,13 @@ namespace ScrivaniaSettings.DatiPratica { }
 namespace ScrivaniaSettings.SettingsCustomization { }
 namespace ScrivaniaSettings.Pratiche { }
 namespace ScrivaniaSettings.PersonalFolder.Service { }
+namespace ScrivaniaSettings.Modelli { }
+namespace ScrivaniaSettings.Core { }
+namespace ScrivaniaSettings.Utilities { }
+namespace ScrivaniaSettings.Base.ENT { }
+namespace ScrivaniaSettings.Base.UI { }
+namespace ScrivaniaSettings.Delega { }
+namespace ScrivaniaSettings.Home { }
+namespace ScrivaniaSettings.DatiPortal { }
+namespace ScrivaniaSettings.Config { }
+namespace ScrivaniaSettings.Presentatore { }

@@ -27,3 +27,4 @@ namespace SlcMen.Bse.Utility { }
 namespace DataAccess { }
 namespace Interfaces { }
 namespace ScrivaniaSerialization.Dati2018.fnMod730.ScrivaniaWS { }
+namespace ScrivaniaSerialization.Utils { }

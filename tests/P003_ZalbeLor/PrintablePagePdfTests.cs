@@ -1,4 +1,3 @@
-#if PENDING_P003
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -68,4 +67,3 @@ namespace Tests.P003
         }
     }
 }
-#endif

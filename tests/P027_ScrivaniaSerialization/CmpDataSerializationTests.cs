@@ -1,4 +1,3 @@
-#if PENDING_P027
 using ScrivaniaSerialization.Dati2021.fnMod730;
 using Xunit;
 
@@ -7,7 +6,7 @@ namespace Tests.P027
     public class CmpDataSerializationTests
     {
         [Fact]
-        public void BinaryRoundTrip_KeepsAmountsAndLeavesUnsetFieldsNull()
+        public void ZippedXmlRoundTrip_KeepsAmountsAndLeavesUnsetFieldsNull()
         {
             var crediti = new CmpData_Pratica730CreditiRX
             {
@@ -17,7 +16,7 @@ namespace Tests.P027
                 DettaglioAltreImposteCreditiRX = new[] { new CmpData_Pratica730AltreImposteCreditiRX { IDPratica = 7 } }
             };
 
-            var copia = CmpData_Pratica730CreditiRX.Deserialize(crediti.Serialize());
+            var copia = CmpData_Pratica730CreditiRX.FromBinary(crediti.ToBinary());
 
             Assert.Equal(120, copia.RX0104);
             Assert.Equal(10.5m, copia.PrimoAccontoIrpefConiuge);
@@ -26,4 +25,3 @@ namespace Tests.P027
         }
     }
 }
-#endif

@@ -23,7 +23,7 @@ namespace RenreFen
     /// Metadata for each managed document type; which constructor is used decides which of the
     /// properties get set, and the rest stay at their defaults.
     /// </summary>
-    public class TipiDocAttribute : Attribute
+    public class TipiDocAttribute : System.Attribute
     {
         public bool HaSoloIncarico { get; private set; }
         public string Descrizione { get; private set; }

@@ -9,7 +9,6 @@ using DorroNor.Cache;
 using DorroNor.Engine;
 using DorroNor.Utils;
 
-using dal = priraren.system.fnModICI.TblTipoDettaglioUtilizzoImmobile.DefsDAL;
 
 using priraren.system.itfbl;
 using priraren.system.fndal.DalCsComico.core;

@@ -168,7 +168,7 @@ namespace priraren.system.bl {
         /// The key is marked as a dependent key, so its value is handed down to the due-date
         /// children as part of their key.
         /// </summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eFields.TipoVersamento)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eProperties.TipoVersamento)]
         [CmpPropertyDescription("Tipo Versamento ")]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Default)]
@@ -181,16 +181,16 @@ namespace priraren.system.bl {
         public virtual Nullable<short> TipoVersamento {
             // The stored value must be a boxed short or null; a boxed int throws
             // InvalidCastException.
-            get { return (Nullable<short>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eFields.TipoVersamento); }
-            set { SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eFields.TipoVersamento, value); }
+            get { return (Nullable<short>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eProperties.TipoVersamento); }
+            set { SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eProperties.TipoVersamento, value); }
         }
         /// <summary>
         /// Value as it was when loaded, for telling whether the key was edited.
         /// </summary>
         protected Nullable<short> TipoVersamentoInitialValue {
-            get { return (Nullable<short>)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eFields.TipoVersamento); }
+            get { return (Nullable<short>)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eProperties.TipoVersamento); }
         }
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eFields.Descrizione)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eProperties.Descrizione)]
         [CmpPropertyDescription("Descrizione ")]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
@@ -199,8 +199,8 @@ namespace priraren.system.bl {
         [CmpPropertyMapOnField("Descrizione")]
         [CmpPropertyChgAllowed]
         public virtual string Descrizione {
-            get { return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eFields.Descrizione); }
-            set { SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eFields.Descrizione, value); }
+            get { return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eProperties.Descrizione); }
+            set { SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eProperties.Descrizione, value); }
         }
 
         [CmpPropertySystem]
@@ -212,13 +212,13 @@ namespace priraren.system.bl {
             // A null record version reads as 0.
             get { return RecVer.GetValueOrDefault(); }
         }
-        [CmpCollectionProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eChildCmpColls.TblScadenzaVersamento)]
+        [CmpCollectionProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eChildCmpColls.Scadenza)]
         [CmpCollectionPropertyDepKeys(0, 1, 1)]
         [CmpCollectionPropertyUpdAllowed]
         public virtual priraren.system.itfbl.IChildCmpColl_TblTipologiaVersamento_Scadenza Scadenza {
             // Fetched by the child collection index on each access; the interface cast fails if
             // the base holds another list type.
-            get { return (priraren.system.itfbl.IChildCmpColl_TblTipologiaVersamento_Scadenza)GetChildCmpCollValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eChildCmpColls.TblScadenzaVersamento); }
+            get { return (priraren.system.itfbl.IChildCmpColl_TblTipologiaVersamento_Scadenza)GetChildCmpCollValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eChildCmpColls.Scadenza); }
         }
 
         /// <summary>
@@ -236,7 +236,7 @@ namespace priraren.system.bl {
         public virtual void SetPrimaryKeys(Nullable<short> TipoVersamento) {
 
             if (TipoVersamento != null) {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eFields.TipoVersamento, TipoVersamento.Value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eProperties.TipoVersamento, TipoVersamento.Value);
             }
             // Must run after the key is set, or the due-date children keep the old payment type
             // key.
@@ -270,7 +270,7 @@ namespace priraren.system.bl {
         public new priraren.system.itfbl.ICmp_TblTipologiaVersamento GetNewCmpCopy(Nullable<short> TipoVersamento) {
 
             Dictionary<int, object> htForKeys = new Dictionary<int, object>();
-            htForKeys.Add((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eFields.TipoVersamento, TipoVersamento);
+            htForKeys.Add((int)priraren.system.itfbl.DefsCmp_TblTipologiaVersamento.eProperties.TipoVersamento, TipoVersamento);
 
             return (priraren.system.itfbl.ICmp_TblTipologiaVersamento)base.GetNewCmpCopy(htForKeys);
         }

@@ -38,7 +38,7 @@ namespace priraren.system.bl
         /// <summary>
         /// First part of the primary key, limited to 16 characters.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.IDAnagrafica)]
+        [CmpProperty((int)DefsCmp_Colonnine.eProperties.IDAnagrafica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -46,17 +46,17 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(16)]
 		[CmpPropertyMapOnField("CFPersona")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_Colonnine.ePrimaryKeysDescriptors.IDAnagrafica)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_Colonnine.eKeys.IDAnagrafica)]
 		[CmpPropertyChgAllowed]
 		public virtual String IDAnagrafica
 		{
 			get
 			{
-				return (String) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.IDAnagrafica);
+				return (String) GetFieldValue((int)DefsCmp_Colonnine.eProperties.IDAnagrafica);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.IDAnagrafica, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.IDAnagrafica, value);
 			}
 		}
 
@@ -68,7 +68,7 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (String) GetInitialValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.IDAnagrafica);
+				return (String) GetInitialValue((int)DefsCmp_Colonnine.eProperties.IDAnagrafica);
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Second part of the primary key. Together with IDAnagrafica it must be unique.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.Progressivo)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.Progressivo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -84,17 +84,17 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("Progressivo")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_Colonnine.ePrimaryKeysDescriptors.Progressivo)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_Colonnine.eKeys.Progressivo)]
 		[CmpPropertyChgAllowed]
 		public virtual Int32? Progressivo
 		{
 			get
 			{
-				return (Int32?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Progressivo);
+				return (Int32?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.Progressivo);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Progressivo, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.Progressivo, value);
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Int32?) GetInitialValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Progressivo);
+				return (Int32?) GetInitialValue((int)DefsCmp_Colonnine.eProperties.Progressivo);
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// The property description gives 1 = Laurea and 2 = Colonnina.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.Codice)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.Codice)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -125,16 +125,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Int16?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Codice);
+				return (Int16?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.Codice);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Codice, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.Codice, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.Anno)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.Anno)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -146,11 +146,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Int16?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Anno);
+				return (Int16?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.Anno);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Anno, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.Anno, value);
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace priraren.system.bl
 		/// SetIndexRigo, presumably by CalcolaRigo in subclasses. Its value must be recomputed
 		/// after a load.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.IndexRigo)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.IndexRigo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -172,17 +172,17 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Int16?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.IndexRigo);
+				return (Int16?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.IndexRigo);
 			}
 		}
 
 		protected void SetIndexRigo(Int16? value)
 		{
-			SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.IndexRigo, value);
+			SetFieldValue((int)DefsCmp_Colonnine.eProperties.IndexRigo, value);
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.DataCreazione)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.DataCreazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Date)]
 		[CmpPropertyEditMask("")]
@@ -194,16 +194,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.DateTime?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.DataCreazione);
+				return (System.DateTime?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.DataCreazione);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.DataCreazione, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.DataCreazione, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.DataModifica)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.DataModifica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Date)]
 		[CmpPropertyEditMask("")]
@@ -215,16 +215,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.DateTime?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.DataModifica);
+				return (System.DateTime?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.DataModifica);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.DataModifica, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.DataModifica, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.DataAnnullamento)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.DataAnnullamento)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Date)]
 		[CmpPropertyEditMask("")]
@@ -236,16 +236,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.DateTime?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.DataAnnullamento);
+				return (System.DateTime?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.DataAnnullamento);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.DataAnnullamento, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.DataAnnullamento, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.OperatoreAnnullamento)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.OperatoreAnnullamento)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -257,16 +257,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (String) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.OperatoreAnnullamento);
+				return (String) GetFieldValue((int)DefsCmp_Colonnine.eProperties.OperatoreAnnullamento);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.OperatoreAnnullamento, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.OperatoreAnnullamento, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.OperatoreCreazione)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.OperatoreCreazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -278,16 +278,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (String) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.OperatoreCreazione);
+				return (String) GetFieldValue((int)DefsCmp_Colonnine.eProperties.OperatoreCreazione);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.OperatoreCreazione, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.OperatoreCreazione, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.OperatoreModifica)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.OperatoreModifica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -299,16 +299,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (String) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.OperatoreModifica);
+				return (String) GetFieldValue((int)DefsCmp_Colonnine.eProperties.OperatoreModifica);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.OperatoreModifica, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.OperatoreModifica, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.Note)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.Note)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -320,11 +320,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (String) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Note);
+				return (String) GetFieldValue((int)DefsCmp_Colonnine.eProperties.Note);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Note, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.Note, value);
 			}
 		}
 
@@ -333,7 +333,7 @@ namespace priraren.system.bl
 		/// A GUID is generated by default. This is a key separate from the primary key, so it can
 		/// identify the record even when IDAnagrafica or Progressivo change.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.GuidOggetto)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.GuidOggetto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -347,11 +347,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Guid?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.GuidOggetto);
+				return (Guid?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.GuidOggetto);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.GuidOggetto, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.GuidOggetto, value);
 			}
 		}
 
@@ -360,7 +360,7 @@ namespace priraren.system.bl
 		/// Set instead of deleting the record, so a cancelled record stays stored. DataAnnullamento
 		/// and OperatoreAnnullamento go with it.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.FlagAnnullata)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.FlagAnnullata)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -372,16 +372,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.FlagAnnullata);
+				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.FlagAnnullata);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.FlagAnnullata, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.FlagAnnullata, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.Allegati)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.Allegati)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -393,11 +393,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Int16?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Allegati);
+				return (Int16?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.Allegati);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Allegati, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.Allegati, value);
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace priraren.system.bl
 		/// Holds several expense amounts in a single string, separated by "|", up to 5000
 		/// characters.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.DettagliImporti)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.DettagliImporti)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -418,11 +418,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (String) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.DettagliImporti);
+				return (String) GetFieldValue((int)DefsCmp_Colonnine.eProperties.DettagliImporti);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.DettagliImporti, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.DettagliImporti, value);
 			}
 		}
 
@@ -431,7 +431,7 @@ namespace priraren.system.bl
 		/// Required, with a default of 0, so a new record starts with a zero credit rather than
 		/// null. The CLR type is Decimal even though the format is declared as Integer.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.CreditoImposta)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.CreditoImposta)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -445,11 +445,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Decimal?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.CreditoImposta);
+				return (Decimal?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.CreditoImposta);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.CreditoImposta, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.CreditoImposta, value);
 			}
 		}
 
@@ -457,7 +457,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Same rules as CreditoImposta: required, default 0, Decimal value.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.CreditoSpettante)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.CreditoSpettante)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -471,16 +471,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Decimal?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.CreditoSpettante);
+				return (Decimal?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.CreditoSpettante);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.CreditoSpettante, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.CreditoSpettante, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.Anzianita)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.Anzianita)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -492,16 +492,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Anzianita);
+				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.Anzianita);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Anzianita, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.Anzianita, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.Possessore)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.Possessore)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -513,16 +513,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Possessore);
+				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.Possessore);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Possessore, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.Possessore, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.AreaPubblica)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.AreaPubblica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -534,16 +534,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.AreaPubblica);
+				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.AreaPubblica);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.AreaPubblica, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.AreaPubblica, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.SpeseCondominiali)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.SpeseCondominiali)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -555,11 +555,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.SpeseCondominiali);
+				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.SpeseCondominiali);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.SpeseCondominiali, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.SpeseCondominiali, value);
 			}
 		}
 
@@ -568,7 +568,7 @@ namespace priraren.system.bl
 		/// Used for condominium expenses, together with SpeseCondominiali. It is limited to 16
 		/// characters, the same length as IDAnagrafica.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.CodiceFiscale)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.CodiceFiscale)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -580,16 +580,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (String) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.CodiceFiscale);
+				return (String) GetFieldValue((int)DefsCmp_Colonnine.eProperties.CodiceFiscale);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.CodiceFiscale, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.CodiceFiscale, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.ScontoCessione)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.ScontoCessione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -601,16 +601,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.ScontoCessione);
+				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.ScontoCessione);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.ScontoCessione, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.ScontoCessione, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.CodiceComunicazione)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.CodiceComunicazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -622,11 +622,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Int16?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.CodiceComunicazione);
+				return (Int16?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.CodiceComunicazione);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.CodiceComunicazione, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.CodiceComunicazione, value);
 			}
 		}
 
@@ -634,7 +634,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Required and defaulting to false, so a new record is never left without a value here.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.Continuazione)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.Continuazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -648,11 +648,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Continuazione);
+				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.Continuazione);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Continuazione, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.Continuazione, value);
 			}
 		}
 
@@ -661,7 +661,7 @@ namespace priraren.system.bl
 		/// Not mapped to a column, and it has no public setter. Subclasses set it through
 		/// SetProgressivoPadre, and it is not restored on load.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.ProgressivoPadre)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.ProgressivoPadre)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -673,20 +673,20 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Int32?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.ProgressivoPadre);
+				return (Int32?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.ProgressivoPadre);
 			}
 		}
 
 		protected void SetProgressivoPadre(Int32? value)
 		{
-			SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.ProgressivoPadre, value);
+			SetFieldValue((int)DefsCmp_Colonnine.eProperties.ProgressivoPadre, value);
 		}
 
 
 		/// <summary>
 		/// Required, default 0.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.ImportoDetraibile)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.ImportoDetraibile)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -700,11 +700,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Decimal?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.ImportoDetraibile);
+				return (Decimal?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.ImportoDetraibile);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.ImportoDetraibile, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.ImportoDetraibile, value);
 			}
 		}
 
@@ -712,7 +712,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Required, default 0.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.SpeseGiaDetratte)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.SpeseGiaDetratte)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -726,16 +726,16 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Decimal?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.SpeseGiaDetratte);
+				return (Decimal?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.SpeseGiaDetratte);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.SpeseGiaDetratte, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.SpeseGiaDetratte, value);
 			}
 		}
 
 
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.SuperBonus110)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.SuperBonus110)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -747,11 +747,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.SuperBonus110);
+				return (Boolean?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.SuperBonus110);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.SuperBonus110, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.SuperBonus110, value);
 			}
 		}
 
@@ -760,7 +760,7 @@ namespace priraren.system.bl
 		/// Stored as a 36-character string column but exposed as a Guid. It links to a Superbonus
 		/// intervention.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Colonnine.ePropertiesDescriptors.IDInterventoSuperBonusTrainante)]
+		[CmpProperty((int)DefsCmp_Colonnine.eProperties.IDInterventoSuperBonusTrainante)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -772,11 +772,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Guid?) GetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.IDInterventoSuperBonusTrainante);
+				return (Guid?) GetFieldValue((int)DefsCmp_Colonnine.eProperties.IDInterventoSuperBonusTrainante);
 			}
 			set
 			{
-				SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.IDInterventoSuperBonusTrainante, value);
+				SetFieldValue((int)DefsCmp_Colonnine.eProperties.IDInterventoSuperBonusTrainante, value);
 			}
 		}
 
@@ -900,8 +900,8 @@ namespace priraren.system.bl
 		/// </summary>
 		public virtual void SetPrimaryKeys(String IDAnagrafica, Int32? Progressivo)
 		{
-			if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.IDAnagrafica, IDAnagrafica);
-			if (Progressivo != null) SetFieldValue((int)DefsCmp_Colonnine.ePropertiesDescriptors.Progressivo, Progressivo);
+			if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_Colonnine.eProperties.IDAnagrafica, IDAnagrafica);
+			if (Progressivo != null) SetFieldValue((int)DefsCmp_Colonnine.eProperties.Progressivo, Progressivo);
 		}
 		
 		/// <summary>
@@ -944,8 +944,8 @@ namespace priraren.system.bl
 		public ICmp_Colonnine GetNewCmpCopy(String IDAnagrafica, Int32? Progressivo) 
 		{
 			Dictionary<int,object> pks = new Dictionary<int,object>();
-			pks.Add((int)DefsCmp_Colonnine.ePrimaryKeysDescriptors.IDAnagrafica, IDAnagrafica);
-			pks.Add((int)DefsCmp_Colonnine.ePrimaryKeysDescriptors.Progressivo, Progressivo);
+			pks.Add((int)DefsCmp_Colonnine.eProperties.IDAnagrafica, IDAnagrafica);
+			pks.Add((int)DefsCmp_Colonnine.eProperties.Progressivo, Progressivo);
 			// The cast holds only if the base copy returns an object implementing ICmp_Colonnine.
 			return (ICmp_Colonnine) GetNewCmpCopy(pks);
 		}

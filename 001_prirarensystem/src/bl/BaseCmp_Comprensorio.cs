@@ -15,6 +15,7 @@ using static priraren.system.itfbl.DefsCmp_Comprensorio;
 
 namespace priraren.system.bl {
 using Scriv = priraren.scrivania;
+using eCmpKeys = priraren.system.itfbl.DefsHomeCmp_Comprensorio.eKeys;
 
 /// <summary>
 ///Gestisce la visualizzazione e la modifica dei dati degli elenchi comprensori
@@ -45,12 +46,12 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
 
 
 	///<see cref="cComprensorio"/>
-  [CmpProperty(eProperties.cComprensorio)]
+  [CmpProperty((int)eProperties.cComprensorio)]
   [CmpPropertyDescription("Codice Comprensorio")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cComprensorio")]
   [CmpPropertyInfo("")]
   [CmpPropertyEditMask("")]
-  [CmpPropertyRequired]	[CmpPropertyPrimaryKey(eProperties.cComprensorio)][CmpPropertyKeyDep]  
+  [CmpPropertyRequired]	[CmpPropertyPrimaryKey((int)eProperties.cComprensorio)][CmpPropertyKeyDep]  
 	public virtual string cComprensorio
   {
   get { return (string)GetFieldValue(eProperties.cComprensorio); }
@@ -63,7 +64,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
 
 
 	///<see cref="dComprensorio"/>
-  [CmpProperty(eProperties.dComprensorio)]
+  [CmpProperty((int)eProperties.dComprensorio)]
   [CmpPropertyDescription("Descrizione Comprensorio")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(50)]	[CmpPropertyMapOnField("dComprensorio")]
   [CmpPropertyInfo("")]
@@ -77,7 +78,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
   
 	///<see cref="cTariffaSolidarieta"/>
-  [CmpProperty(eProperties.cTariffaSolidarieta)]
+  [CmpProperty((int)eProperties.cTariffaSolidarieta)]
   [CmpPropertyDescription("codice tariffa solidareità, null se non esiste")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cTariffaSolidarieta")]
   [CmpPropertyInfo("")]
@@ -91,7 +92,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cContoSolidarieta"/>
-  [CmpProperty(eProperties.cContoSolidarieta)]
+  [CmpProperty((int)eProperties.cContoSolidarieta)]
   [CmpPropertyDescription("")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(10)]	[CmpPropertyMapOnField("cContoSolidarieta")]
   [CmpPropertyInfo("")]
@@ -105,7 +106,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="DescrizioneEstesa"/>
-  [CmpProperty(eProperties.DescrizioneEstesa)]
+  [CmpProperty((int)eProperties.DescrizioneEstesa)]
   [CmpPropertyDescription("Descrizione estesa del comprensorio")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(-1)]
   [CmpPropertyInfo("")]
@@ -122,7 +123,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   
   #endregion
 	///<see cref="cUfficioINPS"/>
-  [CmpProperty(eProperties.cUfficioINPS)]
+  [CmpProperty((int)eProperties.cUfficioINPS)]
   [CmpPropertyDescription("Codice ufficio INPS di riferimento")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cUfficioINPS")]
   [CmpPropertyInfo("")]
@@ -136,7 +137,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cTariffaGiornalino"/>
-  [CmpProperty(eProperties.cTariffaGiornalino)]
+  [CmpProperty((int)eProperties.cTariffaGiornalino)]
   [CmpPropertyDescription("Codice tariffa giornalino CAAF")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cTariffaGiornalino")]
   [CmpPropertyInfo("")]
@@ -150,7 +151,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cTariffaGiornalinoSconto"/>
-  [CmpProperty(eProperties.cTariffaGiornalinoSconto)]
+  [CmpProperty((int)eProperties.cTariffaGiornalinoSconto)]
   [CmpPropertyDescription("Codice tariffa di sconto giornalino CAAF")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cTariffaGiornalinoSconto")]
   [CmpPropertyInfo("")]
@@ -164,7 +165,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cComprensorioCobaComm"/>
-  [CmpProperty(eProperties.cComprensorioCobaComm)]
+  [CmpProperty((int)eProperties.cComprensorioCobaComm)]
   [CmpPropertyDescription("Codice Comprensorio Sezionale Coba Commercialisti")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cComprensorioCobaComm")]
   [CmpPropertyInfo("")]
@@ -178,7 +179,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cSezionaleCobaComm"/>
-  [CmpProperty(eProperties.cSezionaleCobaComm)]
+  [CmpProperty((int)eProperties.cSezionaleCobaComm)]
   [CmpPropertyDescription("Codice Sezionale Coba Commercialisti")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cSezionaleCobaComm")]
   [CmpPropertyInfo("")]
@@ -192,7 +193,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cProvincia"/>
-  [CmpProperty(eProperties.cProvincia)]
+  [CmpProperty((int)eProperties.cProvincia)]
   [CmpPropertyDescription("Codice Sezionale Coba Commercialisti")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cProvincia")]
   [CmpPropertyInfo("")]
@@ -206,7 +207,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="IsAttivo"/>
-  [CmpProperty(eProperties.IsAttivo)]
+  [CmpProperty((int)eProperties.IsAttivo)]
   [CmpPropertyDescription("Indica se la zona è attiva")]
   [CmpPropertyFormat(CmpDataFormat.Boolean)][CmpPropertyRifLen(1)]	[CmpPropertyMapOnField("IsAttivo")]
   [CmpPropertyInfo("")]
@@ -220,7 +221,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="TitoloFatturaElettronica"/>
-  [CmpProperty(eProperties.TitoloFatturaElettronica)]
+  [CmpProperty((int)eProperties.TitoloFatturaElettronica)]
   [CmpPropertyDescription("Descrizione Aggiuntiva Fattura Elettronica")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(80)]	[CmpPropertyMapOnField("TitoloFatturaElettronica")]
   [CmpPropertyInfo("")]
@@ -234,7 +235,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cTariffaBolloAgenzia"/>
-  [CmpProperty(eProperties.cTariffaBolloAgenzia)]
+  [CmpProperty((int)eProperties.cTariffaBolloAgenzia)]
   [CmpPropertyDescription("Codice tariffa Bollo Agenzia Entrate a carico del Contribuente")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cTariffaBolloAgenzia")]
   [CmpPropertyInfo("")]
@@ -248,7 +249,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cTariffa730WebDIC"/>
-  [CmpProperty(eProperties.cTariffa730WebDIC)]
+  [CmpProperty((int)eProperties.cTariffa730WebDIC)]
   [CmpPropertyDescription("Codice tariffa 730 WEB Dichiarante Iscritto")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cTariffa730WebDIC")]
   [CmpPropertyInfo("")]
@@ -262,7 +263,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cTariffa730WebCON"/>
-  [CmpProperty(eProperties.cTariffa730WebCON)]
+  [CmpProperty((int)eProperties.cTariffa730WebCON)]
   [CmpPropertyDescription("Codice tariffa 730 WEB Coniuge Iscritto")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cTariffa730WebCON")]
   [CmpPropertyInfo("")]
@@ -276,7 +277,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cTariffa730WebDICNoIsc"/>
-  [CmpProperty(eProperties.cTariffa730WebDICNoIsc)]
+  [CmpProperty((int)eProperties.cTariffa730WebDICNoIsc)]
   [CmpPropertyDescription("Codice tariffa 730 WEB Dichiarante Non Iscritto")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cTariffa730WebDICNoIsc")]
   [CmpPropertyInfo("")]
@@ -290,7 +291,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cTariffa730WebCONNoIsc"/>
-  [CmpProperty(eProperties.cTariffa730WebCONNoIsc)]
+  [CmpProperty((int)eProperties.cTariffa730WebCONNoIsc)]
   [CmpPropertyDescription("Codice tariffa 730 WEB Coniuge Non Iscritto")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(5)]	[CmpPropertyMapOnField("cTariffa730WebCONNoIsc")]
   [CmpPropertyInfo("")]
@@ -304,7 +305,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="cComprensorioDIGITA"/>
-  [CmpProperty(eProperties.cComprensorioDIGITA)]
+  [CmpProperty((int)eProperties.cComprensorioDIGITA)]
   [CmpPropertyDescription("Codice Comprensorio su DIGITA")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(10)]	[CmpPropertyMapOnField("cComprensorioDIGITA")]
   [CmpPropertyInfo("")]
@@ -318,7 +319,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="DestinatarioPagamentoId"/>
-  [CmpProperty(eProperties.DestinatarioPagamentoId)]
+  [CmpProperty((int)eProperties.DestinatarioPagamentoId)]
   [CmpPropertyDescription("Progressivo di Invio a Agenzia Entrate")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(100)]	[CmpPropertyMapOnField("DestinatarioPagamentoId")]
   [CmpPropertyInfo("")]
@@ -332,7 +333,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
   }
 
 	///<see cref="KSig"/>
-  [CmpProperty(eProperties.KSig)]
+  [CmpProperty((int)eProperties.KSig)]
   [CmpPropertyDescription("Progressivo di Invio a Agenzia Entrate")]
   [CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyRifLen(100)]	[CmpPropertyMapOnField("KSig")]
   [CmpPropertyInfo("")]
@@ -360,7 +361,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
 
   #region Zone
 	///<see cref="Zone"/>
-	[CmpCollectionProperty(eChildCmpColls.Zone)]
+	[CmpCollectionProperty((int)eChildCmpColls.Zone)]
 	[CmpCollectionPropertyDepKeys(new object[] { 0, 0, 0 })]
 	[CmpCollectionPropertyUpdAllowed]
 	public virtual IChildCmpColl_Comprensorio_Zone Zone { get { return (IChildCmpColl_Comprensorio_Zone)GetChildCmpCollValue(eChildCmpColls.Zone); } }
@@ -527,7 +528,7 @@ public abstract class BaseHomeCmp_Comprensorio : BaseHomeCmp<
 {
   #region Keys
 
-	[CmpKey(eCmpKeys.cComprensorio)][CmpPrimaryKey]
+	[CmpKey((int)eCmpKeys.cComprensorio)][CmpPrimaryKey]
   [CmpKeyFormat(CmpDataFormat.String)][CmpKeyRifLen(5)]
   [CmpKeyEditMask("")]
   [CmpKeyModelType(CmpKeyModel.String)]	[CmpKeyFiltered]	public string cComprensorio
@@ -535,7 +536,7 @@ public abstract class BaseHomeCmp_Comprensorio : BaseHomeCmp<
   get { return (string)GetKeyValue(eCmpKeys.cComprensorio); }
   set { SetKeyValue(eCmpKeys.cComprensorio,value); }
   }
-			[CmpKey(eCmpKeys.dComprensorio)]
+			[CmpKey((int)eCmpKeys.dComprensorio)]
   [CmpKeyFormat(CmpDataFormat.String)][CmpKeyRifLen(50)]
   [CmpKeyEditMask("")]
   [CmpKeyModelType(CmpKeyModel.String)]	public string dComprensorio
@@ -543,7 +544,7 @@ public abstract class BaseHomeCmp_Comprensorio : BaseHomeCmp<
   get { return (string)GetKeyValue(eCmpKeys.dComprensorio); }
   set { SetKeyValue(eCmpKeys.dComprensorio,value); }
   }
-	[CmpKey(eCmpKeys.MaxRows)]
+	[CmpKey((int)eCmpKeys.MaxRows)]
   [CmpKeyFormat(CmpDataFormat.Int)][CmpKeyRifLen(5)]
   [CmpKeyEditMask("")]
   [CmpKeyModelType(CmpKeyModel.Numeric)]	public int? MaxRows
@@ -551,7 +552,7 @@ public abstract class BaseHomeCmp_Comprensorio : BaseHomeCmp<
   get { return (int?)GetKeyValue(eCmpKeys.MaxRows); }
   set { SetKeyValue(eCmpKeys.MaxRows,value); }
   }
-		[CmpKey(eCmpKeys.IsAttivo)]
+		[CmpKey((int)eCmpKeys.IsAttivo)]
   [CmpKeyFormat(CmpDataFormat.Boolean)][CmpKeyRifLen(1)]
   [CmpKeyEditMask("")]
   [CmpKeyModelType(CmpKeyModel.Boolean)]	[CmpKeyFiltered]	public bool? IsAttivo

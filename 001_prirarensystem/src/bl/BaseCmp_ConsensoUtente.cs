@@ -341,7 +341,7 @@ namespace priraren.system.bl
 		[CmpLookupCmp((int)eLookupsCmps.UtenteCD)]
 		[CmpLookupCmpName("Utente")]
 		[CmpLookupCardinalityOneToOne]
-		[CmpLookupCmpFindMode((int)(DefsCmp_ConsensoUtente.eFindModes.FM_Default))]
+		[CmpLookupCmpFindMode(DefsHomeCmp_Utente.idFM_STD)]
 		[CmpLookupCmpKeys((int)eProperties.IDAnagrafica, (int)eProperties.IDAnagrafica, (int)eProperties.IDAnagrafica)]
 		public virtual ICmp_Utente UtenteCD
 		{

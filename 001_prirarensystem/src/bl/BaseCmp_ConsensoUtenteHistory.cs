@@ -43,7 +43,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Key position 0 of a required key of three; at most 16 characters on the field.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.CFPersona),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.CFPersona),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.Text),
 		 CmpPropertyEditMask(""),
@@ -55,8 +55,8 @@ namespace priraren.system.bl
 		 CmpPropertyChgAllowed]
 		public virtual System.String CFPersona
 		{
-			get { return (System.String)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.CFPersona); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.CFPersona, value); }
+			get { return (System.String)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.CFPersona); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.CFPersona, value); }
 		}
 
 		/// <summary>
@@ -65,10 +65,10 @@ namespace priraren.system.bl
 		/// </summary>
 		protected System.String CFPersonaInitialValue
 		{
-			get { return (System.String)GetInitialValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.CFPersona); }
+			get { return (System.String)GetInitialValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.CFPersona); }
 		}
 
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.Operazione),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.Operazione),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.Text),
 		 CmpPropertyEditMask(""),
@@ -79,15 +79,15 @@ namespace priraren.system.bl
 		 CmpPropertyChgAllowed]
 		public virtual System.String Operazione
 		{
-			get { return (System.String)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.Operazione); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.Operazione, value); }
+			get { return (System.String)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.Operazione); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.Operazione, value); }
 		}
 
 		/// <summary>
 		/// Key position 2, yet declared in the middle here; key order follows the
 		/// CmpPropertyPrimaryKey index, not the order of declaration.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.Progressivo),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.Progressivo),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.Integer),
 		 CmpPropertyEditMask(""),
@@ -98,20 +98,20 @@ namespace priraren.system.bl
 		 CmpPropertyPrimaryKey(2)]
 		public virtual System.Int32? Progressivo
 		{
-			get { return (System.Int32?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.Progressivo); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.Progressivo, value); }
+			get { return (System.Int32?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.Progressivo); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.Progressivo, value); }
 		}
 
 		protected System.Int32? ProgressivoInitialValue
 		{
-			get { return (System.Int32?)GetInitialValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.Progressivo); }
+			get { return (System.Int32?)GetInitialValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.Progressivo); }
 		}
 
 		/// <summary>
 		/// Key position 1; the related field 2 listed for lookup ties this code to another property
 		/// id of the definitions.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cConsenso),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.cConsenso),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.Text),
 		 CmpPropertyEditMask(""),
@@ -123,16 +123,16 @@ namespace priraren.system.bl
 		 CmpPropertyPrimaryKey(1)]
 		public virtual System.String cConsenso
 		{
-			get { return (System.String)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cConsenso); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cConsenso, value); }
+			get { return (System.String)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.cConsenso); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.cConsenso, value); }
 		}
 
 		protected System.String cConsensoInitialValue
 		{
-			get { return (System.String)GetInitialValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cConsenso); }
+			get { return (System.String)GetInitialValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.cConsenso); }
 		}
 
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cTipoPraticaOrigine),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.cTipoPraticaOrigine),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.Text),
 		 CmpPropertyEditMask(""),
@@ -143,15 +143,15 @@ namespace priraren.system.bl
 		 CmpPropertyChgAllowed]
 		public virtual System.String cTipoPraticaOrigine
 		{
-			get { return (System.String)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cTipoPraticaOrigine); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cTipoPraticaOrigine, value); }
+			get { return (System.String)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.cTipoPraticaOrigine); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.cTipoPraticaOrigine, value); }
 		}
 
 		/// <summary>
 		/// Nullable flag that defaults to false; readers must still handle null when the row holds
 		/// no value.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.lConsenso),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.lConsenso),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.Logical),
 		 CmpPropertyEditMask(""),
@@ -162,14 +162,14 @@ namespace priraren.system.bl
 		 CmpPropertyChgAllowed]
 		public virtual System.Boolean? lConsenso
 		{
-			get { return (System.Boolean?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.lConsenso); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.lConsenso, value); }
+			get { return (System.Boolean?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.lConsenso); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.lConsenso, value); }
 		}
 
 		/// <summary>
 		/// Dates are entered with the day/month/year mask shown and stored in 8 characters.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.dtInizio),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.dtInizio),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.DateTime),
 		 CmpPropertyDescription("Data di prima attivazione del consenso"),
@@ -179,11 +179,11 @@ namespace priraren.system.bl
 		 CmpPropertyChgAllowed]
 		public virtual System.DateTime? dtInizio
 		{
-			get { return (System.DateTime?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.dtInizio); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.dtInizio, value); }
+			get { return (System.DateTime?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.dtInizio); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.dtInizio, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.dtDisdetta),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.dtDisdetta),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.DateTime),
 		 CmpPropertyDescription("Data di disdetta del consenso"),
@@ -193,11 +193,11 @@ namespace priraren.system.bl
 		 CmpPropertyChgAllowed]
 		public virtual System.DateTime? dtDisdetta
 		{
-			get { return (System.DateTime?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.dtDisdetta); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.dtDisdetta, value); }
+			get { return (System.DateTime?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.dtDisdetta); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.dtDisdetta, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.dtStampa),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.dtStampa),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.DateTime),
 		 CmpPropertyDescription("Data di stampa del consenso"),
@@ -207,11 +207,11 @@ namespace priraren.system.bl
 		 CmpPropertyChgAllowed]
 		public virtual System.DateTime? dtStampa
 		{
-			get { return (System.DateTime?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.dtStampa); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.dtStampa, value); }
+			get { return (System.DateTime?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.dtStampa); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.dtStampa, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.lStampare),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.lStampare),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.Logical),
 		 CmpPropertyEditMask(""),
@@ -222,11 +222,11 @@ namespace priraren.system.bl
 		 CmpPropertyChgAllowed]
 		public virtual System.Boolean? lStampare
 		{
-			get { return (System.Boolean?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.lStampare); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.lStampare, value); }
+			get { return (System.Boolean?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.lStampare); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.lStampare, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cProtocolloStampa),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.cProtocolloStampa),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.Text),
 		 CmpPropertyEditMask(""),
@@ -236,14 +236,14 @@ namespace priraren.system.bl
 		 CmpPropertyChgAllowed]
 		public virtual System.String cProtocolloStampa
 		{
-			get { return (System.String)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cProtocolloStampa); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cProtocolloStampa, value); }
+			get { return (System.String)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.cProtocolloStampa); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.cProtocolloStampa, value); }
 		}
 
 		/// <summary>
 		/// Stored as 36 characters of text, the length of a GUID written with hyphens.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.GuidOggetto),
+		[CmpProperty((int)DefsCmp_ConsensoUtenteHistory.eProperties.GuidOggetto),
 		 CmpPropertyInfo(""),
 		 CmpPropertyFormat(CmpDataFormat.Text),
 		 CmpPropertyEditMask(""),
@@ -253,8 +253,8 @@ namespace priraren.system.bl
 		 CmpPropertyChgAllowed]
 		public virtual System.Guid? GuidOggetto
 		{
-			get { return (System.Guid?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.GuidOggetto); }
-			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.GuidOggetto, value); }
+			get { return (System.Guid?)GetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.GuidOggetto); }
+			set { SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.GuidOggetto, value); }
 		}
 
 		/// <summary>
@@ -299,15 +299,15 @@ namespace priraren.system.bl
 			// A null argument leaves that key as it was, so callers can set only some of the keys.
 			if (CFPersona != null)
 			{
-				SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.CFPersona, CFPersona);
+				SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.CFPersona, CFPersona);
 			}
 			if (cConsenso != null)
 			{
-				SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cConsenso, cConsenso);
+				SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.cConsenso, cConsenso);
 			}
 			if (Progressivo != null)
 			{
-				SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.Progressivo, Progressivo);
+				SetFieldValue((int)DefsCmp_ConsensoUtenteHistory.eProperties.Progressivo, Progressivo);
 			}
 		}
 		
@@ -366,9 +366,9 @@ namespace priraren.system.bl
 		public priraren.system.itfbl.ICmp_ConsensoUtenteHistory GetNewCmpCopy(System.String CFPersona, System.Int32? Progressivo, System.String cConsenso)
 		{
 			Dictionary<int, object> customized = new Dictionary<int, object>();
-			customized.Add((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.CFPersona, CFPersona);
-			customized.Add((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.Progressivo, Progressivo);
-			customized.Add((int)DefsCmp_ConsensoUtenteHistory.ePropertyIds.cConsenso, cConsenso);
+			customized.Add((int)DefsCmp_ConsensoUtenteHistory.eProperties.CFPersona, CFPersona);
+			customized.Add((int)DefsCmp_ConsensoUtenteHistory.eProperties.Progressivo, Progressivo);
+			customized.Add((int)DefsCmp_ConsensoUtenteHistory.eProperties.cConsenso, cConsenso);
 			// The base returns the new copy untyped; the cast holds because this component
 			// implements the interface.
 			return (priraren.system.itfbl.ICmp_ConsensoUtenteHistory) GetNewCmpCopy(customized);

@@ -473,13 +473,13 @@ namespace priraren.system.bl
     /// <summary>
     /// Makes a new copy that carries the given key values in place of the source's. Both keys are
     /// always added to the map, even when null, so a null here is passed on as a key value. The map
-    /// is keyed by the eDirectProperties index, which matches the CmpProperty index (0 and 1).
+    /// is keyed by the eProperties index, which matches the CmpProperty index (0 and 1).
     /// </summary>
     public ICmp_ContrattoLeasing GetNewCmpCopy(string IDAnagrafica, Nullable<int> Progressivo)
     {
       Dictionary<Int32, Object> transientProps = new Dictionary<Int32, Object>();
-      transientProps.Add((int) DefsCmp_ContrattoLeasing.eDirectProperties.IDAnagrafica, IDAnagrafica);
-      transientProps.Add((int) DefsCmp_ContrattoLeasing.eDirectProperties.Progressivo, Progressivo);
+      transientProps.Add((int) DefsCmp_ContrattoLeasing.eProperties.IDAnagrafica, IDAnagrafica);
+      transientProps.Add((int) DefsCmp_ContrattoLeasing.eProperties.Progressivo, Progressivo);
       return (ICmp_ContrattoLeasing) GetNewCmpCopy(transientProps);
     }
 
@@ -679,7 +679,7 @@ namespace priraren.system.bl
     /// </summary>
     protected override void SetPrimaryKeys(BaseCmp<ICmp_ContrattoLeasing> cmp, Hashtable keys)
     {
-      ((BaseCmp_ContrattoLeasing)cmp).SetPrimaryKeys((string) keys[(DefsCmp_ContrattoLeasing.eDirectProperties.IDAnagrafica).ToString()], (Nullable<Int32>) keys[(DefsCmp_ContrattoLeasing.eDirectProperties.Progressivo).ToString()]);
+      ((BaseCmp_ContrattoLeasing)cmp).SetPrimaryKeys((string) keys[(DefsCmp_ContrattoLeasing.eProperties.IDAnagrafica).ToString()], (Nullable<Int32>) keys[(DefsCmp_ContrattoLeasing.eProperties.Progressivo).ToString()]);
     }
 
     #region IHomeCmp_ContrattoLeasing Members

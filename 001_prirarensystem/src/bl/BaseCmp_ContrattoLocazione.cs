@@ -1137,14 +1137,14 @@ namespace priraren.system.bl
         /// The child collection is bound to this contract through ChiaveContratto. SetPrimaryKeys
         /// propagates that key, so it must be called after the key changes.
         /// </summary>
-        [CmpCollectionProperty((int)DefsCmp_ContrattoLocazione.eChildCmpColls.RTC_ContrattoLocazione_LocatariContratto)]
+        [CmpCollectionProperty((int)DefsCmp_ContrattoLocazione.eChildCmpColls.LocatariContratto)]
         [CmpCollectionPropertyDepKeys(new object[] { DefsCmp_ContrattoLocazione.eProperties.ChiaveContratto })]
 		[CmpCollectionPropertyUpdAllowed()]
 		public virtual IChildCmpColl_ContrattoLocazione_LocatariContratto LocatariContratto
 		{
 			get
 			{
-				return (IChildCmpColl_ContrattoLocazione_LocatariContratto)this.GetChildCmpCollValue((int)DefsCmp_ContrattoLocazione.eChildCmpColls.RTC_ContrattoLocazione_LocatariContratto);
+				return (IChildCmpColl_ContrattoLocazione_LocatariContratto)this.GetChildCmpCollValue((int)DefsCmp_ContrattoLocazione.eChildCmpColls.LocatariContratto);
 			}
 		}
 		#endregion
@@ -1153,14 +1153,14 @@ namespace priraren.system.bl
         /// <summary>
         /// Bound to the contract key in the same way as LocatariContratto.
         /// </summary>
-        [CmpCollectionProperty((int)DefsCmp_ContrattoLocazione.eChildCmpColls.RTC_ContrattoLocazione_LocatoriContratto)]
+        [CmpCollectionProperty((int)DefsCmp_ContrattoLocazione.eChildCmpColls.LocatoriContratto)]
         [CmpCollectionPropertyDepKeys(new object[] { DefsCmp_ContrattoLocazione.eProperties.ChiaveContratto })]
 		[CmpCollectionPropertyUpdAllowed()]
 		public virtual IChildCmpColl_ContrattoLocazione_LocatoriContratto LocatoriContratto
 		{
 			get
 			{
-				return (IChildCmpColl_ContrattoLocazione_LocatoriContratto)this.GetChildCmpCollValue((int)DefsCmp_ContrattoLocazione.eChildCmpColls.RTC_ContrattoLocazione_LocatoriContratto);
+				return (IChildCmpColl_ContrattoLocazione_LocatoriContratto)this.GetChildCmpCollValue((int)DefsCmp_ContrattoLocazione.eChildCmpColls.LocatoriContratto);
 			}
 		}
 		#endregion
@@ -1169,14 +1169,14 @@ namespace priraren.system.bl
         /// <summary>
         /// Bound to the contract key in the same way as LocatariContratto.
         /// </summary>
-        [CmpCollectionProperty((int)DefsCmp_ContrattoLocazione.eChildCmpColls.RTC_ContrattoLocazione_ImmobiliContratto)]
+        [CmpCollectionProperty((int)DefsCmp_ContrattoLocazione.eChildCmpColls.ImmobiliContratto)]
         [CmpCollectionPropertyDepKeys(new object[] { DefsCmp_ContrattoLocazione.eProperties.ChiaveContratto })]
 		[CmpCollectionPropertyUpdAllowed()]
 		public virtual IChildCmpColl_ContrattoLocazione_ImmobiliContratto ImmobiliContratto
 		{
 			get
 			{
-				return (IChildCmpColl_ContrattoLocazione_ImmobiliContratto)this.GetChildCmpCollValue((int)DefsCmp_ContrattoLocazione.eChildCmpColls.RTC_ContrattoLocazione_ImmobiliContratto);
+				return (IChildCmpColl_ContrattoLocazione_ImmobiliContratto)this.GetChildCmpCollValue((int)DefsCmp_ContrattoLocazione.eChildCmpColls.ImmobiliContratto);
 			}
 		}
 		#endregion
@@ -1189,7 +1189,7 @@ namespace priraren.system.bl
         /// municipality is searched for only when first read and not already loaded. Use
         /// InvalidateLookup after changing the key so it is resolved again.
         /// </summary>
-        [CmpLookupCmp((int)DefsCmp_ContrattoLocazione.eLookupsCmps.FK_TblComune_ContrattoLocazioneRel)]
+        [CmpLookupCmp((int)DefsCmp_ContrattoLocazione.eLookupsCmps.LocalitaContratto)]
         [CmpLookupCmpName("TblComune")]
         [CmpLookupCardinalityOneToOne()]
         [CmpLookupCmpFindMode(CmpLookupCmpFindMode.SearchBeforeRetrieveIfNotLoaded)]
@@ -1198,11 +1198,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (ICmp_TblComune)this.GetLookupCmp((int)DefsCmp_ContrattoLocazione.eLookupsCmps.FK_TblComune_ContrattoLocazioneRel);
+				return (ICmp_TblComune)this.GetLookupCmp((int)DefsCmp_ContrattoLocazione.eLookupsCmps.LocalitaContratto);
 			}
 			set
 			{
-				this.SetLookupCmp((int)DefsCmp_ContrattoLocazione.eLookupsCmps.FK_TblComune_ContrattoLocazioneRel, value);
+				this.SetLookupCmp((int)DefsCmp_ContrattoLocazione.eLookupsCmps.LocalitaContratto, value);
 			}
 		}
 		#endregion

@@ -6,6 +6,7 @@ using DorroNor.CmpModel;
 using DorroNor.DBEngine;
 using DorroNor.Serializzazione;
 using static priraren.system.itfbl.DefsCmp_CreditiImmobiliColpitiDalSismaAbruzzo;
+using CmpProperties = priraren.system.itfbl.DefsCmp_CreditiImmobiliColpitiDalSismaAbruzzo.eProperties;
 
 namespace priraren.system.bl
 {

@@ -36,7 +36,7 @@ namespace priraren.system.bl
     /// </summary>
     [CmpProperty((int)DefsCmp_DelegaSindacale.eProperties.cRegione)]
     [CmpPropertyInfo("")]
-    [CmpPropertyPrimaryKey( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cRegione )]
+    [CmpPropertyPrimaryKey( (int)DefsHomeCmp_DelegaSindacale.eKeys.cRegione )]
     [CmpPropertyRequired]
     [CmpPropertyMapOnField("cRegione")]
     [CmpPropertyFormat(CmpDataFormat.Integer)]
@@ -47,11 +47,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (System.Nullable<int>)GetFieldValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cRegione );
+        return (System.Nullable<int>)GetFieldValue( (int)DefsCmp_DelegaSindacale.eProperties.cRegione );
       }
       set
       {
-        SetFieldValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cRegione, value);
+        SetFieldValue( (int)DefsCmp_DelegaSindacale.eProperties.cRegione, value);
       }
     }
 
@@ -62,7 +62,7 @@ namespace priraren.system.bl
     {
       get
       {
-        return (System.Nullable<int>)GetInitialValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cRegione );
+        return (System.Nullable<int>)GetInitialValue( (int)DefsCmp_DelegaSindacale.eProperties.cRegione );
       }
     }
     #endregion
@@ -75,7 +75,7 @@ namespace priraren.system.bl
     /// </summary>
     [CmpProperty((int)DefsCmp_DelegaSindacale.eProperties.cComprensorio)]
     [CmpPropertyInfo("")]
-    [CmpPropertyPrimaryKey( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cComprensorio )]
+    [CmpPropertyPrimaryKey( (int)DefsHomeCmp_DelegaSindacale.eKeys.cComprensorio )]
     [CmpPropertyRequired]
     [CmpPropertyMapOnField("cComprensorio")]
     [CmpPropertyFormat(CmpDataFormat.AlphaNumeric)]
@@ -86,11 +86,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (System.String)GetFieldValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cComprensorio );
+        return (System.String)GetFieldValue( (int)DefsCmp_DelegaSindacale.eProperties.cComprensorio );
       }
       set
       {
-        SetFieldValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cComprensorio, value);
+        SetFieldValue( (int)DefsCmp_DelegaSindacale.eProperties.cComprensorio, value);
       }
     }
 
@@ -98,7 +98,7 @@ namespace priraren.system.bl
     {
       get
       {
-        return (System.String)GetInitialValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cComprensorio );
+        return (System.String)GetInitialValue( (int)DefsCmp_DelegaSindacale.eProperties.cComprensorio );
       }
     }
     #endregion
@@ -107,7 +107,7 @@ namespace priraren.system.bl
 
     [CmpProperty((int)DefsCmp_DelegaSindacale.eProperties.cContratto)]
     [CmpPropertyInfo("")]
-    [CmpPropertyPrimaryKey( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cContratto )]
+    [CmpPropertyPrimaryKey( (int)DefsHomeCmp_DelegaSindacale.eKeys.cContratto )]
     [CmpPropertyRequired]
     [CmpPropertyMapOnField("cContratto")]
     [CmpPropertyFormat(CmpDataFormat.Integer)]
@@ -118,11 +118,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (System.Nullable<int>)GetFieldValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cContratto );
+        return (System.Nullable<int>)GetFieldValue( (int)DefsCmp_DelegaSindacale.eProperties.cContratto );
       }
       set
       {
-        SetFieldValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cContratto, value);
+        SetFieldValue( (int)DefsCmp_DelegaSindacale.eProperties.cContratto, value);
       }
     }
 
@@ -130,7 +130,7 @@ namespace priraren.system.bl
     {
       get
       {
-        return (System.Nullable<int>)GetInitialValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cContratto );
+        return (System.Nullable<int>)GetInitialValue( (int)DefsCmp_DelegaSindacale.eProperties.cContratto );
       }
     }
     #endregion
@@ -365,11 +365,11 @@ namespace priraren.system.bl
       )
     {
       if ( cRegione != null )
-        SetFieldValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cRegione, cRegione );
+        SetFieldValue( (int)DefsCmp_DelegaSindacale.eProperties.cRegione, cRegione );
       if ( cComprensorio != null )
-        SetFieldValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cComprensorio, cComprensorio );
+        SetFieldValue( (int)DefsCmp_DelegaSindacale.eProperties.cComprensorio, cComprensorio );
       if ( cContratto != null )
-        SetFieldValue( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cContratto, cContratto );
+        SetFieldValue( (int)DefsCmp_DelegaSindacale.eProperties.cContratto, cContratto );
     }
     #endregion
 
@@ -420,9 +420,9 @@ namespace priraren.system.bl
       )
     {
       Dictionary<int, object> keys = new Dictionary<int, object>();
-      keys.Add( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cRegione, cRegione );
-      keys.Add( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cComprensorio, cComprensorio );
-      keys.Add( (int)DefsCmp_DelegaSindacale.ePrimaryPropertyKeyNames.cContratto, cContratto );
+      keys.Add( (int)DefsCmp_DelegaSindacale.eProperties.cRegione, cRegione );
+      keys.Add( (int)DefsCmp_DelegaSindacale.eProperties.cComprensorio, cComprensorio );
+      keys.Add( (int)DefsCmp_DelegaSindacale.eProperties.cContratto, cContratto );
       return (ICmp_DelegaSindacale)GetNewCmpCopy ( keys );
     }
 

@@ -38,7 +38,7 @@ namespace priraren.system.bl
      /// First of three key parts, stored in column CFPersona rather than a column of the same name;
      /// up to 16 characters and required.
      /// </summary>
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.IDAnagrafica)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.IDAnagrafica)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -49,20 +49,20 @@ namespace priraren.system.bl
      [CmpPropertyPrimaryKey(0)]
      public virtual String IDAnagrafica
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.IDAnagrafica); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.IDAnagrafica, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.IDAnagrafica); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.IDAnagrafica, value);}
      }
 
 
 	protected String IDAnagraficaInitialValue
 	{
-		get { return (String)GetInitialValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.IDAnagrafica); }
+		get { return (String)GetInitialValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.IDAnagrafica); }
 	}
      /// <summary>
      /// Second key part, the income year; declared nullable but marked required, so a null must not
      /// reach a save.
      /// </summary>
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AnnoReddito)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AnnoReddito)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.IntFormat)]
      [CmpPropertyEditMask("")]
@@ -73,20 +73,20 @@ namespace priraren.system.bl
      [CmpPropertyPrimaryKey(1)]
      public virtual Nullable<int> AnnoReddito
      { 
-           get { return (Nullable<int>)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AnnoReddito); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AnnoReddito, value);}
+           get { return (Nullable<int>)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AnnoReddito); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AnnoReddito, value);}
      }
 
 
 	protected Nullable<int> AnnoRedditoInitialValue
 	{
-		get { return (Nullable<int>)GetInitialValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AnnoReddito); }
+		get { return (Nullable<int>)GetInitialValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AnnoReddito); }
 	}
      /// <summary>
      /// Third key part, the receipt file name, up to 250 characters; one person and year can hold
      /// several outcomes, one per receipt file.
      /// </summary>
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.NomeFileRicevuta)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.NomeFileRicevuta)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -97,19 +97,19 @@ namespace priraren.system.bl
      [CmpPropertyPrimaryKey(2)]
      public virtual String NomeFileRicevuta
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.NomeFileRicevuta); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.NomeFileRicevuta, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.NomeFileRicevuta); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.NomeFileRicevuta, value);}
      }
 
 
 	protected String NomeFileRicevutaInitialValue
 	{
-		get { return (String)GetInitialValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.NomeFileRicevuta); }
+		get { return (String)GetInitialValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.NomeFileRicevuta); }
 	}
      /// <summary>
      /// Fields from here on are outside the key and flagged as changeable after insert.
      /// </summary>
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_CodiceEsito)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_CodiceEsito)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -119,12 +119,12 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual String AE_CodiceEsito
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_CodiceEsito); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_CodiceEsito, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_CodiceEsito); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_CodiceEsito, value);}
      }
 
 
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_Esito)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_Esito)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -134,12 +134,12 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual String AE_Esito
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_Esito); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_Esito, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_Esito); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_Esito, value);}
      }
 
 
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_DataElaborazione)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_DataElaborazione)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.DateFormat)]
      [CmpPropertyEditMask("")]
@@ -149,15 +149,15 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual Nullable<DateTime> AE_DataElaborazione
      { 
-           get { return (Nullable<DateTime>)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_DataElaborazione); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_DataElaborazione, value);}
+           get { return (Nullable<DateTime>)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_DataElaborazione); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_DataElaborazione, value);}
      }
 
 
      /// <summary>
      /// Length -1 marks an unbounded text column for the full XML.
      /// </summary>
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_XML)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_XML)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -167,8 +167,8 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual String AE_XML
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_XML); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AE_XML, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_XML); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AE_XML, value);}
      }
 
 
@@ -176,7 +176,7 @@ namespace priraren.system.bl
      /// Declared with the date format although the name speaks of date and time, so the stored
      /// precision follows that format.
      /// </summary>
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.DataOraImportazione)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.DataOraImportazione)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.DateFormat)]
      [CmpPropertyEditMask("")]
@@ -186,12 +186,12 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual Nullable<DateTime> DataOraImportazione
      { 
-           get { return (Nullable<DateTime>)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.DataOraImportazione); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.DataOraImportazione, value);}
+           get { return (Nullable<DateTime>)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.DataOraImportazione); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.DataOraImportazione, value);}
      }
 
 
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.OperatoreImportazione)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.OperatoreImportazione)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -201,12 +201,12 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual String OperatoreImportazione
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.OperatoreImportazione); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.OperatoreImportazione, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.OperatoreImportazione); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.OperatoreImportazione, value);}
      }
 
 
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.UtenteWindowsImportazione)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.UtenteWindowsImportazione)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -216,12 +216,12 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual String UtenteWindowsImportazione
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.UtenteWindowsImportazione); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.UtenteWindowsImportazione, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.UtenteWindowsImportazione); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.UtenteWindowsImportazione, value);}
      }
 
 
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.PostazioneImportazione)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.PostazioneImportazione)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -231,12 +231,12 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual String PostazioneImportazione
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.PostazioneImportazione); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.PostazioneImportazione, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.PostazioneImportazione); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.PostazioneImportazione, value);}
      }
 
 
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.ComputerImportazione)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.ComputerImportazione)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -246,12 +246,12 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual String ComputerImportazione
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.ComputerImportazione); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.ComputerImportazione, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.ComputerImportazione); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.ComputerImportazione, value);}
      }
 
 
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.cComprensorio)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.cComprensorio)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -261,12 +261,12 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual String cComprensorio
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.cComprensorio); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.cComprensorio, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.cComprensorio); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.cComprensorio, value);}
      }
 
 
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.cZona)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.cZona)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -276,12 +276,12 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual String cZona
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.cZona); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.cZona, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.cZona); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.cZona, value);}
      }
 
 
-     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.cPunto)]
+     [CmpProperty((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.cPunto)]
      [CmpPropertyInfo("")]
      [CmpPropertyFormat(CmpDataFormat.StringFormat)]
      [CmpPropertyEditMask("")]
@@ -291,8 +291,8 @@ namespace priraren.system.bl
      [CmpPropertyChgAllowed()]
      public virtual String cPunto
      { 
-           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.cPunto); }
-           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.cPunto, value);}
+           get { return (String)GetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.cPunto); }
+           set { SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.cPunto, value);}
      }
 
 
@@ -333,13 +333,13 @@ namespace priraren.system.bl
      {
 
              if (IDAnagrafica != null)
-                SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.IDAnagrafica, IDAnagrafica);
+                SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.IDAnagrafica, IDAnagrafica);
 
              if (AnnoReddito != null)
-                SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AnnoReddito, AnnoReddito);
+                SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AnnoReddito, AnnoReddito);
 
              if (NomeFileRicevuta != null)
-                SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.NomeFileRicevuta, NomeFileRicevuta);
+                SetFieldValue((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.NomeFileRicevuta, NomeFileRicevuta);
 
 
      }
@@ -397,9 +397,9 @@ namespace priraren.system.bl
      {
        Dictionary<int,object> init_values = new Dictionary<int,object>();
    
-       init_values.Add((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.IDAnagrafica, IDAnagrafica);
-       init_values.Add((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AnnoReddito, AnnoReddito);
-       init_values.Add((int)DefsCmp_EsitoPrecompilatiAgenzia.eCmpProperties.NomeFileRicevuta, NomeFileRicevuta);
+       init_values.Add((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.IDAnagrafica, IDAnagrafica);
+       init_values.Add((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AnnoReddito, AnnoReddito);
+       init_values.Add((int)DefsCmp_EsitoPrecompilatiAgenzia.eProperties.NomeFileRicevuta, NomeFileRicevuta);
 
        return (ICmp_EsitoPrecompilatiAgenzia)base.GetNewCmpCopy(init_values);
      }

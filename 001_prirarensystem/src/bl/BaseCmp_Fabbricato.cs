@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Generic;
 
-using DorroNor = Dradelin.Utils.Slc.ServerComp.Model.Core;
-using CmpModel = Dradelin.Utils.Slc.ServerComp.Model.BusinessLogic;
 
 using Dradelin.Utils.Slc.Base.Diagnostics;
 using SlcUiCore = Dradelin.Utils.Slc.UiControls.Core;
@@ -15,6 +13,7 @@ using ittipes = priraren.system.itftipes;
 
 namespace priraren.system.bl
 {
+	using CmpModel = DorroNor.CmpModel;
 /// <summary>
 /// Classe gestione Fabbricato
 /// </summary>
@@ -48,7 +47,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.Chiave)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Integer)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Integer)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("IDPratica")]
     [CmpModel.CmpPropertyRifLen(9)]
@@ -89,7 +88,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.GuidOggetto)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("GuidOggetto")]
     [CmpModel.CmpPropertyRifLen(36)]
@@ -118,7 +117,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.cLocalitaIrpef)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Codice Irpef del comune di ubicazione del fabbricato")]
     [CmpModel.CmpPropertyRifLen(4)]
@@ -144,7 +143,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.Indirizzo)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Codice Irpef del comune di ubicazione del fabbricato")]
     [CmpModel.CmpPropertyRifLen(160)]
@@ -168,7 +167,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.Cap)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Cap del comune di ubicazione del fabbricato")]
     [CmpModel.CmpPropertyRifLen(5)]
@@ -192,7 +191,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.Sezione)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Sezione catastale")]
     [CmpModel.CmpPropertyRifLen(5)]
@@ -216,7 +215,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.Foglio)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Foglio catastale")]
     [CmpModel.CmpPropertyRifLen(5)]
@@ -240,7 +239,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.NumMappa)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Numero mappa catastale")]
     [CmpModel.CmpPropertyRifLen(10)]
@@ -264,7 +263,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.AppendiceFoglio)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Appendice al foglio catastale")]
     [CmpModel.CmpPropertyRifLen(5)]
@@ -288,7 +287,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.AppendiceMappa)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Sub.,appendice numero di mappa")]
     [CmpModel.CmpPropertyRifLen(5)]
@@ -312,7 +311,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.Subalterno)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Subalterno del numero della particella")]
     [CmpModel.CmpPropertyRifLen(4)]
@@ -336,7 +335,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.PartitaCatastale)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Codice partita catastale")]
     [CmpModel.CmpPropertyRifLen(10)]
@@ -360,7 +359,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.NumProtocollo)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Numero di protocollo della denuncia di accatastamento")]
     [CmpModel.CmpPropertyRifLen(10)]
@@ -384,7 +383,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.DataProtocollo)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Date)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Date)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Data di protocollo della denuncia di accatastamento")]
     [CmpModel.CmpPropertyRifLen(8)]
@@ -408,7 +407,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.DataAnnullamento)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.DateTime)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.DateTime)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Data di inizio variazione (se primo dettaglio allora rappresenta la data di acquisto)")]
     [CmpModel.CmpPropertyRifLen(8)]
@@ -432,7 +431,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.ValoreMercato)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Decimal)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Decimal)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("CostoAcquisto")]
     [CmpModel.CmpPropertyRifLen(15, 5)]
@@ -456,7 +455,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.Note)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Codice partita catastale")]
     [CmpModel.CmpPropertyRifLen(5000)]
@@ -480,7 +479,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.ZonaCensuaria)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Zona Censuaria")]
     [CmpModel.CmpPropertyRifLen(3)]
@@ -505,7 +504,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.CategoriaCatastale)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Categoria catastale di appartenenza del fabbricato,un elenco completo e' reperibile dalla tabella CategorieCatastali")]
     [CmpModel.CmpPropertyRifLen(4)]
@@ -531,7 +530,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.Classe)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Integer)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Integer)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Codice della classe di merito catastale")]
     [CmpModel.CmpPropertyRifLen(3)]
@@ -558,7 +557,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.Consistenza)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Decimal)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Decimal)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Consistenza del fabbricato")]
     [CmpModel.CmpPropertyRifLen(7, 2)]
@@ -584,7 +583,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.IsoleVenezia)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Boolean)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Boolean)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("")]
     [CmpModel.CmpPropertyRifLen(1)]
@@ -609,7 +608,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.lInteresseStorico)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Boolean)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Boolean)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Flag che indica se il fabbricato ha interesse storico o meno")]
     [CmpModel.CmpPropertyRifLen(1)]
@@ -634,7 +633,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.lRenditaManuale)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Boolean)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Boolean)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("flag per la forzatura della rendita in caso di rendita presunta")]
     [CmpModel.CmpPropertyRifLen(1)]
@@ -660,7 +659,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.Tariffa)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Decimal)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Decimal)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Tariffa")]
     [CmpModel.CmpPropertyRifLen(15, 5)]
@@ -685,7 +684,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.RenditaCalcolata)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Decimal)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Decimal)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Rendita Calcolata")]
     [CmpModel.CmpPropertyRifLen(15, 5)]
@@ -710,7 +709,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.Rendita)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Decimal)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Decimal)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Rendita")]
     [CmpModel.CmpPropertyRifLen(15, 5)]
@@ -737,7 +736,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.IsVerificato)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Boolean)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Boolean)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("ritorna true se tutti gli ultimi righi di tutti i titolari sono verificati")]
     [CmpModel.CmpPropertyRifLen(-1)]
@@ -761,7 +760,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.NomeComune)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Descrizione del comune di ubicazione del fabbricato")]
     [CmpModel.CmpPropertyRifLen(-1)]
@@ -786,7 +785,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.cProvinciaComune)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Codice provincia del comune di ubicazione del fabbricato")]
     [CmpModel.CmpPropertyRifLen(-1)]
@@ -811,7 +810,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.TerreniUrbano)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Immobile censito nel catasto terreni o nel catasto edilizio urbano")]
     [CmpModel.CmpPropertyRifLen(1)]
@@ -837,7 +836,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.InteroPorzione)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Immobile intero o particella di immobile")]
     [CmpModel.CmpPropertyRifLen(1)]
@@ -863,7 +862,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.TariffaInteresseStorico)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Decimal)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Decimal)]
     [CmpModel.CmpPropertyEditMask("000,000,000.00000")]
     [CmpModel.CmpPropertyDescription("Calcolo della tariffa in base a CategoriaCatastale, Zona, Classe e cIrpef")]
     [CmpModel.CmpPropertyRifLen(15, 5)]
@@ -888,7 +887,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.AnnoRiferimento)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Integer)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Integer)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Anno riferimento parametri comune")]
     [CmpModel.CmpPropertyRifLen(4)]
@@ -914,7 +913,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.VademecumICI)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Binary)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Binary)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Vademecum ICI")]
     [CmpModel.CmpPropertyRifLen(-1)]
@@ -939,7 +938,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.IsAssociabileComePertinenza)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Boolean)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Boolean)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("ritorna true se il fabbricato puo' essere associato ad un immobile attinente come pertinenza")]
     [CmpModel.CmpPropertyRifLen(-1)]
@@ -962,7 +961,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.cComprensorioProvenienza)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Comprensorio di provenienza dell'Immobile")]
     [CmpModel.CmpPropertyRifLen(5)]
@@ -986,7 +985,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.ServizioProvenienza)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Servizio di provenienza dell'Immobile, 730 o ICI")]
     [CmpModel.CmpPropertyRifLen(5)]
@@ -1010,7 +1009,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.IsComuneImmobileEstinto)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Boolean)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Boolean)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("True se il comune dell'immobile è estinto")]
     [CmpModel.CmpPropertyRifLen(1)]
@@ -1035,7 +1034,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.dtUltimaModificaDati)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.DateTime)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.DateTime)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("DataUltimaVariazione")]
     [CmpModel.CmpPropertyRifLen(-1)]
@@ -1061,7 +1060,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.TipoFabbricatoRurale)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Tipologia di fabbricato rurale")]
     [CmpModel.CmpPropertyRifLen(1)]
@@ -1087,7 +1086,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.CanRurale)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Boolean)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Boolean)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("True se la categoria può essere un fabbricato rurale")]
     [CmpModel.CmpPropertyRifLen(1)]
@@ -1112,7 +1111,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.CanRuraleStrumentale)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Boolean)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Boolean)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("True se la categoria può essere un fabbricato rurale strumentale")]
     [CmpModel.CmpPropertyRifLen(1)]
@@ -1137,7 +1136,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.VademecumTasi)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Binary)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Binary)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Vademecum TASI")]
     [CmpModel.CmpPropertyRifLen(-1)]
@@ -1162,7 +1161,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.ProvinciaUfficio)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Data di protocollo della denuncia di accatastamento")]
     [CmpModel.CmpPropertyRifLen(2)]
@@ -1186,7 +1185,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.cLocalitaIrpefDiProvenienza)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Codice Irpef del comune di provenienza nel caso di ex comuni estinti")]
     [CmpModel.CmpPropertyRifLen(4)]
@@ -1213,7 +1212,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.IDAnagrafica)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.String)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.String)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("Nel caso di fabbricati con lo stesso guid (per errori di importazione da porting ad esempio) prende quello associato a questa anagrafica")]
     [CmpModel.CmpPropertyRifLen(16)]
@@ -1239,7 +1238,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// </summary>
     [CmpModel.CmpProperty((int)DefsCmp_Fabbricato.eProperties.IsImmobileProvinciaTrento)]
     [CmpModel.CmpPropertyInfo("")]
-    [CmpModel.CmpPropertyFormat(DorroNor.CmpDataFormat.Boolean)]
+    [CmpModel.CmpPropertyFormat(CmpModel.CmpDataFormat.Boolean)]
     [CmpModel.CmpPropertyEditMask("")]
     [CmpModel.CmpPropertyDescription("True se la Provincia dell'Immobile e' Trento")]
     [CmpModel.CmpPropertyRifLen(1)]
@@ -1289,9 +1288,9 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// <summary>
     /// Persone
     /// </summary>
-    [DorroNor.CmpCollectionProperty((int)DefsCmp_Fabbricato.eChildCmpColls.Persone)]
-    [DorroNor.CmpCollectionPropertyDepKeys(new int[] { (int)DefsCmp_Fabbricato.eProperties.Chiave })]
-    [DorroNor.CmpCollectionPropertyUpdAllowed]
+    [CmpModel.CmpCollectionProperty((int)DefsCmp_Fabbricato.eChildCmpColls.Persone)]
+    [CmpModel.CmpCollectionPropertyDepKeys(new int[] { (int)DefsCmp_Fabbricato.eProperties.Chiave })]
+    [CmpModel.CmpCollectionPropertyUpdAllowed]
     public virtual IChildCmpColl_Fabbricato_Persone Persone
     {
         get
@@ -1310,11 +1309,11 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// <summary>
     /// Riferimento: Comune
     /// </summary>
-    [DorroNor.CmpLookupCmp((int)DefsCmp_Fabbricato.eLookupsCmps.Comune)]
-    [DorroNor.CmpLookupCmpName("TblComune")]
-    [DorroNor.CmpLookupCardinalityOneToOne]
-    [DorroNor.CmpLookupCmpFindMode(DorroNor.CmpFindMode.StrictPkOrIndex)]
-    [DorroNor.CmpLookupCmpKeys(new int[] { (int)DefsCmp_Fabbricato.eProperties.cLocalitaIrpef })]
+    [CmpModel.CmpLookupCmp((int)DefsCmp_Fabbricato.eLookupsCmps.Comune)]
+    [CmpModel.CmpLookupCmpName("TblComune")]
+    [CmpModel.CmpLookupCardinalityOneToOne]
+    [CmpModel.CmpLookupCmpFindMode(CmpModel.CmpFindMode.StrictPkOrIndex)]
+    [CmpModel.CmpLookupCmpKeys(new int[] { (int)DefsCmp_Fabbricato.eProperties.cLocalitaIrpef })]
     public virtual ICmp_TblComune Comune
     {
         get
@@ -1334,11 +1333,11 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// <summary>
     /// Riferimento: ComuneEstinto
     /// </summary>
-    [DorroNor.CmpLookupCmp((int)DefsCmp_Fabbricato.eLookupsCmps.ComuneEstinto)]
-    [DorroNor.CmpLookupCmpName("TblComune")]
-    [DorroNor.CmpLookupCardinalityOneToOne]
-    [DorroNor.CmpLookupCmpFindMode(DorroNor.CmpFindMode.StrictPkOrIndex)]
-    [DorroNor.CmpLookupCmpKeys(new int[] { (int)DefsCmp_Fabbricato.eProperties.cLocalitaIrpefDiProvenienza })]
+    [CmpModel.CmpLookupCmp((int)DefsCmp_Fabbricato.eLookupsCmps.ComuneEstinto)]
+    [CmpModel.CmpLookupCmpName("TblComune")]
+    [CmpModel.CmpLookupCardinalityOneToOne]
+    [CmpModel.CmpLookupCmpFindMode(CmpModel.CmpFindMode.StrictPkOrIndex)]
+    [CmpModel.CmpLookupCmpKeys(new int[] { (int)DefsCmp_Fabbricato.eProperties.cLocalitaIrpefDiProvenienza })]
     public virtual ICmp_TblComune ComuneEstinto
     {
         get

@@ -31,7 +31,7 @@ namespace priraren.system.bl {
 		/// First part of the primary key, stored in column CFPersona with at most 16 characters. It
 		/// is required and may be changed after load, unlike Progressivo.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.IDAnagrafica)]
+		[CmpProperty((int) DefsCmp_FabbricatoPerOneri.eProperties.IDAnagrafica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.LargeText)]
 		[CmpPropertyEditMask("")]
@@ -39,14 +39,14 @@ namespace priraren.system.bl {
 		[CmpPropertyRifLen(16)]
 		[CmpPropertyMapOnField("CFPersona")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.IDAnagrafica)]
+		[CmpPropertyPrimaryKey((int) DefsHomeCmp_FabbricatoPerOneri.eKeys.IDAnagrafica)]
 		[CmpPropertyChgAllowed]
 		public virtual System.String IDAnagrafica { 
 			get {
-					return (System.String) GetFieldValue((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.IDAnagrafica);
+					return (System.String) GetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.IDAnagrafica);
 			}
 			set {
-				SetFieldValue((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.IDAnagrafica, (System.String) value);
+				SetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.IDAnagrafica, (System.String) value);
 			} 
 		}
 		/// <summary>
@@ -55,14 +55,14 @@ namespace priraren.system.bl {
 		/// </summary>
 		protected System.String IDAnagraficaInitialValue { 
 			get {
-					return (System.String) GetInitialValue((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.IDAnagrafica);
+					return (System.String) GetInitialValue((int) DefsCmp_FabbricatoPerOneri.eProperties.IDAnagrafica);
 			}
 		}
 		/// <summary>
 		/// Second primary key part, at most 9 digits and required. It has no CmpPropertyChgAllowed,
 		/// so it is the one key part not marked as changeable.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.Progressivo)]
+		[CmpProperty((int) DefsCmp_FabbricatoPerOneri.eProperties.Progressivo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -70,18 +70,18 @@ namespace priraren.system.bl {
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyMapOnField("Progressivo")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.Progressivo)]
+		[CmpPropertyPrimaryKey((int) DefsHomeCmp_FabbricatoPerOneri.eKeys.Progressivo)]
 		public virtual System.Nullable<System.Int32> Progressivo { 
 			get {
-					return (System.Nullable<System.Int32>) GetFieldValue((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.Progressivo);
+					return (System.Nullable<System.Int32>) GetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.Progressivo);
 			}
 			set {
-				SetFieldValue((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.Progressivo, (System.Nullable<System.Int32>) value);
+				SetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.Progressivo, (System.Nullable<System.Int32>) value);
 			} 
 		}
 		protected System.Nullable<System.Int32> ProgressivoInitialValue { 
 			get {
-					return (System.Nullable<System.Int32>) GetInitialValue((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.Progressivo);
+					return (System.Nullable<System.Int32>) GetInitialValue((int) DefsCmp_FabbricatoPerOneri.eProperties.Progressivo);
 			}
 		}
 		/// <summary>
@@ -89,7 +89,7 @@ namespace priraren.system.bl {
 		/// by the framework. It is not set by SetPrimaryKeys or GetNewCmpCopy, and it has no
 		/// initial-value accessor.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.GuidOggetto)]
+		[CmpProperty((int) DefsCmp_FabbricatoPerOneri.eProperties.GuidOggetto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.LargeText)]
 		[CmpPropertyEditMask("")]
@@ -102,10 +102,10 @@ namespace priraren.system.bl {
 		[CmpPropertyChgAllowed]
 		public virtual System.Nullable<System.Guid> GuidOggetto { 
 			get {
-					return (System.Nullable<System.Guid>) GetFieldValue((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.GuidOggetto);
+					return (System.Nullable<System.Guid>) GetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.GuidOggetto);
 			}
 			set {
-				SetFieldValue((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.GuidOggetto, (System.Nullable<System.Guid>) value);
+				SetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.GuidOggetto, (System.Nullable<System.Guid>) value);
 			} 
 		}
 		#endregion		// primary key part
@@ -581,8 +581,8 @@ namespace priraren.system.bl {
 		/// changes only Progressivo to 5. This method therefore cannot clear a key part.
 		/// </summary>
 		public virtual void SetPrimaryKeys(System.String IDAnagrafica, System.Nullable<System.Int32> Progressivo) {
-			if (IDAnagrafica != null) SetFieldValue((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.IDAnagrafica, (System.String) IDAnagrafica);
-			if (Progressivo != null) SetFieldValue((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.Progressivo, (System.Nullable<System.Int32>) Progressivo);
+			if (IDAnagrafica != null) SetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.IDAnagrafica, (System.String) IDAnagrafica);
+			if (Progressivo != null) SetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.Progressivo, (System.Nullable<System.Int32>) Progressivo);
 		}
 
 		/// <summary>
@@ -622,8 +622,8 @@ namespace priraren.system.bl {
 		/// </summary>
 		public ICmp_FabbricatoPerOneri GetNewCmpCopy(System.String IDAnagrafica, System.Nullable<System.Int32> Progressivo) {
 			Dictionary<int, Object> dict = new Dictionary<int, Object>();
-			dict.Add((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.IDAnagrafica, (System.String) IDAnagrafica);
-			dict.Add((int) DefsCmp_FabbricatoPerOneri.ePimaryKeyParts.Progressivo, (System.Nullable<System.Int32>) Progressivo);
+			dict.Add((int) DefsCmp_FabbricatoPerOneri.eProperties.IDAnagrafica, (System.String) IDAnagrafica);
+			dict.Add((int) DefsCmp_FabbricatoPerOneri.eProperties.Progressivo, (System.Nullable<System.Int32>) Progressivo);
 			return (ICmp_FabbricatoPerOneri) GetNewCmpCopy(dict);
 		}
 

@@ -97,8 +97,8 @@ namespace priraren.system.bl
 		{
 			// Stored as nullable so that a new, unsaved instance can exist before a key is
 			// assigned.
-			get { return (Guid?)GetFieldValue((int)DefsCmp_Flusso.ePropIds.IdFlusso); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.IdFlusso, value); }
+			get { return (Guid?)GetFieldValue((int)DefsCmp_Flusso.eProperties.IdFlusso); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.IdFlusso, value); }
 		}
 		/// <summary>
 		/// Gets the IdFlussoinitial value. This is the value read from the database.
@@ -107,7 +107,7 @@ namespace priraren.system.bl
 		{
 			// Holds the key as it was read from storage, so a changed key can be told apart from
 			// the loaded one.
-			get { return (Guid?)GetInitialValue((int)DefsCmp_Flusso.ePropIds.IdFlusso); }
+			get { return (Guid?)GetInitialValue((int)DefsCmp_Flusso.eProperties.IdFlusso); }
 		}
 		
 		#endregion
@@ -130,8 +130,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string cTipoPratica
 		{
-			get { return (string)GetFieldValue((int)DefsCmp_Flusso.ePropIds.cTipoPratica); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.cTipoPratica, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Flusso.eProperties.cTipoPratica); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.cTipoPratica, value); }
 		}
 
 		[CmpProperty(2)]
@@ -146,8 +146,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string cTipoFlusso
 		{
-			get { return (string)GetFieldValue((int)DefsCmp_Flusso.ePropIds.cTipoFlusso); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.cTipoFlusso, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Flusso.eProperties.cTipoFlusso); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.cTipoFlusso, value); }
 		}
 
 		/// <summary>
@@ -166,8 +166,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string NomeFlusso
 		{
-			get { return (string)GetFieldValue((int)DefsCmp_Flusso.ePropIds.NomeFlusso); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.NomeFlusso, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Flusso.eProperties.NomeFlusso); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.NomeFlusso, value); }
 		}
 
 		#endregion
@@ -190,7 +190,7 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual byte? cStato
 		{
-			get { return (byte?)GetFieldValue((int)DefsCmp_Flusso.ePropIds.cStato); }
+			get { return (byte?)GetFieldValue((int)DefsCmp_Flusso.eProperties.cStato); }
 		}
 		/// <summary>
 		/// Sets the cstato value.
@@ -200,7 +200,7 @@ namespace priraren.system.bl
 		{
 			// No check of range or transition is made here; callers must pass a value that
 			// STATO_FLUSSO accepts.
-			SetFieldValue((int)DefsCmp_Flusso.ePropIds.cStato, value); 
+			SetFieldValue((int)DefsCmp_Flusso.eProperties.cStato, value); 
 		}
 
 		/// <summary>
@@ -216,8 +216,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual byte[] Flusso
 		{
-			get { return (byte[])GetFieldValue((int)DefsCmp_Flusso.ePropIds.Flusso); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.Flusso, value); }
+			get { return (byte[])GetFieldValue((int)DefsCmp_Flusso.eProperties.Flusso); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.Flusso, value); }
 		}
 
 		[CmpProperty(6)]
@@ -230,8 +230,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual byte[] Report
 		{
-			get { return (byte[])GetFieldValue((int)DefsCmp_Flusso.ePropIds.Report); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.Report, value); }
+			get { return (byte[])GetFieldValue((int)DefsCmp_Flusso.eProperties.Report); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.Report, value); }
 		}
 
 		[CmpProperty(7)]
@@ -244,8 +244,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? dtInizioElaborazione
 		{
-			get { return (DateTime?)GetFieldValue((int)DefsCmp_Flusso.ePropIds.dtInizioElaborazione); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.dtInizioElaborazione, value); }
+			get { return (DateTime?)GetFieldValue((int)DefsCmp_Flusso.eProperties.dtInizioElaborazione); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.dtInizioElaborazione, value); }
 		}
 
 		[CmpProperty(8)]
@@ -258,8 +258,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? dtFineElaborazione
 		{
-			get { return (DateTime?)GetFieldValue((int)DefsCmp_Flusso.ePropIds.dtFineElaborazione); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.dtFineElaborazione, value); }
+			get { return (DateTime?)GetFieldValue((int)DefsCmp_Flusso.eProperties.dtFineElaborazione); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.dtFineElaborazione, value); }
 		}
 
 		[CmpProperty(9)]
@@ -272,8 +272,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? dtUltimaElaborazione
 		{
-			get { return (DateTime?)GetFieldValue((int)DefsCmp_Flusso.ePropIds.dtUltimaElaborazione); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.dtUltimaElaborazione, value); }
+			get { return (DateTime?)GetFieldValue((int)DefsCmp_Flusso.eProperties.dtUltimaElaborazione); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.dtUltimaElaborazione, value); }
 		}
 
 		/// <summary>
@@ -293,8 +293,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual int? TotaleElaborare
 		{
-			get { return (int?)GetFieldValue((int)DefsCmp_Flusso.ePropIds.TotaleElaborare); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.TotaleElaborare, value); }
+			get { return (int?)GetFieldValue((int)DefsCmp_Flusso.eProperties.TotaleElaborare); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.TotaleElaborare, value); }
 		}
 
 		[CmpProperty(11)]
@@ -309,8 +309,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual int? Elaborati
 		{
-			get { return (int?)GetFieldValue((int)DefsCmp_Flusso.ePropIds.Elaborati); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.Elaborati, value); }
+			get { return (int?)GetFieldValue((int)DefsCmp_Flusso.eProperties.Elaborati); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.Elaborati, value); }
 		}
 
 		[CmpProperty(12)]
@@ -325,8 +325,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual int? ElaboratiErr
 		{
-			get { return (int?)GetFieldValue((int)DefsCmp_Flusso.ePropIds.ElaboratiErr); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.ElaboratiErr, value); }
+			get { return (int?)GetFieldValue((int)DefsCmp_Flusso.eProperties.ElaboratiErr); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.ElaboratiErr, value); }
 		}
 
 		[CmpProperty(13)]
@@ -339,8 +339,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string DettagliEsito
 		{
-			get { return (string)GetFieldValue((int)DefsCmp_Flusso.ePropIds.DettagliEsito); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.DettagliEsito, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Flusso.eProperties.DettagliEsito); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.DettagliEsito, value); }
 		}
 
 		[CmpProperty(14)]
@@ -353,8 +353,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual byte[] FlussoRicezione
 		{
-			get { return (byte[])GetFieldValue((int)DefsCmp_Flusso.ePropIds.FlussoRicezione); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.FlussoRicezione, value); }
+			get { return (byte[])GetFieldValue((int)DefsCmp_Flusso.eProperties.FlussoRicezione); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.FlussoRicezione, value); }
 		}
 
 		[CmpProperty(15)]
@@ -367,8 +367,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? dtRicezione
 		{
-			get { return (DateTime?)GetFieldValue((int)DefsCmp_Flusso.ePropIds.dtRicezione); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.dtRicezione, value); }
+			get { return (DateTime?)GetFieldValue((int)DefsCmp_Flusso.eProperties.dtRicezione); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.dtRicezione, value); }
 		}
 
 		/// <summary>
@@ -385,8 +385,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string NomeFlussoInviato
         {
-			get { return (string)GetFieldValue((int)DefsCmp_Flusso.ePropIds.NomeFlussoInviato); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.NomeFlussoInviato, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Flusso.eProperties.NomeFlussoInviato); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.NomeFlussoInviato, value); }
 		}
 
 		/// <summary>
@@ -403,8 +403,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string NomeFlussoRicevuta
         {
-			get { return (string)GetFieldValue((int)DefsCmp_Flusso.ePropIds.NomeFlussoRicevuta); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.NomeFlussoRicevuta, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Flusso.eProperties.NomeFlussoRicevuta); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.NomeFlussoRicevuta, value); }
 		}
 
 		/// <summary>
@@ -423,8 +423,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual int? cTipologia
 		{
-			get { return (int?)GetFieldValue((int)DefsCmp_Flusso.ePropIds.cTipologia); }
-			set { SetFieldValue((int)DefsCmp_Flusso.ePropIds.cTipologia, value); }
+			get { return (int?)GetFieldValue((int)DefsCmp_Flusso.eProperties.cTipologia); }
+			set { SetFieldValue((int)DefsCmp_Flusso.eProperties.cTipologia, value); }
 		}
 
 		#endregion
@@ -454,11 +454,11 @@ namespace priraren.system.bl
 		/// changing cTipoPratica or cTipoFlusso changes which children match.
 		/// </summary>
 		[CmpCollectionProperty(0)]
-		[CmpCollectionPropertyDepKeys(DefsCmp_Flusso.eTypeRelIds.Rel_Flusso_Pratiche, new int[] { (int)DefsCmp_Flusso.ePropIds.aIdFlusso, (int)DefsCmp_Flusso.ePropIds.cTipoPratica, (int)DefsCmp_Flusso.ePropIds.cTipoFlusso })]
+		[CmpCollectionPropertyDepKeys(DefsCmp_Flusso.eChildCmpColls.Pratiche, new int[] { (int)DefsCmp_Flusso.eProperties.IdFlusso, (int)DefsCmp_Flusso.eProperties.cTipoPratica, (int)DefsCmp_Flusso.eProperties.cTipoFlusso })]
 		[CmpCollectionPropertyUpdAllowed]
 		public virtual IChildCmpColl_Flusso_Pratiche Pratiche
 		{
-			get { return (IChildCmpColl_Flusso_Pratiche)GetChildCmpCollValue((int)DefsCmp_Flusso.eChildCmpColls.Rel_Flusso_Pratiche); }
+			get { return (IChildCmpColl_Flusso_Pratiche)GetChildCmpCollValue((int)DefsCmp_Flusso.eChildCmpColls.Pratiche); }
 		}
 
 		#endregion
@@ -480,7 +480,7 @@ namespace priraren.system.bl
 		public virtual void SetPrimaryKeys(Guid? IdFlusso)
 		{
 			if (IdFlusso != null)
-				SetFieldValue((int)DefsCmp_Flusso.ePropIds.IdFlusso, IdFlusso);
+				SetFieldValue((int)DefsCmp_Flusso.eProperties.IdFlusso, IdFlusso);
 			// Must run after the key is set so that child collections take the new IdFlusso.
 			SetDepKeysToChildCmpColls();
 		}
@@ -536,7 +536,7 @@ namespace priraren.system.bl
 			// Only IdFlusso is replaced; all other values, including key fields that are not
 			// primary, are copied unchanged.
 			Dictionary<int, object> primKeySubst = new Dictionary<int, object>();
-			primKeySubst.Add((int)DefsCmp_Flusso.ePropIds.IdFlusso, IdFlusso);
+			primKeySubst.Add((int)DefsCmp_Flusso.eProperties.IdFlusso, IdFlusso);
 			return (ICmp_Flusso)GetNewCmpCopy(primKeySubst);
 		}
 		/// <summary>

@@ -66,7 +66,7 @@ namespace priraren.system.bl
         [CmpPropertyRifLen(9)]
         [CmpPropertyMapOnField("TipoServizio")]
         [CmpPropertyRequired()]
-        [CmpPropertyPrimaryKey(((int)(DefsCmp_FlussoRicevuteScarti.ePrimaryKeys.TipoServizio)))]
+        [CmpPropertyPrimaryKey(((int)(DefsHomeCmp_FlussoRicevuteScarti.eKeys.TipoServizio)))]
         public virtual string TipoServizio
         {
             get { return ((string)(GetFieldValue(((int)(DefsCmp_FlussoRicevuteScarti.eProperties.TipoServizio)))));}
@@ -89,7 +89,7 @@ namespace priraren.system.bl
         [CmpPropertyRifLen(1)]
         [CmpPropertyMapOnField("Esito")]
         [CmpPropertyRequired()]
-        [CmpPropertyPrimaryKey(((int)(DefsCmp_FlussoRicevuteScarti.ePrimaryKeys.Esito)))]
+        [CmpPropertyPrimaryKey(((int)(DefsHomeCmp_FlussoRicevuteScarti.eKeys.Esito)))]
         public virtual System.Nullable<bool> Esito
         {
             get { return ((System.Nullable<bool>)(GetFieldValue(((int)(DefsCmp_FlussoRicevuteScarti.eProperties.Esito)))));}
@@ -113,7 +113,7 @@ namespace priraren.system.bl
         [CmpPropertyRifLen(4)]
         [CmpPropertyMapOnField("NumeroRiga")]
         [CmpPropertyRequired()]
-        [CmpPropertyPrimaryKey(((int)(DefsCmp_FlussoRicevuteScarti.ePrimaryKeys.NumeroRiga)))]
+        [CmpPropertyPrimaryKey(((int)(DefsHomeCmp_FlussoRicevuteScarti.eKeys.NumeroRiga)))]
         public virtual string NumeroRiga
         {
             get { return ((string)(GetFieldValue(((int)(DefsCmp_FlussoRicevuteScarti.eProperties.NumeroRiga)))));}
@@ -132,7 +132,7 @@ namespace priraren.system.bl
         [CmpPropertyRifLen(40)]
         [CmpPropertyMapOnField("Stringa")]
         [CmpPropertyRequired()]
-        [CmpPropertyPrimaryKey(((int)(DefsCmp_FlussoRicevuteScarti.ePrimaryKeys.Stringa)))]
+        [CmpPropertyPrimaryKey(((int)(DefsHomeCmp_FlussoRicevuteScarti.eKeys.Stringa)))]
         public virtual string Stringa
         {
             get { return ((string)(GetFieldValue(((int)(DefsCmp_FlussoRicevuteScarti.eProperties.Stringa)))));}
@@ -174,7 +174,7 @@ namespace priraren.system.bl
         [CmpPropertyRifLen(3)]
         [CmpPropertyMapOnField("ProgressivoDichiarazione")]
         [CmpPropertyRequired()]
-        [CmpPropertyPrimaryKey(((int)(DefsCmp_FlussoRicevuteScarti.ePrimaryKeys.ProgressivoDichiarazione)))]
+        [CmpPropertyPrimaryKey(((int)(DefsHomeCmp_FlussoRicevuteScarti.eKeys.ProgressivoDichiarazione)))]
         public virtual string ProgressivoDichiarazione
         {
             get { return ((string)(GetFieldValue(((int)(DefsCmp_FlussoRicevuteScarti.eProperties.ProgressivoDichiarazione)))));}

@@ -36,7 +36,7 @@ namespace priraren.system.bl
 		[CmpPropertyDescription("Cognome")]
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("Cognome")]
-		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.ePrimaryKeys.Cognome)]
+		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Cognome)]
 		public virtual System.String Cognome
 		{
 			get
@@ -69,7 +69,7 @@ namespace priraren.system.bl
 		[CmpPropertyDescription("Nome")]
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("Nome")]
-		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.ePrimaryKeys.Nome)]
+		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Nome)]
 		public virtual System.String Nome
 		{
 			get
@@ -96,7 +96,7 @@ namespace priraren.system.bl
 		[CmpPropertyDescription("Indirizzo")]
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("Indirizzo")]
-		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.ePrimaryKeys.Indirizzo)]
+		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Indirizzo)]
 		public virtual System.String Indirizzo
 		{
 			get
@@ -127,7 +127,7 @@ namespace priraren.system.bl
 		[CmpPropertyDescription("Numero Civico")]
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("NumeroCivico")]
-		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.ePrimaryKeys.NumeroCivico)]
+		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.NumeroCivico)]
 		public virtual System.String NumeroCivico
 		{
 			get
@@ -158,7 +158,7 @@ namespace priraren.system.bl
 		[CmpPropertyDescription("Descrizione del comune di Residenza dell'utente dichiarante")]
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("NomeComune")]
-		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.ePrimaryKeys.NomeComune)]
+		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.NomeComune)]
 		public virtual System.String NomeComune
 		{
 			get
@@ -185,7 +185,7 @@ namespace priraren.system.bl
 		[CmpPropertyDescription("Codice provincia del comune di Residenza dell'utente dichiarante")]
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("Provincia")]
-		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.ePrimaryKeys.Provincia)]
+		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Provincia)]
 		public virtual System.String Provincia
 		{
 			get
@@ -215,7 +215,7 @@ namespace priraren.system.bl
 		[CmpPropertyDescription("Codice Avviamento Postale")]
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("Cap")]
-		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.ePrimaryKeys.Cap)]
+		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Cap)]
 		public virtual System.String Cap
 		{
 			get
@@ -246,7 +246,7 @@ namespace priraren.system.bl
 		[CmpPropertyDescription("tipologia della strada(via, corso, piazza,...)")]
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("TipologiaStrada")]
-		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.ePrimaryKeys.TipologiaStrada)]
+		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.TipologiaStrada)]
 		public virtual System.String TipologiaStrada
 		{
 			get

@@ -9,7 +9,7 @@ namespace priraren.system.bl
 	
 	using ScrivaniaSerialization;
 	using DatiPlur = ScrivaniaSerialization.DatiPlur;
-	using eProps = priraren.system.itfbl.DefsCmp_Iscritti.eProps;
+	using eProps = priraren.system.itfbl.DefsCmp_Iscritti.eProperties;
 	
 
 	/// <summary>
@@ -183,9 +183,9 @@ namespace priraren.system.bl
 		public virtual void SetPrimaryKeys(System.Nullable<System.Int16> AnnoIscrizione, string cFiscale)
 		{
 			if( AnnoIscrizione.HasValue )
-				SetFieldValue((int)DefsCmp_Iscritti.eProps.AnnoIscrizione, AnnoIscrizione );
+				SetFieldValue((int)DefsCmp_Iscritti.eProperties.AnnoIscrizione, AnnoIscrizione );
 			if( cFiscale != null )
-				SetFieldValue((int)DefsCmp_Iscritti.eProps.cFiscale, cFiscale ); 
+				SetFieldValue((int)DefsCmp_Iscritti.eProperties.cFiscale, cFiscale ); 
 		}
 
 		#region Accesso per indice
@@ -243,8 +243,8 @@ namespace priraren.system.bl
 		public ICmp_Iscritti GetNewCmpCopy(System.String cFiscale, System.Nullable<System.Int16> AnnoIscrizione)
 		{
 			System.Collections.Generic.Dictionary<int, Object> vect = new System.Collections.Generic.Dictionary<int, Object>();
-			vect.Add((int)priraren.system.itfbl.DefsCmp_Iscritti.eProps.cFiscale, cFiscale);
-			vect.Add((int)priraren.system.itfbl.DefsCmp_Iscritti.eProps.AnnoIscrizione, AnnoIscrizione);
+			vect.Add((int)priraren.system.itfbl.DefsCmp_Iscritti.eProperties.cFiscale, cFiscale);
+			vect.Add((int)priraren.system.itfbl.DefsCmp_Iscritti.eProperties.AnnoIscrizione, AnnoIscrizione);
 			return (ICmp_Iscritti)GetNewCmpCopy(vect);
 		}
 		public new ICmp_Iscritti GetNonWritableCmpCopy()

@@ -321,7 +321,7 @@ namespace priraren.system.bl
 		// ---------------
 		// LOOKUP COMPONENT
 		// ---------------
-		[CmpLookupCmp((int)DefsCmp_IvaAcquistoAbPrincipale.eLookupsCmps.eLkCmp_Utente)]
+		[CmpLookupCmp((int)DefsCmp_IvaAcquistoAbPrincipale.eLookupsCmps.UtenteCD)]
 		[CmpLookupCmpName("Utente")]
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(0)]
@@ -329,8 +329,8 @@ namespace priraren.system.bl
 		public virtual ICmp_Utente UtenteCD
 		{
 			// One-to-one lookup to the Utente record.
-			get { return (ICmp_Utente)GetLookupCmp((int)DefsCmp_IvaAcquistoAbPrincipale.eLookupsCmps.eLkCmp_Utente); }
-			set { SetLookupCmp((int)DefsCmp_IvaAcquistoAbPrincipale.eLookupsCmps.eLkCmp_Utente, value); }
+			get { return (ICmp_Utente)GetLookupCmp((int)DefsCmp_IvaAcquistoAbPrincipale.eLookupsCmps.UtenteCD); }
+			set { SetLookupCmp((int)DefsCmp_IvaAcquistoAbPrincipale.eLookupsCmps.UtenteCD, value); }
 		}
 
 		/// <summary>

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 
 using priraren.system.itfbl;
 using static priraren.system.itfbl.DefsCmp_Lotto;
+using eProps = priraren.system.itfbl.DefsCmp_Lotto.eProperties;
 
 
 namespace priraren.system.bl

@@ -43,8 +43,8 @@ namespace priraren.system.bl
         /// First half of the composite primary key, stored in column CFPersona rather than a column
         /// of the same name; it is required and limited to 16 characters.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.IDAnagrafica)]
-        [CmpPropertyPrimaryKey((int)DefsCmp_Monopattini.ePrimaryKeyCmpIndexes.IDAnagrafica)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.IDAnagrafica)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_Monopattini.eKeys.IDAnagrafica)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("CFPersona")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -56,15 +56,15 @@ namespace priraren.system.bl
         public virtual System.String IDAnagrafica
         {
             // Every property reads and writes through the field index in
-            // DefsCmp_Monopattini.eFields, so that enum must stay aligned with the property
+            // DefsCmp_Monopattini.eProperties, so that enum must stay aligned with the property
             // indexes used in the attributes.
             get
             {
-                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eFields.IDAnagrafica);
+                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eProperties.IDAnagrafica);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.IDAnagrafica, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.IDAnagrafica, value);
             }
         }
         /// <summary>
@@ -75,7 +75,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetInitialValue((int)DefsCmp_Monopattini.eFields.IDAnagrafica);
+                return (System.String)GetInitialValue((int)DefsCmp_Monopattini.eProperties.IDAnagrafica);
             }
         }
 
@@ -83,8 +83,8 @@ namespace priraren.system.bl
         /// Second half of the primary key; it defaults to 0 and is limited to two digits, so one
         /// IDAnagrafica can hold several records only as long as the pair stays distinct.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.Progressivo)]
-        [CmpPropertyPrimaryKey((int)DefsCmp_Monopattini.ePrimaryKeyCmpIndexes.Progressivo)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.Progressivo)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_Monopattini.eKeys.Progressivo)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("Progressivo")]
         [CmpPropertyDefaultValue("0")]
@@ -98,18 +98,18 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Int16?)GetFieldValue((int)DefsCmp_Monopattini.eFields.Progressivo);
+                return (System.Int16?)GetFieldValue((int)DefsCmp_Monopattini.eProperties.Progressivo);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.Progressivo, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.Progressivo, value);
             }
         }
         protected System.Int16? ProgressivoInitialValue
         {
             get
             {
-                return (System.Int16?)GetInitialValue((int)DefsCmp_Monopattini.eFields.Progressivo);
+                return (System.Int16?)GetInitialValue((int)DefsCmp_Monopattini.eProperties.Progressivo);
             }
         }
 
@@ -117,7 +117,7 @@ namespace priraren.system.bl
         /// Decimal amount declared with length 15 and scale 5, yet formatted as Integer with a
         /// grouped mask, so the value shown is the whole-number part.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.CreditoImposta)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.CreditoImposta)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("CreditoImposta")]
         [CmpPropertyDefaultValue("0")]
@@ -131,11 +131,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Decimal?)GetFieldValue((int)DefsCmp_Monopattini.eFields.CreditoImposta);
+                return (System.Decimal?)GetFieldValue((int)DefsCmp_Monopattini.eProperties.CreditoImposta);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.CreditoImposta, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.CreditoImposta, value);
             }
         }
 
@@ -143,7 +143,7 @@ namespace priraren.system.bl
         /// Same length, scale and mask as CreditoImposta; the two amounts are kept as separate
         /// fields.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.CreditoSpettante)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.CreditoSpettante)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("CreditoSpettante")]
         [CmpPropertyDefaultValue("0")]
@@ -157,11 +157,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Decimal?)GetFieldValue((int)DefsCmp_Monopattini.eFields.CreditoSpettante);
+                return (System.Decimal?)GetFieldValue((int)DefsCmp_Monopattini.eProperties.CreditoSpettante);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.CreditoSpettante, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.CreditoSpettante, value);
             }
         }
 
@@ -169,7 +169,7 @@ namespace priraren.system.bl
         /// Optional count with a default of 0; the value is nullable even though a default is
         /// declared.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.Allegati)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.Allegati)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("Allegati")]
         [CmpPropertyDefaultValue("0")]
@@ -182,18 +182,18 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Int16?)GetFieldValue((int)DefsCmp_Monopattini.eFields.Allegati);
+                return (System.Int16?)GetFieldValue((int)DefsCmp_Monopattini.eProperties.Allegati);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.Allegati, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.Allegati, value);
             }
         }
 
         /// <summary>
         /// Free text of up to 7000 characters.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.Note)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.Note)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("Note")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -205,11 +205,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eFields.Note);
+                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eProperties.Note);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.Note, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.Note, value);
             }
         }
 
@@ -217,7 +217,7 @@ namespace priraren.system.bl
         /// Creation and modification dates and operators are ordinary changeable fields; nothing
         /// shown fills them automatically.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.DataCreazione)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.DataCreazione)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("DataCreazione")]
         [CmpPropertyFormat(CmpDataFormat.Date)]
@@ -229,15 +229,15 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.DateTime?)GetFieldValue((int)DefsCmp_Monopattini.eFields.DataCreazione);
+                return (System.DateTime?)GetFieldValue((int)DefsCmp_Monopattini.eProperties.DataCreazione);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.DataCreazione, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.DataCreazione, value);
             }
         }
 
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.DataModifica)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.DataModifica)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("DataModifica")]
         [CmpPropertyFormat(CmpDataFormat.Date)]
@@ -249,15 +249,15 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.DateTime?)GetFieldValue((int)DefsCmp_Monopattini.eFields.DataModifica);
+                return (System.DateTime?)GetFieldValue((int)DefsCmp_Monopattini.eProperties.DataModifica);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.DataModifica, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.DataModifica, value);
             }
         }
 
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.Operatore)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.Operatore)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("Operatore")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -269,11 +269,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eFields.Operatore);
+                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eProperties.Operatore);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.Operatore, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.Operatore, value);
             }
         }
 
@@ -281,7 +281,7 @@ namespace priraren.system.bl
         /// Cancellation is recorded as a flag with date and operator instead of deleting the row,
         /// which is why the component allows both removal and this soft cancel.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.FlagAnnullata)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.FlagAnnullata)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("FlagAnnullata")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -293,11 +293,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Boolean?)GetFieldValue((int)DefsCmp_Monopattini.eFields.FlagAnnullata);
+                return (System.Boolean?)GetFieldValue((int)DefsCmp_Monopattini.eProperties.FlagAnnullata);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.FlagAnnullata, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.FlagAnnullata, value);
             }
         }
 
@@ -305,7 +305,7 @@ namespace priraren.system.bl
         /// Filled together with FlagAnnullata when a record is cancelled; Annulla and Riattiva are
         /// declared abstract, so subclasses decide how these fields change.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.DataAnnullamento)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.DataAnnullamento)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("DataAnnullamento")]
         [CmpPropertyFormat(CmpDataFormat.Date)]
@@ -317,15 +317,15 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.DateTime?)GetFieldValue((int)DefsCmp_Monopattini.eFields.DataAnnullamento);
+                return (System.DateTime?)GetFieldValue((int)DefsCmp_Monopattini.eProperties.DataAnnullamento);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.DataAnnullamento, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.DataAnnullamento, value);
             }
         }
 
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.OperatoreAnnullamento)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.OperatoreAnnullamento)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("OperatoreAnnullamento")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -337,15 +337,15 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eFields.OperatoreAnnullamento);
+                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eProperties.OperatoreAnnullamento);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.OperatoreAnnullamento, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.OperatoreAnnullamento, value);
             }
         }
 
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.OperatoreCreazione)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.OperatoreCreazione)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("OperatoreCreazione")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -357,15 +357,15 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eFields.OperatoreCreazione);
+                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eProperties.OperatoreCreazione);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.OperatoreCreazione, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.OperatoreCreazione, value);
             }
         }
 
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.OperatoreModifica)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.OperatoreModifica)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("OperatoreModifica")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -377,11 +377,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eFields.OperatoreModifica);
+                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eProperties.OperatoreModifica);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.OperatoreModifica, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.OperatoreModifica, value);
             }
         }
 
@@ -389,7 +389,7 @@ namespace priraren.system.bl
         /// Secondary key that is not part of the primary key; its default ".GUID" asks the
         /// framework for a new identifier, and it is stored as text of 36 characters.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.GuidOggetto)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.GuidOggetto)]
         [CmpPropertyKey]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("GuidOggetto")]
@@ -403,18 +403,18 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Guid?)GetFieldValue((int)DefsCmp_Monopattini.eFields.GuidOggetto);
+                return (System.Guid?)GetFieldValue((int)DefsCmp_Monopattini.eProperties.GuidOggetto);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.GuidOggetto, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.GuidOggetto, value);
             }
         }
 
         /// <summary>
         /// Single string of up to 5000 characters holding several expense entries separated by '|'.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.DettagliImporti)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.DettagliImporti)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("DettagliImporti")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -426,15 +426,15 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eFields.DettagliImporti);
+                return (System.String)GetFieldValue((int)DefsCmp_Monopattini.eProperties.DettagliImporti);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.DettagliImporti, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.DettagliImporti, value);
             }
         }
 
-        [CmpProperty((int)DefsCmp_Monopattini.ePropertyCmpIndexes.Anno)]
+        [CmpProperty((int)DefsCmp_Monopattini.eProperties.Anno)]
         [CmpPropertyInfo("")]
         [CmpPropertyMapOnField("Anno")]
         [CmpPropertyFormat(CmpDataFormat.Integer)]
@@ -446,11 +446,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Int16?)GetFieldValue((int)DefsCmp_Monopattini.eFields.Anno);
+                return (System.Int16?)GetFieldValue((int)DefsCmp_Monopattini.eProperties.Anno);
             }
             set
             {
-                base.SetFieldValue((int)DefsCmp_Monopattini.eFields.Anno, value);
+                base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.Anno, value);
             }
         }
 
@@ -486,7 +486,7 @@ namespace priraren.system.bl
         /// </summary>
         [CmpLookupCmp((int)DefsCmp_Monopattini.eLookupsCmps.UtenteCD)]
         [CmpLookupCmpName("Utente")]
-        [CmpLookupCmpKeys(new int[] { (int)DefsCmp_Monopattini.ePropertyCmpIndexes.IDAnagrafica, 0, 0 })]
+        [CmpLookupCmpKeys(new int[] { (int)DefsCmp_Monopattini.eProperties.IDAnagrafica, 0, 0 })]
         [CmpLookupCmpFindMode(0)]
         [CmpLookupCardinalityOneToOne]
         public virtual ICmp_Utente UtenteCD
@@ -519,8 +519,8 @@ namespace priraren.system.bl
         /// </summary>
         public virtual void SetPrimaryKeys(System.String IDAnagrafica, System.Int16? Progressivo)
         {
-            if (IDAnagrafica != null) base.SetFieldValue((int)DefsCmp_Monopattini.eFields.IDAnagrafica, IDAnagrafica);
-            if (Progressivo != null) base.SetFieldValue((int)DefsCmp_Monopattini.eFields.Progressivo, Progressivo);
+            if (IDAnagrafica != null) base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.IDAnagrafica, IDAnagrafica);
+            if (Progressivo != null) base.SetFieldValue((int)DefsCmp_Monopattini.eProperties.Progressivo, Progressivo);
         }
         #endregion (Metodi ausiliari e di inizializzazione)
 
@@ -576,8 +576,8 @@ namespace priraren.system.bl
         public new ICmp_Monopattini GetNewCmpCopy(System.String IDAnagrafica, System.Int16? Progressivo)
         {
             Dictionary<int,Object> keys = new Dictionary<int,Object>();
-            keys.Add((int)DefsCmp_Monopattini.eFields.IDAnagrafica, IDAnagrafica);
-            keys.Add((int)DefsCmp_Monopattini.eFields.Progressivo, Progressivo);
+            keys.Add((int)DefsCmp_Monopattini.eProperties.IDAnagrafica, IDAnagrafica);
+            keys.Add((int)DefsCmp_Monopattini.eProperties.Progressivo, Progressivo);
             return (ICmp_Monopattini)GetNewCmpCopy(keys);
         }
 

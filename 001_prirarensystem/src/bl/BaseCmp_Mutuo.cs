@@ -54,7 +54,7 @@ namespace priraren.system.bl
 		/// characters and is stored in column CFPersona, so the property name and the column name
 		/// differ on purpose.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.IDAnagrafica)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.IDAnagrafica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -69,8 +69,8 @@ namespace priraren.system.bl
 			// Every accessor goes through GetFieldValue/SetFieldValue with the enum index. The
 			// cast must match the declared CmpDataFormat, or reading a stored value fails at run
 			// time.
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.IDAnagrafica); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.IDAnagrafica, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.IDAnagrafica); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.IDAnagrafica, (System.String) value); }
 		}
 		
 		/// <summary>
@@ -79,7 +79,7 @@ namespace priraren.system.bl
 		/// </summary>
 		protected System.String IDAnagraficaInitialValue
 		{
-            get { return (System.String)GetInitialValue((int)DefsCmp_Mutuo.ePrpCmp.IDAnagrafica); }
+            get { return (System.String)GetInitialValue((int)DefsCmp_Mutuo.eProperties.IDAnagrafica); }
 		}
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace priraren.system.bl
         /// record. It is nullable in the type but marked required, so a null value is only
         /// acceptable before the record is saved.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Mutuo.ePrpCmp.Progressivo)]
+        [CmpProperty((int)DefsCmp_Mutuo.eProperties.Progressivo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Int)]
         [CmpPropertyEditMask("")]
@@ -99,20 +99,20 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()]
         public virtual System.Nullable<System.Int32> Progressivo
         {
-            get { return (System.Nullable<System.Int32>)GetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.Progressivo); }
-            set { SetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.Progressivo, (System.Nullable<System.Int32>)value); }
+            get { return (System.Nullable<System.Int32>)GetFieldValue((int)DefsCmp_Mutuo.eProperties.Progressivo); }
+            set { SetFieldValue((int)DefsCmp_Mutuo.eProperties.Progressivo, (System.Nullable<System.Int32>)value); }
         }
 
         protected System.Nullable<System.Int32> ProgressivoInitialValue
         {
-            get { return (System.Nullable<System.Int32>)GetInitialValue((int)DefsCmp_Mutuo.ePrpCmp.Progressivo); }
+            get { return (System.Nullable<System.Int32>)GetInitialValue((int)DefsCmp_Mutuo.eProperties.Progressivo); }
         }
 		
 		/// <summary>
 		/// Marked as a key field although it is not part of the primary key. It holds at most 2
 		/// characters. Its description text is kept in dTipoMutuo, which is not persisted.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.TipoMutuo)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.TipoMutuo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -123,11 +123,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String TipoMutuo
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.TipoMutuo); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.TipoMutuo, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.TipoMutuo); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.TipoMutuo, (System.String) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.DataStipula)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.DataStipula)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -137,11 +137,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.DateTime> DataStipula
 		{
-			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataStipula); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataStipula, (System.Nullable<System.DateTime>) value); }
+			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.DataStipula); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.DataStipula, (System.Nullable<System.DateTime>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.IstitutoCredito)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.IstitutoCredito)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -151,11 +151,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String IstitutoCredito
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.IstitutoCredito); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.IstitutoCredito, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.IstitutoCredito); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.IstitutoCredito, (System.String) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.Repertorio)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.Repertorio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -165,15 +165,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String Repertorio
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.Repertorio); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.Repertorio, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.Repertorio); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.Repertorio, (System.String) value); }
 		}
 		
 		/// <summary>
 		/// Decimal fields use length 15 with scale 5. The "000.00" edit mask shows two decimals
 		/// only, so values with more precision are stored in full but displayed rounded.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.QuotaSpettante)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.QuotaSpettante)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000.00")]
@@ -183,11 +183,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> QuotaSpettante
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.QuotaSpettante); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.QuotaSpettante, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.QuotaSpettante); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.QuotaSpettante, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.CapitaleIniziale)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.CapitaleIniziale)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -197,11 +197,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> CapitaleIniziale
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CapitaleIniziale); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CapitaleIniziale, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.CapitaleIniziale); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.CapitaleIniziale, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.FlagContributo)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.FlagContributo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -211,11 +211,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Boolean> FlagContributo
 		{
-			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagContributo); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagContributo, (System.Nullable<System.Boolean>) value); }
+			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagContributo); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagContributo, (System.Nullable<System.Boolean>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.FlagConversione)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.FlagConversione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -225,11 +225,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Boolean> FlagConversione
 		{
-			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagConversione); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagConversione, (System.Nullable<System.Boolean>) value); }
+			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagConversione); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagConversione, (System.Nullable<System.Boolean>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.Annotazioni)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.Annotazioni)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -239,11 +239,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String Annotazioni
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.Annotazioni); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.Annotazioni, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.Annotazioni); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.Annotazioni, (System.String) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.DataAcquisto)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.DataAcquisto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -253,11 +253,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.DateTime> DataAcquisto
 		{
-			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataAcquisto); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataAcquisto, (System.Nullable<System.DateTime>) value); }
+			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.DataAcquisto); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.DataAcquisto, (System.Nullable<System.DateTime>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.CostoAcquisto)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.CostoAcquisto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -267,11 +267,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> CostoAcquisto
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CostoAcquisto); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CostoAcquisto, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.CostoAcquisto); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.CostoAcquisto, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.SpeseNotaio)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.SpeseNotaio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -281,11 +281,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> SpeseNotaio
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.SpeseNotaio); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.SpeseNotaio, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.SpeseNotaio); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.SpeseNotaio, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.ImpostaSostitutiva)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.ImpostaSostitutiva)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -295,11 +295,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> ImpostaSostitutiva
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.ImpostaSostitutiva); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.ImpostaSostitutiva, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.ImpostaSostitutiva); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.ImpostaSostitutiva, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.ImposteRegIpoCat)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.ImposteRegIpoCat)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -309,11 +309,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> ImposteRegIpoCat
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.ImposteRegIpoCat); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.ImposteRegIpoCat, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.ImposteRegIpoCat); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.ImposteRegIpoCat, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.SpeseMediazione)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.SpeseMediazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -323,11 +323,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> SpeseMediazione
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.SpeseMediazione); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.SpeseMediazione, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.SpeseMediazione); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.SpeseMediazione, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.SpeseAltre)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.SpeseAltre)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -337,11 +337,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> SpeseAltre
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.SpeseAltre); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.SpeseAltre, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.SpeseAltre); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.SpeseAltre, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.DataInizioLavori)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.DataInizioLavori)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -351,11 +351,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.DateTime> DataInizioLavori
 		{
-			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataInizioLavori); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataInizioLavori, (System.Nullable<System.DateTime>) value); }
+			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.DataInizioLavori); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.DataInizioLavori, (System.Nullable<System.DateTime>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.DataFineLavori)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.DataFineLavori)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -365,11 +365,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.DateTime> DataFineLavori
 		{
-			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataFineLavori); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataFineLavori, (System.Nullable<System.DateTime>) value); }
+			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.DataFineLavori); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.DataFineLavori, (System.Nullable<System.DateTime>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.PercentualeAcquisto)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.PercentualeAcquisto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000.00")]
@@ -379,11 +379,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> PercentualeAcquisto
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.PercentualeAcquisto); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.PercentualeAcquisto, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.PercentualeAcquisto); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.PercentualeAcquisto, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.FlagCooperativa)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.FlagCooperativa)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -393,11 +393,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Boolean> FlagCooperativa
 		{
-			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagCooperativa); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagCooperativa, (System.Nullable<System.Boolean>) value); }
+			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagCooperativa); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagCooperativa, (System.Nullable<System.Boolean>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.FlagRinegoziazione)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.FlagRinegoziazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -407,11 +407,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Boolean> FlagRinegoziazione
 		{
-			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagRinegoziazione); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagRinegoziazione, (System.Nullable<System.Boolean>) value); }
+			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagRinegoziazione); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagRinegoziazione, (System.Nullable<System.Boolean>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.IstitutoCredito2)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.IstitutoCredito2)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -421,11 +421,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String IstitutoCredito2
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.IstitutoCredito2); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.IstitutoCredito2, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.IstitutoCredito2); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.IstitutoCredito2, (System.String) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.CapitaleResiduo)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.CapitaleResiduo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -435,11 +435,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> CapitaleResiduo
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CapitaleResiduo); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CapitaleResiduo, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.CapitaleResiduo); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.CapitaleResiduo, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.SpeseConnesse)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.SpeseConnesse)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -449,11 +449,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> SpeseConnesse
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.SpeseConnesse); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.SpeseConnesse, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.SpeseConnesse); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.SpeseConnesse, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.CapitaleNuovoMutuo)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.CapitaleNuovoMutuo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -463,11 +463,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> CapitaleNuovoMutuo
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CapitaleNuovoMutuo); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CapitaleNuovoMutuo, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.CapitaleNuovoMutuo); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.CapitaleNuovoMutuo, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.DataNuovoMutuo)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.DataNuovoMutuo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -477,8 +477,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.DateTime> DataNuovoMutuo
 		{
-			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataNuovoMutuo); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataNuovoMutuo, (System.Nullable<System.DateTime>) value); }
+			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.DataNuovoMutuo); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.DataNuovoMutuo, (System.Nullable<System.DateTime>) value); }
 		}
 
         /// <summary>
@@ -486,7 +486,7 @@ namespace priraren.system.bl
         /// hyphenated form, for example 8-4-4-4-12 hex digits plus 4 hyphens. The default value
         /// ".GUID" is resolved by the framework when a record is created.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Mutuo.ePrpCmp.GuidOggetto)]
+        [CmpProperty((int)DefsCmp_Mutuo.eProperties.GuidOggetto)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -498,11 +498,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()]
         public virtual System.Nullable<System.Guid> GuidOggetto
         {
-            get { return (System.Nullable<System.Guid>)GetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.GuidOggetto); }
-            set { SetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.GuidOggetto, (System.Nullable<System.Guid>)value); }
+            get { return (System.Nullable<System.Guid>)GetFieldValue((int)DefsCmp_Mutuo.eProperties.GuidOggetto); }
+            set { SetFieldValue((int)DefsCmp_Mutuo.eProperties.GuidOggetto, (System.Nullable<System.Guid>)value); }
         }
 
-        [CmpProperty((int)DefsCmp_Mutuo.ePrpCmp.DataCreazione)]
+        [CmpProperty((int)DefsCmp_Mutuo.eProperties.DataCreazione)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask("")]
@@ -512,11 +512,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()]
         public virtual System.Nullable<System.DateTime> DataCreazione
         {
-            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.DataCreazione); }
-            set { SetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.DataCreazione, (System.Nullable<System.DateTime>)value); }
+            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Mutuo.eProperties.DataCreazione); }
+            set { SetFieldValue((int)DefsCmp_Mutuo.eProperties.DataCreazione, (System.Nullable<System.DateTime>)value); }
         }
 
-        [CmpProperty((int)DefsCmp_Mutuo.ePrpCmp.DataCancellazione)]
+        [CmpProperty((int)DefsCmp_Mutuo.eProperties.DataCancellazione)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask("")]
@@ -526,8 +526,8 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()]
         public virtual System.Nullable<System.DateTime> DataCancellazione
         {
-            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.DataCancellazione); }
-            set { SetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.DataCancellazione, (System.Nullable<System.DateTime>)value); }
+            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Mutuo.eProperties.DataCancellazione); }
+            set { SetFieldValue((int)DefsCmp_Mutuo.eProperties.DataCancellazione, (System.Nullable<System.DateTime>)value); }
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace priraren.system.bl
         /// DataUltimaVariazione. A rename must leave the MapOnField value unchanged, or reads and
         /// writes go to a column that does not exist.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Mutuo.ePrpCmp.DataUltimaModificaDati)]
+        [CmpProperty((int)DefsCmp_Mutuo.eProperties.DataUltimaModificaDati)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask("")]
@@ -545,11 +545,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()]
         public virtual System.Nullable<System.DateTime> DataUltimaModificaDati
         {
-            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.DataUltimaModificaDati); }
-            set { SetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.DataUltimaModificaDati, (System.Nullable<System.DateTime>)value); }
+            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Mutuo.eProperties.DataUltimaModificaDati); }
+            set { SetFieldValue((int)DefsCmp_Mutuo.eProperties.DataUltimaModificaDati, (System.Nullable<System.DateTime>)value); }
         }
 
-        [CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.DataEstinzione)]
+        [CmpProperty((int) DefsCmp_Mutuo.eProperties.DataEstinzione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -559,11 +559,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.DateTime> DataEstinzione
 		{
-			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataEstinzione); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataEstinzione, (System.Nullable<System.DateTime>) value); }
+			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.DataEstinzione); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.DataEstinzione, (System.Nullable<System.DateTime>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.QuotaDetraibile)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.QuotaDetraibile)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -573,15 +573,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> QuotaDetraibile
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.QuotaDetraibile); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.QuotaDetraibile, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.QuotaDetraibile); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.QuotaDetraibile, (System.Nullable<decimal>) value); }
 		}
 		
 		/// <summary>
 		/// Progressivo of the loan that this record follows. Together with the owner key it drives
 		/// the MutuoPrecedente lookup, so changing it changes which record that lookup loads.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.ProgMutuoPrecedente)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.ProgMutuoPrecedente)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -592,15 +592,15 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Int32> ProgMutuoPrecedente
 		{
-			get { return (System.Nullable<System.Int32>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.ProgMutuoPrecedente); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.ProgMutuoPrecedente, (System.Nullable<System.Int32>) value); }
+			get { return (System.Nullable<System.Int32>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.ProgMutuoPrecedente); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.ProgMutuoPrecedente, (System.Nullable<System.Int32>) value); }
 		}
 		
 		/// <summary>
 		/// NoMap means the value is never read from or written to COM_Mutui. It lives only in
 		/// memory and must be filled in again after each load.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.dTipoMutuo)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.dTipoMutuo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -610,15 +610,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String dTipoMutuo
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.dTipoMutuo); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.dTipoMutuo, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.dTipoMutuo); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.dTipoMutuo, (System.String) value); }
 		}
 		
 		/// <summary>
 		/// Progressivo of the loan created by renegotiation. It is the key that the NuovoMutuo
 		/// lookup follows.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.ProgNuovoMutuo)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.ProgNuovoMutuo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -629,15 +629,15 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Int32> ProgNuovoMutuo
 		{
-			get { return (System.Nullable<System.Int32>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.ProgNuovoMutuo); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.ProgNuovoMutuo, (System.Nullable<System.Int32>) value); }
+			get { return (System.Nullable<System.Int32>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.ProgNuovoMutuo); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.ProgNuovoMutuo, (System.Nullable<System.Int32>) value); }
 		}
 		
 		/// <summary>
 		/// Not persisted. The described choice between IstitutoCredito2 and IstitutoCredito is not
 		/// made in this class, so the value stays empty until some caller sets it.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.IstitutoCreditoCorrente)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.IstitutoCreditoCorrente)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -647,15 +647,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String IstitutoCreditoCorrente
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.IstitutoCreditoCorrente); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.IstitutoCreditoCorrente, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.IstitutoCreditoCorrente); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.IstitutoCreditoCorrente, (System.String) value); }
 		}
 		
 		/// <summary>
 		/// Not persisted, like IstitutoCreditoCorrente. Whoever computes it decides between
 		/// DataNuovoMutuo and DataStipula; this class only stores the result.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.DataStipulaCorrente)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.DataStipulaCorrente)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -665,15 +665,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.DateTime> DataStipulaCorrente
 		{
-			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataStipulaCorrente); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataStipulaCorrente, (System.Nullable<System.DateTime>) value); }
+			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.DataStipulaCorrente); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.DataStipulaCorrente, (System.Nullable<System.DateTime>) value); }
 		}
 		
 		/// <summary>
 		/// Not persisted. Its empty edit mask differs from the "000,000,000" mask of the two
 		/// capital fields it is chosen from.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.CapitaleInizialeCorrente)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.CapitaleInizialeCorrente)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("")]
@@ -683,11 +683,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> CapitaleInizialeCorrente
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CapitaleInizialeCorrente); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CapitaleInizialeCorrente, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.CapitaleInizialeCorrente); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.CapitaleInizialeCorrente, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.CasiParticolari)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.CasiParticolari)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -697,14 +697,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String CasiParticolari
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CasiParticolari); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CasiParticolari, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.CasiParticolari); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.CasiParticolari, (System.String) value); }
 		}
 		
 		/// <summary>
 		/// Marked as a key field, with up to 50 characters.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.NumeroMutuo)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.NumeroMutuo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -715,15 +715,15 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()]
 		public virtual System.String NumeroMutuo
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.NumeroMutuo); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.NumeroMutuo, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.NumeroMutuo); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.NumeroMutuo, (System.String) value); }
 		}
 		
 		/// <summary>
 		/// The name says creation but the column is "Operatore". OperatoreModifica uses its own
 		/// column, so the two are stored separately.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.OperatoreCreazione)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.OperatoreCreazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -733,11 +733,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String OperatoreCreazione
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.OperatoreCreazione); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.OperatoreCreazione, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.OperatoreCreazione); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.OperatoreCreazione, (System.String) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.FlagVistoFedele)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.FlagVistoFedele)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -747,11 +747,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Boolean> FlagVistoFedele
 		{
-			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagVistoFedele); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagVistoFedele, (System.Nullable<System.Boolean>) value); }
+			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagVistoFedele); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagVistoFedele, (System.Nullable<System.Boolean>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.FlagLavoriInCorso)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.FlagLavoriInCorso)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -761,11 +761,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Boolean> FlagLavoriInCorso
 		{
-			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagLavoriInCorso); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagLavoriInCorso, (System.Nullable<System.Boolean>) value); }
+			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagLavoriInCorso); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagLavoriInCorso, (System.Nullable<System.Boolean>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.FlagAnnullata)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.FlagAnnullata)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -775,11 +775,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Boolean> FlagAnnullata
 		{
-			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagAnnullata); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagAnnullata, (System.Nullable<System.Boolean>) value); }
+			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagAnnullata); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagAnnullata, (System.Nullable<System.Boolean>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.DataAnnullamento)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.DataAnnullamento)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -789,11 +789,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.DateTime> DataAnnullamento
 		{
-			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataAnnullamento); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataAnnullamento, (System.Nullable<System.DateTime>) value); }
+			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.DataAnnullamento); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.DataAnnullamento, (System.Nullable<System.DateTime>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.OperatoreAnnullamento)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.OperatoreAnnullamento)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -803,15 +803,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String OperatoreAnnullamento
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.OperatoreAnnullamento); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.OperatoreAnnullamento, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.OperatoreAnnullamento); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.OperatoreAnnullamento, (System.String) value); }
 		}
 		
 		/// <summary>
 		/// Stored as Int16 with a default of "0", so a new record reports no attachments rather
 		/// than null. Values must fit in 4 digits.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.Allegati)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.Allegati)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -822,15 +822,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Int16> Allegati
 		{
-			get { return (System.Nullable<System.Int16>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.Allegati); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.Allegati, (System.Nullable<System.Int16>) value); }
+			get { return (System.Nullable<System.Int16>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.Allegati); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.Allegati, (System.Nullable<System.Int16>) value); }
 		}
 		
 		/// <summary>
 		/// The individual amounts are joined with '|' in one string of up to 5000 characters. A
 		/// value containing '|' therefore splits into an extra entry when it is read back.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.DettagliImporti)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.DettagliImporti)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -840,8 +840,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String DettagliImporti
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DettagliImporti); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DettagliImporti, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.DettagliImporti); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.DettagliImporti, (System.String) value); }
 		}
 		
 		/// <summary>
@@ -849,7 +849,7 @@ namespace priraren.system.bl
 		/// SetCostoTotaleAcquisto. It is not persisted, so it is empty after a load until it is set
 		/// again.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.CostoTotaleAcquisto)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.CostoTotaleAcquisto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -859,7 +859,7 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> CostoTotaleAcquisto
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CostoTotaleAcquisto); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.CostoTotaleAcquisto); }
 		}
 		
 		/// <summary>
@@ -868,10 +868,10 @@ namespace priraren.system.bl
 		/// </summary>
 		protected void SetCostoTotaleAcquisto(System.Nullable<decimal> value)
 		{
-			SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.CostoTotaleAcquisto, (System.Nullable<decimal>) value);
+			SetFieldValue((int) DefsCmp_Mutuo.eProperties.CostoTotaleAcquisto, (System.Nullable<decimal>) value);
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.AnnoPerditaRequisiti)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.AnnoPerditaRequisiti)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -881,15 +881,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Int32> AnnoPerditaRequisiti
 		{
-			get { return (System.Nullable<System.Int32>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.AnnoPerditaRequisiti); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.AnnoPerditaRequisiti, (System.Nullable<System.Int32>) value); }
+			get { return (System.Nullable<System.Int32>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.AnnoPerditaRequisiti); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.AnnoPerditaRequisiti, (System.Nullable<System.Int32>) value); }
 		}
 		
 		/// <summary>
 		/// RifLen(-1) is used here, while the other date fields use the empty RifLen(). Keep the
 		/// attribute as it is when editing.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.DataRiacquistoRequisiti)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.DataRiacquistoRequisiti)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -899,15 +899,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.DateTime> DataRiacquistoRequisiti
 		{
-			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataRiacquistoRequisiti); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.DataRiacquistoRequisiti, (System.Nullable<System.DateTime>) value); }
+			get { return (System.Nullable<System.DateTime>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.DataRiacquistoRequisiti); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.DataRiacquistoRequisiti, (System.Nullable<System.DateTime>) value); }
 		}
 		
 		/// <summary>
 		/// Not persisted. Together with QuotaDetraibileNuovoMutuo it holds working values for the
 		/// previous and the new loan, and both must be recomputed after a reload.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.QuotaDetraibilePrecedenteMutuo)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.QuotaDetraibilePrecedenteMutuo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -917,11 +917,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> QuotaDetraibilePrecedenteMutuo
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.QuotaDetraibilePrecedenteMutuo); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.QuotaDetraibilePrecedenteMutuo, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.QuotaDetraibilePrecedenteMutuo); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.QuotaDetraibilePrecedenteMutuo, (System.Nullable<decimal>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.QuotaDetraibileNuovoMutuo)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.QuotaDetraibileNuovoMutuo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Decimal)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -931,12 +931,12 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<decimal> QuotaDetraibileNuovoMutuo
 		{
-			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.QuotaDetraibileNuovoMutuo); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.QuotaDetraibileNuovoMutuo, (System.Nullable<decimal>) value); }
+			get { return (System.Nullable<decimal>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.QuotaDetraibileNuovoMutuo); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.QuotaDetraibileNuovoMutuo, (System.Nullable<decimal>) value); }
 		}
 
 
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.FlagLavoriInCorsoQuota100)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.FlagLavoriInCorsoQuota100)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -946,11 +946,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Boolean> FlagLavoriInCorsoQuota100
 		{
-			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagLavoriInCorsoQuota100); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagLavoriInCorsoQuota100, (System.Nullable<System.Boolean>) value); }
+			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagLavoriInCorsoQuota100); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagLavoriInCorsoQuota100, (System.Nullable<System.Boolean>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.FlagGeneratoDaPorting)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.FlagGeneratoDaPorting)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -960,11 +960,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Boolean> FlagGeneratoDaPorting
 		{
-			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagGeneratoDaPorting); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.FlagGeneratoDaPorting, (System.Nullable<System.Boolean>) value); }
+			get { return (System.Nullable<System.Boolean>) GetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagGeneratoDaPorting); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.FlagGeneratoDaPorting, (System.Nullable<System.Boolean>) value); }
 		}
 		
-		[CmpProperty((int) DefsCmp_Mutuo.ePrpCmp.OperatoreModifica)]
+		[CmpProperty((int) DefsCmp_Mutuo.eProperties.OperatoreModifica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -974,8 +974,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.String OperatoreModifica
 		{
-			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.OperatoreModifica); }
-			set { SetFieldValue((int) DefsCmp_Mutuo.ePrpCmp.OperatoreModifica, (System.String) value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_Mutuo.eProperties.OperatoreModifica); }
+			set { SetFieldValue((int) DefsCmp_Mutuo.eProperties.OperatoreModifica, (System.String) value); }
 		}
 		
 		
@@ -1075,8 +1075,8 @@ namespace priraren.system.bl
             System.String IDAnagrafica,
             System.Nullable<System.Int32> Progressivo)
         {
-            if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.IDAnagrafica, IDAnagrafica);
-            if (Progressivo != null) SetFieldValue((int)DefsCmp_Mutuo.ePrpCmp.Progressivo, Progressivo);
+            if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_Mutuo.eProperties.IDAnagrafica, IDAnagrafica);
+            if (Progressivo != null) SetFieldValue((int)DefsCmp_Mutuo.eProperties.Progressivo, Progressivo);
         }
 
         /// <summary>
@@ -1125,8 +1125,8 @@ namespace priraren.system.bl
             System.Nullable<System.Int32> Progressivo)
             {
                     Dictionary<int, object> PrimaryKeys = new Dictionary<int, object>();
-                    PrimaryKeys.Add((int)DefsCmp_Mutuo.ePrpCmp.IDAnagrafica, IDAnagrafica);
-                    PrimaryKeys.Add((int)DefsCmp_Mutuo.ePrpCmp.Progressivo, Progressivo);
+                    PrimaryKeys.Add((int)DefsCmp_Mutuo.eProperties.IDAnagrafica, IDAnagrafica);
+                    PrimaryKeys.Add((int)DefsCmp_Mutuo.eProperties.Progressivo, Progressivo);
                     return (ICmp_Mutuo) GetNewCmpCopy(PrimaryKeys);
             }
         

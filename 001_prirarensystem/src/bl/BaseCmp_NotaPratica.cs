@@ -318,15 +318,15 @@ namespace priraren.system.bl
 		#region Copia
 
 		/// <summary>
-		/// The dictionary is keyed by the eFields ordinals. These three values replace the primary
+		/// The dictionary is keyed by the eProperties ordinals. These three values replace the primary
 		/// key in the new copy, and a null value is still added under its key.
 		/// </summary>
 		public ICmp_NotaPratica GetNewCmpCopy(System.Int32? IDPratica, System.String Tipo, System.Int32? Progressivo)
 		{
 			System.Collections.Generic.Dictionary<int, object> ht = new System.Collections.Generic.Dictionary<int, object>();
-			ht.Add((int)(DefsCmp_NotaPratica.eFields.IDPratica), IDPratica);
-			ht.Add((int)(DefsCmp_NotaPratica.eFields.Tipo), Tipo);
-			ht.Add((int)(DefsCmp_NotaPratica.eFields.Progressivo), Progressivo);
+			ht.Add((int)(DefsCmp_NotaPratica.eProperties.IDPratica), IDPratica);
+			ht.Add((int)(DefsCmp_NotaPratica.eProperties.Tipo), Tipo);
+			ht.Add((int)(DefsCmp_NotaPratica.eProperties.Progressivo), Progressivo);
 			return (ICmp_NotaPratica)(this.GetNewCmpCopy(ht));
 		}
 

@@ -36,19 +36,19 @@ namespace priraren.system.bl
         /// <summary>
         /// Codice fiscale del percipiente
         /// </summary>
-        [CmpProperty((int)DefsCmp_PensioneEsteraCu.ePropertyID.cFiscalePercipiente)][CmpPropertyInfo("")][CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyEditMask("")][CmpPropertyDescriptionAttribute("Codice fiscale del percipiente")][CmpPropertyRifLen(16)][CmpPropertyMapOnField("cFiscalePercipiente")][CmpPropertyRequired][CmpPropertyPrimaryKey((int)DefsCmp_PensioneEsteraCu.eFieldID.CFIS_PERCIPIENTE)]
+        [CmpProperty((int)DefsCmp_PensioneEsteraCu.eProperties.cFiscalePercipiente)][CmpPropertyInfo("")][CmpPropertyFormat(CmpDataFormat.String)][CmpPropertyEditMask("")][CmpPropertyDescriptionAttribute("Codice fiscale del percipiente")][CmpPropertyRifLen(16)][CmpPropertyMapOnField("cFiscalePercipiente")][CmpPropertyRequired][CmpPropertyPrimaryKey((int)DefsHomeCmp_PensioneEsteraCu.eKeys.cFiscalePercipiente)]
         public virtual String cFiscalePercipiente
         { 
-            // Read and write go through the field slot CFIS_PERCIPIENTE; this single field is the
+            // Read and write go through the field slot cFiscalePercipiente; this single field is the
             // required primary key, at most 16 characters.
-            get { return (String)GetFieldValue((int)DefsCmp_PensioneEsteraCu.eFieldID.CFIS_PERCIPIENTE); }
-            set { SetFieldValue((int)DefsCmp_PensioneEsteraCu.eFieldID.CFIS_PERCIPIENTE, value); }
+            get { return (String)GetFieldValue((int)DefsCmp_PensioneEsteraCu.eProperties.cFiscalePercipiente); }
+            set { SetFieldValue((int)DefsCmp_PensioneEsteraCu.eProperties.cFiscalePercipiente, value); }
         }
         /// <summary>
         /// Value as first loaded, for comparison with the current value.
         /// </summary>
         protected String cFiscalePercipienteInitialValue
-        { get { return (String)GetInitialValue((int)DefsCmp_PensioneEsteraCu.eFieldID.CFIS_PERCIPIENTE); } }
+        { get { return (String)GetInitialValue((int)DefsCmp_PensioneEsteraCu.eProperties.cFiscalePercipiente); } }
 
 
         [CmpPropertySystem]
@@ -79,7 +79,7 @@ namespace priraren.system.bl
         public virtual void SetPrimaryKeys(String cFiscalePercipiente)
         {
             if (cFiscalePercipiente != null)
-                SetFieldValue((int)DefsCmp_PensioneEsteraCu.eFieldID.CFIS_PERCIPIENTE, cFiscalePercipiente);
+                SetFieldValue((int)DefsCmp_PensioneEsteraCu.eProperties.cFiscalePercipiente, cFiscalePercipiente);
         }
 
         #endregion  // Business custom methods
@@ -141,7 +141,7 @@ namespace priraren.system.bl
         {
             Dictionary<int, object> keysValue = new Dictionary<int, object>();
 
-            keysValue.Add(((int)priraren.system.itfbl.DefsCmp_PensioneEsteraCu.ePropertyID.cFiscalePercipiente), cFiscalePercipiente);
+            keysValue.Add(((int)priraren.system.itfbl.DefsCmp_PensioneEsteraCu.eProperties.cFiscalePercipiente), cFiscalePercipiente);
 
             return (ICmp_PensioneEsteraCu)GetNewCmpCopy(keysValue);
         }

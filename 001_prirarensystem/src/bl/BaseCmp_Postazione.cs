@@ -36,7 +36,7 @@ namespace priraren.system.bl
 		/// Sole primary key (position 0) and required, so every record needs a name, at most 50
 		/// characters long.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.NomePostazione)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.NomePostazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -48,20 +48,20 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string NomePostazione
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.NomePostazione); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.NomePostazione, value); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.NomePostazione); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.NomePostazione, value); }
 		}
 
 		protected string NomePostazioneInitialValue
 		{
-			get { return (string) GetInitialValue((int) DefsCmp_Postazione.ePbpCmpProperties.NomePostazione); }
+			get { return (string) GetInitialValue((int) DefsCmp_Postazione.eProperties.NomePostazione); }
 		}
 
 		/// <summary>
 		/// cComprensorio is the first key of all three lookups below, so changing it affects the
 		/// Comprensorio, Zona and Punto details alike.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.cComprensorio)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.cComprensorio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -73,15 +73,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string cComprensorio
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cComprensorio); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cComprensorio, value); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.cComprensorio); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.cComprensorio, value); }
 		}
 
 		/// <summary>
 		/// Not mapped to a table column; the public side is read-only, and a value is set only
 		/// through SetdComprensorio.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.dComprensorio)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.dComprensorio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -90,18 +90,18 @@ namespace priraren.system.bl
 		[CmpPropertyNoMap]
 		public virtual string dComprensorio
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.dComprensorio); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.dComprensorio); }
 		}
 
 		protected void SetdComprensorio(string value)
 		{
-			SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.dComprensorio, value);
+			SetFieldValue((int) DefsCmp_Postazione.eProperties.dComprensorio, value);
 		}
 
 		/// <summary>
 		/// Second key of the Zona and Punto lookups, after cComprensorio.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.cZona)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.cZona)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -113,14 +113,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string cZona
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cZona); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cZona, value); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.cZona); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.cZona, value); }
 		}
 
 		/// <summary>
 		/// Unmapped description; only SetdZona writes it.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.dZona)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.dZona)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -129,19 +129,19 @@ namespace priraren.system.bl
 		[CmpPropertyNoMap]
 		public virtual string dZona
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.dZona); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.dZona); }
 		}
 
 		protected void SetdZona(string value)
 		{
-			SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.dZona, value);
+			SetFieldValue((int) DefsCmp_Postazione.eProperties.dZona, value);
 		}
 
 		/// <summary>
 		/// Third key of the Punto lookup; it is not flagged as a key, unlike cComprensorio and
 		/// cZona.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.cPunto)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.cPunto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -151,14 +151,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string cPunto
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cPunto); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cPunto, value); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.cPunto); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.cPunto, value); }
 		}
 
 		/// <summary>
 		/// Unmapped description; only SetdPunto writes it.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.dPunto)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.dPunto)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -167,15 +167,15 @@ namespace priraren.system.bl
 		[CmpPropertyNoMap]
 		public virtual string dPunto
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.dPunto); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.dPunto); }
 		}
 
 		protected void SetdPunto(string value)
 		{
-			SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.dPunto, value);
+			SetFieldValue((int) DefsCmp_Postazione.eProperties.dPunto, value);
 		}
 
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.cSezionaleObbligatorio)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.cSezionaleObbligatorio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -185,14 +185,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string cSezionaleObbligatorio
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cSezionaleObbligatorio); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cSezionaleObbligatorio, value); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.cSezionaleObbligatorio); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.cSezionaleObbligatorio, value); }
 		}
 
 		/// <summary>
 		/// Integer up to 9 characters; null means no cash desk value is set.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.cCassa)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.cCassa)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -202,15 +202,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual int? cCassa
 		{
-			get { return (int?) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cCassa); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cCassa, value); }
+			get { return (int?) GetFieldValue((int) DefsCmp_Postazione.eProperties.cCassa); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.cCassa, value); }
 		}
 
 		/// <summary>
 		/// The bool? flags below are mapped to one-character columns, and null stays distinct from
 		/// false.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.lNoStampaBarra3Definitivo)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.lNoStampaBarra3Definitivo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -220,15 +220,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual bool? lNoStampaBarra3Definitivo
 		{
-			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.lNoStampaBarra3Definitivo); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.lNoStampaBarra3Definitivo, value); }
+			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.eProperties.lNoStampaBarra3Definitivo); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.lNoStampaBarra3Definitivo, value); }
 		}
 
 		/// <summary>
 		/// Declared as a bool despite the c prefix used by the code fields, so it holds only true,
 		/// false or null.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.cTipoGestioneDocumenti)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.cTipoGestioneDocumenti)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -238,11 +238,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual bool? cTipoGestioneDocumenti
 		{
-			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cTipoGestioneDocumenti); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cTipoGestioneDocumenti, value); }
+			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.eProperties.cTipoGestioneDocumenti); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.cTipoGestioneDocumenti, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.lAcquisizioneUnica)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.lAcquisizioneUnica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -252,11 +252,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual bool? lAcquisizioneUnica
 		{
-			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.lAcquisizioneUnica); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.lAcquisizioneUnica, value); }
+			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.eProperties.lAcquisizioneUnica); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.lAcquisizioneUnica, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.lVerificaQuadro)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.lVerificaQuadro)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -266,11 +266,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual bool? lVerificaQuadro
 		{
-			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.lVerificaQuadro); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.lVerificaQuadro, value); }
+			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.eProperties.lVerificaQuadro); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.lVerificaQuadro, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.lVerificaQuadroBarra2)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.lVerificaQuadroBarra2)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -280,11 +280,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual bool? lVerificaQuadroBarra2
 		{
-			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.lVerificaQuadroBarra2); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.lVerificaQuadroBarra2, value); }
+			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.eProperties.lVerificaQuadroBarra2); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.lVerificaQuadroBarra2, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.lNoCache)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.lNoCache)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -294,14 +294,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual bool? lNoCache
 		{
-			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.lNoCache); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.lNoCache, value); }
+			get { return (bool?) GetFieldValue((int) DefsCmp_Postazione.eProperties.lNoCache); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.lNoCache, value); }
 		}
 
 		/// <summary>
 		/// Up to 100 characters, the same length as DistroPointBackUp.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.DistroPoint)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.DistroPoint)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -311,11 +311,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string DistroPoint
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.DistroPoint); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.DistroPoint, value); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.DistroPoint); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.DistroPoint, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.cSezionale)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.cSezionale)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -325,11 +325,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string cSezionale
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cSezionale); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.cSezionale, value); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.cSezionale); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.cSezionale, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.DistroPointBackUp)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.DistroPointBackUp)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -339,15 +339,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string DistroPointBackUp
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.DistroPointBackUp); }
-			set { SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.DistroPointBackUp, value); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.DistroPointBackUp); }
+			set { SetFieldValue((int) DefsCmp_Postazione.eProperties.DistroPointBackUp, value); }
 		}
 
 		/// <summary>
 		/// Unmapped, with length -1, unlike the fixed lengths elsewhere; set only through
 		/// SetComprensorioCodDes.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.ComprensorioCodDes)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.ComprensorioCodDes)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -357,18 +357,18 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string ComprensorioCodDes
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.ComprensorioCodDes); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.ComprensorioCodDes); }
 		}
 
 		protected void SetComprensorioCodDes(string value)
 		{
-			SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.ComprensorioCodDes, value);
+			SetFieldValue((int) DefsCmp_Postazione.eProperties.ComprensorioCodDes, value);
 		}
 
 		/// <summary>
 		/// Unmapped and set only through SetZonaCodDes.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.ZonaCodDes)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.ZonaCodDes)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -378,18 +378,18 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string ZonaCodDes
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.ZonaCodDes); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.ZonaCodDes); }
 		}
 
 		protected void SetZonaCodDes(string value)
 		{
-			SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.ZonaCodDes, value);
+			SetFieldValue((int) DefsCmp_Postazione.eProperties.ZonaCodDes, value);
 		}
 
 		/// <summary>
 		/// Unmapped and set only through SetPuntoCodDes.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_Postazione.ePbpCmpProperties.PuntoCodDes)]
+		[CmpProperty((int)DefsCmp_Postazione.eProperties.PuntoCodDes)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -399,12 +399,12 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string PuntoCodDes
 		{
-			get { return (string) GetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.PuntoCodDes); }
+			get { return (string) GetFieldValue((int) DefsCmp_Postazione.eProperties.PuntoCodDes); }
 		}
 
 		protected void SetPuntoCodDes(string value)
 		{
-			SetFieldValue((int) DefsCmp_Postazione.ePbpCmpProperties.PuntoCodDes, value);
+			SetFieldValue((int) DefsCmp_Postazione.eProperties.PuntoCodDes, value);
 		}
 
 		/// <summary>
@@ -433,7 +433,7 @@ namespace priraren.system.bl
 		[CmpLookupCmpName("Comprensorio")]
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(CmpFindMode.ByKeys)]
-		[CmpLookupCmpKeys((int)DefsCmp_Postazione.ePbpCmpProperties.cComprensorio, 0, 0)]
+		[CmpLookupCmpKeys((int)DefsCmp_Postazione.eProperties.cComprensorio, 0, 0)]
 		public virtual ICmp_Comprensorio ComprensorioDettagli
 		{
 			get { return (ICmp_Comprensorio) GetLookupCmp((int)DefsCmp_Postazione.eLookupsCmps.ComprensorioDettagli); }
@@ -447,7 +447,7 @@ namespace priraren.system.bl
 		[CmpLookupCmpName("Zona")]
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(CmpFindMode.ByKeys)]
-		[CmpLookupCmpKeys((int)DefsCmp_Postazione.ePbpCmpProperties.cComprensorio, 0, 0, (int)DefsCmp_Postazione.ePbpCmpProperties.cZona, 1, 2)]
+		[CmpLookupCmpKeys((int)DefsCmp_Postazione.eProperties.cComprensorio, 0, 0, (int)DefsCmp_Postazione.eProperties.cZona, 1, 2)]
 		public virtual ICmp_Zona ZonaDettagli
 		{
 			get { return (ICmp_Zona) GetLookupCmp((int)DefsCmp_Postazione.eLookupsCmps.ZonaDettagli); }
@@ -461,7 +461,7 @@ namespace priraren.system.bl
 		[CmpLookupCmpName("Punto")]
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(CmpFindMode.ByKeys)]
-		[CmpLookupCmpKeys((int)DefsCmp_Postazione.ePbpCmpProperties.cComprensorio, 0, 0, (int)DefsCmp_Postazione.ePbpCmpProperties.cZona, 1, 2, (int)DefsCmp_Postazione.ePbpCmpProperties.cPunto, 2, 4)]
+		[CmpLookupCmpKeys((int)DefsCmp_Postazione.eProperties.cComprensorio, 0, 0, (int)DefsCmp_Postazione.eProperties.cZona, 1, 2, (int)DefsCmp_Postazione.eProperties.cPunto, 2, 4)]
 		public virtual ICmp_Punto PuntoDettagli
 		{
 			get { return (ICmp_Punto) GetLookupCmp((int)DefsCmp_Postazione.eLookupsCmps.PuntoDettagli); }
@@ -482,7 +482,7 @@ namespace priraren.system.bl
 		/// </summary>
 		public virtual void SetPrimaryKeys(string NomePostazione)
 		{
-			if(NomePostazione != null) SetFieldValue((int)DefsCmp_Postazione.ePbpCmpProperties.NomePostazione, NomePostazione);
+			if(NomePostazione != null) SetFieldValue((int)DefsCmp_Postazione.eProperties.NomePostazione, NomePostazione);
 		}
 
 		protected override void OnPropertyChanged(int idx)
@@ -536,7 +536,7 @@ namespace priraren.system.bl
 		{
 			var KeyDict = new Dictionary<int, Object>();
 
-			KeyDict.Add((int) DefsCmp_Postazione.ePbpCmpProperties.NomePostazione, NomePostazione);
+			KeyDict.Add((int) DefsCmp_Postazione.eProperties.NomePostazione, NomePostazione);
 
 			return (ICmp_Postazione) GetNewCmpCopy(KeyDict);
 		}

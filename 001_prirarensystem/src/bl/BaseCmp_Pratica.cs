@@ -6,10 +6,10 @@ using ScrivaniaSerialization.DatiPlur.fnSystem;
 using DorroNor.CmpModel;
 using DorroNor.Serializzazione;
 using DorroNor.Utils;
-using CmpModel = DorroNor.CmpModel;
 
 namespace priraren.system.bl
 {
+	using CmpModel = DorroNor.CmpModel;
 
     /// <summary>
     /// Abstract base for the case record mapped on COM_Pratiche. It maps the fields, dispatches

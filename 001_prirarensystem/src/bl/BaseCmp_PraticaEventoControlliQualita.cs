@@ -56,7 +56,7 @@ namespace priraren.system.bl
 		//----------------------------------------------
 		public BaseCmp_PraticaEventoControlliQualita(
 			CmpState state = null, 
-			LogicalDataSource ldsrc = null)
+			LogicalDataSource ldsrc = LogicalDataSource.Default)
 				: base (state, ldsrc)
 		{  }		
 				
@@ -69,7 +69,7 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen((short)9)]  // DataSource set dbo.Component.Property.RifLen
 		[CmpPropertyMapOnField("Chiave")] // DataSource set dbo.Component.Property.MapOnField
 		[CmpPropertyRequired] // DataSource set dbo.Component.Property.Required
-		[CmpPropertyPrimaryKey((int)DefsCmp_PraticaEventoControlliQualita.ePKProperties.IDPratica)] // DataSource set dbo.Component.Property.PrimaryKey
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_PraticaEventoControlliQualita.eKeys.IDPratica)] // DataSource set dbo.Component.Property.PrimaryKey
 		public	virtual	 int? 		IDPratica
 		{
 			// Values are kept by property index in the base field store. The enum index and the
@@ -99,7 +99,7 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen((short)5)]  // DataSource set dbo.Component.Property.RifLen
 		[CmpPropertyMapOnField("Progressivo")] // DataSource set dbo.Component.Property.MapOnField
 		[CmpPropertyRequired] // DataSource set dbo.Component.Property.Required
-		[CmpPropertyPrimaryKey((int)DefsCmp_PraticaEventoControlliQualita.ePKProperties.Progressivo)] // DataSource set dbo.Component.Property.PrimaryKey
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_PraticaEventoControlliQualita.eKeys.Progressivo)] // DataSource set dbo.Component.Property.PrimaryKey
 		public	virtual	 short? 		Progressivo
 		{
 			// Progressivo is the second primary key part. Together with IDPratica it identifies

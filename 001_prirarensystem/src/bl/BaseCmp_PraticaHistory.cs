@@ -43,7 +43,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpPropertyRifLen(36)]
 		[DorroNor.CmpModel.CmpPropertyMapOnField("GlobalID")]
 		[DorroNor.CmpModel.CmpPropertyRequired()]
-		[DorroNor.CmpModel.CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.GlobalID)]
+		[DorroNor.CmpModel.CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.GlobalID)]
 		[DorroNor.CmpModel.CmpPropertyChgAllowed()]
 		public virtual Nullable<System.Guid> GlobalID {
 			// The primary key is GlobalID plus DataVerifica; both are required, so a record cannot
@@ -69,7 +69,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpPropertyRifLen(-1)]
 		[DorroNor.CmpModel.CmpPropertyMapOnField("DataVerifica")]
 		[DorroNor.CmpModel.CmpPropertyRequired()]
-		[DorroNor.CmpModel.CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.DataVerifica)]
+		[DorroNor.CmpModel.CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.DataVerifica)]
 		[DorroNor.CmpModel.CmpPropertyChgAllowed()]
 		public virtual Nullable<System.DateTime> DataVerifica {
 			// DataVerifica is part of the key, so two verifications of the same case at the same

@@ -34,7 +34,7 @@ namespace priraren.system.bl
 			/// First of three primary key parts (GlobalID, dtEvento, cStatoPratica, in that order);
 			/// a GUID is stored in a 36-character string field.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.GlobalID)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.GlobalID)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -43,17 +43,17 @@ namespace priraren.system.bl
 			[CmpPropertyMapOnField( "GlobalID" )]
 			[CmpPropertyRequired]
 			[CmpPropertyPrimaryKey(0)]
-			public virtual System.Guid? GlobalID { get { return (System.Guid?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.GlobalID ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.GlobalID, value ); } }
+			public virtual System.Guid? GlobalID { get { return (System.Guid?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.GlobalID ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.GlobalID, value ); } }
 			/// <summary>
 			/// Value the key had when loaded, so a changed key can still find the stored row.
 			/// </summary>
-			protected System.Guid? GlobalIDInitialValue { get { return (System.Guid?)GetInitialValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.GlobalID ); } }
+			protected System.Guid? GlobalIDInitialValue { get { return (System.Guid?)GetInitialValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.GlobalID ); } }
 		
 			/// <summary>
 			/// Second primary key part, mapped on the DataOra column; two changes of the same case
 			/// to the same status need different timestamps or they collide on the key.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.dtEvento)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.dtEvento)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.DateTime )]
 			[CmpPropertyEditMask( "" )]
@@ -62,14 +62,14 @@ namespace priraren.system.bl
 			[CmpPropertyMapOnField( "DataOra" )]
 			[CmpPropertyRequired]
 			[CmpPropertyPrimaryKey(1)]
-			public virtual System.DateTime? dtEvento { get { return (System.DateTime?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.dtEvento ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.dtEvento, value ); } }
-			protected System.DateTime? dtEventoInitialValue { get { return (System.DateTime?)GetInitialValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.dtEvento ); } }
+			public virtual System.DateTime? dtEvento { get { return (System.DateTime?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.dtEvento ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.dtEvento, value ); } }
+			protected System.DateTime? dtEventoInitialValue { get { return (System.DateTime?)GetInitialValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.dtEvento ); } }
 		
 			/// <summary>
 			/// No Required attribute, so a change can be recorded without a user GUID; IdLogin is
 			/// the required user field.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDUtente)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.IDUtente)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -77,13 +77,13 @@ namespace priraren.system.bl
 			[CmpPropertyRifLen( 36 )]
 			[CmpPropertyMapOnField( "IDUtente" )]
 			[CmpPropertyChgAllowed]
-			public virtual System.Guid? IDUtente { get { return (System.Guid?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDUtente ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDUtente, value ); } }
+			public virtual System.Guid? IDUtente { get { return (System.Guid?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IDUtente ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IDUtente, value ); } }
 		
 			/// <summary>
 			/// Third primary key part, stored in the Azione column; it alone among the key parts
 			/// carries CmpPropertyChgAllowed.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.cStatoPratica)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.cStatoPratica)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -93,16 +93,16 @@ namespace priraren.system.bl
 			[CmpPropertyRequired]
 			[CmpPropertyPrimaryKey(2)]
 			[CmpPropertyChgAllowed]
-			public virtual string cStatoPratica { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.cStatoPratica ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.cStatoPratica, value ); } }
+			public virtual string cStatoPratica { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.cStatoPratica ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.cStatoPratica, value ); } }
 			/// <summary>
 			/// Loaded status code, kept because the current value may differ after a key change.
 			/// </summary>
-			protected string cStatoPraticaInitialValue { get { return (string)GetInitialValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.cStatoPratica ); } }
+			protected string cStatoPraticaInitialValue { get { return (string)GetInitialValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.cStatoPratica ); } }
 		
 			/// <summary>
 			/// Defaults to false when not set.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.Flag)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.Flag)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.Boolean )]
 			[CmpPropertyEditMask( "" )]
@@ -111,13 +111,13 @@ namespace priraren.system.bl
 			[CmpPropertyDefaultValue( "false" )]
 			[CmpPropertyMapOnField( "Flag" )]
 			[CmpPropertyChgAllowed]
-			public virtual bool? Flag { get { return (bool?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.Flag ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.Flag, value ); } }
+			public virtual bool? Flag { get { return (bool?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.Flag ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.Flag, value ); } }
 		
 			/// <summary>
 			/// Required and marked as key, but not part of the primary key order, so it does not
 			/// make a record unique.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.IdLogin)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.IdLogin)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -127,12 +127,12 @@ namespace priraren.system.bl
 			[CmpPropertyRequired]
 			[CmpPropertyKey]
 			[CmpPropertyChgAllowed]
-			public virtual string IdLogin { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IdLogin ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IdLogin, value ); } }
+			public virtual string IdLogin { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IdLogin ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IdLogin, value ); } }
 		
 			/// <summary>
 			/// Groups the records between one activation of the case and the next.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDLavorazione)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.IDLavorazione)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -140,12 +140,12 @@ namespace priraren.system.bl
 			[CmpPropertyRifLen( 36 )]
 			[CmpPropertyMapOnField( "IDLavorazione" )]
 			[CmpPropertyChgAllowed]
-			public virtual System.Guid? IDLavorazione { get { return (System.Guid?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDLavorazione ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDLavorazione, value ); } }
+			public virtual System.Guid? IDLavorazione { get { return (System.Guid?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IDLavorazione ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IDLavorazione, value ); } }
 		
 			/// <summary>
 			/// Case phase at the time of recording.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.FasePratica)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.FasePratica)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.Int )]
 			[CmpPropertyEditMask( "" )]
@@ -153,12 +153,12 @@ namespace priraren.system.bl
 			[CmpPropertyRifLen( 4 )]
 			[CmpPropertyMapOnField( "FasePratica" )]
 			[CmpPropertyChgAllowed]
-			public virtual System.Int32? FasePratica { get { return (System.Int32?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.FasePratica ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.FasePratica, value ); } }
+			public virtual System.Int32? FasePratica { get { return (System.Int32?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.FasePratica ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.FasePratica, value ); } }
 		
 			/// <summary>
 			/// True when the case was opened read-only; defaults to false.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.Visualizzazione)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.Visualizzazione)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.Boolean )]
 			[CmpPropertyEditMask( "" )]
@@ -167,12 +167,12 @@ namespace priraren.system.bl
 			[CmpPropertyDefaultValue( "false" )]
 			[CmpPropertyMapOnField( "FlagVisualizzazione" )]
 			[CmpPropertyChgAllowed]
-			public virtual bool? Visualizzazione { get { return (bool?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.Visualizzazione ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.Visualizzazione, value ); } }
+			public virtual bool? Visualizzazione { get { return (bool?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.Visualizzazione ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.Visualizzazione, value ); } }
 		
 			/// <summary>
 			/// Workstation name, at most 50 characters in the Stazione column.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.NomeStazione)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.NomeStazione)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -180,13 +180,13 @@ namespace priraren.system.bl
 			[CmpPropertyRifLen( 50 )]
 			[CmpPropertyMapOnField( "Stazione" )]
 			[CmpPropertyChgAllowed]
-			public virtual string NomeStazione { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.NomeStazione ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.NomeStazione, value ); } }
+			public virtual string NomeStazione { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.NomeStazione ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.NomeStazione, value ); } }
 		
 			/// <summary>
 			/// Case key, mapped on the Chiave column; the description repeats the phase text but
 			/// the field holds the case id.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDPratica)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.IDPratica)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.Int )]
 			[CmpPropertyEditMask( "" )]
@@ -194,12 +194,12 @@ namespace priraren.system.bl
 			[CmpPropertyRifLen( 9 )]
 			[CmpPropertyMapOnField( "Chiave" )]
 			[CmpPropertyChgAllowed]
-			public virtual System.Int32? IDPratica { get { return (System.Int32?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDPratica ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDPratica, value ); } }
+			public virtual System.Int32? IDPratica { get { return (System.Int32?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IDPratica ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IDPratica, value ); } }
 		
 			/// <summary>
 			/// Mapped on Progressivo; the description is the phase text, so go by the column name.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.Progressivo)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.Progressivo)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.Int )]
 			[CmpPropertyEditMask( "" )]
@@ -207,12 +207,12 @@ namespace priraren.system.bl
 			[CmpPropertyRifLen( 9 )]
 			[CmpPropertyMapOnField( "Progressivo" )]
 			[CmpPropertyChgAllowed]
-			public virtual System.Int32? Progressivo { get { return (System.Int32?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.Progressivo ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.Progressivo, value ); } }
+			public virtual System.Int32? Progressivo { get { return (System.Int32?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.Progressivo ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.Progressivo, value ); } }
 		
 			/// <summary>
 			/// Integer operator code, separate from the string IdLogin.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.CodiceOperatore)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.CodiceOperatore)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.Int )]
 			[CmpPropertyEditMask( "" )]
@@ -220,12 +220,12 @@ namespace priraren.system.bl
 			[CmpPropertyRifLen( 9 )]
 			[CmpPropertyMapOnField( "CodiceOperatore" )]
 			[CmpPropertyChgAllowed]
-			public virtual System.Int32? CodiceOperatore { get { return (System.Int32?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.CodiceOperatore ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.CodiceOperatore, value ); } }
+			public virtual System.Int32? CodiceOperatore { get { return (System.Int32?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.CodiceOperatore ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.CodiceOperatore, value ); } }
 		
 			/// <summary>
 			/// Required software version, up to 100 characters in the Versione column.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.VersioneSoftware)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.VersioneSoftware)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -234,12 +234,12 @@ namespace priraren.system.bl
 			[CmpPropertyMapOnField( "Versione" )]
 			[CmpPropertyRequired]
 			[CmpPropertyChgAllowed]
-			public virtual string VersioneSoftware { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.VersioneSoftware ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.VersioneSoftware, value ); } }
+			public virtual string VersioneSoftware { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.VersioneSoftware ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.VersioneSoftware, value ); } }
 		
 			/// <summary>
 			/// Required and mapped on CFPersona with a length of 16.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDAnagrafica)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.IDAnagrafica)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -248,12 +248,12 @@ namespace priraren.system.bl
 			[CmpPropertyMapOnField( "CFPersona" )]
 			[CmpPropertyRequired]
 			[CmpPropertyChgAllowed]
-			public virtual string IDAnagrafica { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDAnagrafica ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDAnagrafica, value ); } }
+			public virtual string IDAnagrafica { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IDAnagrafica ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IDAnagrafica, value ); } }
 		
 			/// <summary>
 			/// Case type, at most 5 characters in the Procedura column; required and marked as key.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.cTipoPratica)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.cTipoPratica)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -263,12 +263,12 @@ namespace priraren.system.bl
 			[CmpPropertyRequired]
 			[CmpPropertyKey]
 			[CmpPropertyChgAllowed]
-			public virtual string cTipoPratica { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.cTipoPratica ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.cTipoPratica, value ); } }
+			public virtual string cTipoPratica { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.cTipoPratica ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.cTipoPratica, value ); } }
 		
 			/// <summary>
 			/// Comprensorio that owns the case, up to 5 characters.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.cComprensorioProprieta)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.cComprensorioProprieta)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -276,13 +276,13 @@ namespace priraren.system.bl
 			[CmpPropertyRifLen( 5 )]
 			[CmpPropertyMapOnField( "cComprensorioProprieta" )]
 			[CmpPropertyChgAllowed]
-			public virtual string cComprensorioProprieta { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.cComprensorioProprieta ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.cComprensorioProprieta, value ); } }
+			public virtual string cComprensorioProprieta { get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.cComprensorioProprieta ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.cComprensorioProprieta, value ); } }
 		
 			/// <summary>
 			/// Not mapped to any column and with no length limit, so it is never read from or
 			/// written to the table.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.Descrizione)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.Descrizione)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -293,15 +293,15 @@ namespace priraren.system.bl
 			public virtual string Descrizione 
 			{ 
 				// Read-only for callers; only derived classes fill it through SetDescrizione.
-				get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.Descrizione ); } 
+				get { return (string)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.Descrizione ); } 
 			}
-			protected void SetDescrizione( string value ) { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.Descrizione, value ); } 
+			protected void SetDescrizione( string value ) { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.Descrizione, value ); } 
 			
 			/// <summary>
 			/// Idle time in milliseconds as Int32, so about 24.8 days (2,147,483,647 ms) is the
 			/// largest value it can hold.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.TempoInattivitaMs)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.TempoInattivitaMs)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.Int )]
 			[CmpPropertyEditMask( "" )]
@@ -309,12 +309,12 @@ namespace priraren.system.bl
 			[CmpPropertyRifLen( 16 )]
 			[CmpPropertyMapOnField( "TempoInattivitaMs" )]
 			[CmpPropertyChgAllowed]
-			public virtual System.Int32? TempoInattivitaMs { get { return (System.Int32?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.TempoInattivitaMs ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.TempoInattivitaMs, value ); } }
+			public virtual System.Int32? TempoInattivitaMs { get { return (System.Int32?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.TempoInattivitaMs ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.TempoInattivitaMs, value ); } }
 		
 			/// <summary>
 			/// Batch the case belongs to, stored as a 36-character GUID string.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDLotto)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.IDLotto)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.String )]
 			[CmpPropertyEditMask( "" )]
@@ -322,12 +322,12 @@ namespace priraren.system.bl
 			[CmpPropertyRifLen( 36 )]
 			[CmpPropertyMapOnField( "IDLotto" )]
 			[CmpPropertyChgAllowed]
-			public virtual System.Guid? IDLotto { get { return (System.Guid?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDLotto ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IDLotto, value ); } }
+			public virtual System.Guid? IDLotto { get { return (System.Guid?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IDLotto ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IDLotto, value ); } }
 		
 			/// <summary>
 			/// Deletion flag kept on the history row; defaults to false.
 			/// </summary>
-			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.ePropIdx.IsCancellata)]
+			[CmpProperty((int)DefsCmp_PraticaStatoVariazione.eProperties.IsCancellata)]
 			[CmpPropertyInfo( "" )]
 			[CmpPropertyFormat( CmpDataFormat.Boolean )]
 			[CmpPropertyEditMask( "" )]
@@ -336,7 +336,7 @@ namespace priraren.system.bl
 			[CmpPropertyDefaultValue( "false" )]
 			[CmpPropertyMapOnField( "IsCancellata" )]
 			[CmpPropertyChgAllowed]
-			public virtual bool? IsCancellata { get { return (bool?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IsCancellata ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.IsCancellata, value ); } }
+			public virtual bool? IsCancellata { get { return (bool?)GetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IsCancellata ); } set { SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.IsCancellata, value ); } }
 		
 			#region Proprietà di sistema
 			/// <summary>
@@ -374,9 +374,9 @@ namespace priraren.system.bl
 			public virtual void SetPrimaryKeys( System.Guid? GlobalID,System.DateTime? dtEvento,System.String cStatoPratica)
 			{
 				// GlobalID is written only when it has a value.
-				if ( GlobalID.HasValue ) SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.GlobalID, GlobalID );
-				if ( dtEvento.HasValue ) SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.dtEvento, dtEvento );
-				if ( cStatoPratica != null ) SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.ePropIdx.cStatoPratica, cStatoPratica );
+				if ( GlobalID.HasValue ) SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.GlobalID, GlobalID );
+				if ( dtEvento.HasValue ) SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.dtEvento, dtEvento );
+				if ( cStatoPratica != null ) SetFieldValue( (int)DefsCmp_PraticaStatoVariazione.eProperties.cStatoPratica, cStatoPratica );
 			}
 			#endregion
 			
@@ -417,9 +417,9 @@ namespace priraren.system.bl
 			public ICmp_PraticaStatoVariazione GetNewCmpCopy( System.Guid? GlobalID,System.DateTime? dtEvento,System.String cStatoPratica)
       {			
 				var _values = new Dictionary<int,object>();
-				_values.Add((int)DefsCmp_PraticaStatoVariazione.ePropIdx.GlobalID, GlobalID);
-				_values.Add((int)DefsCmp_PraticaStatoVariazione.ePropIdx.dtEvento, dtEvento);
-				_values.Add((int)DefsCmp_PraticaStatoVariazione.ePropIdx.cStatoPratica, cStatoPratica);
+				_values.Add((int)DefsCmp_PraticaStatoVariazione.eProperties.GlobalID, GlobalID);
+				_values.Add((int)DefsCmp_PraticaStatoVariazione.eProperties.dtEvento, dtEvento);
+				_values.Add((int)DefsCmp_PraticaStatoVariazione.eProperties.cStatoPratica, cStatoPratica);
 				return (ICmp_PraticaStatoVariazione)GetNewCmpCopy(_values);
       }
 			/// <summary>

@@ -48,7 +48,7 @@ namespace priraren.system.bl
         /// Key part 1 of the composite key, stored in column CFPersona with a reference length of
         /// 16.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Promemoria.eFields.IDAnagrafica)]
+        [CmpProperty((int)DefsCmp_Promemoria.eProperties.IDAnagrafica)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -56,12 +56,12 @@ namespace priraren.system.bl
         [CmpPropertyRifLen((int)16)]
         [CmpPropertyMapOnField("CFPersona")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_Promemoria.ePrimaryKeys.IDAnagrafica)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_Promemoria.eKeys.IDAnagrafica)]
         [CmpPropertyChgAllowed]
         public virtual System.String IDAnagrafica
         {
-            get { return (System.String)GetFieldValue((int)DefsCmp_Promemoria.eFields.IDAnagrafica); }
-            set { SetFieldValue((int)DefsCmp_Promemoria.eFields.IDAnagrafica, value); }
+            get { return (System.String)GetFieldValue((int)DefsCmp_Promemoria.eProperties.IDAnagrafica); }
+            set { SetFieldValue((int)DefsCmp_Promemoria.eProperties.IDAnagrafica, value); }
         }
 
         /// <summary>
@@ -70,14 +70,14 @@ namespace priraren.system.bl
         /// </summary>
         protected System.String IDAnagraficaInitialValue
         {
-            get { return (System.String)GetInitialValue((int)DefsCmp_Promemoria.eFields.IDAnagrafica); }
+            get { return (System.String)GetInitialValue((int)DefsCmp_Promemoria.eProperties.IDAnagrafica); }
         }
 
         /// <summary>
         /// Key part 2 of the composite key. The type is nullable, but the field is required, so a
         /// value must be set before saving.
         /// </summary>
-        [CmpProperty((int)DefsCmp_Promemoria.eFields.Progressivo)]
+        [CmpProperty((int)DefsCmp_Promemoria.eProperties.Progressivo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Integer)]
         [CmpPropertyEditMask("")]
@@ -85,20 +85,20 @@ namespace priraren.system.bl
         [CmpPropertyRifLen((int)-1)]
         [CmpPropertyMapOnField("Progressivo")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_Promemoria.ePrimaryKeys.Progressivo)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_Promemoria.eKeys.Progressivo)]
         [CmpPropertyChgAllowed]
         public virtual System.Nullable<System.Int32> Progressivo
         {
-            get { return (System.Nullable<System.Int32>)GetFieldValue((int)DefsCmp_Promemoria.eFields.Progressivo); }
-            set { SetFieldValue((int)DefsCmp_Promemoria.eFields.Progressivo, value); }
+            get { return (System.Nullable<System.Int32>)GetFieldValue((int)DefsCmp_Promemoria.eProperties.Progressivo); }
+            set { SetFieldValue((int)DefsCmp_Promemoria.eProperties.Progressivo, value); }
         }
 
         protected System.Nullable<System.Int32> ProgressivoInitialValue
         {
-            get { return (System.Nullable<System.Int32>)GetInitialValue((int)DefsCmp_Promemoria.eFields.Progressivo); }
+            get { return (System.Nullable<System.Int32>)GetInitialValue((int)DefsCmp_Promemoria.eProperties.Progressivo); }
         }
 
-        [CmpProperty((int)DefsCmp_Promemoria.eFields.DataCreazione)]
+        [CmpProperty((int)DefsCmp_Promemoria.eProperties.DataCreazione)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Date)]
         [CmpPropertyEditMask("")]
@@ -108,11 +108,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual System.Nullable<System.DateTime> DataCreazione
         {
-            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Promemoria.eFields.DataCreazione); }
-            set { SetFieldValue((int)DefsCmp_Promemoria.eFields.DataCreazione, value); }
+            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Promemoria.eProperties.DataCreazione); }
+            set { SetFieldValue((int)DefsCmp_Promemoria.eProperties.DataCreazione, value); }
         }
 
-        [CmpProperty((int)DefsCmp_Promemoria.eFields.Descrizione)]
+        [CmpProperty((int)DefsCmp_Promemoria.eProperties.Descrizione)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -122,11 +122,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual System.String Descrizione
         {
-            get { return (System.String)GetFieldValue((int)DefsCmp_Promemoria.eFields.Descrizione); }
-            set { SetFieldValue((int)DefsCmp_Promemoria.eFields.Descrizione, value); }
+            get { return (System.String)GetFieldValue((int)DefsCmp_Promemoria.eProperties.Descrizione); }
+            set { SetFieldValue((int)DefsCmp_Promemoria.eProperties.Descrizione, value); }
         }
 
-        [CmpProperty((int)DefsCmp_Promemoria.eFields.Operatore)]
+        [CmpProperty((int)DefsCmp_Promemoria.eProperties.Operatore)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -136,11 +136,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual System.String Operatore
         {
-            get { return (System.String)GetFieldValue((int)DefsCmp_Promemoria.eFields.Operatore); }
-            set { SetFieldValue((int)DefsCmp_Promemoria.eFields.Operatore, value); }
+            get { return (System.String)GetFieldValue((int)DefsCmp_Promemoria.eProperties.Operatore); }
+            set { SetFieldValue((int)DefsCmp_Promemoria.eProperties.Operatore, value); }
         }
 
-        [CmpProperty((int)DefsCmp_Promemoria.eFields.Chiuso)]
+        [CmpProperty((int)DefsCmp_Promemoria.eProperties.Chiuso)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask("")]
@@ -150,11 +150,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual System.Nullable<System.Boolean> Chiuso
         {
-            get { return (System.Nullable<System.Boolean>)GetFieldValue((int)DefsCmp_Promemoria.eFields.Chiuso); }
-            set { SetFieldValue((int)DefsCmp_Promemoria.eFields.Chiuso, value); }
+            get { return (System.Nullable<System.Boolean>)GetFieldValue((int)DefsCmp_Promemoria.eProperties.Chiuso); }
+            set { SetFieldValue((int)DefsCmp_Promemoria.eProperties.Chiuso, value); }
         }
 
-        [CmpProperty((int)DefsCmp_Promemoria.eFields.OperatoreChiusura)]
+        [CmpProperty((int)DefsCmp_Promemoria.eProperties.OperatoreChiusura)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -164,11 +164,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual System.String OperatoreChiusura
         {
-            get { return (System.String)GetFieldValue((int)DefsCmp_Promemoria.eFields.OperatoreChiusura); }
-            set { SetFieldValue((int)DefsCmp_Promemoria.eFields.OperatoreChiusura, value); }
+            get { return (System.String)GetFieldValue((int)DefsCmp_Promemoria.eProperties.OperatoreChiusura); }
+            set { SetFieldValue((int)DefsCmp_Promemoria.eProperties.OperatoreChiusura, value); }
         }
 
-        [CmpProperty((int)DefsCmp_Promemoria.eFields.DataChiusura)]
+        [CmpProperty((int)DefsCmp_Promemoria.eProperties.DataChiusura)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Date)]
         [CmpPropertyEditMask("")]
@@ -178,8 +178,8 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual System.Nullable<System.DateTime> DataChiusura
         {
-            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Promemoria.eFields.DataChiusura); }
-            set { SetFieldValue((int)DefsCmp_Promemoria.eFields.DataChiusura, value); }
+            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Promemoria.eProperties.DataChiusura); }
+            set { SetFieldValue((int)DefsCmp_Promemoria.eProperties.DataChiusura, value); }
         }
 
         #endregion
@@ -244,9 +244,9 @@ namespace priraren.system.bl
             // part of the composite key and leave the other as it was; passing null never clears a
             // key.
             if (IDAnagrafica != null)
-                SetFieldValue((int)DefsCmp_Promemoria.eFields.IDAnagrafica, IDAnagrafica);
+                SetFieldValue((int)DefsCmp_Promemoria.eProperties.IDAnagrafica, IDAnagrafica);
             if (Progressivo.HasValue)
-                SetFieldValue((int)DefsCmp_Promemoria.eFields.Progressivo, Progressivo);
+                SetFieldValue((int)DefsCmp_Promemoria.eProperties.Progressivo, Progressivo);
         }
         #endregion
 
@@ -296,7 +296,7 @@ namespace priraren.system.bl
         /// <summary>
         /// Builds a new component from this one with the given key values in place of the current
         /// ones. Despite its name, the dictionary is keyed by field index, not lookup index, so the
-        /// entries must use eFields values. Null values are added as they are, unlike
+        /// entries must use eProperties values. Null values are added as they are, unlike
         /// SetPrimaryKeys, which skips them.
         /// </summary>
         public ICmp_Promemoria GetNewCmpCopy(
@@ -304,8 +304,8 @@ namespace priraren.system.bl
             System.Int32? Progressivo)
         {
             Dictionary<int, object> LookupCmpValues = new Dictionary<int, object>();
-            LookupCmpValues.Add((int)DefsCmp_Promemoria.eFields.IDAnagrafica, IDAnagrafica);
-            LookupCmpValues.Add((int)DefsCmp_Promemoria.eFields.Progressivo, Progressivo);
+            LookupCmpValues.Add((int)DefsCmp_Promemoria.eProperties.IDAnagrafica, IDAnagrafica);
+            LookupCmpValues.Add((int)DefsCmp_Promemoria.eProperties.Progressivo, Progressivo);
             return (ICmp_Promemoria)GetNewCmpCopy(LookupCmpValues);
         }
 
@@ -372,7 +372,7 @@ namespace priraren.system.bl
         /// <summary>
         /// Search key matching the component's first key part.
         /// </summary>
-        [CmpKey((int)DefsCmp_Promemoria.eKeys.IDAnagrafica)]
+        [CmpKey((int)DefsHomeCmp_Promemoria.eKeys.IDAnagrafica)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -380,11 +380,11 @@ namespace priraren.system.bl
         [CmpKeyModelType(4)]
         public System.String IDAnagrafica
         {
-            get { return (System.String)GetKeyValue((int)DefsCmp_Promemoria.eKeys.IDAnagrafica); }
-            set { SetKeyValue((int)DefsCmp_Promemoria.eKeys.IDAnagrafica, value); }
+            get { return (System.String)GetKeyValue((int)DefsHomeCmp_Promemoria.eKeys.IDAnagrafica); }
+            set { SetKeyValue((int)DefsHomeCmp_Promemoria.eKeys.IDAnagrafica, value); }
         }
 
-        [CmpKey((int)DefsCmp_Promemoria.eKeys.Progressivo)]
+        [CmpKey((int)DefsHomeCmp_Promemoria.eKeys.Progressivo)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.Integer)]
         [CmpKeyEditMask("")]
@@ -392,22 +392,22 @@ namespace priraren.system.bl
         [CmpKeyModelType(1)]
         public System.Nullable<System.Int32> Progressivo
         {
-            get { return (System.Nullable<System.Int32>)GetKeyValue((int)DefsCmp_Promemoria.eKeys.Progressivo); }
-            set { SetKeyValue((int)DefsCmp_Promemoria.eKeys.Progressivo, value); }
+            get { return (System.Nullable<System.Int32>)GetKeyValue((int)DefsHomeCmp_Promemoria.eKeys.Progressivo); }
+            set { SetKeyValue((int)DefsHomeCmp_Promemoria.eKeys.Progressivo, value); }
         }
 
         /// <summary>
         /// Free-text query key; it is not part of the primary key.
         /// </summary>
-        [CmpKey((int)DefsCmp_Promemoria.eKeys.UserQuery)]
+        [CmpKey((int)DefsHomeCmp_Promemoria.eKeys.UserQuery)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen((int)-1)]
         [CmpKeyModelType(4)]
         public System.String UserQuery
         {
-            get { return (System.String)GetKeyValue((int)DefsCmp_Promemoria.eKeys.UserQuery); }
-            set { SetKeyValue((int)DefsCmp_Promemoria.eKeys.UserQuery, value); }
+            get { return (System.String)GetKeyValue((int)DefsHomeCmp_Promemoria.eKeys.UserQuery); }
+            set { SetKeyValue((int)DefsHomeCmp_Promemoria.eKeys.UserQuery, value); }
         }
 
 

@@ -7,6 +7,7 @@ using DorroNor.DAL;
 
 using priraren.system.bl;
 using priraren.system.itfbl;
+using eFields = priraren.system.itfbl.DefsCmp_ProtocolliPratica.eProperties;
 
 namespace priraren.system.bl
 {
@@ -45,7 +46,7 @@ public BaseCmp_ProtocolliPratica(CmpState state, LogicalDataSource ldsrc)
 		[CmpPropertyRifLen(9)]
 		[CmpPropertyMapOnField("Chiave")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_ProtocolliPratica.ePrimaryKeys.IDPratica)]
+		[CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_ProtocolliPratica.eKeys.IDPratica)]
 		[CmpPropertyChgAllowed]
 		public virtual System.Nullable<System.Int32> IDPratica
 		{

@@ -557,43 +557,43 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Lookup component 'Comprensorio'. For more informations see Comprensorio (Comprensorio).
 		/// </summary>
-		 [CmpLookupCmp((int)DefsCmp_Punto.eLookupsCmps.Comprensorio)]
+		 [CmpLookupCmp((int)DefsCmp_Punto.eLookupsCmps.ComprensorioDettagli)]
 		 [CmpLookupCmpName("Comprensorio")]
 		 [CmpLookupCardinalityOneToOne]
 		 [CmpLookupCmpFindMode(CmpFindMode.NoCopy)]
 		 [CmpLookupCmpKeys((int)DefsCmp_Punto.eProperties.cComprensorio, (int)DefsCmp_Punto.eProperties.cComprensorio, 0)]
 		 public virtual ICmp_Comprensorio ComprensorioDettagli
 		 {
-		 	get { return (ICmp_Comprensorio)GetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.Comprensorio); }
-		 	set { SetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.Comprensorio, value); }
+		 	get { return (ICmp_Comprensorio)GetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.ComprensorioDettagli); }
+		 	set { SetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.ComprensorioDettagli, value); }
 		 }
 
 		/// <summary>
 		/// Lookup component 'Zona'. For more informations see Zona (Zona).
 		/// </summary>
-		 [CmpLookupCmp((int)DefsCmp_Punto.eLookupsCmps.Zona)]
+		 [CmpLookupCmp((int)DefsCmp_Punto.eLookupsCmps.ZonaDettagli)]
 		 [CmpLookupCmpName("Zona")]
 		 [CmpLookupCardinalityOneToOne]
 		 [CmpLookupCmpFindMode(CmpFindMode.NoCopy)]
 		 [CmpLookupCmpKeys((int)DefsCmp_Punto.eProperties.cComprensorio, 0, 0, (int)DefsCmp_Punto.eProperties.cZona, 1, 2)]
 		 public virtual ICmp_Zona ZonaDettagli
 		 {
-		 	get { return (ICmp_Zona)GetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.Zona); }
-		 	set { SetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.Zona, value); }
+		 	get { return (ICmp_Zona)GetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.ZonaDettagli); }
+		 	set { SetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.ZonaDettagli, value); }
 		 }
 
 		/// <summary>
 		/// Lookup component 'TblComune'. For more informations see Tabella Comuni (TblComune).
 		/// </summary>
-		 [CmpLookupCmp((int)DefsCmp_Punto.eLookupsCmps.Comune)]
+		 [CmpLookupCmp((int)DefsCmp_Punto.eLookupsCmps.ComuneDettagli)]
 		 [CmpLookupCmpName("TblComune")]
 		 [CmpLookupCardinalityOneToOne]
 		 [CmpLookupCmpFindMode(CmpFindMode.NoCopy)]
 		 [CmpLookupCmpKeys((int)DefsCmp_Punto.eProperties.cIrpefComune, 0, 0)]
 		 public virtual ICmp_TblComune ComuneDettagli
 		 {
-		 	get { return (ICmp_TblComune)GetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.Comune); }
-		 	set { SetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.Comune, value); }
+		 	get { return (ICmp_TblComune)GetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.ComuneDettagli); }
+		 	set { SetLookupCmp((int)DefsCmp_Punto.eLookupsCmps.ComuneDettagli, value); }
 		 }
 
 		#endregion

@@ -36,7 +36,7 @@ namespace priraren.system.bl
         /// First key part, index 0 of the three-part primary key (Chiave, IDAnagrafica, Anno); it
         /// is required and has no ChgAllowed attribute, unlike the line amounts.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.Chiave)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.Chiave)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -51,11 +51,11 @@ namespace priraren.system.bl
             {
                 // The getter casts the stored object to String; a value of any other type in this
                 // slot throws InvalidCastException.
-                return (String)GetFieldValue((int)DefsCmp_RedditiInps.Properties.Chiave);
+                return (String)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.Chiave);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.Chiave, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.Chiave, value);
             }
         }
 
@@ -67,7 +67,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return (String)GetInitialValue((int)DefsCmp_RedditiInps.Properties.Chiave);
+                return (String)GetInitialValue((int)DefsCmp_RedditiInps.eProperties.Chiave);
             }
         }
 
@@ -79,7 +79,7 @@ namespace priraren.system.bl
         /// Second key part (index 1), up to 16 characters, stored in the CFPersona column even
         /// though the property is called IDAnagrafica.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.IDAnagrafica)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.IDAnagrafica)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -92,11 +92,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (String)GetFieldValue((int)DefsCmp_RedditiInps.Properties.IDAnagrafica);
+                return (String)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.IDAnagrafica);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.IDAnagrafica, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.IDAnagrafica, value);
             }
         }
 
@@ -104,7 +104,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return (String)GetInitialValue((int)DefsCmp_RedditiInps.Properties.IDAnagrafica);
+                return (String)GetInitialValue((int)DefsCmp_RedditiInps.eProperties.IDAnagrafica);
             }
         }
 
@@ -117,7 +117,7 @@ namespace priraren.system.bl
         /// type is Int16?, so the getter expects the stored value to already be a boxed Int16 or
         /// null; any other boxed type throws on the cast.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.Anno)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.Anno)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -132,11 +132,11 @@ namespace priraren.system.bl
             {
                 // The cast to Int16? works only on a boxed Int16 or null; an Int32 stored here
                 // would throw InvalidCastException.
-                return (Int16?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.Anno);
+                return (Int16?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.Anno);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.Anno, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.Anno, value);
             }
         }
 
@@ -147,7 +147,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Int16?)GetInitialValue((int)DefsCmp_RedditiInps.Properties.Anno);
+                return (Int16?)GetInitialValue((int)DefsCmp_RedditiInps.eProperties.Anno);
             }
         }
 
@@ -159,7 +159,7 @@ namespace priraren.system.bl
         /// Procedura and Tipologia are free text up to 250 characters and may change after insert,
         /// because they are not part of the key.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.Procedura)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.Procedura)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -171,11 +171,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (String)GetFieldValue((int)DefsCmp_RedditiInps.Properties.Procedura);
+                return (String)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.Procedura);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.Procedura, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.Procedura, value);
             }
         }
 
@@ -183,7 +183,7 @@ namespace priraren.system.bl
 
         #region Tipologia
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.Tipologia)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.Tipologia)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -195,11 +195,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (String)GetFieldValue((int)DefsCmp_RedditiInps.Properties.Tipologia);
+                return (String)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.Tipologia);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.Tipologia, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.Tipologia, value);
             }
         }
 
@@ -213,7 +213,7 @@ namespace priraren.system.bl
         /// number in its description: for example A2 holds line 30 and B1 holds line 18, so use the
         /// description, not the letter order, to find a return line.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.A1)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.A1)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -225,11 +225,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.A1);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.A1);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.A1, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.A1, value);
             }
         }
 
@@ -237,7 +237,7 @@ namespace priraren.system.bl
 
         #region A2
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.A2)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.A2)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -249,11 +249,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.A2);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.A2);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.A2, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.A2, value);
             }
         }
 
@@ -261,7 +261,7 @@ namespace priraren.system.bl
 
         #region A3
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.A3)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.A3)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -273,11 +273,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.A3);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.A3);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.A3, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.A3, value);
             }
         }
 
@@ -285,7 +285,7 @@ namespace priraren.system.bl
 
         #region A4
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.A4)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.A4)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -297,11 +297,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.A4);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.A4);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.A4, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.A4, value);
             }
         }
 
@@ -309,7 +309,7 @@ namespace priraren.system.bl
 
         #region B1
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.B1)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.B1)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -321,11 +321,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.B1);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.B1);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.B1, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.B1, value);
             }
         }
 
@@ -333,7 +333,7 @@ namespace priraren.system.bl
 
         #region B2
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.B2)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.B2)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -345,11 +345,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.B2);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.B2);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.B2, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.B2, value);
             }
         }
 
@@ -357,7 +357,7 @@ namespace priraren.system.bl
 
         #region C1
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.C1)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.C1)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -369,11 +369,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.C1);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.C1);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.C1, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.C1, value);
             }
         }
 
@@ -381,7 +381,7 @@ namespace priraren.system.bl
 
         #region D1
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.D1)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.D1)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -393,11 +393,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.D1);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.D1);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.D1, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.D1, value);
             }
         }
 
@@ -408,7 +408,7 @@ namespace priraren.system.bl
         /// <summary>
         /// "(o 31)" means the amount comes from line 02 or line 31.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.E1)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.E1)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -420,11 +420,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.E1);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.E1);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.E1, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.E1, value);
             }
         }
 
@@ -432,7 +432,7 @@ namespace priraren.system.bl
 
         #region E2
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.E2)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.E2)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -444,11 +444,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.E2);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.E2);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.E2, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.E2, value);
             }
         }
 
@@ -456,7 +456,7 @@ namespace priraren.system.bl
 
         #region E3
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.E3)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.E3)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -468,11 +468,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.E3);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.E3);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.E3, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.E3, value);
             }
         }
 
@@ -480,7 +480,7 @@ namespace priraren.system.bl
 
         #region F1
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.F1)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.F1)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -492,11 +492,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.F1);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.F1);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.F1, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.F1, value);
             }
         }
 
@@ -504,7 +504,7 @@ namespace priraren.system.bl
 
         #region F2
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.F2)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.F2)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -516,11 +516,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.F2);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.F2);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.F2, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.F2, value);
             }
         }
 
@@ -531,7 +531,7 @@ namespace priraren.system.bl
         /// <summary>
         /// "(o 20)" means the amount comes from line 15 or line 20.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.F3)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.F3)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -543,11 +543,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.F3);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.F3);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.F3, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.F3, value);
             }
         }
 
@@ -555,7 +555,7 @@ namespace priraren.system.bl
 
         #region F4
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.F4)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.F4)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -567,11 +567,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.F4);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.F4);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.F4, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.F4, value);
             }
         }
 
@@ -579,7 +579,7 @@ namespace priraren.system.bl
 
         #region G1
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.G1)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.G1)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -591,11 +591,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.G1);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.G1);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.G1, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.G1, value);
             }
         }
 
@@ -603,7 +603,7 @@ namespace priraren.system.bl
 
         #region G2
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.G2)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.G2)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -615,11 +615,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.G2);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.G2);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.G2, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.G2, value);
             }
         }
 
@@ -627,7 +627,7 @@ namespace priraren.system.bl
 
         #region H1
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.H1)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.H1)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -639,11 +639,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.H1);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.H1);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.H1, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.H1, value);
             }
         }
 
@@ -651,7 +651,7 @@ namespace priraren.system.bl
 
         #region H2
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.H2)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.H2)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -663,11 +663,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.H2);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.H2);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.H2, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.H2, value);
             }
         }
 
@@ -675,7 +675,7 @@ namespace priraren.system.bl
 
         #region H3
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.H3)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.H3)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -687,11 +687,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.H3);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.H3);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.H3, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.H3, value);
             }
         }
 
@@ -699,7 +699,7 @@ namespace priraren.system.bl
 
         #region H4
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.H4)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.H4)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -711,11 +711,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.H4);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.H4);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.H4, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.H4, value);
             }
         }
 
@@ -723,7 +723,7 @@ namespace priraren.system.bl
 
         #region H5
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.H5)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.H5)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -735,11 +735,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.H5);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.H5);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.H5, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.H5, value);
             }
         }
 
@@ -751,7 +751,7 @@ namespace priraren.system.bl
         /// Sending date of the return; the RifLen of -1 sets no fixed length, unlike the other
         /// fields.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.dtSpedizione)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.dtSpedizione)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask("")]
@@ -763,11 +763,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (DateTime?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.dtSpedizione);
+                return (DateTime?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.dtSpedizione);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.dtSpedizione, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.dtSpedizione, value);
             }
         }
 
@@ -779,7 +779,7 @@ namespace priraren.system.bl
         /// R04, E23 and I1 share the same description, so the description alone cannot tell them
         /// apart; go by the property name and the MapOnField column.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R04)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R04)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -791,11 +791,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R04);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R04);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R04, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R04, value);
             }
         }
 
@@ -803,7 +803,7 @@ namespace priraren.system.bl
 
         #region E23
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.E23)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.E23)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -815,11 +815,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.E23);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.E23);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.E23, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.E23, value);
             }
         }
 
@@ -827,7 +827,7 @@ namespace priraren.system.bl
 
         #region I1
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.I1)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.I1)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -839,11 +839,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.I1);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.I1);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.I1, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.I1, value);
             }
         }
 
@@ -851,7 +851,7 @@ namespace priraren.system.bl
 
         #region PL04
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.PL04)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.PL04)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -863,11 +863,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.PL04);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.PL04);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.PL04, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.PL04, value);
             }
         }
 
@@ -879,7 +879,7 @@ namespace priraren.system.bl
         /// All the R-prefixed fields from R01 to R44 share the description "Anf-Sin"; each one is
         /// identified only by its name and its column of the same name.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R01)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R01)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -891,11 +891,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R01);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R01);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R01, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R01, value);
             }
         }
 
@@ -903,7 +903,7 @@ namespace priraren.system.bl
 
         #region R02A
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R02A)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R02A)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -915,11 +915,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R02A);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R02A);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R02A, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R02A, value);
             }
         }
 
@@ -927,7 +927,7 @@ namespace priraren.system.bl
 
         #region R03
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R03)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R03)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -939,11 +939,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R03);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R03);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R03, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R03, value);
             }
         }
 
@@ -951,7 +951,7 @@ namespace priraren.system.bl
 
         #region R08A
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R08A)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R08A)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -963,11 +963,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R08A);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R08A);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R08A, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R08A, value);
             }
         }
 
@@ -975,7 +975,7 @@ namespace priraren.system.bl
 
         #region R08B
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R08B)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R08B)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -987,11 +987,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R08B);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R08B);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R08B, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R08B, value);
             }
         }
 
@@ -999,7 +999,7 @@ namespace priraren.system.bl
 
         #region R09
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R09)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R09)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1011,11 +1011,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R09);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R09);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R09, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R09, value);
             }
         }
 
@@ -1023,7 +1023,7 @@ namespace priraren.system.bl
 
         #region R14
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R14)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R14)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1035,11 +1035,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R14);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R14);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R14, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R14, value);
             }
         }
 
@@ -1047,7 +1047,7 @@ namespace priraren.system.bl
 
         #region R16
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R16)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R16)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1059,11 +1059,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R16);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R16);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R16, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R16, value);
             }
         }
 
@@ -1071,7 +1071,7 @@ namespace priraren.system.bl
 
         #region R18
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R18)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R18)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1083,11 +1083,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R18);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R18);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R18, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R18, value);
             }
         }
 
@@ -1095,7 +1095,7 @@ namespace priraren.system.bl
 
         #region R19
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R19)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R19)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1107,11 +1107,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R19);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R19);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R19, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R19, value);
             }
         }
 
@@ -1119,7 +1119,7 @@ namespace priraren.system.bl
 
         #region R20
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R20)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R20)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1131,11 +1131,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R20);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R20);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R20, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R20, value);
             }
         }
 
@@ -1143,7 +1143,7 @@ namespace priraren.system.bl
 
         #region R21
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R21)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R21)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1155,11 +1155,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R21);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R21);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R21, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R21, value);
             }
         }
 
@@ -1167,7 +1167,7 @@ namespace priraren.system.bl
 
         #region R27
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R27)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R27)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1179,11 +1179,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R27);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R27);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R27, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R27, value);
             }
         }
 
@@ -1191,7 +1191,7 @@ namespace priraren.system.bl
 
         #region R30
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R30)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R30)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1203,11 +1203,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R30);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R30);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R30, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R30, value);
             }
         }
 
@@ -1215,7 +1215,7 @@ namespace priraren.system.bl
 
         #region R34
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R34)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R34)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1227,11 +1227,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R34);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R34);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R34, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R34, value);
             }
         }
 
@@ -1239,7 +1239,7 @@ namespace priraren.system.bl
 
         #region R35
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R35)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R35)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1251,11 +1251,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R35);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R35);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R35, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R35, value);
             }
         }
 
@@ -1263,7 +1263,7 @@ namespace priraren.system.bl
 
         #region R39
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R39)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R39)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1275,11 +1275,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R39);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R39);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R39, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R39, value);
             }
         }
 
@@ -1287,7 +1287,7 @@ namespace priraren.system.bl
 
         #region R40
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R40)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R40)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1299,11 +1299,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R40);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R40);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R40, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R40, value);
             }
         }
 
@@ -1311,7 +1311,7 @@ namespace priraren.system.bl
 
         #region R41
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R41)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R41)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1323,11 +1323,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R41);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R41);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R41, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R41, value);
             }
         }
 
@@ -1335,7 +1335,7 @@ namespace priraren.system.bl
 
         #region R44
 
-        [CmpProperty((int)DefsCmp_RedditiInps.Properties.R44)]
+        [CmpProperty((int)DefsCmp_RedditiInps.eProperties.R44)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("")]
@@ -1347,11 +1347,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.Properties.R44);
+                return (Decimal?)GetFieldValue((int)DefsCmp_RedditiInps.eProperties.R44);
             }
             set
             {
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.R44, value);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.R44, value);
             }
         }
 
@@ -1429,11 +1429,11 @@ namespace priraren.system.bl
             )
         {
             if (Chiave != null)
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.Chiave, Chiave);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.Chiave, Chiave);
             if (IDAnagrafica != null)
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.IDAnagrafica, IDAnagrafica);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.IDAnagrafica, IDAnagrafica);
             if (Anno != null)
-                SetFieldValue((int)DefsCmp_RedditiInps.Properties.Anno, Anno);
+                SetFieldValue((int)DefsCmp_RedditiInps.eProperties.Anno, Anno);
         }
         #endregion
 
@@ -1519,9 +1519,9 @@ namespace priraren.system.bl
             Dictionary<Int32, Object> pks = new Dictionary<int, object>();
             // Dictionary.Add throws ArgumentException on a duplicate key; the three indexes are
             // distinct enum members, so each one is added once.
-            pks.Add((Int32)DefsCmp_RedditiInps.Properties.Chiave, Chiave);
-            pks.Add((Int32)DefsCmp_RedditiInps.Properties.IDAnagrafica, IDAnagrafica);
-            pks.Add((Int32)DefsCmp_RedditiInps.Properties.Anno, Anno);
+            pks.Add((Int32)DefsCmp_RedditiInps.eProperties.Chiave, Chiave);
+            pks.Add((Int32)DefsCmp_RedditiInps.eProperties.IDAnagrafica, IDAnagrafica);
+            pks.Add((Int32)DefsCmp_RedditiInps.eProperties.Anno, Anno);
             return (ICmp_RedditiInps)GetNewCmpCopy(pks);
         }
 

@@ -1136,127 +1136,127 @@ namespace priraren.system.bl
 						/// <summary>
 						/// Utente
 						/// </summary>
-						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.UtenteCD)]
+						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.UtenteCD)]
 						[CmpLookupCmpName("Utente")]
 						[CmpLookupCardinalityOneToOne()]
 						[CmpLookupCmpFindMode(DorroNor.CmpModel.CmpFindMode.CMP_FIND_ON_KEY)]
 						[CmpLookupCmpKeys(new int[]{(int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica})]
 						public virtual priraren.system.itfbl.ICmp_Utente UtenteCD
 						{
-							get { return (priraren.system.itfbl.ICmp_Utente) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.UtenteCD); }
-							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.UtenteCD, value); }
+							get { return (priraren.system.itfbl.ICmp_Utente) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.UtenteCD); }
+							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.UtenteCD, value); }
 						}
 
 						/// <summary>
 						/// Documento
 						/// </summary>
-						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentita_Immagine)]
+						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_Immagine)]
 						[CmpLookupCmpName("Documento")]
 						[CmpLookupCardinalityOneToOne()]
 						[CmpLookupCmpFindMode(DorroNor.CmpModel.CmpFindMode.CMP_FIND_ON_KEY)]
 						[CmpLookupCmpKeys(new int[]{(int) itfbl.DefsCmp_RegistroDelega.eProperties.DocumentoIdentita_IDDocumento, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica})]
 						public virtual priraren.docstrg.itfbl.ICmp_Documento DocumentoIdentita_Immagine
 						{
-							get { return (priraren.docstrg.itfbl.ICmp_Documento) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentita_Immagine); }
-							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentita_Immagine, value); }
+							get { return (priraren.docstrg.itfbl.ICmp_Documento) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_Immagine); }
+							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_Immagine, value); }
 						}
 
 						/// <summary>
 						/// Documento
 						/// </summary>
-						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.IncaricoDelega_Immagine)]
+						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.IncaricoDelega_Immagine)]
 						[CmpLookupCmpName("Documento")]
 						[CmpLookupCardinalityOneToOne()]
 						[CmpLookupCmpFindMode(DorroNor.CmpModel.CmpFindMode.CMP_FIND_ON_KEY)]
 						[CmpLookupCmpKeys(new int[]{(int) itfbl.DefsCmp_RegistroDelega.eProperties.IncaricoDelega_IDDocumento, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica})]
 						public virtual priraren.docstrg.itfbl.ICmp_Documento IncaricoDelega_Immagine
 						{
-							get { return (priraren.docstrg.itfbl.ICmp_Documento) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.IncaricoDelega_Immagine); }
-							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.IncaricoDelega_Immagine, value); }
+							get { return (priraren.docstrg.itfbl.ICmp_Documento) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.IncaricoDelega_Immagine); }
+							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.IncaricoDelega_Immagine, value); }
 						}
 
 						/// <summary>
 						/// ImmaginePdf
 						/// </summary>
-						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentita_MD5)]
+						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_MD5)]
 						[CmpLookupCmpName("ImmaginePdf")]
 						[CmpLookupCardinalityOneToOne()]
 						[CmpLookupCmpFindMode(DorroNor.CmpModel.CmpFindMode.CMP_FIND_ON_KEY)]
 						[CmpLookupCmpKeys(new int[]{(int) itfbl.DefsCmp_RegistroDelega.eProperties.DocumentoIdentita_ChiaveMD5, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica})]
 						public virtual priraren.system.itfbl.ICmp_ImmaginePdf DocumentoIdentita_MD5
 						{
-							get { return (priraren.system.itfbl.ICmp_ImmaginePdf) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentita_MD5); }
-							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentita_MD5, value); }
+							get { return (priraren.system.itfbl.ICmp_ImmaginePdf) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_MD5); }
+							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_MD5, value); }
 						}
 
 						/// <summary>
 						/// ImmaginePdf
 						/// </summary>
-						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentita_Dati_MD5)]
+						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_Dati_MD5)]
 						[CmpLookupCmpName("ImmaginePdf")]
 						[CmpLookupCardinalityOneToOne()]
 						[CmpLookupCmpFindMode(DorroNor.CmpModel.CmpFindMode.CMP_FIND_ON_KEY)]
 						[CmpLookupCmpKeys(new int[]{(int) itfbl.DefsCmp_RegistroDelega.eProperties.DocumentoIdentita_Dati_ChiaveMD5, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica})]
 						public virtual priraren.system.itfbl.ICmp_ImmaginePdf DocumentoIdentita_Dati_MD5
 						{
-							get { return (priraren.system.itfbl.ICmp_ImmaginePdf) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentita_Dati_MD5); }
-							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentita_Dati_MD5, value); }
+							get { return (priraren.system.itfbl.ICmp_ImmaginePdf) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_Dati_MD5); }
+							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_Dati_MD5, value); }
 						}
 
 						/// <summary>
 						/// ImmaginePdf
 						/// </summary>
-						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.IncaricoDelega_MD5)]
+						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.IncaricoDelega_MD5)]
 						[CmpLookupCmpName("ImmaginePdf")]
 						[CmpLookupCardinalityOneToOne()]
 						[CmpLookupCmpFindMode(DorroNor.CmpModel.CmpFindMode.CMP_FIND_ON_KEY)]
 						[CmpLookupCmpKeys(new int[]{(int) itfbl.DefsCmp_RegistroDelega.eProperties.IncaricoDelega_ChiaveMD5, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica})]
 						public virtual priraren.system.itfbl.ICmp_ImmaginePdf IncaricoDelega_MD5
 						{
-							get { return (priraren.system.itfbl.ICmp_ImmaginePdf) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.IncaricoDelega_MD5); }
-							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.IncaricoDelega_MD5, value); }
+							get { return (priraren.system.itfbl.ICmp_ImmaginePdf) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.IncaricoDelega_MD5); }
+							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.IncaricoDelega_MD5, value); }
 						}
 
 						/// <summary>
 						/// ImmaginePdf
 						/// </summary>
-						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentitaTutore_MD5)]
+						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_MD5)]
 						[CmpLookupCmpName("ImmaginePdf")]
 						[CmpLookupCardinalityOneToOne()]
 						[CmpLookupCmpFindMode(DorroNor.CmpModel.CmpFindMode.CMP_FIND_ON_KEY)]
 						[CmpLookupCmpKeys(new int[]{(int) itfbl.DefsCmp_RegistroDelega.eProperties.DocumentoIdentitaTutore_ChiaveMD5, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica})]
 						public virtual priraren.system.itfbl.ICmp_ImmaginePdf DocumentoIdentitaTutore_MD5
 						{
-							get { return (priraren.system.itfbl.ICmp_ImmaginePdf) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentitaTutore_MD5); }
-							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentitaTutore_MD5, value); }
+							get { return (priraren.system.itfbl.ICmp_ImmaginePdf) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_MD5); }
+							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_MD5, value); }
 						}
 
 						/// <summary>
 						/// ImmaginePdf
 						/// </summary>
-						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentitaTutore_Dati_MD5)]
+						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_Dati_MD5)]
 						[CmpLookupCmpName("ImmaginePdf")]
 						[CmpLookupCardinalityOneToOne()]
 						[CmpLookupCmpFindMode(DorroNor.CmpModel.CmpFindMode.CMP_FIND_ON_KEY)]
 						[CmpLookupCmpKeys(new int[]{(int) itfbl.DefsCmp_RegistroDelega.eProperties.DocumentoIdentitaTutore_Dati_ChiaveMD5, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica})]
 						public virtual priraren.system.itfbl.ICmp_ImmaginePdf DocumentoIdentitaTutore_Dati_MD5
 						{
-							get { return (priraren.system.itfbl.ICmp_ImmaginePdf) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentitaTutore_Dati_MD5); }
-							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentitaTutore_Dati_MD5, value); }
+							get { return (priraren.system.itfbl.ICmp_ImmaginePdf) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_Dati_MD5); }
+							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_Dati_MD5, value); }
 						}
 
 						/// <summary>
 						/// Documento
 						/// </summary>
-						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentitaTutore_Immagine)]
+						[CmpLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_Immagine)]
 						[CmpLookupCmpName("Documento")]
 						[CmpLookupCardinalityOneToOne()]
 						[CmpLookupCmpFindMode(DorroNor.CmpModel.CmpFindMode.CMP_FIND_ON_KEY)]
 						[CmpLookupCmpKeys(new int[]{(int) itfbl.DefsCmp_RegistroDelega.eProperties.DocumentoIdentitaTutore_IDDocumento, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica, (int) itfbl.DefsCmp_RegistroDelega.eProperties.IDAnagrafica})]
 						public virtual priraren.docstrg.itfbl.ICmp_Documento DocumentoIdentitaTutore_Immagine
 						{
-							get { return (priraren.docstrg.itfbl.ICmp_Documento) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentitaTutore_Immagine); }
-							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookups.DocumentoIdentitaTutore_Immagine, value); }
+							get { return (priraren.docstrg.itfbl.ICmp_Documento) GetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_Immagine); }
+							set { SetLookupCmp((int) itfbl.DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_Immagine, value); }
 						}
 
 				#endregion

@@ -34,7 +34,7 @@ namespace priraren.system.bl
         /// <summary>
         /// string(50) --&gt; protocollo delega
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ProtocolloConsenso)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.ProtocolloConsenso)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -45,11 +45,11 @@ namespace priraren.system.bl
         [CmpPropertyPrimaryKey(0)]
         public virtual string ProtocolloConsenso
         {
-            // Every property reads and writes through its index in ePropertyIndexes, so the
+            // Every property reads and writes through its index in eProperties, so the
             // attribute index and the getter index must name the same entry or values land in the
             // wrong column.
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ProtocolloConsenso); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ProtocolloConsenso, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.ProtocolloConsenso); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.ProtocolloConsenso, value); }
         }
         /// <summary>
         /// Duplicated Key value
@@ -58,12 +58,12 @@ namespace priraren.system.bl
         {
             // Returns the key value as first loaded, not the current one, so code can still find
             // the stored row after the key field has been reassigned.
-            get { return (string)GetInitialValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ProtocolloConsenso); }
+            get { return (string)GetInitialValue((int)DefsCmp_RegistroPrivacy.eProperties.ProtocolloConsenso); }
         }
         /// <summary>
         /// int --&gt; Identificativo univoco modifica
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.AnnoRiferimento)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.AnnoRiferimento)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Int)]
         [CmpPropertyEditMask("")]
@@ -77,20 +77,20 @@ namespace priraren.system.bl
             // Declared nullable although marked required, so an unset year reads as null rather
             // than zero; the required check happens when the component is validated or saved, not
             // here.
-            get { return (int?)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.AnnoRiferimento); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.AnnoRiferimento, value); }
+            get { return (int?)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.AnnoRiferimento); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.AnnoRiferimento, value); }
         }
         /// <summary>
         /// Duplicated Key value
         /// </summary>
         protected int? AnnoRiferimentoInitialValue
         {
-            get { return (int?)GetInitialValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.AnnoRiferimento); }
+            get { return (int?)GetInitialValue((int)DefsCmp_RegistroPrivacy.eProperties.AnnoRiferimento); }
         }
         /// <summary>
         /// string(16) --&gt; Identificativo univoco anagrafica
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.IDAnagrafica)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.IDAnagrafica)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -103,20 +103,20 @@ namespace priraren.system.bl
         {
             // The property is named IDAnagrafica but maps onto the CFPersona column; queries
             // written against the table must use the column name.
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.IDAnagrafica); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.IDAnagrafica, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.IDAnagrafica); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.IDAnagrafica, value); }
         }
         /// <summary>
         /// Duplicated Key value
         /// </summary>
         protected string IDAnagraficaInitialValue
         {
-            get { return (string)GetInitialValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.IDAnagrafica); }
+            get { return (string)GetInitialValue((int)DefsCmp_RegistroPrivacy.eProperties.IDAnagrafica); }
         }
         /// <summary>
         /// string(50) --&gt; Descrizione della scelta
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ScelteEffettuate)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.ScelteEffettuate)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -129,13 +129,13 @@ namespace priraren.system.bl
         {
             // Marked as a key and change-allowed, so it can be used in searches but is not part of
             // the primary key and may be edited after insert.
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ScelteEffettuate); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ScelteEffettuate, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.ScelteEffettuate); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.ScelteEffettuate, value); }
         }
         /// <summary>
         /// DateTime(8) --&gt; Data modifica
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.DataInserimentoNelRegistro)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.DataInserimentoNelRegistro)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.ShortDate)]
         [CmpPropertyEditMask("")]
@@ -147,13 +147,13 @@ namespace priraren.system.bl
         {
             // Stored with a short-date format, so any time of day set here is not meant to be
             // kept.
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.DataInserimentoNelRegistro); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.DataInserimentoNelRegistro, value); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.DataInserimentoNelRegistro); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.DataInserimentoNelRegistro, value); }
         }
         /// <summary>
         /// string(5) --&gt; Comprensorio
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.cComprensorio)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.cComprensorio)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -163,13 +163,13 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string cComprensorio
         {
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.cComprensorio); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.cComprensorio, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.cComprensorio); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.cComprensorio, value); }
         }
         /// <summary>
         /// string(5) --&gt; Codice zona
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.cZona)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.cZona)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -179,13 +179,13 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string cZona
         {
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.cZona); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.cZona, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.cZona); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.cZona, value); }
         }
         /// <summary>
         /// string(5) --&gt; Codice punto
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.cPunto)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.cPunto)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -195,13 +195,13 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string cPunto
         {
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.cPunto); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.cPunto, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.cPunto); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.cPunto, value); }
         }
         /// <summary>
         /// string(50) --&gt; Operatore che ha effettuato la modifica
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.Operatore)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.Operatore)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -211,13 +211,13 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string Operatore
         {
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.Operatore); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.Operatore, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.Operatore); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.Operatore, value); }
         }
         /// <summary>
         /// string(50) --&gt; Postazione da cui viene fatta la modifica
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.Postazione)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.Postazione)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -227,13 +227,13 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string Postazione
         {
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.Postazione); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.Postazione, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.Postazione); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.Postazione, value); }
         }
         /// <summary>
         /// string(50) --&gt; Utente windows dove viene fatta la modifica
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.UtenteWindows)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.UtenteWindows)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -243,13 +243,13 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string UtenteWindows
         {
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.UtenteWindows); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.UtenteWindows, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.UtenteWindows); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.UtenteWindows, value); }
         }
         /// <summary>
         /// string(50) --&gt; Computer windows dove viene fatta la modifica
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ComputerWindows)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.ComputerWindows)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -259,13 +259,13 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string ComputerWindows
         {
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ComputerWindows); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ComputerWindows, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.ComputerWindows); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.ComputerWindows, value); }
         }
         /// <summary>
         /// string(100) --&gt; versione del software con cui si e' verificato la pratica
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.VersioneSoftware)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.VersioneSoftware)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -275,13 +275,13 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string VersioneSoftware
         {
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.VersioneSoftware); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.VersioneSoftware, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.VersioneSoftware); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.VersioneSoftware, value); }
         }
         /// <summary>
         /// Guid(36)
         /// </summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ConsensoPrivacy_IDDocumento)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.ConsensoPrivacy_IDDocumento)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -293,8 +293,8 @@ namespace priraren.system.bl
         {
             // Kept as a Guid in memory but mapped with string format and length 36, the length of
             // a hyphenated Guid text; the document lookup below uses this value as its key.
-            get { return (Guid?)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ConsensoPrivacy_IDDocumento); }
-            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ConsensoPrivacy_IDDocumento, value); }
+            get { return (Guid?)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.ConsensoPrivacy_IDDocumento); }
+            set { SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.ConsensoPrivacy_IDDocumento, value); }
         }
         /// <summary>
         /// System field
@@ -320,33 +320,33 @@ namespace priraren.system.bl
         /// <summary>
         /// Direct link of priraren.system.itfbl.ICmp_Utente
         /// </summary>
-        [CmpLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupIndexes.UtenteCD)]
+        [CmpLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupsCmps.UtenteCD)]
         [CmpLookupCmpName("Utente")]
-        [CmpLookupCmpKeys(new int[] { (int)DefsCmp_RegistroPrivacy.ePropertyIndexes.IDAnagrafica, 0, 0 })]
+        [CmpLookupCmpKeys(new int[] { (int)DefsCmp_RegistroPrivacy.eProperties.IDAnagrafica, 0, 0 })]
         [CmpLookupCmpFindMode(0)]
         [CmpLookupCardinalityOneToOne]
         public virtual priraren.system.itfbl.ICmp_Utente UtenteCD
         {
             // The lookup key list holds IDAnagrafica followed by zeros; only that single property
             // links to Utente, so the user is found by the same value stored as CFPersona.
-            get { return (priraren.system.itfbl.ICmp_Utente)GetLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupIndexes.UtenteCD); }
-            set { SetLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupIndexes.UtenteCD, value); }
+            get { return (priraren.system.itfbl.ICmp_Utente)GetLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupsCmps.UtenteCD); }
+            set { SetLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupsCmps.UtenteCD, value); }
         }
 
         /// <summary>
         /// Direct link of priraren.docstrg.itfbl.ICmp_Documento
         /// </summary>
-        [CmpLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupIndexes.ConsensoPrivacy_Immagine)]
+        [CmpLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupsCmps.ConsensoPrivacy_Immagine)]
         [CmpLookupCmpName("Documento")]
-        [CmpLookupCmpKeys(new int[] { (int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ConsensoPrivacy_IDDocumento, 0, 0 })]
+        [CmpLookupCmpKeys(new int[] { (int)DefsCmp_RegistroPrivacy.eProperties.ConsensoPrivacy_IDDocumento, 0, 0 })]
         [CmpLookupCmpFindMode(0)]
         [CmpLookupCardinalityOneToOne]
         public virtual priraren.docstrg.itfbl.ICmp_Documento ConsensoPrivacy_Immagine
         {
             // Resolved through ConsensoPrivacy_IDDocumento; when that Guid is null there is no key
             // to look up the scanned document with.
-            get { return (priraren.docstrg.itfbl.ICmp_Documento)GetLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupIndexes.ConsensoPrivacy_Immagine); }
-            set { SetLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupIndexes.ConsensoPrivacy_Immagine, value); }
+            get { return (priraren.docstrg.itfbl.ICmp_Documento)GetLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupsCmps.ConsensoPrivacy_Immagine); }
+            set { SetLookupCmp((int)DefsCmp_RegistroPrivacy.eLookupsCmps.ConsensoPrivacy_Immagine, value); }
         }
 
         #region Change condition methods
@@ -367,9 +367,9 @@ namespace priraren.system.bl
         /// </summary>
         public virtual void SetPrimaryKeys(string ProtocolloConsenso, int? AnnoRiferimento, string IDAnagrafica)
         {
-            if (ProtocolloConsenso != null) SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ProtocolloConsenso, ProtocolloConsenso);
-            if (AnnoRiferimento != null) SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.AnnoRiferimento, AnnoRiferimento);
-            if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.IDAnagrafica, IDAnagrafica);
+            if (ProtocolloConsenso != null) SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.ProtocolloConsenso, ProtocolloConsenso);
+            if (AnnoRiferimento != null) SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.AnnoRiferimento, AnnoRiferimento);
+            if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.IDAnagrafica, IDAnagrafica);
         }
 
         #endregion
@@ -412,9 +412,9 @@ namespace priraren.system.bl
         public ICmp_RegistroPrivacy GetNewCmpCopy(string ProtocolloConsenso, int? AnnoRiferimento, string IDAnagrafica)
         {
             Dictionary<int, object> keys = new Dictionary<int, object>(); 
-            keys.Add((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ProtocolloConsenso, ProtocolloConsenso); 
-            keys.Add((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.AnnoRiferimento, AnnoRiferimento); 
-            keys.Add((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.IDAnagrafica, IDAnagrafica); 
+            keys.Add((int)DefsCmp_RegistroPrivacy.eProperties.ProtocolloConsenso, ProtocolloConsenso); 
+            keys.Add((int)DefsCmp_RegistroPrivacy.eProperties.AnnoRiferimento, AnnoRiferimento); 
+            keys.Add((int)DefsCmp_RegistroPrivacy.eProperties.IDAnagrafica, IDAnagrafica); 
             return (ICmp_RegistroPrivacy)base.GetNewCmpCopy(keys);
         }
 

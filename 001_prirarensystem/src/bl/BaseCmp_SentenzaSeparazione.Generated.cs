@@ -41,7 +41,7 @@ namespace priraren.system.bl
 		/// <summary>
 		///		&lt;font color="#EEAA54"&gt;&lt;b&gt;primaryKey1&lt;/b&gt;&lt;/font&gt;
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.IDAnagrafica)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.IDAnagrafica)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.STRING)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -60,14 +60,14 @@ namespace priraren.system.bl
 			{
 				// Values are stored by property index in the base field store. The cast must match
 				// the format declared for this index, here a string.
-				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.IDAnagrafica);
+				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.IDAnagrafica);
 			}
 			set
 			{
 				// Setting goes through the base store so change tracking sees it. The key
 				// attribute still allows changes (ChgAllowed), so the key can be edited after
 				// load.
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.IDAnagrafica,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.IDAnagrafica,value);
 			}
 		}
 		/// <summary>
@@ -79,13 +79,13 @@ namespace priraren.system.bl
 			get
 			{
 				// This reads the base store's initial snapshot, not the current value.
-				return (global::System.String)GetInitialValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.IDAnagrafica);
+				return (global::System.String)GetInitialValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.IDAnagrafica);
 			}
 		}
 		/// <summary>
 		///		&lt;font color="#EEAA54"&gt;&lt;b&gt;primaryKey1&lt;/b&gt;&lt;/font&gt;
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.Progressivo)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.Progressivo)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.INT)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -102,11 +102,11 @@ namespace priraren.system.bl
 			// typed as nullable int, so an unset value reads as null.
 			get
 			{
-				return (global::System.Int32?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.Progressivo);
+				return (global::System.Int32?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.Progressivo);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.Progressivo,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.Progressivo,value);
 			}
 		}
 		/// <summary>
@@ -117,13 +117,13 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.Int32?)GetInitialValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.Progressivo);
+				return (global::System.Int32?)GetInitialValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.Progressivo);
 			}
 		}
 		/// <summary>
 		///		ChiaveConiuge
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.CFConiuge)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.CFConiuge)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.STRING)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -139,17 +139,17 @@ namespace priraren.system.bl
 			// characters.
 			get
 			{
-				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.CFConiuge);
+				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.CFConiuge);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.CFConiuge,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.CFConiuge,value);
 			}
 		}
 		/// <summary>
 		///		CognomeConiuge
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.CognomeConiuge)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.CognomeConiuge)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.STRING)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -162,17 +162,17 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.CognomeConiuge);
+				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.CognomeConiuge);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.CognomeConiuge,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.CognomeConiuge,value);
 			}
 		}
 		/// <summary>
 		///		NomeConiuge
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.NomeConiuge)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.NomeConiuge)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.STRING)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -185,17 +185,17 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.NomeConiuge);
+				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.NomeConiuge);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.NomeConiuge,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.NomeConiuge,value);
 			}
 		}
 		/// <summary>
 		///		DataSentenza
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataSentenza)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataSentenza)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.TIMESTAMP)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -210,17 +210,17 @@ namespace priraren.system.bl
 			{
 				// All date properties here use the TIMESTAMP format and may be null when the
 				// column is empty.
-				return (global::System.DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataSentenza);
+				return (global::System.DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataSentenza);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataSentenza,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataSentenza,value);
 			}
 		}
 		/// <summary>
 		///		NumeroSentenza
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.NumeroSentenza)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.NumeroSentenza)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.STRING)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -233,17 +233,17 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.NumeroSentenza);
+				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.NumeroSentenza);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.NumeroSentenza,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.NumeroSentenza,value);
 			}
 		}
 		/// <summary>
 		///		FlagQuotaConiuge
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagSoggettoPercettore)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagSoggettoPercettore)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.BOOL)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -258,17 +258,17 @@ namespace priraren.system.bl
 			{
 				// The flags are nullable, so null is a third state distinct from false. Tests
 				// should use == true rather than GetValueOrDefault when that difference matters.
-				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagSoggettoPercettore);
+				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagSoggettoPercettore);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagSoggettoPercettore,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagSoggettoPercettore,value);
 			}
 		}
 		/// <summary>
 		///		FlagConversione
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagSoggettoTenutoAlVersamento)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagSoggettoTenutoAlVersamento)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.BOOL)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -281,17 +281,17 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagSoggettoTenutoAlVersamento);
+				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagSoggettoTenutoAlVersamento);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagSoggettoTenutoAlVersamento,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagSoggettoTenutoAlVersamento,value);
 			}
 		}
 		/// <summary>
 		///		FlagConversione
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagVistoFedele)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagVistoFedele)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.BOOL)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -304,17 +304,17 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagVistoFedele);
+				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagVistoFedele);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagVistoFedele,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagVistoFedele,value);
 			}
 		}
 		/// <summary>
 		///		visto fedele
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagAnnullata)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagAnnullata)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.BOOL)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -329,11 +329,11 @@ namespace priraren.system.bl
 			{
 				// The value is mapped to column FlagAnnullata. The row-removal attribute on the
 				// class still permits physical deletion alongside this flag.
-				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagAnnullata);
+				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagAnnullata);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagAnnullata,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagAnnullata,value);
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace priraren.system.bl
 		/// <summary>
 		///		FlagConversione
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagAdeguamentoIstat)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagAdeguamentoIstat)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.BOOL)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -354,17 +354,17 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagAdeguamentoIstat);
+				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagAdeguamentoIstat);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagAdeguamentoIstat,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagAdeguamentoIstat,value);
 			}
 		}
 		/// <summary>
 		///		Annotazioni
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.Annotazioni)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.Annotazioni)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.STRING)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -378,17 +378,17 @@ namespace priraren.system.bl
 			// Free text is limited to 7000 characters by the declared length.
 			get
 			{
-				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.Annotazioni);
+				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.Annotazioni);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.Annotazioni,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.Annotazioni,value);
 			}
 		}
 		/// <summary>
 		///		GuidOggetto
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.GuidOggetto)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.GuidOggetto)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.STRING)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -405,17 +405,17 @@ namespace priraren.system.bl
 			// property is marked as a key and limited to 36 characters.
 			get
 			{
-				return (global::System.Guid?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.GuidOggetto);
+				return (global::System.Guid?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.GuidOggetto);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.GuidOggetto,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.GuidOggetto,value);
 			}
 		}
 		/// <summary>
 		///		DataCreazione
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataCreazione)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataCreazione)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.TIMESTAMP)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -428,11 +428,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataCreazione);
+				return (global::System.DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataCreazione);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataCreazione,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataCreazione,value);
 			}
 		}
 		
@@ -441,7 +441,7 @@ namespace priraren.system.bl
 		/// <summary>
 		///		DataCreazione
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataAnnullamento)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataAnnullamento)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.TIMESTAMP)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -454,11 +454,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataAnnullamento);
+				return (global::System.DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataAnnullamento);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataAnnullamento,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataAnnullamento,value);
 			}
 		}
 
@@ -466,7 +466,7 @@ namespace priraren.system.bl
 		/// <summary>
 		///		DataUltimaVariazione
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataUltimaModificaDati)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataUltimaModificaDati)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.TIMESTAMP)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -479,17 +479,17 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataUltimaModificaDati);
+				return (global::System.DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataUltimaModificaDati);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.DataUltimaModificaDati,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.DataUltimaModificaDati,value);
 			}
 		}
 		/// <summary>
 		///		Operatore
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.OperatoreAnnullamento)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.OperatoreAnnullamento)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.STRING)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -504,11 +504,11 @@ namespace priraren.system.bl
 			{
 				// Operator fields are limited to 30 characters each and are set only by callers.
 				// Nothing in this class fills them automatically.
-				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.OperatoreAnnullamento);
+				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.OperatoreAnnullamento);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.OperatoreAnnullamento,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.OperatoreAnnullamento,value);
 			}
 		}
 
@@ -516,7 +516,7 @@ namespace priraren.system.bl
 		/// <summary>
 		///		Operatore
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.OperatoreModifica)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.OperatoreModifica)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.STRING)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -529,17 +529,17 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.OperatoreModifica);
+				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.OperatoreModifica);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.OperatoreModifica,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.OperatoreModifica,value);
 			}
 		}
 		/// <summary>
 		///		Operatore
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.OperatoreCreazione)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.OperatoreCreazione)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.STRING)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -552,18 +552,18 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.OperatoreCreazione);
+				return (global::System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.OperatoreCreazione);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.OperatoreCreazione,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.OperatoreCreazione,value);
 			}
 		}
 		/// <summary>
 		/// This monetary amount defaults to "0" when created and is stored as a Decimal. It is
 		/// declared with length 15 and 5 decimals, and the edit mask groups digits in threes.
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.ImportoMensileQuotaConiuge)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.ImportoMensileQuotaConiuge)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.INT)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("000,000,000")]
@@ -579,11 +579,11 @@ namespace priraren.system.bl
 			// readers should still expect null for rows not yet defaulted.
 			get
 			{
-				return (global::System.Decimal?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.ImportoMensileQuotaConiuge);
+				return (global::System.Decimal?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.ImportoMensileQuotaConiuge);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.ImportoMensileQuotaConiuge,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.ImportoMensileQuotaConiuge,value);
 			}
 		}
 
@@ -592,7 +592,7 @@ namespace priraren.system.bl
 		/// This uses the same storage and formatting rules as the spouse amount. It defaults to "0"
 		/// and takes length 15 with 5 decimals.
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.ImportoMensileQuotaFigli)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.ImportoMensileQuotaFigli)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.INT)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("000,000,000")]
@@ -608,17 +608,17 @@ namespace priraren.system.bl
 			// back as null rather than zero.
 			get
 			{
-				return (global::System.Decimal?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.ImportoMensileQuotaFigli);
+				return (global::System.Decimal?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.ImportoMensileQuotaFigli);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.ImportoMensileQuotaFigli,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.ImportoMensileQuotaFigli,value);
 			}
 		}
 		/// <summary>
 		///		mutuo annullato (per non cancellarlo)
 		/// </summary>
-		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagGeneratoDaPorting)]
+		[global::DorroNor.CmpModel.CmpProperty((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagGeneratoDaPorting)]
 		[global::DorroNor.CmpModel.CmpPropertyInfo("")]
 		[global::DorroNor.CmpModel.CmpPropertyFormat(global::DorroNor.CmpModel.CmpDataFormat.BOOL)]
 		[global::DorroNor.CmpModel.CmpPropertyEditMask("")]
@@ -633,11 +633,11 @@ namespace priraren.system.bl
 			{
 				// This is mapped to column FlagGeneratoDaPorting. Like the other flags, it may be
 				// null.
-				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagGeneratoDaPorting);
+				return (global::System.Boolean?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagGeneratoDaPorting);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.FlagGeneratoDaPorting,value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.FlagGeneratoDaPorting,value);
 			}
 		}
 
@@ -678,7 +678,7 @@ namespace priraren.system.bl
 		[global::DorroNor.CmpModel.CmpLookupCmpName("Utente")]
 		[global::DorroNor.CmpModel.CmpLookupCardinalityOneToOne()]
 		[global::DorroNor.CmpModel.CmpLookupCmpFindMode(global::DorroNor.CmpModel.DefsCmp.eLookupCmpFindModes.LookupCurrentCmpMergedPriority)]
-		[global::DorroNor.CmpModel.CmpLookupCmpKeys((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.IDAnagrafica,(int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.IDAnagrafica,(int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.IDAnagrafica)]
+		[global::DorroNor.CmpModel.CmpLookupCmpKeys((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.IDAnagrafica,(int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.IDAnagrafica,(int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.IDAnagrafica)]
 		public virtual priraren.system.itfbl.ICmp_Utente UtenteCD
 		{
 			get
@@ -719,14 +719,14 @@ namespace priraren.system.bl
                             // set the first key part but never clear it.
                             if (IDAnagrafica!=null)
                             {
-                                SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.IDAnagrafica,IDAnagrafica);
+                                SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.IDAnagrafica,IDAnagrafica);
                             }
 							
                             // Same rule for the second key part: passing null keeps whatever
                             // Progressivo already holds rather than resetting it.
                             if (Progressivo!=null)
                             {
-                                SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.Progressivo,Progressivo);
+                                SetFieldValue((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.Progressivo,Progressivo);
                             }
 							
 		}
@@ -815,11 +815,11 @@ namespace priraren.system.bl
                             // Both key parts go into the dictionary even when null, unlike
                             // SetPrimaryKeys, which skips nulls. The copy's handling of a null
                             // entry is left to the base GetNewCmpCopy.
-                            pkVals.Add((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.IDAnagrafica,IDAnagrafica);
+                            pkVals.Add((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.IDAnagrafica,IDAnagrafica);
 						
                             // The dictionary is keyed by property index. The two indices differ,
                             // so Add cannot hit a duplicate key here.
-                            pkVals.Add((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eCmpProperties.Progressivo,Progressivo);
+                            pkVals.Add((int)priraren.system.itfbl.DefsCmp_SentenzaSeparazione.eProperties.Progressivo,Progressivo);
 						
 			// The base overload builds the copy from the key values in pkVals. The cast only
 			// narrows its result to the SentenzaSeparazione interface.

@@ -31,7 +31,7 @@ namespace priraren.system.bl
         /// Primary key; defaults to a new GUID (".GUID") and is required, so a new record gets an
         /// id without the caller setting one.
         /// </summary>
-        [CmpProperty((int)itfbl.DefsCmp_Servizio.eProp.IDServizio)]
+        [CmpProperty((int)itfbl.DefsCmp_Servizio.eProperties.IDServizio)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -44,19 +44,19 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual Guid? IDServizio
         {
-            get { return (Guid?)GetFieldValue((int)itfbl.DefsCmp_Servizio.eProp.IDServizio); }
-            set { SetFieldValue((int)itfbl.DefsCmp_Servizio.eProp.IDServizio, value); }
+            get { return (Guid?)GetFieldValue((int)itfbl.DefsCmp_Servizio.eProperties.IDServizio); }
+            set { SetFieldValue((int)itfbl.DefsCmp_Servizio.eProperties.IDServizio, value); }
         }
 
         protected Guid? IDServizioInitialValue
         {
-            get { return (Guid?)GetInitialValue((int)itfbl.DefsCmp_Servizio.eProp.IDServizio); }
+            get { return (Guid?)GetInitialValue((int)itfbl.DefsCmp_Servizio.eProperties.IDServizio); }
         }
 
         /// <summary>
         /// Stored in column CFPersona, not in a column named after the property.
         /// </summary>
-        [CmpProperty((int)itfbl.DefsCmp_Servizio.eProp.IDAnagrafica)]
+        [CmpProperty((int)itfbl.DefsCmp_Servizio.eProperties.IDAnagrafica)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -68,11 +68,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string IDAnagrafica
         {
-            get { return (string)GetFieldValue((int)itfbl.DefsCmp_Servizio.eProp.IDAnagrafica); }
-            set { SetFieldValue((int)itfbl.DefsCmp_Servizio.eProp.IDAnagrafica, value); }
+            get { return (string)GetFieldValue((int)itfbl.DefsCmp_Servizio.eProperties.IDAnagrafica); }
+            set { SetFieldValue((int)itfbl.DefsCmp_Servizio.eProperties.IDAnagrafica, value); }
         }
 
-        [CmpProperty((int)itfbl.DefsCmp_Servizio.eProp.cTipoServizio)]
+        [CmpProperty((int)itfbl.DefsCmp_Servizio.eProperties.cTipoServizio)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
         [CmpPropertyEditMask("")]
@@ -83,14 +83,14 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string cTipoServizio
         {
-            get { return (string)GetFieldValue((int)itfbl.DefsCmp_Servizio.eProp.cTipoServizio); }
-            set { SetFieldValue((int)itfbl.DefsCmp_Servizio.eProp.cTipoServizio, value); }
+            get { return (string)GetFieldValue((int)itfbl.DefsCmp_Servizio.eProperties.cTipoServizio); }
+            set { SetFieldValue((int)itfbl.DefsCmp_Servizio.eProperties.cTipoServizio, value); }
         }
 
         /// <summary>
         /// Defaults to the current time (".NOW") when the component is created.
         /// </summary>
-        [CmpProperty((int)itfbl.DefsCmp_Servizio.eProp.dtCreazione)]
+        [CmpProperty((int)itfbl.DefsCmp_Servizio.eProperties.dtCreazione)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyFormat(CmpDataFormat.Date)]
         [CmpPropertyEditMask("")]
@@ -101,14 +101,14 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual Nullable<DateTime> dtCreazione
         {
-            get { return (DateTime?)GetFieldValue((int)itfbl.DefsCmp_Servizio.eProp.dtCreazione); }
-            set { SetFieldValue((int)itfbl.DefsCmp_Servizio.eProp.dtCreazione, value); }
+            get { return (DateTime?)GetFieldValue((int)itfbl.DefsCmp_Servizio.eProperties.dtCreazione); }
+            set { SetFieldValue((int)itfbl.DefsCmp_Servizio.eProperties.dtCreazione, value); }
         }
 
         /// <summary>
         /// Required flag that defaults to false, so a new service starts as not cancelled.
         /// </summary>
-        [CmpProperty((int)itfbl.DefsCmp_Servizio.eProp.lAnnullato)]
+        [CmpProperty((int)itfbl.DefsCmp_Servizio.eProperties.lAnnullato)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyFormat(CmpDataFormat.Bool)]
         [CmpPropertyEditMask("")]
@@ -120,8 +120,8 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual bool? lAnnullato
         {
-            get { return (bool?)GetFieldValue((int)itfbl.DefsCmp_Servizio.eProp.lAnnullato); }
-            set { SetFieldValue((int)itfbl.DefsCmp_Servizio.eProp.lAnnullato, value); }
+            get { return (bool?)GetFieldValue((int)itfbl.DefsCmp_Servizio.eProperties.lAnnullato); }
+            set { SetFieldValue((int)itfbl.DefsCmp_Servizio.eProperties.lAnnullato, value); }
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace priraren.system.bl
         /// </summary>
         public virtual void SetPrimaryKeys(Guid? IDServizio)
         {
-            if (IDServizio != null) SetFieldValue((int)itfbl.DefsCmp_Servizio.eProp.IDServizio, IDServizio);
+            if (IDServizio != null) SetFieldValue((int)itfbl.DefsCmp_Servizio.eProperties.IDServizio, IDServizio);
         }
 
         /// <summary>

@@ -232,7 +232,7 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(16)]
 		[CmpPropertyMapOnField("CFPersona")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int) DefsCmp_SpesaArredo.ePrimaryKeys.IDAnagrafica)]
+		[CmpPropertyPrimaryKey((int) DefsHomeCmp_SpesaArredo.eKeys.IDAnagrafica)]
 		[CmpPropertyChgAllowed]
 		public virtual string IDAnagrafica
 		{
@@ -266,7 +266,7 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("Chiave")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int) DefsCmp_SpesaArredo.ePrimaryKeys.Chiave)]
+		[CmpPropertyPrimaryKey((int) DefsHomeCmp_SpesaArredo.eKeys.Chiave)]
 		[CmpPropertyChgAllowed]
 		public virtual Int32? Chiave
 		{
@@ -297,7 +297,7 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("Progressivo")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int) DefsCmp_SpesaArredo.ePrimaryKeys.Progressivo)]
+		[CmpPropertyPrimaryKey((int) DefsHomeCmp_SpesaArredo.eKeys.Progressivo)]
 		[CmpPropertyChgAllowed]
 		public virtual Int32? Progressivo
 		{
@@ -1091,7 +1091,7 @@ namespace priraren.system.bl
 		/// All three key slots are CmpLookup.Key0. The user is resolved without reference to any
 		/// property of this record.
 		/// </summary>
-		[CmpLookupCmp((int) DefsCmp_SpesaArredo.eLookupsCmps.Utente)]
+		[CmpLookupCmp((int) DefsCmp_SpesaArredo.eLookupsCmps.UtenteCD)]
 		[CmpLookupCmpName("Utente")]
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(CmpFindMode.Default)]
@@ -1100,18 +1100,18 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (ICmp_Utente)base.GetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.Utente);
+				return (ICmp_Utente)base.GetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.UtenteCD);
 			}
 			set
 			{
-				base.SetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.Utente, value);
+				base.SetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.UtenteCD, value);
 			}
 		}
 		/// <summary>
 		/// The building is matched on IDOggetto against the building's IDOggetto and Versione.
 		/// Invalidate this lookup after changing IDOggetto so a stale building is not served.
 		/// </summary>
-		[CmpLookupCmp((int) DefsCmp_SpesaArredo.eLookupsCmps.Fabbricato)]
+		[CmpLookupCmp((int) DefsCmp_SpesaArredo.eLookupsCmps.FabbricatoCD)]
 		[CmpLookupCmpName("Fabbricato")]
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(CmpFindMode.Default)]
@@ -1120,11 +1120,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (ICmp_Fabbricato)base.GetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.Fabbricato);
+				return (ICmp_Fabbricato)base.GetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.FabbricatoCD);
 			}
 			set
 			{
-				base.SetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.Fabbricato, value);
+				base.SetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.FabbricatoCD, value);
 			}
 		}
 		/// <summary>
@@ -1132,7 +1132,7 @@ namespace priraren.system.bl
 		/// renovation's IDOnere, and from this record's own TipoUtilizzo. Changing either value
 		/// changes which renovation resolves.
 		/// </summary>
-		[CmpLookupCmp((int) DefsCmp_SpesaArredo.eLookupsCmps.Ristrutturazione)]
+		[CmpLookupCmp((int) DefsCmp_SpesaArredo.eLookupsCmps.RistrutturazioneCD)]
 		[CmpLookupCmpName("Ristrutturazione")]
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(CmpFindMode.Default)]
@@ -1141,11 +1141,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (ICmp_Ristrutturazione)base.GetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.Ristrutturazione);
+				return (ICmp_Ristrutturazione)base.GetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.RistrutturazioneCD);
 			}
 			set
 			{
-				base.SetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.Ristrutturazione, value);
+				base.SetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.RistrutturazioneCD, value);
 			}
 		}
 		/// <summary>
@@ -1153,7 +1153,7 @@ namespace priraren.system.bl
 		/// IDOggetto to the building-for-charges record's IDOggetto and Versione, so an empty
 		/// IDOggetto leaves the building unresolved.
 		/// </summary>
-		[CmpLookupCmp((int) DefsCmp_SpesaArredo.eLookupsCmps.FabbricatoPerSpesaArredo)]
+		[CmpLookupCmp((int) DefsCmp_SpesaArredo.eLookupsCmps.FabbricatoPerSpesaArredoCD)]
 		[CmpLookupCmpName("FabbricatoPerOneri")]
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(CmpFindMode.Default)]
@@ -1162,11 +1162,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (ICmp_FabbricatoPerOneri)base.GetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.FabbricatoPerSpesaArredo);
+				return (ICmp_FabbricatoPerOneri)base.GetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.FabbricatoPerSpesaArredoCD);
 			}
 			set
 			{
-				base.SetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.FabbricatoPerSpesaArredo, value);
+				base.SetLookupCmp((int)DefsCmp_SpesaArredo.eLookupsCmps.FabbricatoPerSpesaArredoCD, value);
 			}
 		}
 		/// <summary>

@@ -44,7 +44,7 @@ namespace priraren.system.bl
         /// This is the first primary-key part (position 0), limited to 16 characters. It maps to
         /// the column CFPersona, so the column name differs from the property name.
         /// </summary>
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.IDAnagrafica)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.IDAnagrafica)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -56,20 +56,20 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string IDAnagrafica
         {
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.IDAnagrafica); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.IDAnagrafica, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.IDAnagrafica); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.IDAnagrafica, value); }
         }
         /// <summary>
         /// This holds the key value as it was loaded, so derived code can detect a key change
         /// against the current value.
         /// </summary>
-        protected string IDAnagraficaInitialValue { get { return (string)GetInitialValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.IDAnagrafica); } }
+        protected string IDAnagraficaInitialValue { get { return (string)GetInitialValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.IDAnagrafica); } }
         /// <summary>
         /// This is the second primary-key part (position 1). It is stored as Int16 but edited with
         /// the mask "00" and a length of 2, so only values from 0 to 99 fit the mask. A new record
         /// defaults to 0.
         /// </summary>
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Progressivo)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Progressivo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("00")]
@@ -82,19 +82,19 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual Int16? Progressivo
         {
-            get { return (Int16?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Progressivo); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Progressivo, value); }
+            get { return (Int16?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Progressivo); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Progressivo, value); }
         }
         /// <summary>
         /// This holds the loaded value of Progressivo, for comparison with the current one after a
         /// key change.
         /// </summary>
-        protected Int16? ProgressivoInitialValue { get { return (Int16?)GetInitialValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Progressivo); } }
+        protected Int16? ProgressivoInitialValue { get { return (Int16?)GetInitialValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Progressivo); } }
         /// <summary>
         /// The length (15,5) allows up to 15 digits with 5 decimals. The edit mask shows only whole
         /// groups, so decimals are kept in storage but not in the mask.
         /// </summary>
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Importo)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Importo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("000,000,000")]
@@ -105,10 +105,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual decimal? Importo
         {
-            get { return (decimal?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Importo); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Importo, value); }
+            get { return (decimal?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Importo); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Importo, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataAcquisto)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataAcquisto)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask("")]
@@ -118,10 +118,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? DataAcquisto
         {
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataAcquisto); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataAcquisto, value); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataAcquisto); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataAcquisto, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Targa)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Targa)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -131,10 +131,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string Targa
         {
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Targa); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Targa, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Targa); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Targa, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.TipoOnere)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.TipoOnere)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -145,10 +145,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string TipoOnere
         {
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.TipoOnere); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.TipoOnere, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.TipoOnere); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.TipoOnere, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DatiCompleti)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DatiCompleti)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask("")]
@@ -158,10 +158,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual bool? DatiCompleti
         {
-            get { return (bool?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DatiCompleti); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DatiCompleti, value); }
+            get { return (bool?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DatiCompleti); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DatiCompleti, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.PercentualeSpettante)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.PercentualeSpettante)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Decimal)]
         [CmpPropertyEditMask("000,000,000")]
@@ -171,10 +171,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual decimal? PercentualeSpettante
         {
-            get { return (decimal?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.PercentualeSpettante); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.PercentualeSpettante, value); }
+            get { return (decimal?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.PercentualeSpettante); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.PercentualeSpettante, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.RichiestaRateizzazione)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.RichiestaRateizzazione)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask("")]
@@ -184,10 +184,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual bool? RichiestaRateizzazione
         {
-            get { return (bool?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.RichiestaRateizzazione); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.RichiestaRateizzazione, value); }
+            get { return (bool?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.RichiestaRateizzazione); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.RichiestaRateizzazione, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.SpesaSostenutaPerFamiliare)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.SpesaSostenutaPerFamiliare)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask("")]
@@ -197,10 +197,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual bool? SpesaSostenutaPerFamiliare
         {
-            get { return (bool?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.SpesaSostenutaPerFamiliare); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.SpesaSostenutaPerFamiliare, value); }
+            get { return (bool?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.SpesaSostenutaPerFamiliare); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.SpesaSostenutaPerFamiliare, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.IDAnagraficaFamiliare)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.IDAnagraficaFamiliare)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -210,10 +210,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string IDAnagraficaFamiliare
         {
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.IDAnagraficaFamiliare); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.IDAnagraficaFamiliare, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.IDAnagraficaFamiliare); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.IDAnagraficaFamiliare, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.TipoHandicap)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.TipoHandicap)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -223,10 +223,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string TipoHandicap
         {
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.TipoHandicap); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.TipoHandicap, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.TipoHandicap); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.TipoHandicap, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Note)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Note)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -236,10 +236,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string Note
         {
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Note); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Note, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Note); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Note, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataCreazione)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataCreazione)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask("")]
@@ -249,10 +249,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? DataCreazione
         {
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataCreazione); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataCreazione, value); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataCreazione); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataCreazione, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataModifica)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataModifica)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask("")]
@@ -262,10 +262,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? DataModifica
         {
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataModifica); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataModifica, value); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataModifica); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataModifica, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Operatore)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Operatore)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -275,10 +275,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string Operatore
         {
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Operatore); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Operatore, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Operatore); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Operatore, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.dTipoOnere)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.dTipoOnere)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -290,10 +290,10 @@ namespace priraren.system.bl
         {
             // This is a display-only value with NoMap, so it is never read from or written to the
             // table. It has no public setter; only derived code fills it through SetdTipoOnere.
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.dTipoOnere); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.dTipoOnere); }
         }
-        protected void SetdTipoOnere(string value) { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.dTipoOnere, value); }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.CasiParticolari)]
+        protected void SetdTipoOnere(string value) { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.dTipoOnere, value); }
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.CasiParticolari)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -303,14 +303,14 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string CasiParticolari
         {
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.CasiParticolari); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.CasiParticolari, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.CasiParticolari); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.CasiParticolari, value); }
         }
         /// <summary>
         /// The default ".GUID" gives each new record its own GUID. It is marked as a key alongside
         /// TipoOnere, separate from the primary key.
         /// </summary>
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.GuidOggetto)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.GuidOggetto)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -322,10 +322,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual Guid? GuidOggetto
         {
-            get { return (Guid?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.GuidOggetto); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.GuidOggetto, value); }
+            get { return (Guid?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.GuidOggetto); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.GuidOggetto, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.CognomeFamiliare)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.CognomeFamiliare)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -335,10 +335,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string CognomeFamiliare
         {
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.CognomeFamiliare); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.CognomeFamiliare, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.CognomeFamiliare); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.CognomeFamiliare, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.NomeFamiliare)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.NomeFamiliare)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -348,10 +348,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string NomeFamiliare
         {
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.NomeFamiliare); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.NomeFamiliare, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.NomeFamiliare); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.NomeFamiliare, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataNascitaFamiliare)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataNascitaFamiliare)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask("")]
@@ -361,10 +361,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? DataNascitaFamiliare
         {
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataNascitaFamiliare); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataNascitaFamiliare, value); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataNascitaFamiliare); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataNascitaFamiliare, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.FlagAnnullata)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.FlagAnnullata)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask("")]
@@ -374,10 +374,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual bool? FlagAnnullata
         {
-            get { return (bool?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.FlagAnnullata); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.FlagAnnullata, value); }
+            get { return (bool?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.FlagAnnullata); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.FlagAnnullata, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataAnnullamento)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataAnnullamento)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask("")]
@@ -387,10 +387,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? DataAnnullamento
         {
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataAnnullamento); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.DataAnnullamento, value); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataAnnullamento); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.DataAnnullamento, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.OperatoreAnnullamento)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.OperatoreAnnullamento)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -400,10 +400,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string OperatoreAnnullamento
         {
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.OperatoreAnnullamento); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.OperatoreAnnullamento, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.OperatoreAnnullamento); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.OperatoreAnnullamento, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.FlagGeneratoDaPorting)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.FlagGeneratoDaPorting)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask("")]
@@ -413,10 +413,10 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual bool? FlagGeneratoDaPorting
         {
-            get { return (bool?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.FlagGeneratoDaPorting); }
-            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.FlagGeneratoDaPorting, value); }
+            get { return (bool?)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.FlagGeneratoDaPorting); }
+            set { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.FlagGeneratoDaPorting, value); }
         }
-        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.dTipoHandicap)]
+        [CmpProperty((int)DefsCmp_SpesaMedicaVeicoli.eProperties.dTipoHandicap)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -428,9 +428,9 @@ namespace priraren.system.bl
         {
             // Same pattern as dTipoOnere: the value is not mapped and can only be written from
             // derived code through SetdTipoHandicap.
-            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.dTipoHandicap); }
+            get { return (string)GetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.dTipoHandicap); }
         }
-        protected void SetdTipoHandicap(string value) { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.dTipoHandicap, value); }
+        protected void SetdTipoHandicap(string value) { SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.dTipoHandicap, value); }
         [CmpPropertySystem]
         public virtual DateTime? dtAgg { get { return LastChange; } }
         [CmpPropertySystem]
@@ -479,8 +479,8 @@ namespace priraren.system.bl
             // A null argument leaves the current key value unchanged rather than clearing it.
             // Passing null for one key and a value for the other updates only that one, so this
             // method can never blank a key.
-            if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.IDAnagrafica, IDAnagrafica);
-            if (Progressivo != null) SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Progressivo, Progressivo);
+            if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.IDAnagrafica, IDAnagrafica);
+            if (Progressivo != null) SetFieldValue((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Progressivo, Progressivo);
         }
 
         protected override void OnPropertyChanged(int idx)
@@ -518,8 +518,8 @@ namespace priraren.system.bl
             var keys = new Dictionary<int, object>();
             // Both keys are always added, even when null, unlike SetPrimaryKeys. The two enum
             // members are distinct, so Add cannot hit a duplicate key.
-            keys.Add((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.IDAnagrafica, IDAnagrafica);
-            keys.Add((int)DefsCmp_SpesaMedicaVeicoli.eFieldsCmp.Progressivo, Progressivo);
+            keys.Add((int)DefsCmp_SpesaMedicaVeicoli.eProperties.IDAnagrafica, IDAnagrafica);
+            keys.Add((int)DefsCmp_SpesaMedicaVeicoli.eProperties.Progressivo, Progressivo);
             // The copy gets the given key values. All other fields are handled by the base
             // GetNewCmpCopy.
             return (ICmp_SpesaMedicaVeicoli)GetNewCmpCopy(keys);

@@ -46,7 +46,7 @@ namespace priraren.system.bl
     [CmpPropertyRifLen(4)]
     [CmpPropertyMapOnField("cLocalitaIrpef")]
     [CmpPropertyRequired]
-    [CmpPropertyPrimaryKey((int)DefsCmp_TblCapGrandeCitta.ePrimaryKeys.cLocalitaIrpef)]
+    [CmpPropertyPrimaryKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.cLocalitaIrpef)]
     public virtual string cLocalitaIrpef { get { return (string)GetFieldValue((int)DefsCmp_TblCapGrandeCitta.eProperties.cLocalitaIrpef); }
                                             // The key is five fields together: locality code, CAP,
                                             // street name, urban denomination and house-number
@@ -74,7 +74,7 @@ namespace priraren.system.bl
   [CmpPropertyRifLen(5)]
   [CmpPropertyMapOnField("CAP")]
   [CmpPropertyRequired]
-  [CmpPropertyPrimaryKey((int)DefsCmp_TblCapGrandeCitta.ePrimaryKeys.CAP)]
+  [CmpPropertyPrimaryKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.CAP)]
 public virtual string CAP { get { return (string)GetFieldValue((int)DefsCmp_TblCapGrandeCitta.eProperties.CAP); }
                                             // The record is referred to by this length-5 text
                                             // field, CAP.
@@ -100,7 +100,7 @@ public virtual string CAP { get { return (string)GetFieldValue((int)DefsCmp_TblC
   [CmpPropertyRifLen(50)]
   [CmpPropertyMapOnField("Toponimo")]
   [CmpPropertyRequired]
-  [CmpPropertyPrimaryKey((int)DefsCmp_TblCapGrandeCitta.ePrimaryKeys.Toponimo)]
+  [CmpPropertyPrimaryKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.Toponimo)]
 public virtual string Toponimo { get { return (string)GetFieldValue((int)DefsCmp_TblCapGrandeCitta.eProperties.Toponimo); }
                                             set { SetFieldValue((int)DefsCmp_TblCapGrandeCitta.eProperties.Toponimo, value); } }
 
@@ -124,7 +124,7 @@ public virtual string Toponimo { get { return (string)GetFieldValue((int)DefsCmp
   [CmpPropertyRifLen(50)]
   [CmpPropertyMapOnField("DenominazioneUrbanistica")]
   [CmpPropertyRequired]
-  [CmpPropertyPrimaryKey((int)DefsCmp_TblCapGrandeCitta.ePrimaryKeys.DenominazioneUrbanistica)]
+  [CmpPropertyPrimaryKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.DenominazioneUrbanistica)]
 public virtual string DenominazioneUrbanistica { get { return (string)GetFieldValue((int)DefsCmp_TblCapGrandeCitta.eProperties.DenominazioneUrbanistica); }
                                             set { SetFieldValue((int)DefsCmp_TblCapGrandeCitta.eProperties.DenominazioneUrbanistica, value); } }
 
@@ -148,7 +148,7 @@ public virtual string DenominazioneUrbanistica { get { return (string)GetFieldVa
   [CmpPropertyRifLen(50)]
   [CmpPropertyMapOnField("IntervalloNumeriCivici")]
   [CmpPropertyRequired]
-  [CmpPropertyPrimaryKey((int)DefsCmp_TblCapGrandeCitta.ePrimaryKeys.IntervalloNumeriCivici)]
+  [CmpPropertyPrimaryKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.IntervalloNumeriCivici)]
 public virtual string IntervalloNumeriCivici { get { return (string)GetFieldValue((int)DefsCmp_TblCapGrandeCitta.eProperties.IntervalloNumeriCivici); }
                                             // The house-number range is kept as free text (length
                                             // 50), not as numbers, so range checks must parse it.

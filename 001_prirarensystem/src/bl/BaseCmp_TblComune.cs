@@ -46,7 +46,7 @@ namespace priraren.system.bl
 		/// This is the only required property and the primary key. Its reference length is 4
 		/// characters.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpef)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpef)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -63,11 +63,11 @@ namespace priraren.system.bl
 			// missing value comes back as null.
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpef);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpef);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpef, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpef, value);
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpef);
+				return (string)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpef);
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// This is a key field but not the primary key. Its reference length is 60.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.NomeComune)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.NomeComune)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -107,11 +107,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.NomeComune);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.NomeComune);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.NomeComune, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.NomeComune, value);
 			}
 		}
 
@@ -123,9 +123,9 @@ namespace priraren.system.bl
 
 		/// <summary>
 		/// The property is exposed as cProvincia but maps to column Provincia and uses the
-		/// Provincia enum index. Renaming either side breaks the mapping.
+		/// cProvincia enum index. Renaming either side breaks the mapping.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Provincia)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cProvincia)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -141,11 +141,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Provincia);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cProvincia);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Provincia, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cProvincia, value);
 			}
 		}
 
@@ -159,14 +159,14 @@ namespace priraren.system.bl
 		/// Values are cast to byte?, so region codes must fit 0–255 even though the reference
 		/// length is 3.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cRegione)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cRegione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Codice Regione di appartenenza del comune")]
 		[CmpPropertyRifLen(3)]
 		[CmpPropertyMapOnField("cRegione")]
-		[CmpPropertyLookupRelatedFields((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.dRegione)]
+		[CmpPropertyLookupRelatedFields((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.dRegione)]
 		[CmpPropertyKey]
 		[CmpPropertyChgAllowed]
 
@@ -175,11 +175,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (byte?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cRegione);
+				return (byte?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cRegione);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cRegione, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cRegione, value);
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// The description lists 0 active, 1 extinct, 2 aggregated. The value is held in a byte?.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cTipoComune)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cTipoComune)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -207,11 +207,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (byte?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cTipoComune);
+				return (byte?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cTipoComune);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cTipoComune, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cTipoComune, value);
 			}
 		}
 
@@ -224,7 +224,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// The value is an int? with reference length 6. Leading zeros are not kept.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cComuneIstat)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cComuneIstat)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -238,11 +238,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cComuneIstat);
+				return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cComuneIstat);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cComuneIstat, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cComuneIstat, value);
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// The default is the string "0" and the type is short?.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cUffImposteDirette)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cUffImposteDirette)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -270,11 +270,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (short?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cUffImposteDirette);
+				return (short?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cUffImposteDirette);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cUffImposteDirette, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cUffImposteDirette, value);
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// The default is "0". The type is short?, so values are limited to 32767.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.nLocalitaPostali)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.nLocalitaPostali)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -302,11 +302,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (short?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.nLocalitaPostali);
+				return (short?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.nLocalitaPostali);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.nLocalitaPostali, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.nLocalitaPostali, value);
 			}
 		}
 
@@ -319,7 +319,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Cap is kept as a string, so leading zeros survive.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Cap)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Cap)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -333,11 +333,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Cap);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Cap);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Cap, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Cap, value);
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace priraren.system.bl
 
 		#region PrefTelefonico
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.PrefTelefonico)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.PrefTelefonico)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -359,11 +359,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.PrefTelefonico);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.PrefTelefonico);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.PrefTelefonico, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.PrefTelefonico, value);
 			}
 		}
 
@@ -376,7 +376,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// The default is "0". The type is int? with reference length 7.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.nPopolazioneResidente)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.nPopolazioneResidente)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -391,11 +391,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.nPopolazioneResidente);
+				return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.nPopolazioneResidente);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.nPopolazioneResidente, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.nPopolazioneResidente, value);
 			}
 		}
 
@@ -404,7 +404,7 @@ namespace priraren.system.bl
 
 		#region dNazione
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.dNazione)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.dNazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -418,11 +418,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.dNazione);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.dNazione);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.dNazione, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.dNazione, value);
 			}
 		}
 
@@ -435,25 +435,25 @@ namespace priraren.system.bl
 		/// <summary>
 		/// This has no mapped column. It is filled only by GetLookUpdRegione through SetdRegione.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.dRegione)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.dRegione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Codice Regione di appartenenza del comune")]
 		[CmpPropertyRifLen(25)]
 		[CmpPropertyNoMap]
-		[CmpPropertyLookupControlFields((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cRegione)]
+		[CmpPropertyLookupControlFields((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cRegione)]
 		
 		public virtual string dRegione
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.dRegione);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.dRegione);
 			}
 		}
 		protected void SetdRegione(string value)
 		{
-			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.dRegione, value);
+			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.dRegione, value);
 		}
 
 
@@ -462,7 +462,7 @@ namespace priraren.system.bl
 
 		#region cNazionalita
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cNazionalita)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cNazionalita)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -477,11 +477,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (short?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cNazionalita);
+				return (short?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cNazionalita);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cNazionalita, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cNazionalita, value);
 			}
 		}
 
@@ -491,7 +491,7 @@ namespace priraren.system.bl
 
 		#region cSiglaNazione
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cSiglaNazione)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cSiglaNazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -506,11 +506,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cSiglaNazione);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cSiglaNazione);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cSiglaNazione, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cSiglaNazione, value);
 			}
 		}
 
@@ -524,7 +524,7 @@ namespace priraren.system.bl
 		/// This has no mapped column and no public setter. Derived code sets it through
 		/// SetDescrizione.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Descrizione)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Descrizione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -538,12 +538,12 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Descrizione);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Descrizione);
 			}
 		}
 		protected void SetDescrizione(string value)
 		{
-			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Descrizione, value);
+			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Descrizione, value);
 		}
 
 
@@ -555,7 +555,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// The reference length is 4, the same width as cLocalitaIrpef.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceCatastaleSuccessivo)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceCatastaleSuccessivo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -569,11 +569,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceCatastaleSuccessivo);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceCatastaleSuccessivo);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceCatastaleSuccessivo, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceCatastaleSuccessivo, value);
 			}
 		}
 
@@ -583,7 +583,7 @@ namespace priraren.system.bl
 
 		#region ChiaveTariffa
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ChiaveTariffa)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ChiaveTariffa)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -597,11 +597,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ChiaveTariffa);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ChiaveTariffa);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ChiaveTariffa, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ChiaveTariffa, value);
 			}
 		}
 
@@ -611,7 +611,7 @@ namespace priraren.system.bl
 
 		#region FlagAltaTensioneAbitativa
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagAltaTensioneAbitativa)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagAltaTensioneAbitativa)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -625,11 +625,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagAltaTensioneAbitativa);
+				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagAltaTensioneAbitativa);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagAltaTensioneAbitativa, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagAltaTensioneAbitativa, value);
 			}
 		}
 
@@ -639,7 +639,7 @@ namespace priraren.system.bl
 
 		#region ComuneInTedesco
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ComuneInTedesco)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ComuneInTedesco)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -653,11 +653,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ComuneInTedesco);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ComuneInTedesco);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ComuneInTedesco, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ComuneInTedesco, value);
 			}
 		}
 
@@ -667,7 +667,7 @@ namespace priraren.system.bl
 
 		#region ProgressivoDistintaANFMAT
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ProgressivoDistintaANFMAT)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ProgressivoDistintaANFMAT)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -681,11 +681,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ProgressivoDistintaANFMAT);
+				return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ProgressivoDistintaANFMAT);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ProgressivoDistintaANFMAT, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ProgressivoDistintaANFMAT, value);
 			}
 		}
 
@@ -695,7 +695,7 @@ namespace priraren.system.bl
 
 		#region FasciaClimatica
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FasciaClimatica)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FasciaClimatica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -709,11 +709,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FasciaClimatica);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FasciaClimatica);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FasciaClimatica, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FasciaClimatica, value);
 			}
 		}
 
@@ -726,7 +726,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// DataInizio and DataFine are both key fields stored as dates.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataInizio)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataInizio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Date)]
 		[CmpPropertyEditMask("")]
@@ -741,11 +741,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataInizio);
+				return (DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataInizio);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataInizio, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataInizio, value);
 			}
 		}
 
@@ -755,7 +755,7 @@ namespace priraren.system.bl
 
 		#region DataFine
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataFine)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataFine)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Date)]
 		[CmpPropertyEditMask("")]
@@ -770,11 +770,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataFine);
+				return (DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataFine);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataFine, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataFine, value);
 			}
 		}
 
@@ -784,7 +784,7 @@ namespace priraren.system.bl
 
 		#region FlagStatoPrivilegiato
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagStatoPrivilegiato)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagStatoPrivilegiato)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -798,11 +798,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagStatoPrivilegiato);
+				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagStatoPrivilegiato);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagStatoPrivilegiato, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagStatoPrivilegiato, value);
 			}
 		}
 
@@ -812,7 +812,7 @@ namespace priraren.system.bl
 
 		#region FlagStatoPerReddito
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagStatoPerReddito)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagStatoPerReddito)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -826,11 +826,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagStatoPerReddito);
+				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagStatoPerReddito);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagStatoPerReddito, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagStatoPerReddito, value);
 			}
 		}
 
@@ -844,7 +844,7 @@ namespace priraren.system.bl
 		/// The format is declared as Int, but the property is decimal? with length 10 and scale 5.
 		/// The same applies to AliquotaMassima.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.AliquotaMinima)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.AliquotaMinima)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -858,11 +858,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (decimal?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.AliquotaMinima);
+				return (decimal?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.AliquotaMinima);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.AliquotaMinima, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.AliquotaMinima, value);
 			}
 		}
 
@@ -872,7 +872,7 @@ namespace priraren.system.bl
 
 		#region AliquotaMassima
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.AliquotaMassima)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.AliquotaMassima)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -886,11 +886,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (decimal?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.AliquotaMassima);
+				return (decimal?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.AliquotaMassima);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.AliquotaMassima, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.AliquotaMassima, value);
 			}
 		}
 
@@ -900,7 +900,7 @@ namespace priraren.system.bl
 
 		#region BlackList
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.BlackList)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.BlackList)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -914,11 +914,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.BlackList);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.BlackList);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.BlackList, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.BlackList, value);
 			}
 		}
 
@@ -928,7 +928,7 @@ namespace priraren.system.bl
 
 		#region TipoStato
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.TipoStato)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.TipoStato)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -942,11 +942,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.TipoStato);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.TipoStato);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.TipoStato, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.TipoStato, value);
 			}
 		}
 
@@ -956,7 +956,7 @@ namespace priraren.system.bl
 
 		#region CodiceStatoINPS
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceStatoINPS)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceStatoINPS)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -971,11 +971,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceStatoINPS);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceStatoINPS);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceStatoINPS, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceStatoINPS, value);
 			}
 		}
 
@@ -985,7 +985,7 @@ namespace priraren.system.bl
 
 		#region CodiceCittadinanza
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceCittadinanza)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceCittadinanza)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -1000,11 +1000,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceCittadinanza);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceCittadinanza);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceCittadinanza, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceCittadinanza, value);
 			}
 		}
 
@@ -1014,7 +1014,7 @@ namespace priraren.system.bl
 
 		#region Cittadinanza
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Cittadinanza)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Cittadinanza)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -1029,11 +1029,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Cittadinanza);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Cittadinanza);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Cittadinanza, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Cittadinanza, value);
 			}
 		}
 
@@ -1043,7 +1043,7 @@ namespace priraren.system.bl
 
 		#region SiglaStato
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.SiglaStato)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.SiglaStato)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -1057,11 +1057,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.SiglaStato);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.SiglaStato);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.SiglaStato, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.SiglaStato, value);
 			}
 		}
 
@@ -1071,7 +1071,7 @@ namespace priraren.system.bl
 
 		#region CodiceIcri
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceIcri)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceIcri)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -1086,11 +1086,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceIcri);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceIcri);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.CodiceIcri, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.CodiceIcri, value);
 			}
 		}
 
@@ -1103,7 +1103,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// The description lists 1 valid and 2 obsolete. This is a key field held in an int?.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Validita)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Validita)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -1118,11 +1118,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Validita);
+				return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Validita);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Validita, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Validita, value);
 			}
 		}
 
@@ -1132,7 +1132,7 @@ namespace priraren.system.bl
 
 		#region DataDiIngresso
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataDiIngresso)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataDiIngresso)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Date)]
 		[CmpPropertyEditMask("")]
@@ -1146,11 +1146,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataDiIngresso);
+				return (DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataDiIngresso);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataDiIngresso, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataDiIngresso, value);
 			}
 		}
 
@@ -1160,7 +1160,7 @@ namespace priraren.system.bl
 
 		#region ComprensorioAppartenenza
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ComprensorioAppartenenza)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ComprensorioAppartenenza)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -1174,11 +1174,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ComprensorioAppartenenza);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ComprensorioAppartenenza);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.ComprensorioAppartenenza, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.ComprensorioAppartenenza, value);
 			}
 		}
 
@@ -1191,7 +1191,7 @@ namespace priraren.system.bl
 		/// This has no change-allowed attribute and no public setter, so it is written only through
 		/// SetcLocalitaIrpefNuovo. It is the key that NuovoComune and ComuniEstinti follow.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpefNuovo)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpefNuovo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -1204,12 +1204,12 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpefNuovo);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpefNuovo);
 			}
 		}
 		protected void SetcLocalitaIrpefNuovo(string value)
 		{
-			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpefNuovo, value);
+			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpefNuovo, value);
 		}
 
 
@@ -1218,7 +1218,7 @@ namespace priraren.system.bl
 
 		#region FlagStatoDiEmegenza
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagStatoDiEmegenza)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagStatoDiEmegenza)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -1232,11 +1232,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagStatoDiEmegenza);
+				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagStatoDiEmegenza);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagStatoDiEmegenza, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagStatoDiEmegenza, value);
 			}
 		}
 
@@ -1248,7 +1248,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// The type is short?, giving a range of -32768 to 32767 metres.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.AltitudineDelCentro)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.AltitudineDelCentro)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -1261,11 +1261,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (short?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.AltitudineDelCentro);
+				return (short?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.AltitudineDelCentro);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.AltitudineDelCentro, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.AltitudineDelCentro, value);
 			}
 		}
 
@@ -1280,7 +1280,7 @@ namespace priraren.system.bl
 		/// IsParzialmenteMontano and IsNonMontano are separate fields, and nothing here keeps the
 		/// three consistent.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IsMontano)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IsMontano)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -1293,12 +1293,12 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IsMontano);
+				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IsMontano);
 			}
 		}
 		protected void SetIsMontano(bool? value)
 		{
-			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IsMontano, value);
+			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IsMontano, value);
 		}
 
 
@@ -1307,7 +1307,7 @@ namespace priraren.system.bl
 
 		#region IsParzialmenteMontano
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IsParzialmenteMontano)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IsParzialmenteMontano)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -1320,12 +1320,12 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IsParzialmenteMontano);
+				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IsParzialmenteMontano);
 			}
 		}
 		protected void SetIsParzialmenteMontano(bool? value)
 		{
-			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IsParzialmenteMontano, value);
+			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IsParzialmenteMontano, value);
 		}
 
 
@@ -1334,7 +1334,7 @@ namespace priraren.system.bl
 
 		#region IsNonMontano
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IsNonMontano)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IsNonMontano)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -1347,12 +1347,12 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IsNonMontano);
+				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IsNonMontano);
 			}
 		}
 		protected void SetIsNonMontano(bool? value)
 		{
-			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IsNonMontano, value);
+			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IsNonMontano, value);
 		}
 
 
@@ -1364,7 +1364,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// This is not stored. It is filled through SetDescrizioneMontano.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DescrizioneMontano)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DescrizioneMontano)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -1377,12 +1377,12 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DescrizioneMontano);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DescrizioneMontano);
 			}
 		}
 		protected void SetDescrizioneMontano(string value)
 		{
-			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DescrizioneMontano, value);
+			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DescrizioneMontano, value);
 		}
 
 
@@ -1391,7 +1391,7 @@ namespace priraren.system.bl
 
 		#region DataAccordo
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataAccordo)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataAccordo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Date)]
 		[CmpPropertyEditMask("")]
@@ -1404,11 +1404,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataAccordo);
+				return (DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataAccordo);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.DataAccordo, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.DataAccordo, value);
 			}
 		}
 
@@ -1422,7 +1422,7 @@ namespace priraren.system.bl
 		/// This is not stored and is set only through SetcLocalitaIrpefCorrente. Reference length
 		/// is 4.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpefCorrente)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpefCorrente)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -1435,12 +1435,12 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpefCorrente);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpefCorrente);
 			}
 		}
 		protected void SetcLocalitaIrpefCorrente(string value)
 		{
-			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpefCorrente, value);
+			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpefCorrente, value);
 		}
 
 
@@ -1452,7 +1452,7 @@ namespace priraren.system.bl
 		/// This is a key field with default "0" and reference length 2. It has no change-allowed
 		/// attribute.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IdPaese)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IdPaese)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -1466,11 +1466,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IdPaese);
+				return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IdPaese);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.IdPaese, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.IdPaese, value);
 			}
 		}
 
@@ -1484,7 +1484,7 @@ namespace priraren.system.bl
 		/// This is mapped to a column, but the public side is read-only. It is written through
 		/// SetMultiCap.
 		/// </summary>
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.MultiCap)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.MultiCap)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -1497,12 +1497,12 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.MultiCap);
+				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.MultiCap);
 			}
 		}
 		protected void SetMultiCap(bool? value)
 		{
-			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.MultiCap, value);
+			SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.MultiCap, value);
 		}
 
 
@@ -1510,7 +1510,7 @@ namespace priraren.system.bl
 
 		#region Sisma
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Sisma)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Sisma)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -1523,11 +1523,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Sisma);
+				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Sisma);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Sisma, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Sisma, value);
 			}
 		}
 
@@ -1537,7 +1537,7 @@ namespace priraren.system.bl
 
 		#region Sisma2016
 
-		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Sisma2016)]
+		[CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Sisma2016)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -1550,11 +1550,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Sisma2016);
+				return (bool?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Sisma2016);
 			}
 			set
 			{
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.Sisma2016, value);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.Sisma2016, value);
 			}
 		}
 
@@ -1612,7 +1612,7 @@ namespace priraren.system.bl
 		[CmpLookupCmpName("TblComune")]
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(CmpLookupCmpFindModes.IfUniq)]
-		[CmpLookupCmpKeys((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpefNuovo, 0, 0)]
+		[CmpLookupCmpKeys((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpefNuovo, 0, 0)]
 
 		
 		public virtual priraren.system.itfbl.ICmp_TblComune NuovoComune
@@ -1643,7 +1643,7 @@ namespace priraren.system.bl
 		[CmpLookupCmpName("TblComune")]
 		[CmpLookupCardinalityOneToMany]
 		[CmpLookupCmpFindMode(CmpLookupCmpFindModes.IfUniq)]
-		[CmpLookupCmpKeys((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpef, (int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.FlagAltaTensioneAbitativa, (int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpefNuovo)]
+		[CmpLookupCmpKeys((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpef, (int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.FlagAltaTensioneAbitativa, (int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpefNuovo)]
 
 		
 		public virtual priraren.system.itfbl.ICmpColl_TblComune ComuniEstinti
@@ -1685,7 +1685,7 @@ namespace priraren.system.bl
 			// A null code leaves the key as it was rather than clearing it. Passing null is
 			// therefore a no-op, not a reset.
 			if (cLocalitaIrpef != null)
-				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpef, cLocalitaIrpef);
+				SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpef, cLocalitaIrpef);
 		}
 
 
@@ -1705,7 +1705,7 @@ namespace priraren.system.bl
 		{
 			// dRegione is filled from cRegione through the lookup pairing declared on the two
 			// properties' attributes.
-			if (idx == (int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.dRegione)
+			if (idx == (int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.dRegione)
 			{
 				// The return is needed: without it every dRegione lookup would fall through to the
 				// throw below.
@@ -1754,7 +1754,7 @@ namespace priraren.system.bl
 			// Only the primary key is seeded. The base copy supplies the remaining values, and the
 			// new copy takes cLocalitaIrpef from this dictionary.
 			Dictionary<int, object> vals = new Dictionary<int, object>();
-			vals.Add((int)priraren.system.itfbl.DefsCmp_TblComune.ePropertyNum.cLocalitaIrpef, cLocalitaIrpef);
+			vals.Add((int)priraren.system.itfbl.DefsCmp_TblComune.eProperties.cLocalitaIrpef, cLocalitaIrpef);
 
 
 			// The base result is cast to the interface. This relies on the base copy being created

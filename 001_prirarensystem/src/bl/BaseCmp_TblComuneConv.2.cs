@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using priraren.system.itfbl;
 using DorroNor.CmpModel;
 using static priraren.system.itfbl.DefsCmp_TblComuneConv;
+using eFields = priraren.system.itfbl.DefsCmp_TblComuneConv.eProperties;
 
 namespace priraren.system.bl {
   /// <summary>

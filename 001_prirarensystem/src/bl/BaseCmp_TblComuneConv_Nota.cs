@@ -151,7 +151,7 @@ namespace priraren.system.bl
 		/// First part of the composite primary key, position 0. It is required and has no
 		/// change-allowed marker, unlike the non-key fields below.
 		/// </summary>
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.Chiave )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.Chiave )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.Chiave) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.Chiave )]
@@ -162,20 +162,20 @@ namespace priraren.system.bl
 		[CmpPropertyPrimaryKey( 0 )]
 		public virtual int? Chiave
 		{
-			get { return (int?)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.Chiave ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.Chiave, value ); }
+			get { return (int?)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.Chiave ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.Chiave, value ); }
 		}
 		/// <summary>
 		/// Value as first loaded, so code can compare it against the current Chiave to see whether
 		/// the key was edited.
 		/// </summary>
-		protected int? ChiaveInitialValue { get { return (int?)GetInitialValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.Chiave ); } }
+		protected int? ChiaveInitialValue { get { return (int?)GetInitialValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.Chiave ); } }
 
 		/// <summary>
 		/// Second part of the primary key, position 1. A note is identified only by the pair of
 		/// Chiave and DataNota together.
 		/// </summary>
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataNota )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataNota )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.DataNota) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.DataNota )]
@@ -186,16 +186,16 @@ namespace priraren.system.bl
 		[CmpPropertyPrimaryKey( 1 )]
 		public virtual DateTime? DataNota
 		{
-			get { return (DateTime?)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataNota ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataNota, value ); }
+			get { return (DateTime?)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataNota ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataNota, value ); }
 		}
-		protected DateTime? DataNotaInitialValue { get { return (DateTime?)GetInitialValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataNota ); } }
+		protected DateTime? DataNotaInitialValue { get { return (DateTime?)GetInitialValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataNota ); } }
 
 		/// <summary>
 		/// Note text. Like every field from here to DataMod it is marked change-allowed, and
 		/// IsChangeAllowedOnCondition puts no further limit on that.
 		/// </summary>
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.Nota )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.Nota )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.Nota) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.Nota )]
@@ -205,15 +205,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string Nota
 		{
-			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.Nota ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.Nota, value ); }
+			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.Nota ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.Nota, value ); }
 		}
 
 		/// <summary>
 		/// The Ins group of fields records who created the note and from which area, zone and
 		/// point.
 		/// </summary>
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ComprensorioIns )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.ComprensorioIns )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.ComprensorioIns) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.ComprensorioIns )]
@@ -223,11 +223,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string ComprensorioIns
 		{
-			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ComprensorioIns ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ComprensorioIns, value ); }
+			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.ComprensorioIns ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.ComprensorioIns, value ); }
 		}
 
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ZonaIns )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.ZonaIns )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.ZonaIns) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.ZonaIns )]
@@ -237,11 +237,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string ZonaIns
 		{
-			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ZonaIns ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ZonaIns, value ); }
+			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.ZonaIns ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.ZonaIns, value ); }
 		}
 
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.PuntoIns )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.PuntoIns )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.PuntoIns) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.PuntoIns )]
@@ -251,11 +251,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string PuntoIns
 		{
-			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.PuntoIns ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.PuntoIns, value ); }
+			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.PuntoIns ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.PuntoIns, value ); }
 		}
 
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.UtenteIns )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.UtenteIns )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.UtenteIns) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.UtenteIns )]
@@ -265,11 +265,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string UtenteIns
 		{
-			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.UtenteIns ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.UtenteIns, value ); }
+			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.UtenteIns ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.UtenteIns, value ); }
 		}
 
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataIns )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataIns )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.DataIns) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.DataIns )]
@@ -279,14 +279,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual DateTime? DataIns
 		{
-			get { return (DateTime?)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataIns ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataIns, value ); }
+			get { return (DateTime?)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataIns ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataIns, value ); }
 		}
 
 		/// <summary>
 		/// The Mod group mirrors the Ins group for the last change.
 		/// </summary>
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ComprensorioMod )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.ComprensorioMod )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.ComprensorioMod) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.ComprensorioMod )]
@@ -296,11 +296,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string ComprensorioMod
 		{
-			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ComprensorioMod ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ComprensorioMod, value ); }
+			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.ComprensorioMod ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.ComprensorioMod, value ); }
 		}
 
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ZonaMod )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.ZonaMod )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.ZonaMod) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.ZonaMod )]
@@ -310,11 +310,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string ZonaMod
 		{
-			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ZonaMod ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.ZonaMod, value ); }
+			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.ZonaMod ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.ZonaMod, value ); }
 		}
 
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.PuntoMod )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.PuntoMod )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.PuntoMod) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.PuntoMod )]
@@ -324,11 +324,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string PuntoMod
 		{
-			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.PuntoMod ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.PuntoMod, value ); }
+			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.PuntoMod ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.PuntoMod, value ); }
 		}
 
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.UtenteMod )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.UtenteMod )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.UtenteMod) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.UtenteMod )]
@@ -338,11 +338,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string UtenteMod
 		{
-			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.UtenteMod ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.UtenteMod, value ); }
+			get { return (string)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.UtenteMod ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.UtenteMod, value ); }
 		}
 
-		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataMod )]
+		[CmpProperty( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataMod )]
 		[CmpPropertyInfo( info : "" )]
 		[CmpPropertyFormat( format : ((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.DataMod) )]
 		[CmpPropertyEditMask( mask : DefsCmp_TblComuneConv_Nota.EditMaskDef.DataMod )]
@@ -352,8 +352,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual DateTime? DataMod
 		{
-			get { return (DateTime?)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataMod ); }
-			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataMod, value ); }
+			get { return (DateTime?)GetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataMod ); }
+			set { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataMod, value ); }
 		}
 
 		/// <summary>
@@ -397,8 +397,8 @@ namespace priraren.system.bl
 		/// </summary>
 		public virtual void SetPrimaryKeys( int? Chiave , DateTime? DataNota )
 		{
-			if ( Chiave != null ) { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.Chiave, Chiave ); }
-			if ( DataNota != null ) { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataNota, DataNota ); }
+			if ( Chiave != null ) { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.Chiave, Chiave ); }
+			if ( DataNota != null ) { SetFieldValue( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataNota, DataNota ); }
 		}
 
 		#endregion
@@ -488,8 +488,8 @@ namespace priraren.system.bl
 		public ICmp_TblComuneConv_Nota GetNewCmpCopy( int? Chiave , DateTime? DataNota )
 		{
 			Dictionary<int, Object> KeyValues = new Dictionary<int, Object>();
-			KeyValues.Add( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.Chiave, Chiave );
-			KeyValues.Add( (int)DefsCmp_TblComuneConv_Nota.ePropertyIndex.DataNota, DataNota );
+			KeyValues.Add( (int)DefsCmp_TblComuneConv_Nota.eProperties.Chiave, Chiave );
+			KeyValues.Add( (int)DefsCmp_TblComuneConv_Nota.eProperties.DataNota, DataNota );
 			return (ICmp_TblComuneConv_Nota)GetNewCmpCopy( KeyValues );
 		}
 

@@ -39,7 +39,7 @@ namespace priraren.system.bl
 
 		# region ------------ BaseCmp - Interface's properties ------------
 
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.cConvenzione)]   //label_TblComuneConv_Parametro.cConvenzione
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.cConvenzione)]   //label_TblComuneConv_Parametro.cConvenzione
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -65,7 +65,7 @@ namespace priraren.system.bl
 		/// Only cConvenzione lacks CmpPropertyChgAllowed, so the key is fixed once set; every other
 		/// field can be edited.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.dConvenzione)]   //label_TblComuneConv_Parametro.dConvenzione
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.dConvenzione)]   //label_TblComuneConv_Parametro.dConvenzione
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -84,7 +84,7 @@ namespace priraren.system.bl
 		/// Every Boolean? flag from here on can be null, so callers must treat null as distinct
 		/// from false unless a default is declared.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Delega1)]   //label_TblComuneConv_Parametro.Delega_1
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Delega1)]   //label_TblComuneConv_Parametro.Delega_1
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -98,7 +98,7 @@ namespace priraren.system.bl
             set { SetFieldValue(2, value); }
         }
         
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Delega1_Periodo)]   //label_TblComuneConv_Parametro.Delega_1_Periodo
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Delega1_Periodo)]   //label_TblComuneConv_Parametro.Delega_1_Periodo
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -112,7 +112,7 @@ namespace priraren.system.bl
             set { SetFieldValue(3, value); }
         }
         
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Delega1_Descrizione)]   //label_TblComuneConv_Parametro.Delega1_Descrizione
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Delega1_Descrizione)]   //label_TblComuneConv_Parametro.Delega1_Descrizione
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -126,7 +126,7 @@ namespace priraren.system.bl
             set { SetFieldValue(4, value); }
         }
         
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Delega2)]   //label_TblComuneConv_Parametro.Invio_Portale_Dati_2
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Delega2)]   //label_TblComuneConv_Parametro.Invio_Portale_Dati_2
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -140,7 +140,7 @@ namespace priraren.system.bl
             set { SetFieldValue(5, value); }
         }
         
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Delega2_Periodo)]   //label_TblComuneConv_Parametro.Delega_2_Periodo
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Delega2_Periodo)]   //label_TblComuneConv_Parametro.Delega_2_Periodo
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -154,7 +154,7 @@ namespace priraren.system.bl
             set { SetFieldValue(6, value); }
         }
         
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Delega2_Descrizione)]   //label_TblComuneConv_Parametro.Delega2_Descrizione
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Delega2_Descrizione)]   //label_TblComuneConv_Parametro.Delega2_Descrizione
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -168,7 +168,7 @@ namespace priraren.system.bl
             set { SetFieldValue(7, value); }
         }
         
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Comune_Invio)]   //label_TblComuneConv_Parametro.Comune_Invio
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Comune_Invio)]   //label_TblComuneConv_Parametro.Comune_Invio
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -182,7 +182,7 @@ namespace priraren.system.bl
             set { SetFieldValue(8, value); }
         }
         
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Portale_Invio)]   //label_TblComuneConv_Parametro.Invio_Portale_Dati
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Portale_Invio)]   //label_TblComuneConv_Parametro.Invio_Portale_Dati
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -196,7 +196,7 @@ namespace priraren.system.bl
             set { SetFieldValue(9, value); }
         }
         
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Portale_Descrizione)]   //label_TblComuneConv_Parametro.Portale_Descrizione
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Portale_Descrizione)]   //label_TblComuneConv_Parametro.Portale_Descrizione
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
@@ -214,7 +214,7 @@ namespace priraren.system.bl
 		/// Only the Delega3 pair declares a default of "false"; the other flags carry no declared
 		/// default.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Delega3)]   //label_TblComuneConv_Parametro.Delega3
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Delega3)]   //label_TblComuneConv_Parametro.Delega3
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -229,7 +229,7 @@ namespace priraren.system.bl
             set { SetFieldValue(11, value); }
         }
         
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Delega3_Periodo)]   //label_TblComuneConv_Parametro.Delega3_Periodo
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Delega3_Periodo)]   //label_TblComuneConv_Parametro.Delega3_Periodo
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -244,7 +244,7 @@ namespace priraren.system.bl
             set { SetFieldValue(12, value); }
         }
         
-		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.fNum.Delega3_Descrizione)]   //label_TblComuneConv_Parametro.Delega3_Descrizione
+		[CmpProperty((int)DefsCmp_TblComuneConv_Parametro.eProperties.Delega3_Descrizione)]   //label_TblComuneConv_Parametro.Delega3_Descrizione
         [CmpPropertyInfo("")]
         [CmpPropertyDescription("")]
         [CmpPropertyFormat(CmpDataFormat.String)]

@@ -41,7 +41,7 @@ namespace priraren.system.bl
     ///<summary>
     ///Codice località secondo schema IRPEF (A000)
     ///</summary>
-    [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.cLocalitaIrpef)]
+    [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.cLocalitaIrpef)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.PlainText)]
     [CmpPropertyEditMask("")]
@@ -49,17 +49,17 @@ namespace priraren.system.bl
     [CmpPropertyRifLen(4)]
     [CmpPropertyMapOnField("cLocalitaIrpef")]
     [CmpPropertyRequired]
-    [CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFKeys.cLocalitaIrpef)]
+    [CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_TblComuneSismico.eKeys.cLocalitaIrpef)]
     public virtual string cLocalitaIrpef
     {
       // The stored value is cast back to string, so it reads null until a value is set.
       get
       {
-        return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.cLocalitaIrpef);
+        return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.cLocalitaIrpef);
       }
       set
       {
-        SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.cLocalitaIrpef, value);
+        SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.cLocalitaIrpef, value);
       }
     }
     ///<summary>Valore originale della proprietà cLocalitaIrpef prima di eventuali modifiche.</summary>
@@ -69,7 +69,7 @@ namespace priraren.system.bl
       {
         // Returns the value as first loaded, so a changed code can be compared with the one the
         // row was read with.
-        return (string)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.cLocalitaIrpef);
+        return (string)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.cLocalitaIrpef);
       }
     }
 
@@ -77,7 +77,7 @@ namespace priraren.system.bl
     ///<summary>
     ///Nome Comune
     ///</summary>
-    [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.NomeComune)]
+    [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.NomeComune)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.PlainText)]
     [CmpPropertyEditMask("")]
@@ -90,11 +90,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.NomeComune);
+        return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.NomeComune);
       }
       set
       {
-        SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.NomeComune, value);
+        SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.NomeComune, value);
       }
     }
 
@@ -102,7 +102,7 @@ namespace priraren.system.bl
     ///<summary>
     ///Codice ISTAT Comune
     ///</summary>
-    [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.cComuneIstat)]
+    [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.cComuneIstat)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Integer)]
     [CmpPropertyEditMask("")]
@@ -116,11 +116,11 @@ namespace priraren.system.bl
       // than zero.
       get
       {
-        return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.cComuneIstat);
+        return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.cComuneIstat);
       }
       set
       {
-        SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.cComuneIstat, value);
+        SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.cComuneIstat, value);
       }
     }
 
@@ -128,7 +128,7 @@ namespace priraren.system.bl
     ///<summary>
     ///Zona Sismica
     ///</summary>
-    [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.ZonaSismica2006)]
+    [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.ZonaSismica2006)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Integer)]
     [CmpPropertyEditMask("")]
@@ -143,11 +143,11 @@ namespace priraren.system.bl
       // stored.
       get
       {
-        return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.ZonaSismica2006);
+        return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.ZonaSismica2006);
       }
       set
       {
-        SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eFields.ZonaSismica2006, value);
+        SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblComuneSismico.eProperties.ZonaSismica2006, value);
       }
     }
     /// <summary>
@@ -191,7 +191,7 @@ namespace priraren.system.bl
     public virtual void SetPrimaryKeys(string cLocalitaIrpef)
     {
       if(cLocalitaIrpef != null)
-        SetFieldValue((int)itfbl.DefsCmp_TblComuneSismico.eFields.cLocalitaIrpef, cLocalitaIrpef);
+        SetFieldValue((int)itfbl.DefsCmp_TblComuneSismico.eProperties.cLocalitaIrpef, cLocalitaIrpef);
     }
 
     #endregion
@@ -241,7 +241,7 @@ namespace priraren.system.bl
     {
       // The key dictionary holds only the primary key, cLocalitaIrpef, keyed by its field index.
       Dictionary<int, object> keys = new Dictionary<int, object>();
-      keys.Add((int)itfbl.DefsCmp_TblComuneSismico.eFields.cLocalitaIrpef, cLocalitaIrpef);
+      keys.Add((int)itfbl.DefsCmp_TblComuneSismico.eProperties.cLocalitaIrpef, cLocalitaIrpef);
       return (itfbl.ICmp_TblComuneSismico)GetNewCmpCopy(keys);
     }
 

@@ -40,7 +40,7 @@ namespace priraren.system.bl {
     [CmpPropertyRifLen(1, 0)]
     [CmpPropertyMapOnField("cTipoSoggetto")]
     [CmpPropertyRequired]
-    [CmpPropertyPrimaryKey((int)DefsCmp_TblDatiSocietari.ePrimaryKeyNbrs.TblDatiSocietariBy_cTipoSoggetto_cComprensorio)]
+    [CmpPropertyPrimaryKey((int)DefsHomeCmp_TblDatiSocietari.eKeys.cTipoSoggetto)]
     public virtual byte?  cTipoSoggetto { 
       get {
         // Property values are stored by enum index in the base field store. The cast assumes that
@@ -74,7 +74,7 @@ namespace priraren.system.bl {
     [CmpPropertyRifLen(5, 0)]
     [CmpPropertyMapOnField("cComprensorio")]
     [CmpPropertyRequired]
-    [CmpPropertyPrimaryKey((int)DefsCmp_TblDatiSocietari.ePrimaryKeyNbrs.TblDatiSocietariBy_cTipoSoggetto_cComprensorio)]
+    [CmpPropertyPrimaryKey((int)DefsHomeCmp_TblDatiSocietari.eKeys.cComprensorio)]
     public virtual string cComprensorio { 
       get {
         return (string)GetFieldValue((int)DefsCmp_TblDatiSocietari.eProperties.cComprensorio); 
@@ -1018,7 +1018,7 @@ namespace priraren.system.bl {
     /// zeros fill the remaining key slots. The lookup finds the municipality, or creates it if it
     /// is absent.
     /// </summary>
-    [CmpLookupCmp((int)DefsCmp_TblDatiSocietari.eLookupsCmps.TblComune)]
+    [CmpLookupCmp((int)DefsCmp_TblDatiSocietari.eLookupsCmps.Comune)]
     [CmpLookupCmpNameAttribute("TblComune")]
     [CmpLookupCmpKeys( new int [] { 
       (int)DefsCmp_TblDatiSocietari.eProperties.cIrpefComuneResidenza, 0, 0 })]
@@ -1026,10 +1026,10 @@ namespace priraren.system.bl {
     [CmpLookupCardinalityOneToOne]
     public virtual ICmp_TblComune Comune { 
       get {
-        return (ICmp_TblComune)GetLookupCmp((int)DefsCmp_TblDatiSocietari.eLookupsCmps.TblComune); 
+        return (ICmp_TblComune)GetLookupCmp((int)DefsCmp_TblDatiSocietari.eLookupsCmps.Comune); 
       } 
       set {
-        SetLookupCmp((int)DefsCmp_TblDatiSocietari.eLookupsCmps.TblComune, value); 
+        SetLookupCmp((int)DefsCmp_TblDatiSocietari.eLookupsCmps.Comune, value); 
       }
     }
 

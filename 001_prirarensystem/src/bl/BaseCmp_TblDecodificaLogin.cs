@@ -575,15 +575,15 @@ namespace priraren.system.bl
 		/// on first read, not when the record loads. If you change the code property after that
 		/// read, the lookup can go stale until it is invalidated.
 		/// </summary>
-		[CmpLookupCmp((int)DefsCmp_TblDecodificaLogin.eLookupsCmps.Comprensorio)]
+		[CmpLookupCmp((int)DefsCmp_TblDecodificaLogin.eLookupsCmps.Inps_Zaltalin_Comprensorio)]
 		[CmpLookupCmpName("Comprensorio")]
 		[CmpLookupCardinalityOneToOne()]
 		[CmpLookupCmpFindMode(CmpDefs.LookupCmpFindMode.Lazy)]
 		[CmpLookupCmpKeys(new int[] { (int)DefsCmp_TblDecodificaLogin.eProperties.Inps_Zaltalin_cComprensorio, 0, 0 } )]
 		public virtual priraren.system.itfbl.ICmp_Comprensorio Inps_Zaltalin_Comprensorio
 		{
-			get { return (priraren.system.itfbl.ICmp_Comprensorio)GetLookupCmp((int)DefsCmp_TblDecodificaLogin.eLookupsCmps.Comprensorio); }
-			set { SetLookupCmp((int)DefsCmp_TblDecodificaLogin.eLookupsCmps.Comprensorio, value); }
+			get { return (priraren.system.itfbl.ICmp_Comprensorio)GetLookupCmp((int)DefsCmp_TblDecodificaLogin.eLookupsCmps.Inps_Zaltalin_Comprensorio); }
+			set { SetLookupCmp((int)DefsCmp_TblDecodificaLogin.eLookupsCmps.Inps_Zaltalin_Comprensorio, value); }
 		}
 		
 		#endregion

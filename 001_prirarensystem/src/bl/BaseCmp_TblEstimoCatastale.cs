@@ -51,7 +51,7 @@ namespace priraren.system.bl
 		/// First of four primary key parts, in order 0 to 3: municipality code, census zone,
 		/// category and class. The key has no ChgAllowed mark, unlike the tariff fields.
 		/// </summary>
-		[CmpProperty((int)Repo.ePropId.cComuneIrpef)]
+		[CmpProperty((int)Repo.eProperties.cComuneIrpef)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -61,21 +61,21 @@ namespace priraren.system.bl
 		[CmpPropertyRequired]
 		[CmpPropertyPrimaryKey(0)]
 		public virtual string cComuneIrpef {
-			get { return (string)GetFieldValue((int)Repo.ePropId.cComuneIrpef); }
-			set { SetFieldValue((int)Repo.ePropId.cComuneIrpef, value); }
+			get { return (string)GetFieldValue((int)Repo.eProperties.cComuneIrpef); }
+			set { SetFieldValue((int)Repo.eProperties.cComuneIrpef, value); }
 		}
 		/// <summary>
 		/// Value as first loaded, so a key change can be spotted by comparing it with the current
 		/// one.
 		/// </summary>
 		protected string cComuneIrpefInitialValue {
-			get { return (string)GetInitialValue((int)Repo.ePropId.cComuneIrpef); }
+			get { return (string)GetInitialValue((int)Repo.eProperties.cComuneIrpef); }
 		}
 
 		/// <summary>
 		/// Key part 1; required, so a row with no census zone still needs a value stored here.
 		/// </summary>
-		[CmpProperty((int)Repo.ePropId.ZonaCensuaria)]
+		[CmpProperty((int)Repo.eProperties.ZonaCensuaria)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -85,14 +85,14 @@ namespace priraren.system.bl
 		[CmpPropertyRequired]
 		[CmpPropertyPrimaryKey(1)]
 		public virtual string ZonaCensuaria {
-			get { return (string)GetFieldValue((int)Repo.ePropId.ZonaCensuaria); }
-			set { SetFieldValue((int)Repo.ePropId.ZonaCensuaria, value); }
+			get { return (string)GetFieldValue((int)Repo.eProperties.ZonaCensuaria); }
+			set { SetFieldValue((int)Repo.eProperties.ZonaCensuaria, value); }
 		}
 		protected string ZonaCensuariaInitialValue {
-			get { return (string)GetInitialValue((int)Repo.ePropId.ZonaCensuaria); }
+			get { return (string)GetInitialValue((int)Repo.eProperties.ZonaCensuaria); }
 		}
 
-		[CmpProperty((int)Repo.ePropId.CategoriaCatastale)]
+		[CmpProperty((int)Repo.eProperties.CategoriaCatastale)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -102,18 +102,18 @@ namespace priraren.system.bl
 		[CmpPropertyRequired]
 		[CmpPropertyPrimaryKey(2)]
 		public virtual string CategoriaCatastale {
-			get { return (string)GetFieldValue((int)Repo.ePropId.CategoriaCatastale); }
-			set { SetFieldValue((int)Repo.ePropId.CategoriaCatastale, value); }
+			get { return (string)GetFieldValue((int)Repo.eProperties.CategoriaCatastale); }
+			set { SetFieldValue((int)Repo.eProperties.CategoriaCatastale, value); }
 		}
 		protected string CategoriaCatastaleInitialValue {
-			get { return (string)GetInitialValue((int)Repo.ePropId.CategoriaCatastale); }
+			get { return (string)GetInitialValue((int)Repo.eProperties.CategoriaCatastale); }
 		}
 
 		/// <summary>
 		/// Class is the last key part; edit mask 000 allows up to three digits, but the Byte type
 		/// caps it at 255.
 		/// </summary>
-		[CmpProperty((int)Repo.ePropId.Classe)]
+		[CmpProperty((int)Repo.eProperties.Classe)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("000")]
@@ -123,18 +123,18 @@ namespace priraren.system.bl
 		[CmpPropertyRequired]
 		[CmpPropertyPrimaryKey(3)]
 		public virtual Byte? Classe {
-			get { return (Byte?)GetFieldValue((int)Repo.ePropId.Classe); }
-			set { SetFieldValue((int)Repo.ePropId.Classe, value); }
+			get { return (Byte?)GetFieldValue((int)Repo.eProperties.Classe); }
+			set { SetFieldValue((int)Repo.eProperties.Classe, value); }
 		}
 		protected Byte? ClasseInitialValue {
-			get { return (Byte?)GetInitialValue((int)Repo.ePropId.Classe); }
+			get { return (Byte?)GetInitialValue((int)Repo.eProperties.Classe); }
 		}
 
 		/// <summary>
 		/// RifLen 15,5 means 15 digits with 5 decimals, e.g. 123456.78901, matching the mask
 		/// 000,000.00000.
 		/// </summary>
-		[CmpProperty((int)Repo.ePropId.Tariffa)]
+		[CmpProperty((int)Repo.eProperties.Tariffa)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("000,000.00000")]
@@ -143,15 +143,15 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("Tariffa")]
 		[CmpPropertyChgAllowed]
 		public virtual Decimal? Tariffa {
-			get { return (Decimal?)GetFieldValue((int)Repo.ePropId.Tariffa); }
-			set { SetFieldValue((int)Repo.ePropId.Tariffa, value); }
+			get { return (Decimal?)GetFieldValue((int)Repo.eProperties.Tariffa); }
+			set { SetFieldValue((int)Repo.eProperties.Tariffa, value); }
 		}
 
 		/// <summary>
 		/// Marked as a search key but not part of the primary key, so several dates do not make
 		/// separate rows.
 		/// </summary>
-		[CmpProperty((int)Repo.ePropId.DataRiferimentoTariffa)]
+		[CmpProperty((int)Repo.eProperties.DataRiferimentoTariffa)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Date)]
 		[CmpPropertyEditMask("00/00/0000")]
@@ -161,14 +161,14 @@ namespace priraren.system.bl
 		[CmpPropertyKey]
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? DataRiferimentoTariffa {
-			get { return (DateTime?)GetFieldValue((int)Repo.ePropId.DataRiferimentoTariffa); }
-			set { SetFieldValue((int)Repo.ePropId.DataRiferimentoTariffa, value); }
+			get { return (DateTime?)GetFieldValue((int)Repo.eProperties.DataRiferimentoTariffa); }
+			set { SetFieldValue((int)Repo.eProperties.DataRiferimentoTariffa, value); }
 		}
 
 		/// <summary>
 		/// Holds the tariff that the current one replaced, paired with DataTariffaPrecedente.
 		/// </summary>
-		[CmpProperty((int)Repo.ePropId.TariffaPrecedente)]
+		[CmpProperty((int)Repo.eProperties.TariffaPrecedente)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("000,000.00000")]
@@ -177,11 +177,11 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("TariffaPrecedente")]
 		[CmpPropertyChgAllowed]
 		public virtual Decimal? TariffaPrecedente {
-			get { return (Decimal?)GetFieldValue((int)Repo.ePropId.TariffaPrecedente); }
-			set { SetFieldValue((int)Repo.ePropId.TariffaPrecedente, value); }
+			get { return (Decimal?)GetFieldValue((int)Repo.eProperties.TariffaPrecedente); }
+			set { SetFieldValue((int)Repo.eProperties.TariffaPrecedente, value); }
 		}
 
-		[CmpProperty((int)Repo.ePropId.DataTariffaPrecedente)]
+		[CmpProperty((int)Repo.eProperties.DataTariffaPrecedente)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Date)]
 		[CmpPropertyEditMask("00/00/0000")]
@@ -190,27 +190,27 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("DataTariffaPrecedente")]
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? DataTariffaPrecedente {
-			get { return (DateTime?)GetFieldValue((int)Repo.ePropId.DataTariffaPrecedente); }
-			set { SetFieldValue((int)Repo.ePropId.DataTariffaPrecedente, value); }
+			get { return (DateTime?)GetFieldValue((int)Repo.eProperties.DataTariffaPrecedente); }
+			set { SetFieldValue((int)Repo.eProperties.DataTariffaPrecedente, value); }
 		}
 
 		/// <summary>
 		/// Not mapped on any column: it is worked out from CategoriaCatastale through the lookup,
 		/// so it has a getter only and is set through SetdCategoriaCatastale.
 		/// </summary>
-		[CmpProperty((int)Repo.ePropId.dCategoriaCatastale)]
+		[CmpProperty((int)Repo.eProperties.dCategoriaCatastale)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
 		[CmpPropertyDescription(@"Nome della categoria catastale dell'immobile,definito univocamente in tutta Italia dal catasto per stabilire il valore base dell'immobile")]
 		[CmpPropertyRifLen(50)]
 		[CmpPropertyNoMap]
-		[CmpPropertyLookupControlFields((int)Repo.ePropId.CategoriaCatastale)]
+		[CmpPropertyLookupControlFields((int)Repo.eProperties.CategoriaCatastale)]
 		[CmpPropertyRequired]
 		public virtual string dCategoriaCatastale {
-			get { return (string)GetFieldValue((int)Repo.ePropId.dCategoriaCatastale); }
+			get { return (string)GetFieldValue((int)Repo.eProperties.dCategoriaCatastale); }
 		}
-		protected void SetdCategoriaCatastale(string value) { SetFieldValue((int)Repo.ePropId.dCategoriaCatastale, value); }
+		protected void SetdCategoriaCatastale(string value) { SetFieldValue((int)Repo.eProperties.dCategoriaCatastale, value); }
 
 		/// <summary>
 		/// Read-only views of the framework's change stamp and row version; a missing version reads
@@ -236,10 +236,10 @@ namespace priraren.system.bl
 		/// </summary>
 		public virtual void SetPrimaryKeys(string cComuneIrpef, string ZonaCensuaria, string CategoriaCatastale, Byte? Classe)
 		{
-			if(cComuneIrpef != null) SetFieldValue((int)Repo.ePropId.cComuneIrpef, cComuneIrpef);
-			if(ZonaCensuaria != null) SetFieldValue((int)Repo.ePropId.ZonaCensuaria, ZonaCensuaria);
-			if(CategoriaCatastale != null) SetFieldValue((int)Repo.ePropId.CategoriaCatastale, CategoriaCatastale);
-			if(Classe != null) SetFieldValue((int)Repo.ePropId.Classe, Classe);
+			if(cComuneIrpef != null) SetFieldValue((int)Repo.eProperties.cComuneIrpef, cComuneIrpef);
+			if(ZonaCensuaria != null) SetFieldValue((int)Repo.eProperties.ZonaCensuaria, ZonaCensuaria);
+			if(CategoriaCatastale != null) SetFieldValue((int)Repo.eProperties.CategoriaCatastale, CategoriaCatastale);
+			if(Classe != null) SetFieldValue((int)Repo.eProperties.Classe, Classe);
 		}
 
 		/// <summary>
@@ -261,7 +261,7 @@ namespace priraren.system.bl
 		protected override void GetLookUpProperty(int idx)
 		{
 			switch ((Repo.ePropId)idx) {
-				case Repo.ePropId.dCategoriaCatastale:
+				case Repo.eProperties.dCategoriaCatastale:
 					GetLookUpdCategoriaCatastale();
 					break;
 				default:
@@ -304,10 +304,10 @@ namespace priraren.system.bl
 		public ICmp_TblEstimoCatastale GetNewCmpCopy(string cComuneIrpef, string ZonaCensuaria, string CategoriaCatastale, Byte? Classe)
 		{
 			var keys = new Dictionary<int, object> {
-				{ (int)Repo.ePropId.cComuneIrpef, cComuneIrpef },
-				{ (int)Repo.ePropId.ZonaCensuaria, ZonaCensuaria },
-				{ (int)Repo.ePropId.CategoriaCatastale, CategoriaCatastale },
-				{ (int)Repo.ePropId.Classe, Classe },
+				{ (int)Repo.eProperties.cComuneIrpef, cComuneIrpef },
+				{ (int)Repo.eProperties.ZonaCensuaria, ZonaCensuaria },
+				{ (int)Repo.eProperties.CategoriaCatastale, CategoriaCatastale },
+				{ (int)Repo.eProperties.Classe, Classe },
 			};
 			return (ICmp_TblEstimoCatastale)GetNewCmpCopy(keys);
 		}

@@ -53,7 +53,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Tipo di pratica
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoPratica)]
+		[CmpProperty((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoPratica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -61,11 +61,11 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(5)]
 		[CmpPropertyMapOnField("cTipoPratica")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.cTipoPratica)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.cTipoPratica)]
 		public virtual String cTipoPratica
 		{
-			get { return (String)(GetFieldValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoPratica)); }
-			set { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoPratica, value); }
+			get { return (String)(GetFieldValue((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoPratica)); }
+			set { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoPratica, value); }
 		}
 		/// <summary>
 		/// Value as first loaded, before any change in this instance; lets derived code compare old
@@ -73,7 +73,7 @@ namespace priraren.system.bl
 		/// </summary>
 		protected String cTipoPraticaInitialValue
 		{
-			get { return (String)(GetInitialValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoPratica)); }
+			get { return (String)(GetInitialValue((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoPratica)); }
 		}
 
 
@@ -82,7 +82,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Tipo di flusso
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoFlusso)]
+		[CmpProperty((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoFlusso)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -90,15 +90,15 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(5)]
 		[CmpPropertyMapOnField("cTipoFlusso")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.cTipoFlusso)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.cTipoFlusso)]
 		public virtual String cTipoFlusso
 		{
-			get { return (String)(GetFieldValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoFlusso)); }
-			set { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoFlusso, value); }
+			get { return (String)(GetFieldValue((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoFlusso)); }
+			set { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoFlusso, value); }
 		}
 		protected String cTipoFlussoInitialValue
 		{
-			get { return (String)(GetInitialValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoFlusso)); }
+			get { return (String)(GetInitialValue((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoFlusso)); }
 		}
 
 
@@ -107,7 +107,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Base nome del flusso
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.NomeFlussoBase)]
+		[CmpProperty((int)DefsCmp_TblFlussoProtocollo.eProperties.NomeFlussoBase)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -115,15 +115,15 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(25)]
 		[CmpPropertyMapOnField("NomeFlussoBase")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.NomeFlussoBase)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.NomeFlussoBase)]
 		public virtual String NomeFlussoBase
 		{
-			get { return (String)(GetFieldValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.NomeFlussoBase)); }
-			set { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.NomeFlussoBase, value); }
+			get { return (String)(GetFieldValue((int)DefsCmp_TblFlussoProtocollo.eProperties.NomeFlussoBase)); }
+			set { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eProperties.NomeFlussoBase, value); }
 		}
 		protected String NomeFlussoBaseInitialValue
 		{
-			get { return (String)(GetInitialValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.NomeFlussoBase)); }
+			get { return (String)(GetInitialValue((int)DefsCmp_TblFlussoProtocollo.eProperties.NomeFlussoBase)); }
 		}
 
 
@@ -132,7 +132,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Ultimo progressivo assegnato
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.UltimoProgressivo)]
+		[CmpProperty((int)DefsCmp_TblFlussoProtocollo.eProperties.UltimoProgressivo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -146,8 +146,8 @@ namespace priraren.system.bl
 		{
 			// Nullable even though the field is required with default "0": a null read means the
 			// field store holds no value yet, not that the counter is zero.
-			get { return (Int32?)(GetFieldValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.UltimoProgressivo)); }
-			set { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.UltimoProgressivo, value); }
+			get { return (Int32?)(GetFieldValue((int)DefsCmp_TblFlussoProtocollo.eProperties.UltimoProgressivo)); }
+			set { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eProperties.UltimoProgressivo, value); }
 		}
 
 
@@ -210,9 +210,9 @@ namespace priraren.system.bl
 										 String cTipoFlusso,
 										 String NomeFlussoBase)
 		{
-			if (cTipoPratica != null) { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoPratica, cTipoPratica); }
-			if (cTipoFlusso != null) { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoFlusso, cTipoFlusso); }
-			if (NomeFlussoBase != null) { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.NomeFlussoBase, NomeFlussoBase); }
+			if (cTipoPratica != null) { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoPratica, cTipoPratica); }
+			if (cTipoFlusso != null) { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoFlusso, cTipoFlusso); }
+			if (NomeFlussoBase != null) { SetFieldValue((int)DefsCmp_TblFlussoProtocollo.eProperties.NomeFlussoBase, NomeFlussoBase); }
 
 		}
 
@@ -265,9 +265,9 @@ namespace priraren.system.bl
 		{
 
 			Dictionary<Int32, Object> initparams = new Dictionary<Int32, Object>();
-			initparams.Add((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoPratica, cTipoPratica);
-			initparams.Add((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.cTipoFlusso, cTipoFlusso);
-			initparams.Add((int)DefsCmp_TblFlussoProtocollo.eFieldIndexes.NomeFlussoBase, NomeFlussoBase);
+			initparams.Add((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoPratica, cTipoPratica);
+			initparams.Add((int)DefsCmp_TblFlussoProtocollo.eProperties.cTipoFlusso, cTipoFlusso);
+			initparams.Add((int)DefsCmp_TblFlussoProtocollo.eProperties.NomeFlussoBase, NomeFlussoBase);
 			ICmp_TblFlussoProtocollo newcmp = (ICmp_TblFlussoProtocollo)GetNewCmpCopy(initparams);
 			return newcmp;
 

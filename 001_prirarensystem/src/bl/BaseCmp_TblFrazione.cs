@@ -52,7 +52,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Id frazione
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblFrazione.eFieldIndexes.Id)]
+		[CmpProperty((int)DefsCmp_TblFrazione.eProperties.Id)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Int)]
 		[CmpPropertyEditMask("")]
@@ -60,18 +60,18 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(5)]
 		[CmpPropertyMapOnField("Id")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_TblFrazione.ePrimaryKeyIndexes.Id)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_TblFrazione.eKeys.Id)]
 		public virtual Int32? Id
 		{
-			get { return (Int32?)(GetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.Id)); }
-			set { SetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.Id, value); }
+			get { return (Int32?)(GetFieldValue((int)DefsCmp_TblFrazione.eProperties.Id)); }
+			set { SetFieldValue((int)DefsCmp_TblFrazione.eProperties.Id, value); }
 		}
 		/// <summary>
 		/// Id as first loaded, before any change in this instance.
 		/// </summary>
 		protected Int32? IdInitialValue
 		{
-			get { return (Int32?)(GetInitialValue((int)DefsCmp_TblFrazione.eFieldIndexes.Id)); }
+			get { return (Int32?)(GetInitialValue((int)DefsCmp_TblFrazione.eProperties.Id)); }
 		}
 
 
@@ -80,7 +80,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Frazione
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblFrazione.eFieldIndexes.Frazione)]
+		[CmpProperty((int)DefsCmp_TblFrazione.eProperties.Frazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -93,8 +93,8 @@ namespace priraren.system.bl
 		{
 			// Marked as a key property but not a primary key: it identifies the row for lookups,
 			// while Id remains the row's identity.
-			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.Frazione)); }
-			set { SetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.Frazione, value); }
+			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eProperties.Frazione)); }
+			set { SetFieldValue((int)DefsCmp_TblFrazione.eProperties.Frazione, value); }
 		}
 
 
@@ -104,7 +104,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Comune
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblFrazione.eFieldIndexes.Comune)]
+		[CmpProperty((int)DefsCmp_TblFrazione.eProperties.Comune)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -115,8 +115,8 @@ namespace priraren.system.bl
 		public virtual String Comune
 		{
 			// Optional text field; no format check is made here.
-			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.Comune)); }
-			set { SetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.Comune, value); }
+			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eProperties.Comune)); }
+			set { SetFieldValue((int)DefsCmp_TblFrazione.eProperties.Comune, value); }
 		}
 
 
@@ -126,7 +126,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// CodIstatComune
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblFrazione.eFieldIndexes.CodIstatComune)]
+		[CmpProperty((int)DefsCmp_TblFrazione.eProperties.CodIstatComune)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -136,8 +136,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual String CodIstatComune
 		{
-			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.CodIstatComune)); }
-			set { SetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.CodIstatComune, value); }
+			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eProperties.CodIstatComune)); }
+			set { SetFieldValue((int)DefsCmp_TblFrazione.eProperties.CodIstatComune, value); }
 		}
 
 
@@ -147,7 +147,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Sigla Provincia
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblFrazione.eFieldIndexes.Provincia)]
+		[CmpProperty((int)DefsCmp_TblFrazione.eProperties.Provincia)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -157,8 +157,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual String Provincia
 		{
-			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.Provincia)); }
-			set { SetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.Provincia, value); }
+			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eProperties.Provincia)); }
+			set { SetFieldValue((int)DefsCmp_TblFrazione.eProperties.Provincia, value); }
 		}
 
 
@@ -168,7 +168,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// CodIrpefComuni
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblFrazione.eFieldIndexes.CodIrpefComuni)]
+		[CmpProperty((int)DefsCmp_TblFrazione.eProperties.CodIrpefComuni)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -180,8 +180,8 @@ namespace priraren.system.bl
 		public virtual String CodIrpefComuni
 		{
 			// Second non-primary key property, next to Frazione.
-			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.CodIrpefComuni)); }
-			set { SetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.CodIrpefComuni, value); }
+			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eProperties.CodIrpefComuni)); }
+			set { SetFieldValue((int)DefsCmp_TblFrazione.eProperties.CodIrpefComuni, value); }
 		}
 
 
@@ -191,7 +191,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Cap
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblFrazione.eFieldIndexes.Cap)]
+		[CmpProperty((int)DefsCmp_TblFrazione.eProperties.Cap)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -202,8 +202,8 @@ namespace priraren.system.bl
 		public virtual String Cap
 		{
 			// Kept as a string so leading zeros stay; only the 5-character length is declared.
-			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.Cap)); }
-			set { SetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.Cap, value); }
+			get { return (String)(GetFieldValue((int)DefsCmp_TblFrazione.eProperties.Cap)); }
+			set { SetFieldValue((int)DefsCmp_TblFrazione.eProperties.Cap, value); }
 		}
 
 
@@ -260,7 +260,7 @@ namespace priraren.system.bl
 		/// </summary>
 		public virtual void SetPrimaryKeys(Int32? Id)
 		{
-			if (Id.HasValue) { SetFieldValue((int)DefsCmp_TblFrazione.eFieldIndexes.Id, Id); }
+			if (Id.HasValue) { SetFieldValue((int)DefsCmp_TblFrazione.eProperties.Id, Id); }
 
 		}
 
@@ -303,7 +303,7 @@ namespace priraren.system.bl
 		{
 
 			Dictionary<Int32, Object> initparams = new Dictionary<Int32, Object>();
-			initparams.Add((int)DefsCmp_TblFrazione.eFieldIndexes.Id, Id);
+			initparams.Add((int)DefsCmp_TblFrazione.eProperties.Id, Id);
 			ICmp_TblFrazione newcmp = (ICmp_TblFrazione)GetNewCmpCopy(initparams);
 			return newcmp;
 

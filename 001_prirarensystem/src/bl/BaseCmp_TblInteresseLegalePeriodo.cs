@@ -14,6 +14,7 @@ using priraren.system;
 using priraren.system.itfbl;
 
 using ScrivaniaSerialization.DatiPlur.fnSystem;
+using eProps = priraren.system.itfbl.DefsCmp_TblInteresseLegalePeriodo.eProperties;
 
 namespace priraren.system.bl
 {	

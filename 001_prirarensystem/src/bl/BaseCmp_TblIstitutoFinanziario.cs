@@ -47,7 +47,7 @@ namespace priraren.system.bl
 		/// "53" : Agente in attività finanziaria o punto di contatto iscritto nella sezione del registro di cui agli articoli 111 e 144
 		///      del TUB.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.ePropIdx.Tipo)]
+		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.eProperties.Tipo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -59,12 +59,12 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string Tipo
 		{
-			// Values are read by the ePropIdx index given in the CmpProperty attribute, so the
+			// Values are read by the eProperties index given in the CmpProperty attribute, so the
 			// index, the attribute and the mapped column "Tipo" must stay in step.
-			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.Tipo); }
+			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.Tipo); }
 			// Tipo is the first part of the primary key (position 0) and is required. Its
 			// reference length is 1, while the documented codes such as "49" have two characters.
-			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.Tipo, value); }
+			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.Tipo, value); }
 		}
 		/// <summary>
 		/// Restituisce il valore di inizializzazione della proprieta Tipo
@@ -73,13 +73,13 @@ namespace priraren.system.bl
 		{
 			// This returns the value the field had when it was first loaded, not the current one.
 			// Comparing the two shows whether the key part has been changed.
-			get { return (string)(GetInitialValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.Tipo)); }
+			get { return (string)(GetInitialValue(DefsCmp_TblIstitutoFinanziario.eProperties.Tipo)); }
 		}
 		/// <summary>
 		/// Restituisce o imposta il valore della proprieta ABI
 		/// Codice della Associazione Bancaria Italiana (A.B.I.)
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.ePropIdx.ABI)]
+		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.eProperties.ABI)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -93,21 +93,21 @@ namespace priraren.system.bl
 		{
 			// ABI is the second part of the primary key (position 1). It is required and has a
 			// reference length of 5.
-			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.ABI); }
-			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.ABI, value); }
+			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.ABI); }
+			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.ABI, value); }
 		}
 		/// <summary>
 		/// Restituisce il valore di inizializzazione della proprieta ABI
 		/// </summary>
 		protected string ABIInitialValue
 		{
-			get { return (string)(GetInitialValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.ABI)); }
+			get { return (string)(GetInitialValue(DefsCmp_TblIstitutoFinanziario.eProperties.ABI)); }
 		}
 		/// <summary>
 		/// Restituisce o imposta il valore della proprieta CAB
 		/// Codice di Avviamento Bancario
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.ePropIdx.CAB)]
+		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.eProperties.CAB)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -121,15 +121,15 @@ namespace priraren.system.bl
 		{
 			// CAB is the third part of the primary key (position 2). Tipo, ABI and CAB together
 			// identify one row of COM_IstitutiFinanziari.
-			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.CAB); }
-			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.CAB, value); }
+			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.CAB); }
+			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.CAB, value); }
 		}
 		/// <summary>
 		/// Restituisce il valore di inizializzazione della proprieta CAB
 		/// </summary>
 		protected string CABInitialValue
 		{
-			get { return (string)(GetInitialValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.CAB)); }
+			get { return (string)(GetInitialValue(DefsCmp_TblIstitutoFinanziario.eProperties.CAB)); }
 		}
 		/// <summary>
 		/// Restituisce o imposta il valore della proprieta Denominazione
@@ -144,7 +144,7 @@ namespace priraren.system.bl
 		/// dall'UIF, nell'apposita sezione del proprio sito internet ai sensi dell’art. 8, comma 3, del D.M. del 3
 		/// febbraio 2006.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.ePropIdx.Denominazione)]
+		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.eProperties.Denominazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -154,8 +154,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string Denominazione
 		{
-			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.Denominazione); }
-			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.Denominazione, value); }
+			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.Denominazione); }
+			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.Denominazione, value); }
 		}
 		/// <summary>
 		/// Restituisce o imposta il valore della proprieta TipoBanca
@@ -167,7 +167,7 @@ namespace priraren.system.bl
 		/// “5” : Con sportello presso gli ambiti territoriali ottimali (ATO);
 		/// “6” : Con sportello presso le Regioni.”.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.ePropIdx.TipoBanca)]
+		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.eProperties.TipoBanca)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Byte)]
         [CmpPropertyEditMask("")]
@@ -180,14 +180,14 @@ namespace priraren.system.bl
 		{
 			// This is nullable because the field is not marked required; a null means no bank type
 			// has been set. It is also declared as a search key.
-			get { return (byte?)GetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.TipoBanca); }
-			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.TipoBanca, value); }
+			get { return (byte?)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.TipoBanca); }
+			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.TipoBanca, value); }
 		}
 		/// <summary>
 		/// Restituisce o imposta il valore della proprieta IndirizzoSportello
 		/// Indirizzo dello sportello
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.ePropIdx.IndirizzoSportello)]
+		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.eProperties.IndirizzoSportello)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -197,14 +197,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string IndirizzoSportello
 		{
-			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.IndirizzoSportello); }
-			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.IndirizzoSportello, value); }
+			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.IndirizzoSportello); }
+			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.IndirizzoSportello, value); }
 		}
 		/// <summary>
 		/// Restituisce o imposta il valore della proprieta LocalitaSportello
 		/// Localita dello sportello
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.ePropIdx.LocalitaSportello)]
+		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.eProperties.LocalitaSportello)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -214,14 +214,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string LocalitaSportello
 		{
-			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.LocalitaSportello); }
-			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.LocalitaSportello, value); }
+			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.LocalitaSportello); }
+			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.LocalitaSportello, value); }
 		}
 		/// <summary>
 		/// Restituisce o imposta il valore della proprieta ComuneSportello
 		/// Comune dello sportello
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.ePropIdx.ComuneSportello)]
+		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.eProperties.ComuneSportello)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -231,14 +231,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string ComuneSportello
 		{
-			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.ComuneSportello); }
-			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.ComuneSportello, value); }
+			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.ComuneSportello); }
+			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.ComuneSportello, value); }
 		}
 		/// <summary>
 		/// Restituisce o imposta il valore della proprieta ProvinciaSportello
 		/// Provincia dello sportello
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.ePropIdx.ProvinciaSportello)]
+		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.eProperties.ProvinciaSportello)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -248,14 +248,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string ProvinciaSportello
 		{
-			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.ProvinciaSportello); }
-			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.ProvinciaSportello, value); }
+			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.ProvinciaSportello); }
+			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.ProvinciaSportello, value); }
 		}
 		/// <summary>
 		/// Restituisce o imposta il valore della proprieta CapSportello
 		/// Cap dello sportello
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.ePropIdx.CapSportello)]
+		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.eProperties.CapSportello)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -265,14 +265,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string CapSportello
 		{
-			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.CapSportello); }
-			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.CapSportello, value); }
+			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.CapSportello); }
+			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.CapSportello, value); }
 		}
 		/// <summary>
 		/// Restituisce o imposta il valore della proprieta CodiceFiscale
 		/// Codice fiscale dell’istituto o operatore finanziario Dovrà essere riempito quando disponibile
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.ePropIdx.CodiceFiscale)]
+		[CmpProperty((int)DefsCmp_TblIstitutoFinanziario.eProperties.CodiceFiscale)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -285,8 +285,8 @@ namespace priraren.system.bl
 		{
 			// CodiceFiscale is marked as a search key but is not part of the primary key, so more
 			// than one row may share the same value, or have none.
-			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.CodiceFiscale); }
-			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.CodiceFiscale, value); }
+			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.CodiceFiscale); }
+			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.CodiceFiscale, value); }
 		}
 		/// <summary>
 		/// Restituisce la data di ultima modifica o null se nessuna operazione di aggiornamento e' stata ancora eseguita sul componente
@@ -330,9 +330,9 @@ namespace priraren.system.bl
         /// missing entry also arrives as null.
         /// </summary>
         public virtual void SetPrimaryKeys(string Tipo,string ABI,string CAB) {
-            if (Tipo != null) { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.Tipo,Tipo); }
-            if (ABI != null) { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.ABI,ABI); }
-            if (CAB != null) { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.ePropIdx.CAB,CAB); }
+            if (Tipo != null) { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.Tipo,Tipo); }
+            if (ABI != null) { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.ABI,ABI); }
+            if (CAB != null) { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.CAB,CAB); }
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace priraren.system.bl
 		#region Basic property support
 		/// <summary>
 		/// CodiceComprensorio is the only primary key (position 0), required and at most 5
-		/// characters. Reads and writes go through the eFields index, so that enum must match the
+		/// characters. Reads and writes go through the eProperties index, so that enum must match the
 		/// field layout.
 		/// </summary>
 		[CmpProperty((int) DefsCmp_TblParametriProtocollo.eProperties.CodiceComprensorio)]
@@ -67,8 +67,8 @@ namespace priraren.system.bl
 		virtual public System.String CodiceComprensorio
 			{
 			// The stored value is cast to string, and a field with no value reads as null.
-			get { return (System.String) GetFieldValue((int) DefsCmp_TblParametriProtocollo.eFields.CodiceComprensorio); }
-			set { SetFieldValue((int) DefsCmp_TblParametriProtocollo.eFields.CodiceComprensorio, value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_TblParametriProtocollo.eProperties.CodiceComprensorio); }
+			set { SetFieldValue((int) DefsCmp_TblParametriProtocollo.eProperties.CodiceComprensorio, value); }
 			}
 
 		/// <summary>
@@ -76,7 +76,7 @@ namespace priraren.system.bl
 		/// </summary>
 		protected System.String CodiceComprensorioInitialValue
 			{
-			get { return (System.String) GetInitialValue((int) DefsCmp_TblParametriProtocollo.eFields.CodiceComprensorio); }
+			get { return (System.String) GetInitialValue((int) DefsCmp_TblParametriProtocollo.eProperties.CodiceComprensorio); }
 			}
 		/// <summary>
 		/// This field is required, at most 5 characters, and not part of any key, so changing it
@@ -93,8 +93,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String IdentificativoPratiche
 			{
-			get { return (System.String) GetFieldValue((int) DefsCmp_TblParametriProtocollo.eFields.IdentificativoPratiche); }
-			set { SetFieldValue((int) DefsCmp_TblParametriProtocollo.eFields.IdentificativoPratiche, value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_TblParametriProtocollo.eProperties.IdentificativoPratiche); }
+			set { SetFieldValue((int) DefsCmp_TblParametriProtocollo.eProperties.IdentificativoPratiche, value); }
 			}
 
 		/// <summary>
@@ -179,7 +179,7 @@ namespace priraren.system.bl
 			// The dictionary is keyed by primary-key index, so the copy gets only
 			// CodiceComprensorio replaced. A null value is passed through unchanged.
 			Dictionary<int, object> dict = new Dictionary<int, object>();
-			dict.Add((int) DefsCmp_TblParametriProtocollo.ePrimaryKeys.CodiceComprensorio, CodiceComprensorio);
+			dict.Add((int) DefsCmp_TblParametriProtocollo.eProperties.CodiceComprensorio, CodiceComprensorio);
 			ICmp_TblParametriProtocollo res = (ICmp_TblParametriProtocollo) GetNewCmpCopy(dict);
 			return res;
 			}
@@ -308,8 +308,8 @@ namespace priraren.system.bl
 		[CmpKeyModelType(ModelBaseDataType.DescriptionComp)]
 		public System.String CodiceComprensorio
 			{
-			get { return (System.String) GetKeyValue((int) DefsCmp_TblParametriProtocollo.eKeys.CodiceComprensorio); }
-			set { SetKeyValue((int) DefsCmp_TblParametriProtocollo.eKeys.CodiceComprensorio, value); }
+			get { return (System.String) GetKeyValue((int) DefsHomeCmp_TblParametriProtocollo.eKeys.CodiceComprensorio); }
+			set { SetKeyValue((int) DefsHomeCmp_TblParametriProtocollo.eKeys.CodiceComprensorio, value); }
 			}
 		#endregion Key properties support
 

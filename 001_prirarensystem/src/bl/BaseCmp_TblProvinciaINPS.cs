@@ -65,8 +65,8 @@ namespace priraren.system.bl
 		virtual public System.Int16? id
 			{
 			// The cast to Int16? means the field must hold a short or null.
-			get { return (System.Int16?) GetFieldValue((int) DefsCmp_TblProvinciaINPS.eFields.id); }
-			set { SetFieldValue((int) DefsCmp_TblProvinciaINPS.eFields.id, value); }
+			get { return (System.Int16?) GetFieldValue((int) DefsCmp_TblProvinciaINPS.eProperties.id); }
+			set { SetFieldValue((int) DefsCmp_TblProvinciaINPS.eProperties.id, value); }
 			}
 
 		/// <summary>
@@ -74,7 +74,7 @@ namespace priraren.system.bl
 		/// </summary>
 		protected System.Int16? idInitialValue
 			{
-			get { return (System.Int16?) GetInitialValue((int) DefsCmp_TblProvinciaINPS.eFields.id); }
+			get { return (System.Int16?) GetInitialValue((int) DefsCmp_TblProvinciaINPS.eProperties.id); }
 			}
 		/// <summary>
 		/// This two-character code is required. It carries no ChgAllowed attribute, unlike the
@@ -90,8 +90,8 @@ namespace priraren.system.bl
 		[CmpPropertyRequired()]
 		virtual public System.String cProvinciaInps
 			{
-			get { return (System.String) GetFieldValue((int) DefsCmp_TblProvinciaINPS.eFields.cProvinciaInps); }
-			set { SetFieldValue((int) DefsCmp_TblProvinciaINPS.eFields.cProvinciaInps, value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_TblProvinciaINPS.eProperties.cProvinciaInps); }
+			set { SetFieldValue((int) DefsCmp_TblProvinciaINPS.eProperties.cProvinciaInps, value); }
 			}
 
 		/// <summary>
@@ -110,8 +110,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		virtual public System.String dProvinciaInps
 			{
-			get { return (System.String) GetFieldValue((int) DefsCmp_TblProvinciaINPS.eFields.dProvinciaInps); }
-			set { SetFieldValue((int) DefsCmp_TblProvinciaINPS.eFields.dProvinciaInps, value); }
+			get { return (System.String) GetFieldValue((int) DefsCmp_TblProvinciaINPS.eProperties.dProvinciaInps); }
+			set { SetFieldValue((int) DefsCmp_TblProvinciaINPS.eProperties.dProvinciaInps, value); }
 			}
 
 		/// <summary>
@@ -188,7 +188,7 @@ namespace priraren.system.bl
 			Dictionary<int, object> dict = new Dictionary<int, object>();
 			// Only the id entry is replaced in the copy, and a null id is passed through
 			// unchanged.
-			dict.Add((int) DefsCmp_TblProvinciaINPS.ePrimaryKeys.id, id);
+			dict.Add((int) DefsCmp_TblProvinciaINPS.eProperties.id, id);
 			ICmp_TblProvinciaINPS res = (ICmp_TblProvinciaINPS) GetNewCmpCopy(dict);
 			return res;
 			}
@@ -313,8 +313,8 @@ namespace priraren.system.bl
 		[CmpKeyModelType(ModelBaseDataType.Id)]
 		public System.Int16? id
 			{
-			get { return (System.Int16?) GetKeyValue((int) DefsCmp_TblProvinciaINPS.eKeys.id); }
-			set { SetKeyValue((int) DefsCmp_TblProvinciaINPS.eKeys.id, value); }
+			get { return (System.Int16?) GetKeyValue((int) DefsHomeCmp_TblProvinciaINPS.eKeys.id); }
+			set { SetKeyValue((int) DefsHomeCmp_TblProvinciaINPS.eKeys.id, value); }
 			}
 
 		/// <summary>
@@ -328,8 +328,8 @@ namespace priraren.system.bl
 		[CmpKeyModelType(ModelBaseDataType.DescriptionComp)]
 		public System.String dProvinciaInps
 			{
-			get { return (System.String) GetKeyValue((int) DefsCmp_TblProvinciaINPS.eKeys.dProvinciaInps); }
-			set { SetKeyValue((int) DefsCmp_TblProvinciaINPS.eKeys.dProvinciaInps, value); }
+			get { return (System.String) GetKeyValue((int) DefsHomeCmp_TblProvinciaINPS.eKeys.dProvinciaInps); }
+			set { SetKeyValue((int) DefsHomeCmp_TblProvinciaINPS.eKeys.dProvinciaInps, value); }
 			}
 		#endregion Key properties support
 

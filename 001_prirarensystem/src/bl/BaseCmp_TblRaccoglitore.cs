@@ -41,7 +41,7 @@ namespace priraren.system.bl
 		/// First part of the composite primary key; it is required and, unlike cComprensorio,
 		/// carries no change-allowed attribute.
 		/// </summary>
-		[CmpProperty(DefsCmp_TblRaccoglitore.ePropertyIDs.cRaccoglitore)]
+		[CmpProperty((int)DefsCmp_TblRaccoglitore.eProperties.cRaccoglitore)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat._Int)]
 		[CmpPropertyEditMask("")]
@@ -52,14 +52,14 @@ namespace priraren.system.bl
 		[CmpPropertyPrimaryKey(0)]
 		public virtual int?  cRaccoglitore
 		{
-			get { return (int?)GetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.cRaccoglitore); }
-			set {        SetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.cRaccoglitore, value); }
+			get { return (int?)GetFieldValue(DefsCmp_TblRaccoglitore.eProperties.cRaccoglitore); }
+			set {        SetFieldValue(DefsCmp_TblRaccoglitore.eProperties.cRaccoglitore, value); }
 		}
 
 		/// <summary>
 		/// Value as first loaded, used to tell whether the key was altered since load.
 		/// </summary>
-		protected int?  cRaccoglitoreInitialValue { get { return (int?)GetInitialValue(DefsCmp_TblRaccoglitore.ePropertyIDs.cRaccoglitore); } }
+		protected int?  cRaccoglitoreInitialValue { get { return (int?)GetInitialValue(DefsCmp_TblRaccoglitore.eProperties.cRaccoglitore); } }
 
 		#endregion Definition of Property cRaccoglitore
 
@@ -69,7 +69,7 @@ namespace priraren.system.bl
 		/// Not mapped to a column, so it is filled in code through SetdComprensorio rather than
 		/// read from the table.
 		/// </summary>
-		[CmpProperty(DefsCmp_TblRaccoglitore.ePropertyIDs.dComprensorio)]
+		[CmpProperty((int)DefsCmp_TblRaccoglitore.eProperties.dComprensorio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -79,19 +79,19 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string  dComprensorio
 		{
-			get { return (string)GetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.dComprensorio); }
+			get { return (string)GetFieldValue(DefsCmp_TblRaccoglitore.eProperties.dComprensorio); }
 		}
 
 		protected void  SetdComprensorio(string value)
 		{
-			SetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.dComprensorio, value);
+			SetFieldValue(DefsCmp_TblRaccoglitore.eProperties.dComprensorio, value);
 		}
 
 		#endregion Definition of Property dComprensorio
 
 		#region Property dRaccoglitore
 
-		[CmpProperty(DefsCmp_TblRaccoglitore.ePropertyIDs.dRaccoglitore)]
+		[CmpProperty((int)DefsCmp_TblRaccoglitore.eProperties.dRaccoglitore)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -101,8 +101,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string  dRaccoglitore
 		{
-			get { return (string)GetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.dRaccoglitore); }
-			set {        SetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.dRaccoglitore, value); }
+			get { return (string)GetFieldValue(DefsCmp_TblRaccoglitore.eProperties.dRaccoglitore); }
+			set {        SetFieldValue(DefsCmp_TblRaccoglitore.eProperties.dRaccoglitore, value); }
 		}
 
 		#endregion Definition of Property dRaccoglitore
@@ -113,7 +113,7 @@ namespace priraren.system.bl
 		/// Second part of the composite primary key; a binder code alone does not identify a row,
 		/// since the same code can appear under different districts.
 		/// </summary>
-		[CmpProperty(DefsCmp_TblRaccoglitore.ePropertyIDs.cComprensorio)]
+		[CmpProperty((int)DefsCmp_TblRaccoglitore.eProperties.cComprensorio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -125,11 +125,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string  cComprensorio
 		{
-			get { return (string)GetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.cComprensorio); }
-			set {        SetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.cComprensorio, value); }
+			get { return (string)GetFieldValue(DefsCmp_TblRaccoglitore.eProperties.cComprensorio); }
+			set {        SetFieldValue(DefsCmp_TblRaccoglitore.eProperties.cComprensorio, value); }
 		}
 
-		protected string  cComprensorioInitialValue { get { return (string)GetInitialValue(DefsCmp_TblRaccoglitore.ePropertyIDs.cComprensorio); } }
+		protected string  cComprensorioInitialValue { get { return (string)GetInitialValue(DefsCmp_TblRaccoglitore.eProperties.cComprensorio); } }
 
 		#endregion Definition of Property cComprensorio
 
@@ -138,7 +138,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Defaults to true, so new binders start active unless set otherwise.
 		/// </summary>
-		[CmpProperty(DefsCmp_TblRaccoglitore.ePropertyIDs.Attivo)]
+		[CmpProperty((int)DefsCmp_TblRaccoglitore.eProperties.Attivo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat._Boolean)]
 		[CmpPropertyEditMask("")]
@@ -149,8 +149,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual bool?  Attivo
 		{
-			get { return (bool?)GetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.Attivo); }
-			set {        SetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.Attivo, value); }
+			get { return (bool?)GetFieldValue(DefsCmp_TblRaccoglitore.eProperties.Attivo); }
+			set {        SetFieldValue(DefsCmp_TblRaccoglitore.eProperties.Attivo, value); }
 		}
 
 		#endregion Definition of Property Attivo
@@ -160,7 +160,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Unmapped display value for grids, filled in code through SetComprensorioCodDes.
 		/// </summary>
-		[CmpProperty(DefsCmp_TblRaccoglitore.ePropertyIDs.ComprensorioCodDes)]
+		[CmpProperty((int)DefsCmp_TblRaccoglitore.eProperties.ComprensorioCodDes)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -170,12 +170,12 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string  ComprensorioCodDes
 		{
-			get { return (string)GetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.ComprensorioCodDes); }
+			get { return (string)GetFieldValue(DefsCmp_TblRaccoglitore.eProperties.ComprensorioCodDes); }
 		}
 
 		protected void  SetComprensorioCodDes(string value)
 		{
-			SetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.ComprensorioCodDes, value);
+			SetFieldValue(DefsCmp_TblRaccoglitore.eProperties.ComprensorioCodDes, value);
 		}
 
 		#endregion Definition of Property ComprensorioCodDes
@@ -202,11 +202,11 @@ namespace priraren.system.bl
 		/// <summary>
 		/// One-to-one light lookup of the district, keyed by cComprensorio.
 		/// </summary>
-		[CmpLookupCmp(DefsCmp_TblRaccoglitore.eLookupsCmps.ComprensorioDettagli)]
+		[CmpLookupCmp((int)DefsCmp_TblRaccoglitore.eLookupsCmps.ComprensorioDettagli)]
 		[CmpLookupCmpName("Comprensorio")]
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(CmpFindModeTypes.Light)]
-		[CmpLookupCmpKeys(DefsCmp_TblRaccoglitore.ePropertyIDs.cComprensorio, 0, 0)]
+		[CmpLookupCmpKeys((int)DefsCmp_TblRaccoglitore.eProperties.cComprensorio, 0, 0)]
 		public virtual itfbl.ICmp_Comprensorio ComprensorioDettagli
 		{
 			get { return (itfbl.ICmp_Comprensorio)GetLookupCmp(DefsCmp_TblRaccoglitore.eLookupsCmps.ComprensorioDettagli); }
@@ -238,9 +238,9 @@ namespace priraren.system.bl
 		public virtual void  SetPrimaryKeys(int? cRaccoglitore, string cComprensorio)
 		{
 			if (cRaccoglitore != null)
-				SetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.cRaccoglitore, cRaccoglitore);
+				SetFieldValue(DefsCmp_TblRaccoglitore.eProperties.cRaccoglitore, cRaccoglitore);
 			if (cComprensorio != null)
-				SetFieldValue(DefsCmp_TblRaccoglitore.ePropertyIDs.cComprensorio, cComprensorio);
+				SetFieldValue(DefsCmp_TblRaccoglitore.eProperties.cComprensorio, cComprensorio);
 		}
 
 		#region Property Notifications
@@ -291,8 +291,8 @@ namespace priraren.system.bl
 		public itfbl.ICmp_TblRaccoglitore  GetNewCmpCopy(int? cRaccoglitore, string cComprensorio)
 		{
 			var pks = new Dictionary<int, object>();
-			pks.Add((int)DefsCmp_TblRaccoglitore.ePropertyIDs.cRaccoglitore, cRaccoglitore);
-			pks.Add((int)DefsCmp_TblRaccoglitore.ePropertyIDs.cComprensorio, cComprensorio);
+			pks.Add((int)DefsCmp_TblRaccoglitore.eProperties.cRaccoglitore, cRaccoglitore);
+			pks.Add((int)DefsCmp_TblRaccoglitore.eProperties.cComprensorio, cComprensorio);
 			return (itfbl.ICmp_TblRaccoglitore)GetNewCmpCopy(pks);
 		}
 

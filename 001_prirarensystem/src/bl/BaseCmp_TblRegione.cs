@@ -33,7 +33,7 @@ namespace priraren.system.bl
 		/// Primary key property. It is required and held as a nullable byte, so codes are limited
 		/// to 0..255 even though the reference length is 3 digits.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblRegione.ePropKeys.cRegione)]
+		[CmpProperty((int)DefsCmp_TblRegione.eProperties.cRegione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
@@ -41,13 +41,13 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(3)]
 		[CmpPropertyMapOnField("cRegione")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_TblRegione.eProps.cRegione)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_TblRegione.eKeys.cRegione)]
 		public virtual byte? cRegione
 		{
 			// The "as byte?" cast yields null when the stored value is unset or of another boxed
 			// type, so a null here does not always mean the column is null.
-			get => GetFieldValue((int)DefsCmp_TblRegione.ePropKeys.cRegione) as byte?;
-			set => SetFieldValue((int)DefsCmp_TblRegione.ePropKeys.cRegione, value);
+			get => GetFieldValue((int)DefsCmp_TblRegione.eProperties.cRegione) as byte?;
+			set => SetFieldValue((int)DefsCmp_TblRegione.eProperties.cRegione, value);
 		}
 		/// <summary>
 		/// Value as first loaded, before any change in this instance. It is used to tell whether
@@ -55,14 +55,14 @@ namespace priraren.system.bl
 		/// </summary>
 		protected byte? cRegioneInitialValue
 		{
-			get => GetInitialValue((int)DefsCmp_TblRegione.ePropKeys.cRegione) as byte?;
+			get => GetInitialValue((int)DefsCmp_TblRegione.eProperties.cRegione) as byte?;
 		}
 
 		/// <summary>
 		/// Region name. It is marked as a search key but not unique, and it can be changed after
 		/// insert, unlike the primary key.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblRegione.ePropKeys.dRegione)]
+		[CmpProperty((int)DefsCmp_TblRegione.eProperties.dRegione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -73,15 +73,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string dRegione
 		{
-			get => GetFieldValue((int)DefsCmp_TblRegione.ePropKeys.dRegione) as string;
-			set => SetFieldValue((int)DefsCmp_TblRegione.ePropKeys.dRegione, value);
+			get => GetFieldValue((int)DefsCmp_TblRegione.eProperties.dRegione) as string;
+			set => SetFieldValue((int)DefsCmp_TblRegione.eProperties.dRegione, value);
 		}
 
 		/// <summary>
-		/// Indexed by eProps rather than ePropKeys because this is not a key field. Using the wrong
+		/// Indexed by eProperties rather than the home eKeys because this is not a key field. Using the wrong
 		/// enum would read a different slot.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblRegione.eProps.AbilitaStampaDeleghe)]
+		[CmpProperty((int)DefsCmp_TblRegione.eProperties.AbilitaStampaDeleghe)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Bool)]
 		[CmpPropertyEditMask("")]
@@ -94,8 +94,8 @@ namespace priraren.system.bl
 		{
 			// Unset is seen as null, not false. The "false" default is applied only where the
 			// framework applies defaults.
-			get => GetFieldValue((int)DefsCmp_TblRegione.eProps.AbilitaStampaDeleghe) as bool?;
-			set => SetFieldValue((int)DefsCmp_TblRegione.eProps.AbilitaStampaDeleghe, value);
+			get => GetFieldValue((int)DefsCmp_TblRegione.eProperties.AbilitaStampaDeleghe) as bool?;
+			set => SetFieldValue((int)DefsCmp_TblRegione.eProperties.AbilitaStampaDeleghe, value);
 		}
 
 		[CmpPropertySystem()]
@@ -120,7 +120,7 @@ namespace priraren.system.bl
 		public virtual void SetPrimaryKeys(byte? cRegione)
 		{
 			if (cRegione.HasValue)
-				SetFieldValue((int)DefsCmp_TblRegione.ePropKeys.cRegione, cRegione);
+				SetFieldValue((int)DefsCmp_TblRegione.eProperties.cRegione, cRegione);
 		}
 
 		/// <summary>
@@ -168,7 +168,7 @@ namespace priraren.system.bl
 		public priraren.system.itfbl.ICmp_TblRegione GetNewCmpCopy(byte? cRegione)
 		{
 			var keys = new Dictionary<int, object>();
-			keys.Add((int)DefsCmp_TblRegione.ePropKeys.cRegione, cRegione);
+			keys.Add((int)DefsCmp_TblRegione.eProperties.cRegione, cRegione);
 			return (priraren.system.itfbl.ICmp_TblRegione)GetNewCmpCopy(keys);
 		}
 

@@ -32,7 +32,7 @@ namespace priraren.system.bl
 		/// First of three required key parts. A row is identified only by the full combination of
 		/// AnnoDichiarazione, TipoVersamento and NumeroRata.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.ePropKeys.AnnoDichiarazione)]
+		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProperties.AnnoDichiarazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
@@ -40,11 +40,11 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("AnnoDichiarazione")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_TblScadenzaVersamento.eProps.AnnoDichiarazione)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_TblScadenzaVersamento.eKeys.AnnoDichiarazione)]
 		public virtual short? AnnoDichiarazione
 		{
-			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.AnnoDichiarazione) as short?;
-			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.AnnoDichiarazione, value);
+			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.AnnoDichiarazione) as short?;
+			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.AnnoDichiarazione, value);
 		}
 		/// <summary>
 		/// Loaded values of the key parts, kept so a key edit can be detected against the stored
@@ -52,10 +52,10 @@ namespace priraren.system.bl
 		/// </summary>
 		protected short? AnnoDichiarazioneInitialValue
 		{
-			get => GetInitialValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.AnnoDichiarazione) as short?;
+			get => GetInitialValue((int)DefsCmp_TblScadenzaVersamento.eProperties.AnnoDichiarazione) as short?;
 		}
 
-		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.ePropKeys.TipoVersamento)]
+		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProperties.TipoVersamento)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
@@ -63,18 +63,18 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("TipoVersamento")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_TblScadenzaVersamento.eProps.TipoVersamento)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_TblScadenzaVersamento.eKeys.TipoVersamento)]
 		public virtual short? TipoVersamento
 		{
-			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.TipoVersamento) as short?;
-			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.TipoVersamento, value);
+			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.TipoVersamento) as short?;
+			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.TipoVersamento, value);
 		}
 		protected short? TipoVersamentoInitialValue
 		{
-			get => GetInitialValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.TipoVersamento) as short?;
+			get => GetInitialValue((int)DefsCmp_TblScadenzaVersamento.eProperties.TipoVersamento) as short?;
 		}
 
-		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.ePropKeys.NumeroRata)]
+		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProperties.NumeroRata)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
@@ -82,22 +82,22 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(-1)]
 		[CmpPropertyMapOnField("NumeroRata")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_TblScadenzaVersamento.eProps.NumeroRata)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_TblScadenzaVersamento.eKeys.NumeroRata)]
 		public virtual short? NumeroRata
 		{
-			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.NumeroRata) as short?;
-			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.NumeroRata, value);
+			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.NumeroRata) as short?;
+			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.NumeroRata, value);
 		}
 		protected short? NumeroRataInitialValue
 		{
-			get => GetInitialValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.NumeroRata) as short?;
+			get => GetInitialValue((int)DefsCmp_TblScadenzaVersamento.eProperties.NumeroRata) as short?;
 		}
 
 		/// <summary>
 		/// Not part of the key and it can be changed. The description speaks of a period start
 		/// date, but the column holds the due date.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProps.DataScadenza)]
+		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProperties.DataScadenza)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -107,15 +107,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? DataScadenza
 		{
-			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.DataScadenza) as DateTime?;
-			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.DataScadenza, value);
+			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.DataScadenza) as DateTime?;
+			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.DataScadenza, value);
 		}
 
 		/// <summary>
 		/// Percentage with precision 5 and scale 2, so values run up to 999.99. For example, 3.75
 		/// means 3.75 percent, not a fraction of 1.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProps.PercSanzioneEntro30gg)]
+		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProperties.PercSanzioneEntro30gg)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
@@ -125,14 +125,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual decimal? PercSanzioneEntro30gg
 		{
-			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.PercSanzioneEntro30gg) as decimal?;
-			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.PercSanzioneEntro30gg, value);
+			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.PercSanzioneEntro30gg) as decimal?;
+			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.PercSanzioneEntro30gg, value);
 		}
 
 		/// <summary>
 		/// Stored with the same 5,2 percentage layout as the penalty fields.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProps.Maggiorazione)]
+		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProperties.Maggiorazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
@@ -142,15 +142,15 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual decimal? Maggiorazione
 		{
-			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.Maggiorazione) as decimal?;
-			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.Maggiorazione, value);
+			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.Maggiorazione) as decimal?;
+			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.Maggiorazione, value);
 		}
 
 		/// <summary>
 		/// The column name keeps the lowercase "s" of PercsanzioneOltre30gg. Renaming the property
 		/// breaks the mapping unless MapOnField is changed with it.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProps.PercsanzioneOltre30gg)]
+		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProperties.PercsanzioneOltre30gg)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
@@ -160,11 +160,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual decimal? PercsanzioneOltre30gg
 		{
-			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.PercsanzioneOltre30gg) as decimal?;
-			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.PercsanzioneOltre30gg, value);
+			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.PercsanzioneOltre30gg) as decimal?;
+			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.PercsanzioneOltre30gg, value);
 		}
 
-		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProps.PercInteressi)]
+		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProperties.PercInteressi)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
@@ -174,14 +174,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual decimal? PercInteressi
 		{
-			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.PercInteressi) as decimal?;
-			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.PercInteressi, value);
+			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.PercInteressi) as decimal?;
+			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.PercInteressi, value);
 		}
 
 		/// <summary>
 		/// Percentage used for deferred payment, with the same 5,2 layout.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProps.InteressePagamDilazion)]
+		[CmpProperty((int)DefsCmp_TblScadenzaVersamento.eProperties.InteressePagamDilazion)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Number)]
 		[CmpPropertyEditMask("")]
@@ -191,8 +191,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual decimal? InteressePagamDilazion
 		{
-			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.InteressePagamDilazion) as decimal?;
-			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProps.InteressePagamDilazion, value);
+			get => GetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.InteressePagamDilazion) as decimal?;
+			set => SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.InteressePagamDilazion, value);
 		}
 
 		[CmpPropertySystem()]
@@ -215,11 +215,11 @@ namespace priraren.system.bl
 		public virtual void SetPrimaryKeys(short? AnnoDichiarazione, short? TipoVersamento, short? NumeroRata)
 		{
 			if (AnnoDichiarazione.HasValue)
-				SetFieldValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.AnnoDichiarazione, AnnoDichiarazione);
+				SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.AnnoDichiarazione, AnnoDichiarazione);
 			if (TipoVersamento.HasValue)
-				SetFieldValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.TipoVersamento, TipoVersamento);
+				SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.TipoVersamento, TipoVersamento);
 			if (NumeroRata.HasValue)
-				SetFieldValue((int)DefsCmp_TblScadenzaVersamento.ePropKeys.NumeroRata, NumeroRata);
+				SetFieldValue((int)DefsCmp_TblScadenzaVersamento.eProperties.NumeroRata, NumeroRata);
 		}
 
 		/// <summary>
@@ -264,9 +264,9 @@ namespace priraren.system.bl
 		public priraren.system.itfbl.ICmp_TblScadenzaVersamento GetNewCmpCopy(short? AnnoDichiarazione, short? TipoVersamento, short? NumeroRata)
 		{
 			var keys = new Dictionary<int, object>();
-			keys.Add((int)DefsCmp_TblScadenzaVersamento.ePropKeys.AnnoDichiarazione, AnnoDichiarazione);
-			keys.Add((int)DefsCmp_TblScadenzaVersamento.ePropKeys.TipoVersamento, TipoVersamento);
-			keys.Add((int)DefsCmp_TblScadenzaVersamento.ePropKeys.NumeroRata, NumeroRata);
+			keys.Add((int)DefsCmp_TblScadenzaVersamento.eProperties.AnnoDichiarazione, AnnoDichiarazione);
+			keys.Add((int)DefsCmp_TblScadenzaVersamento.eProperties.TipoVersamento, TipoVersamento);
+			keys.Add((int)DefsCmp_TblScadenzaVersamento.eProperties.NumeroRata, NumeroRata);
 			return (priraren.system.itfbl.ICmp_TblScadenzaVersamento)GetNewCmpCopy(keys);
 		}
 

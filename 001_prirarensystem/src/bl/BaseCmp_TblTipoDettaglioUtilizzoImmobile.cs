@@ -9,7 +9,6 @@ using DorroNor.Engine;
 using DorroNor.Utils;
 using DorroNor.Serializzazione;
 
-using dal = priraren.system.fnModICI.TblTipoDettaglioUtilizzoImmobile.DefsDAL;
 using priraren.system.itfbl;
 using priraren.system.fndal.DalCsComico.core;
 using priraren.system.fndal.DalCsComico.pp;
@@ -50,7 +49,7 @@ namespace priraren.system.bl
 		/// The description lists T and F as the values. The field is required and one character
 		/// long.
 		/// </summary>
-		[CmpProperty (DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoImmobile)]
+		[CmpProperty ((int)DefsCmp_TblTipoDettaglioUtilizzoImmobile.eProperties.cTipoImmobile)]
 		[CmpPropertyInfo ("")]
 		[CmpPropertyFormat (CmpDataFormat.Variant)]
 		[CmpPropertyEditMask ("")]
@@ -73,7 +72,7 @@ namespace priraren.system.bl
 			get { return (String)GetInitialValue(DefsCmp_TblTipoDettaglioUtilizzoImmobile.FIELD_INDEX_cTipoImmobile); }			
 		}
 
-		[CmpProperty (DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoUtilizzo)]
+		[CmpProperty ((int)DefsCmp_TblTipoDettaglioUtilizzoImmobile.eProperties.cTipoUtilizzo)]
 		[CmpPropertyInfo ("")]
 		[CmpPropertyFormat (CmpDataFormat.Character)]
 		[CmpPropertyEditMask ("")]
@@ -92,7 +91,7 @@ namespace priraren.system.bl
 			get { return (Byte?)GetInitialValue(DefsCmp_TblTipoDettaglioUtilizzoImmobile.FIELD_INDEX_cTipoUtilizzo); }			
 		}
 
-		[CmpProperty (DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoUtilizzoDettaglio)]
+		[CmpProperty ((int)DefsCmp_TblTipoDettaglioUtilizzoImmobile.eProperties.cTipoUtilizzoDettaglio)]
 		[CmpPropertyInfo ("")]
 		[CmpPropertyFormat (CmpDataFormat.Variant)]
 		[CmpPropertyEditMask ("")]
@@ -115,7 +114,7 @@ namespace priraren.system.bl
 		/// Only this description field carries CmpPropertyChgAllowed. The three key fields are
 		/// required and have no such attribute.
 		/// </summary>
-		[CmpProperty (DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.dTipoUtilizzoDettaglio)]
+		[CmpProperty ((int)DefsCmp_TblTipoDettaglioUtilizzoImmobile.eProperties.dTipoUtilizzoDettaglio)]
 		[CmpPropertyInfo ("")]
 		[CmpPropertyFormat (CmpDataFormat.Variant)]
 		[CmpPropertyEditMask ("")]

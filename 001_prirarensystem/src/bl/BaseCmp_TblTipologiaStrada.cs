@@ -30,7 +30,7 @@ namespace priraren.system.bl {
             : base(state, ldsrc) {
         }
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.IdTipologia)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.IdTipologia)]
         [CmpPropertyDescription("IdTipologia")]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Default)]
@@ -42,17 +42,17 @@ namespace priraren.system.bl {
         public virtual Nullable<int> IdTipologia {
             // The stored value is cast straight to int?, so it must be a boxed int or null; any
             // other boxed numeric type throws InvalidCastException.
-            get { return (Nullable<int>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.IdTipologia); }
-            set { SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.IdTipologia, value); }
+            get { return (Nullable<int>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.IdTipologia); }
+            set { SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.IdTipologia, value); }
         }
         /// <summary>
         /// Value as it was when loaded, before any SetFieldValue; compare with IdTipologia to tell
         /// whether the key was edited.
         /// </summary>
         protected Nullable<int> IdTipologiaInitialValue {
-            get { return (Nullable<int>)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.IdTipologia); }
+            get { return (Nullable<int>)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.IdTipologia); }
         }
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.DescrizioneTipologia)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.DescrizioneTipologia)]
         [CmpPropertyDescription("DescrizioneTipologia")]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
@@ -62,10 +62,10 @@ namespace priraren.system.bl {
         [CmpPropertyRequired]
         [CmpPropertyKey]
         public virtual string DescrizioneTipologia {
-            get { return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.DescrizioneTipologia); }
-            set { SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.DescrizioneTipologia, value); }
+            get { return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.DescrizioneTipologia); }
+            set { SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.DescrizioneTipologia, value); }
         }
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.Priorita)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.Priorita)]
         [CmpPropertyDescription("Priorita")]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
@@ -74,8 +74,8 @@ namespace priraren.system.bl {
         [CmpPropertyMapOnField("Priorita")]
         [CmpPropertyRequired]
         public virtual Nullable<bool> Priorita {
-            get { return (Nullable<bool>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.Priorita); }
-            set { SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.Priorita, value); }
+            get { return (Nullable<bool>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.Priorita); }
+            set { SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.Priorita, value); }
         }
 
         [CmpPropertySystem]
@@ -106,7 +106,7 @@ namespace priraren.system.bl {
         public virtual void SetPrimaryKeys(Nullable<int> IdTipologia) {
 
             if (IdTipologia != null) {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.IdTipologia, IdTipologia.Value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.IdTipologia, IdTipologia.Value);
             }
         }
 
@@ -145,7 +145,7 @@ namespace priraren.system.bl {
         public new priraren.system.itfbl.ICmp_TblTipologiaStrada GetNewCmpCopy(Nullable<int> IdTipologia) {
 
             Dictionary<int, object> htForKeys = new Dictionary<int, object>();
-            htForKeys.Add((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.IdTipologia, IdTipologia);
+            htForKeys.Add((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eProperties.IdTipologia, IdTipologia);
 
             return (priraren.system.itfbl.ICmp_TblTipologiaStrada)base.GetNewCmpCopy(htForKeys);
         }
@@ -223,38 +223,37 @@ namespace priraren.system.bl {
             set { bCacheEnabled = value; }
         }
 
-        [CmpKey((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eFields.IdTipologia)]
+        [CmpKey((int)priraren.system.itfbl.DefsHomeCmp_TblTipologiaStrada.eKeys.IdTipologia)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.Default)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(4)]
         [CmpKeyModelType(1)]
         public Nullable<int> IdTipologia {
-            // The key value is looked up by the key enum, while the attribute above indexes by the
-            // field enum.
-            get { return (Nullable<int>)GetKeyValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eKeys.TipologiaStradaKey); }
-            set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eKeys.TipologiaStradaKey, value); }
+            // The key value is looked up by the same key enum that the attribute above indexes by.
+            get { return (Nullable<int>)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_TblTipologiaStrada.eKeys.IdTipologia); }
+            set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_TblTipologiaStrada.eKeys.IdTipologia, value); }
         }
-        [CmpKey((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eKeys.NomeTipologiaStradaKey)]
+        [CmpKey((int)priraren.system.itfbl.DefsHomeCmp_TblTipologiaStrada.eKeys.DescrizioneTipologia)]
         [CmpKeyFormat(CmpDataFormat.Text)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(50)]
         [CmpKeyModelType(4)]
         public string DescrizioneTipologia {
-            get { return (string)GetKeyValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eKeys.NomeTipologiaStradaKey); }
-            set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eKeys.NomeTipologiaStradaKey, value); }
+            get { return (string)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_TblTipologiaStrada.eKeys.DescrizioneTipologia); }
+            set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_TblTipologiaStrada.eKeys.DescrizioneTipologia, value); }
         }
         /// <summary>
         /// MaxRows is a search key only; no table field maps to it.
         /// </summary>
-        [CmpKey((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eKeys.MaxRowsKey)]
+        [CmpKey((int)priraren.system.itfbl.DefsHomeCmp_TblTipologiaStrada.eKeys.MaxRows)]
         [CmpKeyFormat(CmpDataFormat.Default)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(5)]
         [CmpKeyModelType(1)]
         public Nullable<int> MaxRows {
-            get { return (Nullable<int>)GetKeyValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eKeys.MaxRowsKey); }
-            set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_TblTipologiaStrada.eKeys.MaxRowsKey, value); }
+            get { return (Nullable<int>)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_TblTipologiaStrada.eKeys.MaxRows); }
+            set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_TblTipologiaStrada.eKeys.MaxRows, value); }
         }
 
         public priraren.system.itfbl.CmpDalDbInfo_TblTipologiaStrada Db {

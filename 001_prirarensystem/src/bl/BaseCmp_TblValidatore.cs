@@ -35,7 +35,7 @@ namespace priraren.system.bl
 
 
 		//CmpProperty methods
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.RifPrt)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.RifPrt)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
 		[CmpPropertyEditMask("")]
@@ -43,16 +43,16 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(64)]
         [CmpPropertyMapOnField("RifPrt")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_TblValidatore.ePrimaryKeyId.RifPrt)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_TblValidatore.eKeys.RifPrt)]
         [CmpPropertyChgAllowed]
 		public virtual string RifPrt
 		{
-			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.RifPrt))); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.RifPrt, value); }
+			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.RifPrt))); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.RifPrt, value); }
 		}
-		protected string RifPrtInitialValue { get { return ((string)(GetInitialValue((int)DefsCmp_TblValidatore.ePropertyId.RifPrt))); } }
+		protected string RifPrtInitialValue { get { return ((string)(GetInitialValue((int)DefsCmp_TblValidatore.eProperties.RifPrt))); } }
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.PercorsoLogico)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.PercorsoLogico)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
 		[CmpPropertyEditMask("")]
@@ -60,20 +60,20 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(64)]
         [CmpPropertyMapOnField("PercorsoLogico")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_TblValidatore.ePrimaryKeyId.PercorsoLogico)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_TblValidatore.eKeys.PercorsoLogico)]
         [CmpPropertyChgAllowed]
 		public virtual string PercorsoLogico
 		{
-			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.PercorsoLogico))); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.PercorsoLogico, value); }
+			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.PercorsoLogico))); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.PercorsoLogico, value); }
 		}
-		protected string PercorsoLogicoInitialValue { get { return ((string)(GetInitialValue((int)DefsCmp_TblValidatore.ePropertyId.PercorsoLogico))); } }
+		protected string PercorsoLogicoInitialValue { get { return ((string)(GetInitialValue((int)DefsCmp_TblValidatore.eProperties.PercorsoLogico))); } }
 
         /// <summary>
         /// The component allows 60 characters here while the home key declares 16, so longer codes
         /// cannot be used as lookup keys.
         /// </summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.cControllo)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.cControllo)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
 		[CmpPropertyEditMask("")]
@@ -81,19 +81,19 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(60)]
         [CmpPropertyMapOnField("cControllo")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_TblValidatore.ePrimaryKeyId.cControllo)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_TblValidatore.eKeys.cControllo)]
 		public virtual string cControllo
 		{
-			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cControllo))); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cControllo, value); }
+			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.cControllo))); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.cControllo, value); }
 		}
-		protected string cControlloInitialValue { get { return ((string)(GetInitialValue((int)DefsCmp_TblValidatore.ePropertyId.cControllo))); } }
+		protected string cControlloInitialValue { get { return ((string)(GetInitialValue((int)DefsCmp_TblValidatore.eProperties.cControllo))); } }
 
         /// <summary>
         /// Part of the primary key and, unlike the first two key fields, not marked as changeable
         /// once set.
         /// </summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.cEsito)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.cEsito)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
 		[CmpPropertyEditMask("")]
@@ -101,15 +101,15 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(16)]
         [CmpPropertyMapOnField("cEsito")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int) DefsCmp_TblValidatore.ePrimaryKeyId.cEsito)]
+        [CmpPropertyPrimaryKey((int) DefsHomeCmp_TblValidatore.eKeys.cEsito)]
 		public virtual string cEsito
 		{
-			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cEsito))); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cEsito, value); }
+			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.cEsito))); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.cEsito, value); }
 		}
-		protected string cEsitoInitialValue { get { return ((string)(GetInitialValue((int)DefsCmp_TblValidatore.ePropertyId.cEsito))); } }
+		protected string cEsitoInitialValue { get { return ((string)(GetInitialValue((int)DefsCmp_TblValidatore.eProperties.cEsito))); } }
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.lAbilitato)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.lAbilitato)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Logical)]
 		[CmpPropertyEditMask("")]
@@ -121,11 +121,11 @@ namespace priraren.system.bl
 		public virtual bool? lAbilitato
 		{
 			// Required, yet typed nullable: null means the value has not been loaded or set.
-			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lAbilitato)); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lAbilitato, value); }
+			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.lAbilitato)); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.lAbilitato, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.cEsitoExt)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.cEsitoExt)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
 		[CmpPropertyEditMask("")]
@@ -135,11 +135,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual string cEsitoExt
 		{
-			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cEsitoExt))); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cEsitoExt, value); }
+			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.cEsitoExt))); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.cEsitoExt, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.cErrore)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.cErrore)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
 		[CmpPropertyEditMask("")]
@@ -149,15 +149,15 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual string cErrore
 		{
-			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cErrore))); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cErrore, value); }
+			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.cErrore))); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.cErrore, value); }
 		}
 
         /// <summary>
         /// Stored as a byte, so values are limited to 0..255 even though the field length allows
         /// three digits.
         /// </summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.cErroreMinisteriale)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.cErroreMinisteriale)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -167,11 +167,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual byte? cErroreMinisteriale
 		{
-			get { return ((byte?)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cErroreMinisteriale))); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cErroreMinisteriale, value); }
+			get { return ((byte?)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.cErroreMinisteriale))); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.cErroreMinisteriale, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.lBloccante)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.lBloccante)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Logical)]
 		[CmpPropertyEditMask("")]
@@ -182,11 +182,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual bool? lBloccante
 		{
-			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lBloccante)); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lBloccante, value); }
+			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.lBloccante)); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.lBloccante, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.lForzabile)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.lForzabile)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Logical)]
 		[CmpPropertyEditMask("")]
@@ -197,11 +197,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual bool? lForzabile
 		{
-			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lForzabile)); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lForzabile, value); }
+			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.lForzabile)); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.lForzabile, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.lSuMessageBox)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.lSuMessageBox)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Logical)]
 		[CmpPropertyEditMask("")]
@@ -212,11 +212,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual bool? lSuMessageBox
 		{
-			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lSuMessageBox)); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lSuMessageBox, value); }
+			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.lSuMessageBox)); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.lSuMessageBox, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.lSuListaRiepilogo)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.lSuListaRiepilogo)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Logical)]
 		[CmpPropertyEditMask("")]
@@ -227,11 +227,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual bool? lSuListaRiepilogo
 		{
-			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lSuListaRiepilogo)); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lSuListaRiepilogo, value); }
+			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.lSuListaRiepilogo)); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.lSuListaRiepilogo, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.lAlVolo)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.lAlVolo)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Logical)]
 		[CmpPropertyEditMask("")]
@@ -242,11 +242,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual bool? lAlVolo
 		{
-			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lAlVolo)); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lAlVolo, value); }
+			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.lAlVolo)); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.lAlVolo, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.lPersistente)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.lPersistente)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Logical)]
 		[CmpPropertyEditMask("")]
@@ -257,11 +257,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual bool? lPersistente
 		{
-			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lPersistente)); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.lPersistente, value); }
+			get { return (bool?)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.lPersistente)); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.lPersistente, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.Messaggio)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.Messaggio)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
 		[CmpPropertyEditMask("")]
@@ -272,11 +272,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual string Messaggio
 		{
-			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.Messaggio))); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.Messaggio, value); }
+			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.Messaggio))); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.Messaggio, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.MessaggioStampa)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.MessaggioStampa)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Text)]
 		[CmpPropertyEditMask("")]
@@ -286,11 +286,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual string MessaggioStampa
 		{
-			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.MessaggioStampa))); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.MessaggioStampa, value); }
+			get { return ((string)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.MessaggioStampa))); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.MessaggioStampa, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.LivelloUtente)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.LivelloUtente)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -301,11 +301,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual short? LivelloUtente
 		{
-			get { return (short?)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.LivelloUtente)); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.LivelloUtente, value); }
+			get { return (short?)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.LivelloUtente)); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.LivelloUtente, value); }
 		}
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.ePropertyId.LivelloEsito)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblValidatore.eProperties.LivelloEsito)]
 		[CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -316,8 +316,8 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
 		public virtual short? LivelloEsito
 		{
-			get { return (short?)(GetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.LivelloEsito)); }
-            set { SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.LivelloEsito, value); }
+			get { return (short?)(GetFieldValue((int)DefsCmp_TblValidatore.eProperties.LivelloEsito)); }
+            set { SetFieldValue((int)DefsCmp_TblValidatore.eProperties.LivelloEsito, value); }
 		}
 
 
@@ -350,10 +350,10 @@ namespace priraren.system.bl
         {
             // A null argument leaves that key field as it was, so callers can set only some of the
             // four keys.
-            if(RifPrt != null) SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.RifPrt,RifPrt);
-            if(PercorsoLogico != null) SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.PercorsoLogico,PercorsoLogico);
-            if(cControllo != null) SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cControllo,cControllo);
-            if(cEsito != null) SetFieldValue((int)DefsCmp_TblValidatore.ePropertyId.cEsito,cEsito);
+            if(RifPrt != null) SetFieldValue((int)DefsCmp_TblValidatore.eProperties.RifPrt,RifPrt);
+            if(PercorsoLogico != null) SetFieldValue((int)DefsCmp_TblValidatore.eProperties.PercorsoLogico,PercorsoLogico);
+            if(cControllo != null) SetFieldValue((int)DefsCmp_TblValidatore.eProperties.cControllo,cControllo);
+            if(cEsito != null) SetFieldValue((int)DefsCmp_TblValidatore.eProperties.cEsito,cEsito);
         }
         protected override void OnPropertyChanged(int idx)
         {
@@ -389,10 +389,10 @@ namespace priraren.system.bl
         public priraren.system.itfbl.ICmp_TblValidatore GetNewCmpCopy(string RifPrt, string PercorsoLogico, string cControllo, string cEsito)
         {
             System.Collections.Generic.Dictionary<int, object> keys = new System.Collections.Generic.Dictionary<int, object>();
-                keys.Add((int)DefsCmp_TblValidatore.ePrimaryKeyId.RifPrt, RifPrt);
-                keys.Add((int)DefsCmp_TblValidatore.ePrimaryKeyId.PercorsoLogico, PercorsoLogico);
-                keys.Add((int)DefsCmp_TblValidatore.ePrimaryKeyId.cControllo, cControllo);
-                keys.Add((int)DefsCmp_TblValidatore.ePrimaryKeyId.cEsito, cEsito);
+                keys.Add((int)DefsCmp_TblValidatore.eProperties.RifPrt, RifPrt);
+                keys.Add((int)DefsCmp_TblValidatore.eProperties.PercorsoLogico, PercorsoLogico);
+                keys.Add((int)DefsCmp_TblValidatore.eProperties.cControllo, cControllo);
+                keys.Add((int)DefsCmp_TblValidatore.eProperties.cEsito, cEsito);
             return (priraren.system.itfbl.ICmp_TblValidatore)GetNewCmpCopy(keys);
         }
 

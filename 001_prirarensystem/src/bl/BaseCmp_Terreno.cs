@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using DorroNor.CmpModel;
 
 using priraren.system.itfbl;
+using static priraren.system.itfbl.DefsCmp_Terreno;
 
 
 namespace priraren.system.bl

@@ -42,7 +42,7 @@ namespace priraren.system.bl
         /// First part of the composite primary key, stored in column CFPersona; up to 16 characters
         /// and required before the record can be saved.
         /// </summary>
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.IDAnagrafica)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.IDAnagrafica)]
         [CmpPropertyPrimaryKey(0)]
         [CmpPropertyRifLen(16)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
@@ -54,8 +54,8 @@ namespace priraren.system.bl
         [CmpPropertyRequired]
         public virtual string IDAnagrafica
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.IDAnagrafica); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.IDAnagrafica, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.IDAnagrafica); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.IDAnagrafica, value); }
         }
         /// <summary>
         /// Value as loaded, before any change in this session; compare with IDAnagrafica to detect
@@ -63,14 +63,14 @@ namespace priraren.system.bl
         /// </summary>
         protected string IDAnagraficaInitialValue
         {
-            get { return (string)GetInitialValue((int)DefsCmp_TerrenoPerOneri.eProperty.IDAnagrafica); }
+            get { return (string)GetInitialValue((int)DefsCmp_TerrenoPerOneri.eProperties.IDAnagrafica); }
         }
 
         /// <summary>
         /// Second part of the composite primary key; up to 9 digits. It carries no change-allowed
         /// attribute, unlike IDAnagrafica.
         /// </summary>
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.Progressivo)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.Progressivo)]
         [CmpPropertyPrimaryKey(1)]
         [CmpPropertyRifLen(9)]
         [CmpPropertyFormat(CmpDataFormat.INT)]
@@ -81,8 +81,8 @@ namespace priraren.system.bl
         [CmpPropertyRequired]
         public virtual int? Progressivo
         {
-            get { return (int?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Progressivo); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Progressivo, value); }
+            get { return (int?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Progressivo); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Progressivo, value); }
         }
         /// <summary>
         /// Loaded value of Progressivo, kept apart from the current one so key changes can be
@@ -90,14 +90,14 @@ namespace priraren.system.bl
         /// </summary>
         protected int? ProgressivoInitialValue
         {
-            get { return (int?)GetInitialValue((int)DefsCmp_TerrenoPerOneri.eProperty.Progressivo); }
+            get { return (int?)GetInitialValue((int)DefsCmp_TerrenoPerOneri.eProperties.Progressivo); }
         }
 
         /// <summary>
         /// Alternate key, not part of the primary key; the ".GUID" default gives each new record a
         /// fresh identifier, and 36 characters fits its hyphenated text form.
         /// </summary>
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.GuidOggetto)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.GuidOggetto)]
         [CmpPropertyKey()]
         [CmpPropertyRifLen(36)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
@@ -110,15 +110,15 @@ namespace priraren.system.bl
         [CmpPropertyRequired]
         public virtual Guid? GuidOggetto
         {
-            get { return (Guid?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.GuidOggetto); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.GuidOggetto, value); }
+            get { return (Guid?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.GuidOggetto); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.GuidOggetto, value); }
         }
 
         /// <summary>
         /// Four-character code that also serves as the only key field of the Comune lookup, so
         /// changing it changes which municipality record Comune resolves to.
         /// </summary>
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.cLocalitaIrpef)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.cLocalitaIrpef)]
         [CmpPropertyRifLen(4)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
         [CmpPropertyEditMask("")]
@@ -128,11 +128,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string cLocalitaIrpef
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.cLocalitaIrpef); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.cLocalitaIrpef, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.cLocalitaIrpef); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.cLocalitaIrpef, value); }
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.Indirizzo)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.Indirizzo)]
         [CmpPropertyRifLen(160)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
         [CmpPropertyEditMask("")]
@@ -142,11 +142,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string Indirizzo
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Indirizzo); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Indirizzo, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Indirizzo); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Indirizzo, value); }
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.Sezione)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.Sezione)]
         [CmpPropertyRifLen(5)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
         [CmpPropertyEditMask("")]
@@ -156,11 +156,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string Sezione
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Sezione); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Sezione, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Sezione); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Sezione, value); }
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.Foglio)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.Foglio)]
         [CmpPropertyRifLen(5)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
         [CmpPropertyEditMask("")]
@@ -170,11 +170,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string Foglio
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Foglio); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Foglio, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Foglio); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Foglio, value); }
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.NumMappa)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.NumMappa)]
         [CmpPropertyRifLen(10)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
         [CmpPropertyEditMask("")]
@@ -184,11 +184,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string NumMappa
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.NumMappa); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.NumMappa, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.NumMappa); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.NumMappa, value); }
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.AppendiceMappa)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.AppendiceMappa)]
         [CmpPropertyRifLen(5)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
         [CmpPropertyEditMask("")]
@@ -198,11 +198,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string AppendiceMappa
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.AppendiceMappa); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.AppendiceMappa, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.AppendiceMappa); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.AppendiceMappa, value); }
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.Subalterno)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.Subalterno)]
         [CmpPropertyRifLen(5)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
         [CmpPropertyEditMask("")]
@@ -212,11 +212,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string Subalterno
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Subalterno); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Subalterno, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Subalterno); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Subalterno, value); }
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.NumProtocollo)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.NumProtocollo)]
         [CmpPropertyRifLen(10)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
         [CmpPropertyEditMask("")]
@@ -226,11 +226,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string NumProtocollo
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.NumProtocollo); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.NumProtocollo, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.NumProtocollo); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.NumProtocollo, value); }
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.DataProtocollo)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.DataProtocollo)]
         [CmpPropertyRifLen(8)]
         [CmpPropertyFormat(CmpDataFormat.DATE)]
         [CmpPropertyEditMask("")]
@@ -240,11 +240,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? DataProtocollo
         {
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.DataProtocollo); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.DataProtocollo, value); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.DataProtocollo); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.DataProtocollo, value); }
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.ProvinciaUfficio)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.ProvinciaUfficio)]
         [CmpPropertyRifLen(2)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
         [CmpPropertyEditMask("")]
@@ -254,15 +254,15 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual string ProvinciaUfficio
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.ProvinciaUfficio); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.ProvinciaUfficio, value); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.ProvinciaUfficio); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.ProvinciaUfficio, value); }
         }
 
         /// <summary>
         /// Possession start; together with DataFinePossesso it bounds the period of ownership. A
         /// length of -1 leaves the width to the date-time type.
         /// </summary>
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.DataInizioPossesso)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.DataInizioPossesso)]
         [CmpPropertyRifLen(-1)]
         [CmpPropertyFormat(CmpDataFormat.DATETIME)]
         [CmpPropertyEditMask("")]
@@ -272,11 +272,11 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? DataInizioPossesso
         {
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.DataInizioPossesso); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.DataInizioPossesso, value); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.DataInizioPossesso); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.DataInizioPossesso, value); }
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.DataFinePossesso)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.DataFinePossesso)]
         [CmpPropertyRifLen(-1)]
         [CmpPropertyFormat(CmpDataFormat.DATETIME)]
         [CmpPropertyEditMask("")]
@@ -286,15 +286,15 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? DataFinePossesso
         {
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.DataFinePossesso); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.DataFinePossesso, value); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.DataFinePossesso); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.DataFinePossesso, value); }
         }
 
         /// <summary>
         /// Not mapped to any column, so it is never read from or written to the table; only derived
         /// code can fill it, through SetcProvinciaComune.
         /// </summary>
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.cProvinciaComune)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.cProvinciaComune)]
         [CmpPropertyRifLen(2)]
         [CmpPropertyFormat(CmpDataFormat.STRING)]
         [CmpPropertyEditMask("")]
@@ -303,7 +303,7 @@ namespace priraren.system.bl
         [CmpPropertyInfo("")]
         public virtual string cProvinciaComune
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.cProvinciaComune); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.cProvinciaComune); }
         }
         /// <summary>
         /// Protected setter that keeps the unmapped value read-only to callers outside the
@@ -311,10 +311,10 @@ namespace priraren.system.bl
         /// </summary>
         protected void SetcProvinciaComune(string value)
         {
-            SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.cProvinciaComune, value);
+            SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.cProvinciaComune, value);
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.DataAnnullamento)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.DataAnnullamento)]
         [CmpPropertyRifLen(8)]
         [CmpPropertyFormat(CmpDataFormat.DATETIME)]
         [CmpPropertyEditMask("")]
@@ -324,14 +324,14 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? DataAnnullamento
         {
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.DataAnnullamento); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.DataAnnullamento, value); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.DataAnnullamento); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.DataAnnullamento, value); }
         }
 
         /// <summary>
         /// Property name differs from its column: this value is stored in DataUltimaVariazione.
         /// </summary>
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.dtUltimaModificaDati)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.dtUltimaModificaDati)]
         [CmpPropertyRifLen(-1)]
         [CmpPropertyFormat(CmpDataFormat.DATETIME)]
         [CmpPropertyEditMask("")]
@@ -341,8 +341,8 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? dtUltimaModificaDati
         {
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.dtUltimaModificaDati); }
-            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.dtUltimaModificaDati, value); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.dtUltimaModificaDati); }
+            set { SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.dtUltimaModificaDati, value); }
         }
 
         #endregion
@@ -374,9 +374,9 @@ namespace priraren.system.bl
         /// Loaded lightly on every access, keyed only on cLocalitaIrpef; the two zero slots leave
         /// the remaining lookup keys unbound.
         /// </summary>
-        [CmpLookupCmp(DefsCmp_TerrenoPerOneri.eLookupsCmps.Comune)]
+        [CmpLookupCmp((int)DefsCmp_TerrenoPerOneri.eLookupsCmps.Comune)]
         [CmpLookupCmpName("TblComune")]
-        [CmpLookupCmpKeys(new int[] { (int)DefsCmp_TerrenoPerOneri.eProperty.cLocalitaIrpef, 0, 0 })]
+        [CmpLookupCmpKeys(new int[] { (int)DefsCmp_TerrenoPerOneri.eProperties.cLocalitaIrpef, 0, 0 })]
         [CmpLookupCardinalityOneToOne]
         [CmpLookupCmpFindMode(eLightFindMode.ALWAYS_LIGHTLOAD)]
         public virtual ICmp_TblComune Comune
@@ -389,7 +389,7 @@ namespace priraren.system.bl
         /// All key slots are zero, so no field of this record ties it to the user; its value has to
         /// be set explicitly.
         /// </summary>
-        [CmpLookupCmp(DefsCmp_TerrenoPerOneri.eLookupsCmps.UtenteCD)]
+        [CmpLookupCmp((int)DefsCmp_TerrenoPerOneri.eLookupsCmps.UtenteCD)]
         [CmpLookupCmpName("Utente")]
         [CmpLookupCmpKeys(new int[] { 0, 0, 0 })]
         [CmpLookupCardinalityOneToOne]
@@ -416,8 +416,8 @@ namespace priraren.system.bl
         /// </summary>
         public virtual void SetPrimaryKeys(string IDAnagrafica, int? Progressivo)
         {
-            if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.IDAnagrafica, IDAnagrafica);
-            if (Progressivo != null) SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Progressivo, Progressivo);
+            if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.IDAnagrafica, IDAnagrafica);
+            if (Progressivo != null) SetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Progressivo, Progressivo);
         }
 
         /// <summary>
@@ -467,8 +467,8 @@ namespace priraren.system.bl
             string IDAnagrafica, int? Progressivo)
         {
             var t_PkTree = new Dictionary<int, object>();
-            t_PkTree.Add((int)DefsCmp_TerrenoPerOneri.eProperty.IDAnagrafica,IDAnagrafica);
-            t_PkTree.Add((int)DefsCmp_TerrenoPerOneri.eProperty.Progressivo,Progressivo);
+            t_PkTree.Add((int)DefsCmp_TerrenoPerOneri.eProperties.IDAnagrafica,IDAnagrafica);
+            t_PkTree.Add((int)DefsCmp_TerrenoPerOneri.eProperties.Progressivo,Progressivo);
             return (ICmp_TerrenoPerOneri)base.GetNewCmpCopy((IDictionary<int, object>)t_PkTree);
         }
 

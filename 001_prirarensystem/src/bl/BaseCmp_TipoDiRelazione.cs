@@ -27,7 +27,7 @@ namespace priraren.system.bl {
 
 		#region Strongly typed properties
 
-		[CmpProperty((int)DefsCmp_TipoDiRelazione.ePropIdx.ChiaveTipoRelazione)]
+		[CmpProperty((int)DefsCmp_TipoDiRelazione.eProperties.ChiaveTipoRelazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -38,10 +38,10 @@ namespace priraren.system.bl {
 		[CmpPropertyPrimaryKey(0)]
 		[CmpPropertyChgAllowed]
 		public virtual System.Nullable<int> ChiaveTipoRelazione {
-			// Every accessor goes through the same ePropIdx slot that the CmpProperty attribute
+			// Every accessor goes through the same eProperties slot that the CmpProperty attribute
 			// above declares, so the two must stay in step.
-			get { return (System.Nullable<int>)GetFieldValue((int)DefsCmp_TipoDiRelazione.ePropIdx.ChiaveTipoRelazione); }
-			set { SetFieldValue((int)DefsCmp_TipoDiRelazione.ePropIdx.ChiaveTipoRelazione, value); }
+			get { return (System.Nullable<int>)GetFieldValue((int)DefsCmp_TipoDiRelazione.eProperties.ChiaveTipoRelazione); }
+			set { SetFieldValue((int)DefsCmp_TipoDiRelazione.eProperties.ChiaveTipoRelazione, value); }
 		}
 
 		/// <summary>
@@ -49,10 +49,10 @@ namespace priraren.system.bl {
 		/// rather than the current field.
 		/// </summary>
 		protected System.Nullable<int> ChiaveTipoRelazioneInitialValue {
-			get { return (System.Nullable<int>)GetInitialValue((int)DefsCmp_TipoDiRelazione.ePropIdx.ChiaveTipoRelazione); }
+			get { return (System.Nullable<int>)GetInitialValue((int)DefsCmp_TipoDiRelazione.eProperties.ChiaveTipoRelazione); }
 		}
 
-		[CmpProperty((int)DefsCmp_TipoDiRelazione.ePropIdx.Descrizione)]
+		[CmpProperty((int)DefsCmp_TipoDiRelazione.eProperties.Descrizione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -63,15 +63,15 @@ namespace priraren.system.bl {
 		[CmpPropertyKey]
 		[CmpPropertyChgAllowed]
 		public virtual string Descrizione {
-			get { return (string)GetFieldValue((int)DefsCmp_TipoDiRelazione.ePropIdx.Descrizione); }
-			set { SetFieldValue((int)DefsCmp_TipoDiRelazione.ePropIdx.Descrizione, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_TipoDiRelazione.eProperties.Descrizione); }
+			set { SetFieldValue((int)DefsCmp_TipoDiRelazione.eProperties.Descrizione, value); }
 		}
 
 		/// <summary>
 		/// Optional key of the inverse relationship; unlike the other two fields it is not marked
 		/// required, so null is accepted.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_TipoDiRelazione.ePropIdx.ChiaveTipoAntiRelazione)]
+		[CmpProperty((int)DefsCmp_TipoDiRelazione.eProperties.ChiaveTipoAntiRelazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -80,8 +80,8 @@ namespace priraren.system.bl {
 		[CmpPropertyMapOnField("ChiaveTipoAntiRelazione")]
 		[CmpPropertyChgAllowed]
 		public virtual System.Nullable<int> ChiaveTipoAntiRelazione {
-			get { return (System.Nullable<int>)GetFieldValue((int)DefsCmp_TipoDiRelazione.ePropIdx.ChiaveTipoAntiRelazione); }
-			set { SetFieldValue((int)DefsCmp_TipoDiRelazione.ePropIdx.ChiaveTipoAntiRelazione, value); }
+			get { return (System.Nullable<int>)GetFieldValue((int)DefsCmp_TipoDiRelazione.eProperties.ChiaveTipoAntiRelazione); }
+			set { SetFieldValue((int)DefsCmp_TipoDiRelazione.eProperties.ChiaveTipoAntiRelazione, value); }
 		}
 
 		[CmpPropertySystem]
@@ -120,7 +120,7 @@ namespace priraren.system.bl {
 		/// </summary>
 		public virtual void SetPrimaryKeys(System.Nullable<int> ChiaveTipoRelazione) {
 			if (ChiaveTipoRelazione != null) {
-				SetFieldValue((int)DefsCmp_TipoDiRelazione.ePropIdx.ChiaveTipoRelazione, ChiaveTipoRelazione);
+				SetFieldValue((int)DefsCmp_TipoDiRelazione.eProperties.ChiaveTipoRelazione, ChiaveTipoRelazione);
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace priraren.system.bl {
 		/// </summary>
 		public ICmp_TipoDiRelazione GetNewCmpCopy(System.Nullable<int> ChiaveTipoRelazione) {
 			Dictionary<int, object> enHash = new Dictionary<int, object>();
-			enHash.Add((int)DefsCmp_TipoDiRelazione.ePropIdx.ChiaveTipoRelazione, ChiaveTipoRelazione);
+			enHash.Add((int)DefsCmp_TipoDiRelazione.eProperties.ChiaveTipoRelazione, ChiaveTipoRelazione);
 			return (ICmp_TipoDiRelazione)GetNewCmpCopy(enHash);
 		}
 

@@ -39,7 +39,7 @@ namespace priraren.system.bl {
 		/// This is the primary key at position 0, and it is required. The reference length of 36
 		/// matches the text form of a Guid with hyphens.
 		/// </summary>
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ID)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ID)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -51,10 +51,10 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.Guid? ID {
 			get {
-				return (System.Guid?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ID);
+				return (System.Guid?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ID);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ID, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ID, value);
 			}
 		}
 
@@ -64,11 +64,11 @@ namespace priraren.system.bl {
 		/// </summary>
 		protected System.Guid? IDInitialValue {
 			get {
-				return (System.Guid?)GetInitialValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ID);
+				return (System.Guid?)GetInitialValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ID);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DataCreazione)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DataCreazione)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Date)]
 		[Slc.CmpPropertyEditMask("")]
@@ -78,14 +78,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.DateTime? DataCreazione {
 			get {
-				return (System.DateTime?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DataCreazione);
+				return (System.DateTime?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DataCreazione);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DataCreazione, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DataCreazione, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.OperatoreCreazione)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.OperatoreCreazione)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -95,10 +95,10 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String OperatoreCreazione {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.OperatoreCreazione);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.OperatoreCreazione);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.OperatoreCreazione, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.OperatoreCreazione, value);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace priraren.system.bl {
 		/// The reference length of -1 is used the same way on SQL and DettaglioAllegato, the other
 		/// unbounded text fields. This field is also marked as a key property.
 		/// </summary>
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.Descrizione)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.Descrizione)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -117,14 +117,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String Descrizione {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.Descrizione);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.Descrizione);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.Descrizione, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.Descrizione, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.IDLotto)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.IDLotto)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -134,10 +134,10 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.Guid? IDLotto {
 			get {
-				return (System.Guid?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.IDLotto);
+				return (System.Guid?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.IDLotto);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.IDLotto, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.IDLotto, value);
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace priraren.system.bl {
 		/// Operator assignments are stored as a single text value of up to 5000 characters rather
 		/// than as a child collection, so any list structure lives inside the string.
 		/// </summary>
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.AssegnazioneOperatori)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.AssegnazioneOperatori)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -156,14 +156,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String AssegnazioneOperatori {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.AssegnazioneOperatori);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.AssegnazioneOperatori);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.AssegnazioneOperatori, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.AssegnazioneOperatori, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DataChiusura)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DataChiusura)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Date)]
 		[Slc.CmpPropertyEditMask("")]
@@ -173,14 +173,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.DateTime? DataChiusura {
 			get {
-				return (System.DateTime?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DataChiusura);
+				return (System.DateTime?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DataChiusura);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DataChiusura, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DataChiusura, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.OperatoreChiusura)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.OperatoreChiusura)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -190,14 +190,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String OperatoreChiusura {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.OperatoreChiusura);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.OperatoreChiusura);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.OperatoreChiusura, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.OperatoreChiusura, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.TipoToDoDordeTec)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.TipoToDoDordeTec)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -207,10 +207,10 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String TipoToDoDordeTec {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.TipoToDoDordeTec);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.TipoToDoDordeTec);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.TipoToDoDordeTec, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.TipoToDoDordeTec, value);
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace priraren.system.bl {
 		/// The optional extraction query is stored as plain text. This entity only stores it and
 		/// never runs it.
 		/// </summary>
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.SQL)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.SQL)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -228,14 +228,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String SQL {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.SQL);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.SQL);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.SQL, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.SQL, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ComprensoriAbilitati)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ComprensoriAbilitati)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -245,14 +245,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String ComprensoriAbilitati {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ComprensoriAbilitati);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ComprensoriAbilitati);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ComprensoriAbilitati, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ComprensoriAbilitati, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.cTipoPratica)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.cTipoPratica)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -262,10 +262,10 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String cTipoPratica {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.cTipoPratica);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.cTipoPratica);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.cTipoPratica, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.cTipoPratica, value);
 			}
 		}
 
@@ -273,7 +273,7 @@ namespace priraren.system.bl {
 		/// The default is given as the string "False" and is applied by the mapping layer. The
 		/// property is still nullable, so code reading it must handle null.
 		/// </summary>
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.SoloPerAmministratori)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.SoloPerAmministratori)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Bool)]
 		[Slc.CmpPropertyEditMask("")]
@@ -285,10 +285,10 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.Boolean? SoloPerAmministratori {
 			get {
-				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.SoloPerAmministratori);
+				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.SoloPerAmministratori);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.SoloPerAmministratori, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.SoloPerAmministratori, value);
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace priraren.system.bl {
 		/// This field defaults to "True", unlike the other key flags, so new items count as active
 		/// unless the flag is cleared. Its description text repeats that of SoloPerAmministratori.
 		/// </summary>
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.IsAttivo)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.IsAttivo)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Bool)]
 		[Slc.CmpPropertyEditMask("")]
@@ -308,14 +308,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.Boolean? IsAttivo {
 			get {
-				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.IsAttivo);
+				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.IsAttivo);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.IsAttivo, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.IsAttivo, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.NomeTool)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.NomeTool)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -325,14 +325,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String NomeTool {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.NomeTool);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.NomeTool);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.NomeTool, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.NomeTool, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.NomeGruppo)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.NomeGruppo)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -342,10 +342,10 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String NomeGruppo {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.NomeGruppo);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.NomeGruppo);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.NomeGruppo, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.NomeGruppo, value);
 			}
 		}
 
@@ -353,7 +353,7 @@ namespace priraren.system.bl {
 		/// The ordering value is stored as text, so sorting on it is by string order. For example,
 		/// "10" sorts before "9".
 		/// </summary>
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.Ordinamento)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.Ordinamento)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -363,14 +363,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String Ordinamento {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.Ordinamento);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.Ordinamento);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.Ordinamento, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.Ordinamento, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ApriComePopup)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ApriComePopup)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Bool)]
 		[Slc.CmpPropertyEditMask("")]
@@ -381,17 +381,17 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.Boolean? ApriComePopup {
 			get {
-				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ApriComePopup);
+				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ApriComePopup);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ApriComePopup, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ApriComePopup, value);
 			}
 		}
 
 		/// <summary>
 		/// This defaults to "True", while the other display flags default to "False".
 		/// </summary>
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.UsaMenuRidotto)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.UsaMenuRidotto)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Bool)]
 		[Slc.CmpPropertyEditMask("")]
@@ -402,10 +402,10 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.Boolean? UsaMenuRidotto {
 			get {
-				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.UsaMenuRidotto);
+				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.UsaMenuRidotto);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.UsaMenuRidotto, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.UsaMenuRidotto, value);
 			}
 		}
 
@@ -413,7 +413,7 @@ namespace priraren.system.bl {
 		/// This field is marked as a key property, whereas the read flag NotificaLetta and the date
 		/// DataPresaVisione are not.
 		/// </summary>
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.MessaggioDiNotifica)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.MessaggioDiNotifica)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Bool)]
 		[Slc.CmpPropertyEditMask("")]
@@ -425,14 +425,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.Boolean? MessaggioDiNotifica {
 			get {
-				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.MessaggioDiNotifica);
+				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.MessaggioDiNotifica);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.MessaggioDiNotifica, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.MessaggioDiNotifica, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.NotificaLetta)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.NotificaLetta)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Bool)]
 		[Slc.CmpPropertyEditMask("")]
@@ -443,14 +443,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.Boolean? NotificaLetta {
 			get {
-				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.NotificaLetta);
+				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.NotificaLetta);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.NotificaLetta, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.NotificaLetta, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ApriElementoSuAzione)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ApriElementoSuAzione)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Bool)]
 		[Slc.CmpPropertyEditMask("")]
@@ -461,14 +461,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.Boolean? ApriElementoSuAzione {
 			get {
-				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ApriElementoSuAzione);
+				return (System.Boolean?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ApriElementoSuAzione);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ApriElementoSuAzione, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ApriElementoSuAzione, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DataPresaVisione)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DataPresaVisione)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Date)]
 		[Slc.CmpPropertyEditMask("")]
@@ -478,14 +478,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.DateTime? DataPresaVisione {
 			get {
-				return (System.DateTime?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DataPresaVisione);
+				return (System.DateTime?)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DataPresaVisione);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DataPresaVisione, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DataPresaVisione, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.Applicativo)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.Applicativo)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -496,14 +496,14 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String Applicativo {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.Applicativo);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.Applicativo);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.Applicativo, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.Applicativo, value);
 			}
 		}
 
-		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DettaglioAllegato)]
+		[Slc.CmpPropertyAttribute((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DettaglioAllegato)]
 		[Slc.CmpPropertyInfo("")]
 		[Slc.CmpPropertyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[Slc.CmpPropertyEditMask("")]
@@ -513,10 +513,10 @@ namespace priraren.system.bl {
 		[Slc.CmpPropertyChgAllowed()]
 		public virtual System.String DettaglioAllegato {
 			get {
-				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DettaglioAllegato);
+				return (System.String)GetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DettaglioAllegato);
 			}
 			set {
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.DettaglioAllegato, value);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.DettaglioAllegato, value);
 			}
 		}
 
@@ -555,7 +555,7 @@ namespace priraren.system.bl {
 		[Slc.CmpLookupCmpNameAttribute("Lotto")]
 		[Slc.CmpLookupCardinalityOneToOne]
 		[Slc.CmpLookupCmpFindMode(DorroNor.CmpModel.CmpFindMode.ByKeys)]
-		[Slc.CmpLookupCmpKeys(new int[] { (int)priraren.system.itfbl.DefsCmp_ToDoDordeTec.ePropsTot.IDLotto, 0, 0 })]
+		[Slc.CmpLookupCmpKeys(new int[] { (int)priraren.system.itfbl.DefsCmp_ToDoDordeTec.eProperties.IDLotto, 0, 0 })]
 		public virtual priraren.system.itfbl.ICmp_Lotto Lotto {
 			get {
 				// The result is cast to ICmp_Lotto. If the lookup yields an object of another
@@ -596,7 +596,7 @@ namespace priraren.system.bl {
 			// key the entity already holds. A key can be set but never cleared through this
 			// method.
 			if (ID != null)
-				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ID, ID);
+				SetFieldValue((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ID, ID);
 		}
 
 		protected override void OnPropertyChanged(int idx) {
@@ -641,7 +641,7 @@ namespace priraren.system.bl {
 			// The new copy is seeded only with the ID, keyed by its property index. A null ID is
 			// still added to the dictionary, so the key is passed explicitly as null rather than
 			// left out.
-			argsList.Add((int)FsBlItf.DefsCmp_ToDoDordeTec.ePropsTot.ID, ID);
+			argsList.Add((int)FsBlItf.DefsCmp_ToDoDordeTec.eProperties.ID, ID);
 			return (priraren.system.itfbl.ICmp_ToDoDordeTec)base.GetNewCmpCopy(argsList);
 		}
 

@@ -30,7 +30,7 @@ namespace priraren.system.bl
 		/// Part of the composite primary key and required; carries no CmpPropertyChgAllowed, unlike
 		/// lStampare and dtStampa.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_UtenteDelegati.eMbrs.eIDAnagrafica)]
+		[CmpProperty((int)DefsCmp_UtenteDelegati.eProperties.IDAnagrafica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -38,11 +38,11 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(16)]
 		[CmpPropertyMapOnField("CFPersona")]
 		[CmpPropertyRequired()]
-		[CmpPropertyPrimaryKey((int)DefsCmp_UtenteDelegati.eMbrs.eIDAnagrafica)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_UtenteDelegati.eKeys.IDAnagrafica)]
 		public virtual string IDAnagrafica 
 		{ 
-			get { return (string)GetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eIDAnagrafica);}
-			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eIDAnagrafica, value);}
+			get { return (string)GetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.IDAnagrafica);}
+			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.IDAnagrafica, value);}
 		}
 		/// <summary>
 		/// Value the field held when the component was loaded, so a key change can be compared with
@@ -50,10 +50,10 @@ namespace priraren.system.bl
 		/// </summary>
 		protected string IDAnagraficaInitialValue
 		{
-			get {return (string)GetInitialValue((int)DefsCmp_UtenteDelegati.eMbrs.eIDAnagrafica);}
+			get {return (string)GetInitialValue((int)DefsCmp_UtenteDelegati.eProperties.IDAnagrafica);}
 		}
 
-		[CmpProperty((int)DefsCmp_UtenteDelegati.eMbrs.eCFDelegato)]
+		[CmpProperty((int)DefsCmp_UtenteDelegati.eProperties.CFDelegato)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -61,21 +61,21 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(16)]
 		[CmpPropertyMapOnField("CFDelegato")]
 		[CmpPropertyRequired()]
-		[CmpPropertyPrimaryKey((int)DefsCmp_UtenteDelegati.eMbrs.eCFDelegato)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_UtenteDelegati.eKeys.CFDelegato)]
 		public virtual string CFDelegato 
 		{ 
-			get { return (string)GetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eCFDelegato);}
-			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eCFDelegato, value);}
+			get { return (string)GetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.CFDelegato);}
+			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.CFDelegato, value);}
 		}
 		protected string CFDelegatoInitialValue
 		{
-			get {return (string)GetInitialValue((int)DefsCmp_UtenteDelegati.eMbrs.eCFDelegato);}
+			get {return (string)GetInitialValue((int)DefsCmp_UtenteDelegati.eProperties.CFDelegato);}
 		}
 
 		/// <summary>
 		/// Year is kept as a four-character string, not a number, and is part of the key.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_UtenteDelegati.eMbrs.eAnno)]
+		[CmpProperty((int)DefsCmp_UtenteDelegati.eProperties.Anno)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -83,22 +83,22 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(4)]
 		[CmpPropertyMapOnField("Anno")]
 		[CmpPropertyRequired()]
-		[CmpPropertyPrimaryKey((int)DefsCmp_UtenteDelegati.eMbrs.eAnno)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_UtenteDelegati.eKeys.Anno)]
 		public virtual string Anno 
 		{ 
-			get { return (string)GetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eAnno);}
-			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eAnno, value);}
+			get { return (string)GetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.Anno);}
+			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.Anno, value);}
 		}
 		protected string AnnoInitialValue
 		{
-			get {return (string)GetInitialValue((int)DefsCmp_UtenteDelegati.eMbrs.eAnno);}
+			get {return (string)GetInitialValue((int)DefsCmp_UtenteDelegati.eProperties.Anno);}
 		}
 
 		/// <summary>
 		/// Procedure code, up to 8 characters; the same person and delegate may have one row per
 		/// procedure per year.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_UtenteDelegati.eMbrs.eProcedura)]
+		[CmpProperty((int)DefsCmp_UtenteDelegati.eProperties.Procedura)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -106,22 +106,22 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(8)]
 		[CmpPropertyMapOnField("Procedura")]
 		[CmpPropertyRequired()]
-		[CmpPropertyPrimaryKey((int)DefsCmp_UtenteDelegati.eMbrs.eProcedura)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_UtenteDelegati.eKeys.Procedura)]
 		public virtual string Procedura 
 		{ 
-			get { return (string)GetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eProcedura);}
-			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eProcedura, value);}
+			get { return (string)GetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.Procedura);}
+			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.Procedura, value);}
 		}
 		protected string ProceduraInitialValue
 		{
-			get {return (string)GetInitialValue((int)DefsCmp_UtenteDelegati.eMbrs.eProcedura);}
+			get {return (string)GetInitialValue((int)DefsCmp_UtenteDelegati.eProperties.Procedura);}
 		}
 
 		/// <summary>
 		/// Nullable; the default "true" applies to new components, while a stored null still reads
 		/// back as null.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_UtenteDelegati.eMbrs.elStampare)]
+		[CmpProperty((int)DefsCmp_UtenteDelegati.eProperties.lStampare)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -132,8 +132,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.Boolean? lStampare 
 		{ 
-			get { return (System.Boolean?)GetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.elStampare);}
-			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.elStampare, value);}
+			get { return (System.Boolean?)GetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.lStampare);}
+			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.lStampare, value);}
 		}
 
 
@@ -141,7 +141,7 @@ namespace priraren.system.bl
 		/// Edit mask 00/00/0000 gives day/month/year entry; null when the consent has not been
 		/// printed.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_UtenteDelegati.eMbrs.edtStampa)]
+		[CmpProperty((int)DefsCmp_UtenteDelegati.eProperties.dtStampa)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Date)]
 		[CmpPropertyEditMask("00/00/0000")]
@@ -151,8 +151,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual System.DateTime? dtStampa 
 		{ 
-			get { return (System.DateTime?)GetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.edtStampa);}
-			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.edtStampa, value);}
+			get { return (System.DateTime?)GetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.dtStampa);}
+			set { SetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.dtStampa, value);}
 		}
 
 #endregion
@@ -197,16 +197,16 @@ namespace priraren.system.bl
 		public virtual void SetPrimaryKeys(string IDAnagrafica, string CFDelegato, string Anno, string Procedura)
 		{
 			if(IDAnagrafica != null)
-				SetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eIDAnagrafica, IDAnagrafica);
+				SetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.IDAnagrafica, IDAnagrafica);
 
 			if(CFDelegato != null)
-				SetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eCFDelegato, CFDelegato);
+				SetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.CFDelegato, CFDelegato);
 
 			if(Anno != null)
-				SetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eAnno, Anno);
+				SetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.Anno, Anno);
 
 			if(Procedura != null)
-				SetFieldValue((int)DefsCmp_UtenteDelegati.eMbrs.eProcedura, Procedura);
+				SetFieldValue((int)DefsCmp_UtenteDelegati.eProperties.Procedura, Procedura);
 
 		}
 
@@ -257,10 +257,10 @@ namespace priraren.system.bl
 		new public ICmp_UtenteDelegati GetNewCmpCopy(string IDAnagrafica, string CFDelegato, string Anno, string Procedura)
 		{
 			var dict = new System.Collections.Generic.Dictionary<int,Object>();
-			dict.Add(((int)DefsCmp_UtenteDelegati.eMbrs.eIDAnagrafica), IDAnagrafica);
-			dict.Add(((int)DefsCmp_UtenteDelegati.eMbrs.eCFDelegato), CFDelegato);
-			dict.Add(((int)DefsCmp_UtenteDelegati.eMbrs.eAnno), Anno);
-			dict.Add(((int)DefsCmp_UtenteDelegati.eMbrs.eProcedura), Procedura);
+			dict.Add(((int)DefsCmp_UtenteDelegati.eProperties.IDAnagrafica), IDAnagrafica);
+			dict.Add(((int)DefsCmp_UtenteDelegati.eProperties.CFDelegato), CFDelegato);
+			dict.Add(((int)DefsCmp_UtenteDelegati.eProperties.Anno), Anno);
+			dict.Add(((int)DefsCmp_UtenteDelegati.eProperties.Procedura), Procedura);
 			return (ICmp_UtenteDelegati)(GetNewCmpCopy(dict));
 		}
 

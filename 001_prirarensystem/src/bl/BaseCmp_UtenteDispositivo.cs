@@ -29,7 +29,7 @@ namespace priraren.system.bl
 		/// Default ".GUID" gives a new component a generated id; 36 characters fits the hyphenated
 		/// text form of a Guid.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_UtenteDispositivo.eMbrs.eId)]
+		[CmpProperty((int)DefsCmp_UtenteDispositivo.eProperties.Id)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -38,23 +38,23 @@ namespace priraren.system.bl
 		[CmpPropertyDefaultValue(".GUID")]
 		[CmpPropertyMapOnField("Id")]
 		[CmpPropertyRequired()]
-		[CmpPropertyPrimaryKey((int)DefsCmp_UtenteDispositivo.eMbrs.eId)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_UtenteDispositivo.eKeys.Id)]
 		[CmpPropertyChgAllowed()]
 		public virtual System.Nullable<System.Guid> Id 
 		{ 
-			get { return (System.Nullable<System.Guid>)GetFieldValue((int)DefsCmp_UtenteDispositivo.eMbrs.eId);}
-			set { SetFieldValue((int)DefsCmp_UtenteDispositivo.eMbrs.eId, value);}
+			get { return (System.Nullable<System.Guid>)GetFieldValue((int)DefsCmp_UtenteDispositivo.eProperties.Id);}
+			set { SetFieldValue((int)DefsCmp_UtenteDispositivo.eProperties.Id, value);}
 		}
 		protected System.Nullable<System.Guid> IdInitialValue
 		{
-			get {return (System.Nullable<System.Guid>)GetInitialValue((int)DefsCmp_UtenteDispositivo.eMbrs.eId);}
+			get {return (System.Nullable<System.Guid>)GetInitialValue((int)DefsCmp_UtenteDispositivo.eProperties.Id);}
 		}
 
 		/// <summary>
 		/// Marked as a key but not as the primary key, so a person may have more than one device
 		/// row.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_UtenteDispositivo.eMbrs.eCFPersona)]
+		[CmpProperty((int)DefsCmp_UtenteDispositivo.eProperties.CFPersona)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -65,12 +65,12 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string CFPersona 
 		{ 
-			get { return (string)GetFieldValue((int)DefsCmp_UtenteDispositivo.eMbrs.eCFPersona);}
-			set { SetFieldValue((int)DefsCmp_UtenteDispositivo.eMbrs.eCFPersona, value);}
+			get { return (string)GetFieldValue((int)DefsCmp_UtenteDispositivo.eProperties.CFPersona);}
+			set { SetFieldValue((int)DefsCmp_UtenteDispositivo.eProperties.CFPersona, value);}
 		}
 
 
-		[CmpProperty((int)DefsCmp_UtenteDispositivo.eMbrs.eDescrizione)]
+		[CmpProperty((int)DefsCmp_UtenteDispositivo.eProperties.Descrizione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -80,14 +80,14 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string Descrizione 
 		{ 
-			get { return (string)GetFieldValue((int)DefsCmp_UtenteDispositivo.eMbrs.eDescrizione);}
-			set { SetFieldValue((int)DefsCmp_UtenteDispositivo.eMbrs.eDescrizione, value);}
+			get { return (string)GetFieldValue((int)DefsCmp_UtenteDispositivo.eProperties.Descrizione);}
+			set { SetFieldValue((int)DefsCmp_UtenteDispositivo.eProperties.Descrizione, value);}
 		}
 
 		/// <summary>
 		/// Only one character is stored for the device type.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_UtenteDispositivo.eMbrs.eTipoDispositivo)]
+		[CmpProperty((int)DefsCmp_UtenteDispositivo.eProperties.TipoDispositivo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -97,11 +97,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string TipoDispositivo 
 		{ 
-			get { return (string)GetFieldValue((int)DefsCmp_UtenteDispositivo.eMbrs.eTipoDispositivo);}
-			set { SetFieldValue((int)DefsCmp_UtenteDispositivo.eMbrs.eTipoDispositivo, value);}
+			get { return (string)GetFieldValue((int)DefsCmp_UtenteDispositivo.eProperties.TipoDispositivo);}
+			set { SetFieldValue((int)DefsCmp_UtenteDispositivo.eProperties.TipoDispositivo, value);}
 		}
 
-		[CmpProperty((int)DefsCmp_UtenteDispositivo.eMbrs.eIdentificativoRsp)]
+		[CmpProperty((int)DefsCmp_UtenteDispositivo.eProperties.IdentificativoRsp)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -111,8 +111,8 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed()]
 		public virtual string IdentificativoRsp 
 		{ 
-			get { return (string)GetFieldValue((int)DefsCmp_UtenteDispositivo.eMbrs.eIdentificativoRsp);}
-			set { SetFieldValue((int)DefsCmp_UtenteDispositivo.eMbrs.eIdentificativoRsp, value);}
+			get { return (string)GetFieldValue((int)DefsCmp_UtenteDispositivo.eProperties.IdentificativoRsp);}
+			set { SetFieldValue((int)DefsCmp_UtenteDispositivo.eProperties.IdentificativoRsp, value);}
 		}
 
 #endregion
@@ -147,7 +147,7 @@ namespace priraren.system.bl
 		public virtual void SetPrimaryKeys(System.Nullable<System.Guid> Id)
 		{
 			if(Id != null)
-				SetFieldValue((int)DefsCmp_UtenteDispositivo.eMbrs.eId, Id);
+				SetFieldValue((int)DefsCmp_UtenteDispositivo.eProperties.Id, Id);
 
 		}
 
@@ -197,7 +197,7 @@ namespace priraren.system.bl
 		public ICmp_UtenteDispositivo GetNewCmpCopy(System.Nullable<System.Guid> Id)
 		{
 			var dict = new System.Collections.Generic.Dictionary<int,Object>();
-			dict.Add(((int)DefsCmp_UtenteDispositivo.eMbrs.eId), Id);
+			dict.Add(((int)DefsCmp_UtenteDispositivo.eProperties.Id), Id);
 			return (ICmp_UtenteDispositivo)(((BaseCmp<ICmp_UtenteDispositivo>)this).GetNewCmpCopy(dict));
 		}
 

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using DorroNor;
 using DorroNor.CmpModel;
 using DorroNor.Filter;
-using bl = priraren.system.itfbl;
 using DorroNor.Serializzazione;
 using DorroNor.CfgMng;
 using DorroNor.DtbMng;
@@ -11,6 +10,7 @@ using DorroNor.DebugMng;
 
 namespace priraren.system.bl
 {
+	using bl = priraren.system.itfbl;
 	/// <summary>
 	/// Completamento del componente ValoreAttributoPratica della zona ManageGroup.
 	/// </summary>
@@ -35,7 +35,7 @@ namespace priraren.system.bl
 
 		/// <summary>
 		/// The base class gets both the state and the logical data source; field values, initial
-		/// values and the lookup cache all live in base storage, indexed by ePropertyIndex.
+		/// values and the lookup cache all live in base storage, indexed by eProperties.
 		/// </summary>
 		public BaseCmp_ValoreAttributoPratica(CmpState state, LogicalDataSource ldsrc)
 			: base(state, ldsrc)
@@ -57,7 +57,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Gets/Sets the value of cTipoPratica property.
 		/// </summary>
-		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cTipoPratica)]
+		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cTipoPratica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -66,13 +66,13 @@ namespace priraren.system.bl
 		[CmpPropertyDefaultValue("*")]
 		[CmpPropertyMapOnField("Procedura")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)bl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cTipoPratica)]
+		[CmpPropertyPrimaryKey((int)bl.DefsHomeCmp_ValoreAttributoPratica.eKeys.cTipoPratica)]
 		public virtual string cTipoPratica
 		{
 			// The cast is unchecked against the declared format, so the stored value must already
 			// be a string (or null) for this index, or an InvalidCastException follows.
-			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cTipoPratica); }
-			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cTipoPratica, value); }
+			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cTipoPratica); }
+			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cTipoPratica, value); }
 		}
 
 		/// <summary>
@@ -82,7 +82,7 @@ namespace priraren.system.bl
 		{
 			// Returns the value as first loaded or set, so callers can compare it with the current
 			// value to see whether this key part changed.
-			get { return (string)GetInitialValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cTipoPratica); }
+			get { return (string)GetInitialValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cTipoPratica); }
 		}
 		
 		#endregion // cTipoPratica Property
@@ -92,7 +92,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Gets/Sets the value of cAttributo property.
 		/// </summary>
-		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cAttributo)]
+		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cAttributo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("00")]
@@ -101,14 +101,14 @@ namespace priraren.system.bl
 		[CmpPropertyDefaultValue("0")]
 		[CmpPropertyMapOnField("Numero")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)bl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cAttributo)]
+		[CmpPropertyPrimaryKey((int)bl.DefsHomeCmp_ValoreAttributoPratica.eKeys.cAttributo)]
 		[CmpPropertyChgAllowed]
 		public virtual System.Int16? cAttributo
 		{
 			// Stored as a nullable Int16, matching the Integer format and the "00" edit mask; a
 			// value that does not fit in Int16 cannot be held here.
-			get { return (System.Int16?)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cAttributo); }
-			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cAttributo, value); }
+			get { return (System.Int16?)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cAttributo); }
+			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cAttributo, value); }
 		}
 
 		/// <summary>
@@ -118,7 +118,7 @@ namespace priraren.system.bl
 		{
 			// Initial value of the attribute key part; because this property allows change, it can
 			// differ from cAttributo after an edit.
-			get { return (System.Int16?)GetInitialValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cAttributo); }
+			get { return (System.Int16?)GetInitialValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cAttributo); }
 		}
 		
 		#endregion // cAttributo Property
@@ -128,7 +128,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Gets/Sets the value of cComprensorio property.
 		/// </summary>
-		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cComprensorio)]
+		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cComprensorio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -137,14 +137,14 @@ namespace priraren.system.bl
 		[CmpPropertyDefaultValue("*")]
 		[CmpPropertyMapOnField("Comprensorio")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)bl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cComprensorio)]
+		[CmpPropertyPrimaryKey((int)bl.DefsHomeCmp_ValoreAttributoPratica.eKeys.cComprensorio)]
 		[CmpPropertyChgAllowed]
 		public virtual string cComprensorio
 		{
 			// District code and third part of the primary key; it is also the local key that
 			// drives the ComprensorioDettagli lookup.
-			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cComprensorio); }
-			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cComprensorio, value); }
+			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cComprensorio); }
+			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cComprensorio, value); }
 		}
 
 		/// <summary>
@@ -154,7 +154,7 @@ namespace priraren.system.bl
 		{
 			// Initial district code, useful to find the stored row when the key part has been
 			// changed.
-			get { return (string)GetInitialValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cComprensorio); }
+			get { return (string)GetInitialValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cComprensorio); }
 		}
 		
 		#endregion // cComprensorio Property
@@ -164,7 +164,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Gets only dComprensorio property.
 		/// </summary>
-		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.dComprensorio)]
+		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.dComprensorio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -176,7 +176,7 @@ namespace priraren.system.bl
 		{
 			// Not mapped on any table field, so it is never loaded from or written to
 			// COM_StatValori; only the protected setter fills it.
-			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.dComprensorio); }
+			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.dComprensorio); }
 		}
 		/// <summary>
 		/// Sets the value of dComprensorio property.
@@ -185,7 +185,7 @@ namespace priraren.system.bl
 		{
 			// Protected so that only derived classes, such as one filling it from the district
 			// lookup, can write this unmapped value.
-			SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.dComprensorio, value);
+			SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.dComprensorio, value);
 		}
 		#endregion // dComprensorio Property
 
@@ -194,7 +194,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Gets/Sets the value of codAttributo property.
 		/// </summary>
-		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.codAttributo)]
+		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.codAttributo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -202,14 +202,14 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(5)]
 		[CmpPropertyMapOnField("Valore")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)bl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.codAttributo)]
+		[CmpPropertyPrimaryKey((int)bl.DefsHomeCmp_ValoreAttributoPratica.eKeys.codAttributo)]
 		[CmpPropertyChgAllowed]
 		public virtual string codAttributo
 		{
 			// Fourth key part, mapped on the Valore field; it has no default value, unlike
 			// cTipoPratica and cComprensorio which default to "*".
-			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.codAttributo); }
-			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.codAttributo, value); }
+			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.codAttributo); }
+			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.codAttributo, value); }
 		}
 
 		/// <summary>
@@ -217,7 +217,7 @@ namespace priraren.system.bl
 		/// </summary>
 		protected string codAttributoInitialValue
 		{
-			get { return (string)GetInitialValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.codAttributo); }
+			get { return (string)GetInitialValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.codAttributo); }
 		}
 		
 		#endregion // codAttributo Property
@@ -227,7 +227,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Gets/Sets the value of DescrizioneAttributo property.
 		/// </summary>
-		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.DescrizioneAttributo)]
+		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.DescrizioneAttributo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -238,8 +238,8 @@ namespace priraren.system.bl
 		public virtual string DescrizioneAttributo
 		{
 			// Not part of the key and not required, so it may stay null on a new record.
-			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.DescrizioneAttributo); }
-			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.DescrizioneAttributo, value); }
+			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.DescrizioneAttributo); }
+			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.DescrizioneAttributo, value); }
 		}
 		
 		#endregion // DescrizioneAttributo Property
@@ -249,7 +249,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Gets/Sets the value of NE_NumeroClasse property.
 		/// </summary>
-		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.NE_NumeroClasse)]
+		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.NE_NumeroClasse)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -260,8 +260,8 @@ namespace priraren.system.bl
 		public virtual string NE_NumeroClasse
 		{
 			// Maps on NumeroClasse with a reference length of 2 characters.
-			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.NE_NumeroClasse); }
-			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.NE_NumeroClasse, value); }
+			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.NE_NumeroClasse); }
+			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.NE_NumeroClasse, value); }
 		}
 		
 		#endregion // NE_NumeroClasse Property
@@ -271,7 +271,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Gets/Sets the value of NE_Tipo property.
 		/// </summary>
-		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.NE_Tipo)]
+		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.NE_Tipo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -282,8 +282,8 @@ namespace priraren.system.bl
 		public virtual string NE_Tipo
 		{
 			// Maps on Tipo with a reference length of 3 characters.
-			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.NE_Tipo); }
-			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.NE_Tipo, value); }
+			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.NE_Tipo); }
+			set { SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.NE_Tipo, value); }
 		}
 		
 		#endregion // NE_Tipo Property
@@ -293,7 +293,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Gets only ComprensorioCodDes property.
 		/// </summary>
-		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.ComprensorioCodDes)]
+		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.ComprensorioCodDes)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -305,14 +305,14 @@ namespace priraren.system.bl
 		{
 			// Grid display value, not mapped on a field; it stays null until a derived class calls
 			// SetComprensorioCodDes.
-			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.ComprensorioCodDes); }
+			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.ComprensorioCodDes); }
 		}
 		/// <summary>
 		/// Sets the value of ComprensorioCodDes property.
 		/// </summary>
 		protected void SetComprensorioCodDes(string value)
 		{
-			SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.ComprensorioCodDes, value);
+			SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.ComprensorioCodDes, value);
 		}
 		#endregion // ComprensorioCodDes Property
 
@@ -321,7 +321,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Gets only AttributoCodDes property.
 		/// </summary>
-		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.AttributoCodDes)]
+		[CmpProperty((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.AttributoCodDes)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -333,14 +333,14 @@ namespace priraren.system.bl
 		{
 			// Grid display value, not mapped on a field; it stays null until a derived class calls
 			// SetAttributoCodDes.
-			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.AttributoCodDes); }
+			get { return (string)GetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.AttributoCodDes); }
 		}
 		/// <summary>
 		/// Sets the value of AttributoCodDes property.
 		/// </summary>
 		protected void SetAttributoCodDes(string value)
 		{
-			SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.AttributoCodDes, value);
+			SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.AttributoCodDes, value);
 		}
 		#endregion // AttributoCodDes Property
 
@@ -383,7 +383,7 @@ namespace priraren.system.bl
 		[CmpLookupCmpName("Comprensorio")]
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(0)]
-		[CmpLookupCmpKeys((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cComprensorio,
+		[CmpLookupCmpKeys((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cComprensorio,
 		                          (int)bl.eCmpComprensorioProperties.Chiave,
 		                          (int)CmpKeyRoleAttribute.enumValue.Local)]
 		public virtual bl.ICmp_Comprensorio ComprensorioDettagli
@@ -439,19 +439,19 @@ namespace priraren.system.bl
 			// parts and keep the others.
 			if(cTipoPratica != null)
 			{
-				SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cTipoPratica, cTipoPratica);
+				SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cTipoPratica, cTipoPratica);
 			}
 			if(cAttributo != null)
 			{
-				SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cAttributo, cAttributo);
+				SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cAttributo, cAttributo);
 			}
 			if(cComprensorio != null)
 			{
-				SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cComprensorio, cComprensorio);
+				SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cComprensorio, cComprensorio);
 			}
 			if(codAttributo != null)
 			{
-				SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.codAttributo, codAttributo);
+				SetFieldValue((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.codAttributo, codAttributo);
 			}
 		}
 		#endregion // Primary Key Method
@@ -525,10 +525,10 @@ namespace priraren.system.bl
 			System.Collections.Generic.Dictionary<int, object> primaryKeys = new System.Collections.Generic.Dictionary<int, object>();
 			// Dictionary.Add throws on a duplicate key, so each property index may appear only
 			// once; null values are stored as they are.
-			primaryKeys.Add((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cTipoPratica, cTipoPratica);
-			primaryKeys.Add((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cAttributo, cAttributo);
-			primaryKeys.Add((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.cComprensorio, cComprensorio);
-			primaryKeys.Add((int)bl.DefsCmp_ValoreAttributoPratica.ePropertyIndex.codAttributo, codAttributo);
+			primaryKeys.Add((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cTipoPratica, cTipoPratica);
+			primaryKeys.Add((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cAttributo, cAttributo);
+			primaryKeys.Add((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cComprensorio, cComprensorio);
+			primaryKeys.Add((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.codAttributo, codAttributo);
 			// Richiama metodo completo
 			return (bl.ICmp_ValoreAttributoPratica)GetNewCmpCopy(primaryKeys);
 		}

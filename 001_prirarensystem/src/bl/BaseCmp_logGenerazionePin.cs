@@ -47,7 +47,7 @@ namespace priraren.system.bl
     /// <summary>
     /// Key part 0; required, up to 200 characters.
     /// </summary>
-    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProps.UserName)]
+    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProperties.UserName)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(CmpDataFormat.CmpString)]
     [CmpPropertyEditMask("")]
@@ -60,11 +60,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.UserName);
+        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.UserName);
       }
       set
       {
-        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.UserName, value);
+        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.UserName, value);
       }
     }
     //--- Manual ---
@@ -72,7 +72,7 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetInitialValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.UserName);
+        return (string)GetInitialValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.UserName);
       }
     }
     #endregion
@@ -83,7 +83,7 @@ namespace priraren.system.bl
     #region Cognome
 
     #region Accessors
-    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProps.Cognome)]
+    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Cognome)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(CmpDataFormat.CmpString)]
     [CmpPropertyEditMask("")]
@@ -95,11 +95,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Cognome);
+        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Cognome);
       }
       set
       {
-        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Cognome, value);
+        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Cognome, value);
       }
     }
     //--- Manual ---
@@ -111,7 +111,7 @@ namespace priraren.system.bl
     #region Nome
 
     #region Accessors
-    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProps.Nome)]
+    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Nome)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(CmpDataFormat.CmpString)]
     [CmpPropertyEditMask("")]
@@ -123,11 +123,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Nome);
+        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Nome);
       }
       set
       {
-        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Nome, value);
+        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Nome, value);
       }
     }
     //--- Manual ---
@@ -139,7 +139,7 @@ namespace priraren.system.bl
     #region CodiceFiscale
 
     #region Accessors
-    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProps.CodiceFiscale)]
+    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProperties.CodiceFiscale)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(CmpDataFormat.CmpString)]
     [CmpPropertyEditMask("")]
@@ -153,11 +153,11 @@ namespace priraren.system.bl
       // Key part 1; the 16-character reference length matches a personal fiscal code.
       get
       {
-        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.CodiceFiscale);
+        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.CodiceFiscale);
       }
       set
       {
-        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.CodiceFiscale, value);
+        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.CodiceFiscale, value);
       }
     }
     //--- Manual ---
@@ -165,7 +165,7 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetInitialValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.CodiceFiscale);
+        return (string)GetInitialValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.CodiceFiscale);
       }
     }
     #endregion
@@ -179,7 +179,7 @@ namespace priraren.system.bl
     /// <summary>
     /// Key part 2, the workstation.
     /// </summary>
-    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProps.Postazione)]
+    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Postazione)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(CmpDataFormat.CmpString)]
     [CmpPropertyEditMask("")]
@@ -192,11 +192,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Postazione);
+        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Postazione);
       }
       set
       {
-        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Postazione, value);
+        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Postazione, value);
       }
     }
     //--- Manual ---
@@ -204,7 +204,7 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetInitialValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Postazione);
+        return (string)GetInitialValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Postazione);
       }
     }
     #endregion
@@ -218,7 +218,7 @@ namespace priraren.system.bl
     /// <summary>
     /// Longest text field, up to 500 characters.
     /// </summary>
-    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProps.Struttura)]
+    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Struttura)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(CmpDataFormat.CmpString)]
     [CmpPropertyEditMask("")]
@@ -230,11 +230,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Struttura);
+        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Struttura);
       }
       set
       {
-        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Struttura, value);
+        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Struttura, value);
       }
     }
     //--- Manual ---
@@ -246,7 +246,7 @@ namespace priraren.system.bl
     #region DataRilascio
 
     #region Accessors
-    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProps.DataRilascio)]
+    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProperties.DataRilascio)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(CmpDataFormat.CmpDate)]
     [CmpPropertyEditMask("")]
@@ -259,11 +259,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (Nullable<DateTime>)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.DataRilascio);
+        return (Nullable<DateTime>)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.DataRilascio);
       }
       set
       {
-        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.DataRilascio, value);
+        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.DataRilascio, value);
       }
     }
     //--- Manual ---
@@ -271,7 +271,7 @@ namespace priraren.system.bl
     {
       get
       {
-        return (Nullable<DateTime>)GetInitialValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.DataRilascio);
+        return (Nullable<DateTime>)GetInitialValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.DataRilascio);
       }
     }
     #endregion
@@ -282,7 +282,7 @@ namespace priraren.system.bl
     #region Comprensorio
 
     #region Accessors
-    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProps.Comprensorio)]
+    [CmpProperty((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Comprensorio)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(CmpDataFormat.CmpString)]
     [CmpPropertyEditMask("")]
@@ -294,11 +294,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Comprensorio);
+        return (string)GetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Comprensorio);
       }
       set
       {
-        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Comprensorio, value);
+        SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Comprensorio, value);
       }
     }
     //--- Manual ---
@@ -390,12 +390,12 @@ namespace priraren.system.bl
                                        Nullable<DateTime> DataRilascio)
     {
       // Manual Code can be added here to customize the method impementation.
-      if (UserName != null)     SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.UserName, UserName);
+      if (UserName != null)     SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.UserName, UserName);
       // Null arguments leave the current value in place, so callers may set only some key parts.
-      if (CodiceFiscale != null)     SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.CodiceFiscale, CodiceFiscale);
-      if (Postazione != null)     SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.Postazione, Postazione);
+      if (CodiceFiscale != null)     SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.CodiceFiscale, CodiceFiscale);
+      if (Postazione != null)     SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Postazione, Postazione);
       // Only a date that has a value is written; an empty date keeps the existing one.
-      if (DataRilascio.HasValue)  SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProps.DataRilascio, DataRilascio);
+      if (DataRilascio.HasValue)  SetFieldValue((int)itfbl.DefsCmp_logGenerazionePin.eProperties.DataRilascio, DataRilascio);
     }
     #endregion
 
@@ -476,10 +476,10 @@ namespace priraren.system.bl
       // Only the four key parts are supplied; the copy takes them from these arguments, not from
       // this instance.
       var cmpData = new Dictionary<int, object>();
-      cmpData.Add((int)itfbl.DefsCmp_logGenerazionePin.eProps.UserName, UserName);
-      cmpData.Add((int)itfbl.DefsCmp_logGenerazionePin.eProps.CodiceFiscale, CodiceFiscale);
-      cmpData.Add((int)itfbl.DefsCmp_logGenerazionePin.eProps.Postazione, Postazione);
-      cmpData.Add((int)itfbl.DefsCmp_logGenerazionePin.eProps.DataRilascio, DataRilascio);
+      cmpData.Add((int)itfbl.DefsCmp_logGenerazionePin.eProperties.UserName, UserName);
+      cmpData.Add((int)itfbl.DefsCmp_logGenerazionePin.eProperties.CodiceFiscale, CodiceFiscale);
+      cmpData.Add((int)itfbl.DefsCmp_logGenerazionePin.eProperties.Postazione, Postazione);
+      cmpData.Add((int)itfbl.DefsCmp_logGenerazionePin.eProperties.DataRilascio, DataRilascio);
       return (itfbl.ICmp_logGenerazionePin)GetNewCmpCopy(cmpData);
     }
     #endregion

@@ -34,7 +34,7 @@ namespace priraren.system.bl
       ; CmpKey
       [CmpKey(IDAnagrafica)]
     */
-    [DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eKeys.IDAnagrafica)]
+    [DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsHomeCmp_BonificaAmbientale.eKeys.IDAnagrafica)]
     [DorroNor.CmpModel.CmpPrimaryKey]
     [DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.StringaParametrizzata)]
     [DorroNor.CmpModel.CmpKeyEditMask("")]
@@ -43,8 +43,8 @@ namespace priraren.system.bl
     public string IDAnagrafica
     {
       // Key slot values come from the eKeys enum, not from the property numbers on the component.
-      get { return (string)GetKeyValue((int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eKeys.IDAnagrafica); }
-      set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eKeys.IDAnagrafica, value); }
+      get { return (string)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_BonificaAmbientale.eKeys.IDAnagrafica); }
+      set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_BonificaAmbientale.eKeys.IDAnagrafica, value); }
     }
 
     /* CmpKey = Progressivo
@@ -61,7 +61,7 @@ namespace priraren.system.bl
       ; CmpKey
       [CmpKey(Progressivo)]
     */
-    [DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eKeys.Progressivo)]
+    [DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsHomeCmp_BonificaAmbientale.eKeys.Progressivo)]
     [DorroNor.CmpModel.CmpPrimaryKey]
     [DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Integer)]
     [DorroNor.CmpModel.CmpKeyEditMask("")]
@@ -71,8 +71,8 @@ namespace priraren.system.bl
     {
       // Declared with a nullable integer key model, so a null second key part is allowed at this
       // level.
-      get { return ((short?)GetKeyValue((int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eKeys.Progressivo)); }
-      set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eKeys.Progressivo, value); }
+      get { return ((short?)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_BonificaAmbientale.eKeys.Progressivo)); }
+      set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_BonificaAmbientale.eKeys.Progressivo, value); }
     }
 
     /* CmpKey = GuidOggetto
@@ -87,7 +87,7 @@ namespace priraren.system.bl
       ; CmpKey
       [CmpKey(GuidOggetto)]
     */
-    [DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eKeys.GuidOggetto)]
+    [DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsHomeCmp_BonificaAmbientale.eKeys.GuidOggetto)]
     [DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.StringaParametrizzata)]
     [DorroNor.CmpModel.CmpKeyEditMask("")]
     [DorroNor.CmpModel.CmpKeyRifLen(36)]
@@ -95,8 +95,8 @@ namespace priraren.system.bl
     public System.Nullable<System.Guid> GuidOggetto
     {
       // A secondary key not marked primary; setting it lets the home find a record by its GUID.
-      get { return ((System.Nullable<System.Guid>)GetKeyValue((int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eKeys.GuidOggetto)); }
-      set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eKeys.GuidOggetto, value); }
+      get { return ((System.Nullable<System.Guid>)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_BonificaAmbientale.eKeys.GuidOggetto)); }
+      set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_BonificaAmbientale.eKeys.GuidOggetto, value); }
     }
 
 

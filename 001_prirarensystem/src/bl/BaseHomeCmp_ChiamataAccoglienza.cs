@@ -29,7 +29,7 @@ namespace priraren.system.bl
         /// Primary key kept as a string of up to 16 characters, though its model type is numeric;
         /// SetPrimaryKeys passes this string on to the component.
         /// </summary>
-        [CmpKey((int)DefsCmp_ChiamataAccoglienza.eKeys.ID)]
+        [CmpKey((int)DefsHomeCmp_ChiamataAccoglienza.eKeys.ID)]
         [CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -37,20 +37,20 @@ namespace priraren.system.bl
         [CmpKeyModelType(CmpModelType.Numeric)]
         public string ID
         {
-            get { return (string)GetKeyValue(DefsCmp_ChiamataAccoglienza.eKeys.ID); }
-	        set { SetKeyValue(DefsCmp_ChiamataAccoglienza.eKeys.ID, value); }
+            get { return (string)GetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.ID); }
+	        set { SetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.ID, value); }
         }
 
 
-        [CmpKey((int)DefsCmp_ChiamataAccoglienza.eKeys.PrefissoChiamata)]
+        [CmpKey((int)DefsHomeCmp_ChiamataAccoglienza.eKeys.PrefissoChiamata)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(50)]
         [CmpKeyModelType(CmpModelType.Numeric)]
         public string PrefissoChiamata
         {
-            get { return (string)GetKeyValue(DefsCmp_ChiamataAccoglienza.eKeys.PrefissoChiamata); }
-	        set { SetKeyValue(DefsCmp_ChiamataAccoglienza.eKeys.PrefissoChiamata, value); }
+            get { return (string)GetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.PrefissoChiamata); }
+	        set { SetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.PrefissoChiamata, value); }
         }
 
 
@@ -58,15 +58,15 @@ namespace priraren.system.bl
         /// Flag-type key of up to five digits, a limit on the number of rows a search returns; null
         /// sets no limit from here.
         /// </summary>
-        [CmpKey((int)DefsCmp_ChiamataAccoglienza.eKeys.MaxRows)]
+        [CmpKey((int)DefsHomeCmp_ChiamataAccoglienza.eKeys.MaxRows)]
         [CmpKeyFormat(CmpDataFormat.Integer)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(5)]
         [CmpKeyModelType(CmpModelType.Flag)]
         public Nullable<int> MaxRows
         {
-            get { return (Nullable<int>)GetKeyValue(DefsCmp_ChiamataAccoglienza.eKeys.MaxRows); }
-	        set { SetKeyValue(DefsCmp_ChiamataAccoglienza.eKeys.MaxRows, value); }
+            get { return (Nullable<int>)GetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.MaxRows); }
+	        set { SetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.MaxRows, value); }
         }
 
         CmpDalDbInfo_ChiamataAccoglienza m_dalDbInfo;

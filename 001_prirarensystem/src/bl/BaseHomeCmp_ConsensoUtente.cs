@@ -50,29 +50,29 @@ namespace priraren.system.bl
 		/// <summary>
 		/// RifLen -1 means the key has no fixed length.
 		/// </summary>
-		[CmpKey((int)(DefsCmp_ConsensoUtente.eKeys.UserQuery))]
+		[CmpKey((int)(DefsHomeCmp_ConsensoUtente.eKeys.UserQuery))]
 		[CmpKeyFormat(CmpDataFormat.clpString)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(-1)]
 		[CmpKeyModelType(CmpKeyModelType.Property)]
 		public string UserQuery
 		{
-			get { return (string)GetKeyValue((int)DefsCmp_ConsensoUtente.eKeys.UserQuery); }
-			set { SetKeyValue((int)DefsCmp_ConsensoUtente.eKeys.UserQuery, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_ConsensoUtente.eKeys.UserQuery); }
+			set { SetKeyValue((int)DefsHomeCmp_ConsensoUtente.eKeys.UserQuery, value); }
 		}
 
 		/// <summary>
 		/// A custom-model key rather than a property key, so it maps to no component property.
 		/// </summary>
-		[CmpKey((int)(DefsCmp_ConsensoUtente.eKeys.TestConnessione))]
+		[CmpKey((int)(DefsHomeCmp_ConsensoUtente.eKeys.TestConnessione))]
 		[CmpKeyFormat(CmpDataFormat.clpBoolean)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(1)]
 		[CmpKeyModelType(CmpKeyModelType.Custom)]
 		public bool? TestConnessione
 		{
-			get { return (bool?)GetKeyValue((int)DefsCmp_ConsensoUtente.eKeys.TestConnessione); }
-			set { SetKeyValue((int)DefsCmp_ConsensoUtente.eKeys.TestConnessione, value); }
+			get { return (bool?)GetKeyValue((int)DefsHomeCmp_ConsensoUtente.eKeys.TestConnessione); }
+			set { SetKeyValue((int)DefsHomeCmp_ConsensoUtente.eKeys.TestConnessione, value); }
 		}
 
 		#endregion

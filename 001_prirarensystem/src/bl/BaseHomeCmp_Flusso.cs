@@ -50,8 +50,8 @@ namespace priraren.system.bl
 		[CmpKeyFiltered]
 		public System.Guid? IdFlusso
 		{
-			get { return (System.Guid?)GetKeyValue((int)DefsCmp_Flusso.ePropIds.IdFlusso); }
-			set { SetKeyValue((int)DefsCmp_Flusso.ePropIds.IdFlusso, value); }
+			get { return (System.Guid?)GetKeyValue((int)DefsHomeCmp_Flusso.eKeys.IdFlusso); }
+			set { SetKeyValue((int)DefsHomeCmp_Flusso.eKeys.IdFlusso, value); }
 		}
 
 		[CmpKey(1)]
@@ -62,8 +62,8 @@ namespace priraren.system.bl
 		[CmpKeyFiltered]
 		public string cTipoPratica
 		{
-			get { return (string)GetKeyValue((int)DefsCmp_Flusso.ePropIds.cTipoPratica); }
-			set { SetKeyValue((int)DefsCmp_Flusso.ePropIds.cTipoPratica, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_Flusso.eKeys.cTipoPratica); }
+			set { SetKeyValue((int)DefsHomeCmp_Flusso.eKeys.cTipoPratica, value); }
 		}
 
 		[CmpKey(2)]
@@ -74,8 +74,8 @@ namespace priraren.system.bl
 		[CmpKeyFiltered]
 		public string cTipoFlusso
 		{
-			get { return (string)GetKeyValue((int)DefsCmp_Flusso.ePropIds.cTipoFlusso); }
-			set { SetKeyValue((int)DefsCmp_Flusso.ePropIds.cTipoFlusso, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_Flusso.eKeys.cTipoFlusso); }
+			set { SetKeyValue((int)DefsHomeCmp_Flusso.eKeys.cTipoFlusso, value); }
 		}
 
 		/// <summary>
@@ -90,8 +90,8 @@ namespace priraren.system.bl
 		[CmpKeyFiltered]
 		public string NomeFlusso
 		{
-			get { return (string)GetKeyValue((int)DefsCmp_Flusso.ePropIds.NomeFlusso); }
-			set { SetKeyValue((int)DefsCmp_Flusso.ePropIds.NomeFlusso, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_Flusso.eKeys.NomeFlusso); }
+			set { SetKeyValue((int)DefsHomeCmp_Flusso.eKeys.NomeFlusso, value); }
 		}
 
 		#endregion

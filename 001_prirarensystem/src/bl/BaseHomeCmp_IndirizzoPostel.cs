@@ -21,7 +21,7 @@ namespace priraren.system.bl
 		/// Key values set here filter lookups; all eight are marked primary, matching the record's
 		/// key fields.
 		/// </summary>
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Cognome)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Cognome)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -31,15 +31,15 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Cognome);
+				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Cognome);
 			}
 			set
 			{
-				SetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Cognome, value);
+				SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Cognome, value);
 			}
 		}
 
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Nome)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Nome)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -49,15 +49,15 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Nome);
+				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Nome);
 			}
 			set
 			{
-				SetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Nome, value);
+				SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Nome, value);
 			}
 		}
 
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Indirizzo)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Indirizzo)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -67,15 +67,15 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Indirizzo);
+				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Indirizzo);
 			}
 			set
 			{
-				SetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Indirizzo, value);
+				SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Indirizzo, value);
 			}
 		}
 
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.NumeroCivico)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.NumeroCivico)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -85,15 +85,15 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.NumeroCivico);
+				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.NumeroCivico);
 			}
 			set
 			{
-				SetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.NumeroCivico, value);
+				SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.NumeroCivico, value);
 			}
 		}
 
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.NomeComune)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.NomeComune)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -103,15 +103,15 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.NomeComune);
+				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.NomeComune);
 			}
 			set
 			{
-				SetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.NomeComune, value);
+				SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.NomeComune, value);
 			}
 		}
 
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Provincia)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Provincia)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -121,15 +121,15 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Provincia);
+				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Provincia);
 			}
 			set
 			{
-				SetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Provincia, value);
+				SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Provincia, value);
 			}
 		}
 
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Cap)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Cap)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -139,15 +139,15 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Cap);
+				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Cap);
 			}
 			set
 			{
-				SetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.Cap, value);
+				SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.Cap, value);
 			}
 		}
 
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.TipologiaStrada)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.TipologiaStrada)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -157,18 +157,18 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.TipologiaStrada);
+				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.TipologiaStrada);
 			}
 			set
 			{
-				SetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.TipologiaStrada, value);
+				SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.TipologiaStrada, value);
 			}
 		}
 
 		/// <summary>
 		/// Free query key, not part of the primary key.
 		/// </summary>
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.UserQuery)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.UserQuery)]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(-1)]
@@ -177,11 +177,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.UserQuery);
+				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.UserQuery);
 			}
 			set
 			{
-				SetKeyValue((int)priraren.system.itfbl.DefsCmp_IndirizzoPostel.eKeys.UserQuery, value);
+				SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_IndirizzoPostel.eKeys.UserQuery, value);
 			}
 		}
 		#endregion // Dynamic Keys

@@ -5,7 +5,7 @@ namespace priraren.system.bl
 
 	using priraren.system.itfbl;
 	using DorroNor.CmpModel;
-	using eKeys = priraren.system.itfbl.DefsCmp_Iscritti.eKeys;
+	using eKeys = priraren.system.itfbl.DefsHomeCmp_Iscritti.eKeys;
 
 	/// <summary>
 	/// Home allows insert and remove; the update attribute is not declared here.

@@ -23,9 +23,9 @@ namespace priraren.system.bl
 	{
 		#region Chiavi primarie
 		/// <summary>
-		/// The home holds its key values by ePrimaryKeyCmpIndexes, not by field index.
+		/// The home holds its key values by DefsHomeCmp_Monopattini.eKeys, not by field index.
 		/// </summary>
-		[CmpKey((int)DefsCmp_Monopattini.ePrimaryKeyCmpIndexes.IDAnagrafica)]
+		[CmpKey((int)DefsHomeCmp_Monopattini.eKeys.IDAnagrafica)]
 		[CmpPrimaryKey]
 		[CmpKeyEditMask("")]
 		[CmpKeyFormat(CmpDataFormat.String)]
@@ -35,14 +35,14 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.String)GetKeyValue((int)DefsCmp_Monopattini.ePrimaryKeyCmpIndexes.IDAnagrafica);
+				return (System.String)GetKeyValue((int)DefsHomeCmp_Monopattini.eKeys.IDAnagrafica);
 			}
 			set
 			{
-				base.SetKeyValue((int)DefsCmp_Monopattini.ePrimaryKeyCmpIndexes.IDAnagrafica, value);
+				base.SetKeyValue((int)DefsHomeCmp_Monopattini.eKeys.IDAnagrafica, value);
 			}
 		}
-		[CmpKey((int)DefsCmp_Monopattini.ePrimaryKeyCmpIndexes.Progressivo)]
+		[CmpKey((int)DefsHomeCmp_Monopattini.eKeys.Progressivo)]
 		[CmpPrimaryKey]
 		[CmpKeyEditMask("")]
 		[CmpKeyFormat(CmpDataFormat.Integer)]
@@ -52,17 +52,17 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.Int16?)GetKeyValue((int)DefsCmp_Monopattini.ePrimaryKeyCmpIndexes.Progressivo);
+				return (System.Int16?)GetKeyValue((int)DefsHomeCmp_Monopattini.eKeys.Progressivo);
 			}
 			set
 			{
-				base.SetKeyValue((int)DefsCmp_Monopattini.ePrimaryKeyCmpIndexes.Progressivo, value);
+				base.SetKeyValue((int)DefsHomeCmp_Monopattini.eKeys.Progressivo, value);
 			}
 		}
 		/// <summary>
 		/// Key that is not marked as primary, used for lookups by object id.
 		/// </summary>
-		[CmpKey((int)DefsCmp_Monopattini.ePrimaryKeyCmpIndexes.GuidOggetto)]
+		[CmpKey((int)DefsHomeCmp_Monopattini.eKeys.GuidOggetto)]
 		[CmpKeyEditMask("")]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyRifLen(36)]
@@ -71,11 +71,11 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (System.Guid?)GetKeyValue((int)DefsCmp_Monopattini.ePrimaryKeyCmpIndexes.GuidOggetto);
+				return (System.Guid?)GetKeyValue((int)DefsHomeCmp_Monopattini.eKeys.GuidOggetto);
 			}
 			set
 			{
-				base.SetKeyValue((int)DefsCmp_Monopattini.ePrimaryKeyCmpIndexes.GuidOggetto, value);
+				base.SetKeyValue((int)DefsHomeCmp_Monopattini.eKeys.GuidOggetto, value);
 			}
 		}
 		#endregion(Chiavi primarie)

@@ -24,7 +24,7 @@ namespace priraren.system.bl
 
         #region DataAccessores
 
-        [CmpKey((int)priraren.system.itfbl.DefsCmp_PensioneEsteraCu.ePropertyID.cFiscalePercipiente)]
+        [CmpKey((int)priraren.system.itfbl.DefsHomeCmp_PensioneEsteraCu.eKeys.cFiscalePercipiente)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -34,8 +34,8 @@ namespace priraren.system.bl
         { 
             // The key value is stored under the property ID of cFiscalePercipiente, a VARCHAR of
             // up to 16 characters.
-            get { return (String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_PensioneEsteraCu.ePropertyID.cFiscalePercipiente); }
-            set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_PensioneEsteraCu.ePropertyID.cFiscalePercipiente, value); }
+            get { return (String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PensioneEsteraCu.eKeys.cFiscalePercipiente); }
+            set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PensioneEsteraCu.eKeys.cFiscalePercipiente, value); }
         }
 		
 		/// <summary>

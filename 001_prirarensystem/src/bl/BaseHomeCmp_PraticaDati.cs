@@ -152,7 +152,7 @@ namespace priraren.system.bl
 		/// A default value on an explicit implementation has no effect. Callers through the
 		/// interface get the default declared on the interface.
 		/// </summary>
-		ICmpEnum_PraticaDati IHomeCmp_PraticaDati.EnumCmp(int IdFindMode=(int)DefsCmp_PraticaDati.eOperationModes.Default)
+		ICmpEnum_PraticaDati IHomeCmp_PraticaDati.EnumCmp(int IdFindMode=DefsHomeCmp_PraticaDati.idFM_STD)
 			{ return base.EnumCmp(IdFindMode); }
 		ICmpEnum_PraticaDati IHomeCmp_PraticaDati.EnumDeepCmp(int IdFindMode)
 			{ return base.EnumDeepCmp(IdFindMode); }

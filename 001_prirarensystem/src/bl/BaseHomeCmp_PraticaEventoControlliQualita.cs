@@ -37,7 +37,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Identificativo Univoco Pratica
 		/// </summary>
-		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsCmp_PraticaEventoControlliQualita.eKeys.IDPratica)]
+		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsHomeCmp_PraticaEventoControlliQualita.eKeys.IDPratica)]
 		[DorroNor.CmpModel.CmpPrimaryKey()]
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Integer)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
@@ -48,15 +48,15 @@ namespace priraren.system.bl
 			get {
 				// The cast to a nullable int lets an unset key come back as null instead of
 				// throwing.
-				return (Nullable<System.Int32>)GetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaEventoControlliQualita.eKeys.IDPratica);
+				return (Nullable<System.Int32>)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaEventoControlliQualita.eKeys.IDPratica);
 			}
-			set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaEventoControlliQualita.eKeys.IDPratica, (Nullable<System.Int32>)value); }
+			set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaEventoControlliQualita.eKeys.IDPratica, (Nullable<System.Int32>)value); }
 		}
 
 		/// <summary>
 		/// PROGRESSIVO DEL CONTROLLO DI QUALITA
 		/// </summary>
-		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsCmp_PraticaEventoControlliQualita.eKeys.Progressivo)]
+		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsHomeCmp_PraticaEventoControlliQualita.eKeys.Progressivo)]
 		[DorroNor.CmpModel.CmpPrimaryKey()]
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Integer)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
@@ -67,9 +67,9 @@ namespace priraren.system.bl
 			get {
 				// Progressivo is a short, so the stored value must fit in Int16; a larger number
 				// fails at this cast.
-				return (Nullable<System.Int16>)GetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaEventoControlliQualita.eKeys.Progressivo);
+				return (Nullable<System.Int16>)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaEventoControlliQualita.eKeys.Progressivo);
 			}
-			set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaEventoControlliQualita.eKeys.Progressivo, (Nullable<System.Int16>)value); }
+			set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaEventoControlliQualita.eKeys.Progressivo, (Nullable<System.Int16>)value); }
 		}
 		#endregion
 

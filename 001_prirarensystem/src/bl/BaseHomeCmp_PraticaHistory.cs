@@ -37,7 +37,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Identificativo univoco pratica
 		/// </summary>
-		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.GlobalID)]
+		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.GlobalID)]
 		[DorroNor.CmpModel.CmpPrimaryKey()]
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.String)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
@@ -47,15 +47,15 @@ namespace priraren.system.bl
 		{
 			get {
 				// GlobalID is stored as a 36-character string but handled here as a Guid.
-				return (Nullable<System.Guid>)GetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.GlobalID);
+				return (Nullable<System.Guid>)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.GlobalID);
 			}
-			set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.GlobalID, (Nullable<System.Guid>)value); }
+			set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.GlobalID, (Nullable<System.Guid>)value); }
 		}
 
 		/// <summary>
 		/// data ultima di verifica
 		/// </summary>
-		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.DataVerifica)]
+		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.DataVerifica)]
 		[DorroNor.CmpModel.CmpPrimaryKey()]
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.SqlDateTime)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
@@ -65,15 +65,15 @@ namespace priraren.system.bl
 		{
 			get {
 				// The nullable cast returns null for an unset date.
-				return (Nullable<System.DateTime>)GetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.DataVerifica);
+				return (Nullable<System.DateTime>)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.DataVerifica);
 			}
-			set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.DataVerifica, (Nullable<System.DateTime>)value); }
+			set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.DataVerifica, (Nullable<System.DateTime>)value); }
 		}
 
 		/// <summary>
 		/// Codice di controllo CRC generato in fase di verifica della pratica
 		/// </summary>
-		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.CRC)]
+		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.CRC)]
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.String)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(8)]
@@ -82,15 +82,15 @@ namespace priraren.system.bl
 		{
 			// CRC is a search key, not part of the primary key, so several records may share one.
 			get {
-				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.CRC);
+				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.CRC);
 			}
-			set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.CRC, (System.String)value); }
+			set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.CRC, (System.String)value); }
 		}
 
 		/// <summary>
 		/// Identificativo univoco anagrafica del titolare della pratica
 		/// </summary>
-		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.IDAnagraficaTitolare)]
+		[DorroNor.CmpModel.CmpKey((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.IDAnagraficaTitolare)]
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.String)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(16)]
@@ -99,9 +99,9 @@ namespace priraren.system.bl
 		{
 			// Search key on the owner's identifier, up to 16 characters.
 			get {
-				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.IDAnagraficaTitolare);
+				return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.IDAnagraficaTitolare);
 			}
-			set { SetKeyValue((int)priraren.system.itfbl.DefsCmp_PraticaHistory.eKeys.IDAnagraficaTitolare, (System.String)value); }
+			set { SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_PraticaHistory.eKeys.IDAnagraficaTitolare, (System.String)value); }
 		}
 		#endregion
 

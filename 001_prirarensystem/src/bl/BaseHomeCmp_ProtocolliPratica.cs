@@ -8,6 +8,7 @@ using DorroNor.DAL;
 
 using priraren.system.itfbl;
 using priraren.system.bl;
+using eFields = priraren.system.itfbl.DefsHomeCmp_ProtocolliPratica.eKeys;
 
 namespace priraren.system.bl
 {

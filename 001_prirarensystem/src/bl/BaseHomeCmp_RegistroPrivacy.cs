@@ -30,7 +30,7 @@ namespace priraren.system.bl
         /// <summary>
         /// logicalType 4 - String
         /// </summary>
-        [CmpKey((int)DefsCmp_RegistroPrivacy.eKeyIndexes.ProtocolloConsenso)]
+        [CmpKey((int)DefsHomeCmp_RegistroPrivacy.eKeys.ProtocolloConsenso)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -38,15 +38,15 @@ namespace priraren.system.bl
         [CmpKeyModelType(4)]
         public string ProtocolloConsenso
         {
-            // Home keys use eKeyIndexes, a separate enum from the component's ePropertyIndexes;
+            // Home keys use DefsHomeCmp_RegistroPrivacy.eKeys, a separate enum from the component's eProperties;
             // the two must not be mixed.
-            get { return (string)GetKeyValue((int)DefsCmp_RegistroPrivacy.eKeyIndexes.ProtocolloConsenso); }
-            set { SetKeyValue((int)DefsCmp_RegistroPrivacy.eKeyIndexes.ProtocolloConsenso, value); }
+            get { return (string)GetKeyValue((int)DefsHomeCmp_RegistroPrivacy.eKeys.ProtocolloConsenso); }
+            set { SetKeyValue((int)DefsHomeCmp_RegistroPrivacy.eKeys.ProtocolloConsenso, value); }
         }
         /// <summary>
         /// logicalType 1 - Int
         /// </summary>
-        [CmpKey((int)DefsCmp_RegistroPrivacy.eKeyIndexes.AnnoRiferimento)]
+        [CmpKey((int)DefsHomeCmp_RegistroPrivacy.eKeys.AnnoRiferimento)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.Int)]
         [CmpKeyEditMask("")]
@@ -54,13 +54,13 @@ namespace priraren.system.bl
         [CmpKeyModelType(1)]
         public int? AnnoRiferimento
         {
-            get { return (int?)GetKeyValue((int)DefsCmp_RegistroPrivacy.eKeyIndexes.AnnoRiferimento); }
-            set { SetKeyValue((int)DefsCmp_RegistroPrivacy.eKeyIndexes.AnnoRiferimento, value); }
+            get { return (int?)GetKeyValue((int)DefsHomeCmp_RegistroPrivacy.eKeys.AnnoRiferimento); }
+            set { SetKeyValue((int)DefsHomeCmp_RegistroPrivacy.eKeys.AnnoRiferimento, value); }
         }
         /// <summary>
         /// logicalType 4 - String
         /// </summary>
-        [CmpKey((int)DefsCmp_RegistroPrivacy.eKeyIndexes.IDAnagrafica)]
+        [CmpKey((int)DefsHomeCmp_RegistroPrivacy.eKeys.IDAnagrafica)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -68,21 +68,21 @@ namespace priraren.system.bl
         [CmpKeyModelType(4)]
         public string IDAnagrafica
         {
-            get { return (string)GetKeyValue((int)DefsCmp_RegistroPrivacy.eKeyIndexes.IDAnagrafica); }
-            set { SetKeyValue((int)DefsCmp_RegistroPrivacy.eKeyIndexes.IDAnagrafica, value); }
+            get { return (string)GetKeyValue((int)DefsHomeCmp_RegistroPrivacy.eKeys.IDAnagrafica); }
+            set { SetKeyValue((int)DefsHomeCmp_RegistroPrivacy.eKeys.IDAnagrafica, value); }
         }
         /// <summary>
         /// logicalType 4 - String
         /// </summary>
-        [CmpKey((int)DefsCmp_RegistroPrivacy.eKeyIndexes.ScelteEffettuate)]
+        [CmpKey((int)DefsHomeCmp_RegistroPrivacy.eKeys.ScelteEffettuate)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(50)]
         [CmpKeyModelType(4)]
         public string ScelteEffettuate
         {
-            get { return (string)GetKeyValue((int)DefsCmp_RegistroPrivacy.eKeyIndexes.ScelteEffettuate); }
-            set { SetKeyValue((int)DefsCmp_RegistroPrivacy.eKeyIndexes.ScelteEffettuate, value); }
+            get { return (string)GetKeyValue((int)DefsHomeCmp_RegistroPrivacy.eKeys.ScelteEffettuate); }
+            set { SetKeyValue((int)DefsHomeCmp_RegistroPrivacy.eKeys.ScelteEffettuate, value); }
         }
         /// <summary>
         /// Exposes the database abstraction layer. 

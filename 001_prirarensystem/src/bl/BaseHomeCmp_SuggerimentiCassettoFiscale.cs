@@ -34,7 +34,7 @@ namespace priraren.system.bl
     /*BEGIN_USER_BLOCK___GetChildwCmpCollDependency*/
     /*END_USER_BLOCK___GetChildwCmpCollDependency*/
     
-    [CmpKey((int)DefsCmp_SuggerimentiCassettoFiscale.eKeys.NomeVista)]
+    [CmpKey((int)DefsHomeCmp_SuggerimentiCassettoFiscale.eKeys.NomeVista)]
     [CmpPrimaryKey()]
     [CmpKeyFormat(CmpDataFormat.Text)]
     [CmpKeyEditMask("")]
@@ -47,14 +47,14 @@ namespace priraren.system.bl
     {
       // Keys are stored by the integer index of the eKeys enum, so renumbering that enum breaks
       // every getter and setter that casts to it.
-      get { return (string)GetKeyValue((int)DefsCmp_SuggerimentiCassettoFiscale.eKeys.NomeVista); }
-      set { SetKeyValue((int)DefsCmp_SuggerimentiCassettoFiscale.eKeys.NomeVista, value); /*BEGIN_USER_BLOCK__AfterKeyNomeVista*/ /*END_USER_BLOCK__AfterKeyNomeVista*/ }
+      get { return (string)GetKeyValue((int)DefsHomeCmp_SuggerimentiCassettoFiscale.eKeys.NomeVista); }
+      set { SetKeyValue((int)DefsHomeCmp_SuggerimentiCassettoFiscale.eKeys.NomeVista, value); /*BEGIN_USER_BLOCK__AfterKeyNomeVista*/ /*END_USER_BLOCK__AfterKeyNomeVista*/ }
     }
      
     /// <summary>
     /// Nullable bool so that a null key can stand apart from an explicit false.
     /// </summary>
-    [CmpKey((int)DefsCmp_SuggerimentiCassettoFiscale.eKeys.Abilitato)]
+    [CmpKey((int)DefsHomeCmp_SuggerimentiCassettoFiscale.eKeys.Abilitato)]
     [CmpKeyFormat(CmpDataFormat.Bit)]
     [CmpKeyEditMask("")]
     [CmpKeyRifLen(50)]
@@ -64,15 +64,15 @@ namespace priraren.system.bl
     /*END_USER_BLOCK__KeyAbilitato*/
     public bool? Abilitato
     {
-      get { return (bool?)GetKeyValue((int)DefsCmp_SuggerimentiCassettoFiscale.eKeys.Abilitato); }
-      set { SetKeyValue((int)DefsCmp_SuggerimentiCassettoFiscale.eKeys.Abilitato, value); /*BEGIN_USER_BLOCK__AfterKeyAbilitato*/ /*END_USER_BLOCK__AfterKeyAbilitato*/ }
+      get { return (bool?)GetKeyValue((int)DefsHomeCmp_SuggerimentiCassettoFiscale.eKeys.Abilitato); }
+      set { SetKeyValue((int)DefsHomeCmp_SuggerimentiCassettoFiscale.eKeys.Abilitato, value); /*BEGIN_USER_BLOCK__AfterKeyAbilitato*/ /*END_USER_BLOCK__AfterKeyAbilitato*/ }
     }
      
     /// <summary>
     /// Length -1 marks the query text as unbounded, and it is the only key here without the
     /// filtered attribute.
     /// </summary>
-    [CmpKey((int)DefsCmp_SuggerimentiCassettoFiscale.eKeys.UserQuery)]
+    [CmpKey((int)DefsHomeCmp_SuggerimentiCassettoFiscale.eKeys.UserQuery)]
     [CmpKeyFormat(CmpDataFormat.Text)]
     [CmpKeyEditMask("")]
     [CmpKeyRifLen(-1)]
@@ -81,8 +81,8 @@ namespace priraren.system.bl
     /*END_USER_BLOCK__KeyUserQuery*/
     public string UserQuery
     {
-      get { return (string)GetKeyValue((int)DefsCmp_SuggerimentiCassettoFiscale.eKeys.UserQuery); }
-      set { SetKeyValue((int)DefsCmp_SuggerimentiCassettoFiscale.eKeys.UserQuery, value); /*BEGIN_USER_BLOCK__AfterKeyUserQuery*/ /*END_USER_BLOCK__AfterKeyUserQuery*/ }
+      get { return (string)GetKeyValue((int)DefsHomeCmp_SuggerimentiCassettoFiscale.eKeys.UserQuery); }
+      set { SetKeyValue((int)DefsHomeCmp_SuggerimentiCassettoFiscale.eKeys.UserQuery, value); /*BEGIN_USER_BLOCK__AfterKeyUserQuery*/ /*END_USER_BLOCK__AfterKeyUserQuery*/ }
     }
     /*BEGIN_USER_BLOCK__AfterKeyUserQuery*/
     /*END_USER_BLOCK__AfterKeyUserQuery*/

@@ -48,7 +48,7 @@ namespace priraren.system.bl
     /// Search keys mirror the five primary key fields; Commenti, MaxRows and ToponimoLikePerParola
     /// are filters only.
     /// </summary>
-    [CmpKey((int)DefsCmp_TblCapGrandeCitta.eKeys.cLocalitaIrpef)]
+    [CmpKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.cLocalitaIrpef)]
     [CmpPrimaryKey()]
     [CmpKeyFormat(CmpDataFormat.Text)]
     [CmpKeyEditMask("")]
@@ -58,11 +58,11 @@ namespace priraren.system.bl
     /*END_USER_BLOCK__KeycLocalitaIrpef*/
     public string cLocalitaIrpef
     {
-      get { return (string)GetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.cLocalitaIrpef); }
-      set { SetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.cLocalitaIrpef, value); /*BEGIN_USER_BLOCK__AfterKeycLocalitaIrpef*/ /*END_USER_BLOCK__AfterKeycLocalitaIrpef*/ }
+      get { return (string)GetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.cLocalitaIrpef); }
+      set { SetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.cLocalitaIrpef, value); /*BEGIN_USER_BLOCK__AfterKeycLocalitaIrpef*/ /*END_USER_BLOCK__AfterKeycLocalitaIrpef*/ }
     }
      
-    [CmpKey((int)DefsCmp_TblCapGrandeCitta.eKeys.CAP)]
+    [CmpKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.CAP)]
     [CmpPrimaryKey()]
     [CmpKeyFormat(CmpDataFormat.Text)]
     [CmpKeyEditMask("")]
@@ -72,11 +72,11 @@ namespace priraren.system.bl
     /*END_USER_BLOCK__KeyCAP*/
     public string CAP
     {
-      get { return (string)GetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.CAP); }
-      set { SetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.CAP, value); /*BEGIN_USER_BLOCK__AfterKeyCAP*/ /*END_USER_BLOCK__AfterKeyCAP*/ }
+      get { return (string)GetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.CAP); }
+      set { SetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.CAP, value); /*BEGIN_USER_BLOCK__AfterKeyCAP*/ /*END_USER_BLOCK__AfterKeyCAP*/ }
     }
      
-    [CmpKey((int)DefsCmp_TblCapGrandeCitta.eKeys.Toponimo)]
+    [CmpKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.Toponimo)]
     [CmpPrimaryKey()]
     [CmpKeyFormat(CmpDataFormat.Text)]
     [CmpKeyEditMask("")]
@@ -86,11 +86,11 @@ namespace priraren.system.bl
     /*END_USER_BLOCK__KeyToponimo*/
     public string Toponimo
     {
-      get { return (string)GetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.Toponimo); }
-      set { SetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.Toponimo, value); /*BEGIN_USER_BLOCK__AfterKeyToponimo*/ /*END_USER_BLOCK__AfterKeyToponimo*/ }
+      get { return (string)GetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.Toponimo); }
+      set { SetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.Toponimo, value); /*BEGIN_USER_BLOCK__AfterKeyToponimo*/ /*END_USER_BLOCK__AfterKeyToponimo*/ }
     }
      
-    [CmpKey((int)DefsCmp_TblCapGrandeCitta.eKeys.DenominazioneUrbanistica)]
+    [CmpKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.DenominazioneUrbanistica)]
     [CmpPrimaryKey()]
     [CmpKeyFormat(CmpDataFormat.Text)]
     [CmpKeyEditMask("")]
@@ -100,11 +100,11 @@ namespace priraren.system.bl
     /*END_USER_BLOCK__KeyDenominazioneUrbanistica*/
     public string DenominazioneUrbanistica
     {
-      get { return (string)GetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.DenominazioneUrbanistica); }
-      set { SetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.DenominazioneUrbanistica, value); /*BEGIN_USER_BLOCK__AfterKeyDenominazioneUrbanistica*/ /*END_USER_BLOCK__AfterKeyDenominazioneUrbanistica*/ }
+      get { return (string)GetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.DenominazioneUrbanistica); }
+      set { SetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.DenominazioneUrbanistica, value); /*BEGIN_USER_BLOCK__AfterKeyDenominazioneUrbanistica*/ /*END_USER_BLOCK__AfterKeyDenominazioneUrbanistica*/ }
     }
      
-    [CmpKey((int)DefsCmp_TblCapGrandeCitta.eKeys.IntervalloNumeriCivici)]
+    [CmpKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.IntervalloNumeriCivici)]
     [CmpPrimaryKey()]
     [CmpKeyFormat(CmpDataFormat.Text)]
     [CmpKeyEditMask("")]
@@ -114,11 +114,11 @@ namespace priraren.system.bl
     /*END_USER_BLOCK__KeyIntervalloNumeriCivici*/
     public string IntervalloNumeriCivici
     {
-      get { return (string)GetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.IntervalloNumeriCivici); }
-      set { SetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.IntervalloNumeriCivici, value); /*BEGIN_USER_BLOCK__AfterKeyIntervalloNumeriCivici*/ /*END_USER_BLOCK__AfterKeyIntervalloNumeriCivici*/ }
+      get { return (string)GetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.IntervalloNumeriCivici); }
+      set { SetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.IntervalloNumeriCivici, value); /*BEGIN_USER_BLOCK__AfterKeyIntervalloNumeriCivici*/ /*END_USER_BLOCK__AfterKeyIntervalloNumeriCivici*/ }
     }
      
-    [CmpKey((int)DefsCmp_TblCapGrandeCitta.eKeys.Commenti)]
+    [CmpKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.Commenti)]
     [CmpKeyFormat(CmpDataFormat.Text)]
     [CmpKeyEditMask("")]
     [CmpKeyRifLen(45)]
@@ -127,14 +127,14 @@ namespace priraren.system.bl
     /*END_USER_BLOCK__KeyCommenti*/
     public string Commenti
     {
-      get { return (string)GetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.Commenti); }
-      set { SetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.Commenti, value); /*BEGIN_USER_BLOCK__AfterKeyCommenti*/ /*END_USER_BLOCK__AfterKeyCommenti*/ }
+      get { return (string)GetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.Commenti); }
+      set { SetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.Commenti, value); /*BEGIN_USER_BLOCK__AfterKeyCommenti*/ /*END_USER_BLOCK__AfterKeyCommenti*/ }
     }
      
     /// <summary>
     /// Nullable integer search key (length 5) used to cap result rows; null means no value was set.
     /// </summary>
-    [CmpKey((int)DefsCmp_TblCapGrandeCitta.eKeys.MaxRows)]
+    [CmpKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.MaxRows)]
     [CmpKeyFormat(CmpDataFormat.Integer)]
     [CmpKeyEditMask("")]
     [CmpKeyRifLen(5)]
@@ -143,14 +143,14 @@ namespace priraren.system.bl
     /*END_USER_BLOCK__KeyMaxRows*/
     public int? MaxRows
     {
-      get { return (int?)GetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.MaxRows); }
-      set { SetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.MaxRows, value); /*BEGIN_USER_BLOCK__AfterKeyMaxRows*/ /*END_USER_BLOCK__AfterKeyMaxRows*/ }
+      get { return (int?)GetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.MaxRows); }
+      set { SetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.MaxRows, value); /*BEGIN_USER_BLOCK__AfterKeyMaxRows*/ /*END_USER_BLOCK__AfterKeyMaxRows*/ }
     }
      
     /// <summary>
     /// Search key for per-word street matching, kept apart from the exact Toponimo key.
     /// </summary>
-    [CmpKey((int)DefsCmp_TblCapGrandeCitta.eKeys.ToponimoLikePerParola)]
+    [CmpKey((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.ToponimoLikePerParola)]
     [CmpKeyFormat(CmpDataFormat.Text)]
     [CmpKeyEditMask("")]
     [CmpKeyRifLen(50)]
@@ -159,8 +159,8 @@ namespace priraren.system.bl
     /*END_USER_BLOCK__KeyToponimoLikePerParola*/
     public string ToponimoLikePerParola
     {
-      get { return (string)GetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.ToponimoLikePerParola); }
-      set { SetKeyValue((int)DefsCmp_TblCapGrandeCitta.eKeys.ToponimoLikePerParola, value); /*BEGIN_USER_BLOCK__AfterKeyToponimoLikePerParola*/ /*END_USER_BLOCK__AfterKeyToponimoLikePerParola*/ }
+      get { return (string)GetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.ToponimoLikePerParola); }
+      set { SetKeyValue((int)DefsHomeCmp_TblCapGrandeCitta.eKeys.ToponimoLikePerParola, value); /*BEGIN_USER_BLOCK__AfterKeyToponimoLikePerParola*/ /*END_USER_BLOCK__AfterKeyToponimoLikePerParola*/ }
     }
     /*BEGIN_USER_BLOCK__AfterKeyToponimoLikePerParola*/
     /*END_USER_BLOCK__AfterKeyToponimoLikePerParola*/

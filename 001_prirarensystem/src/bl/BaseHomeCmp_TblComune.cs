@@ -46,7 +46,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(4)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string cLocalitaIrpef
 		{
 			// The cast assumes slot 0 holds a string or null; a value of another type stored there
@@ -59,7 +59,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(30)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string NomeComune
 		{
 			get{return (string)GetKeyValue(1);}
@@ -70,7 +70,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(2)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string cProvincia
 		{
 			get{return (string)GetKeyValue(2);}
@@ -81,7 +81,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Integer)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(5)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.Int32)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_int)]
 		public System.Nullable<int> MaxRows
 		{
 			// Nullable so that a missing limit can be told apart from zero; the stored value must
@@ -94,7 +94,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Integer)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(1)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.Byte)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_byte)]
 		public System.Nullable<byte> cTipoComune
 		{
 			// Stored as DbType.Byte, so only values from 0 to 255 fit this key.
@@ -110,7 +110,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Integer)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(-1)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.Byte)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_byte)]
 		public System.Nullable<byte> cRegione
 		{
 			get{return (System.Nullable<byte>)GetKeyValue(5);}
@@ -121,7 +121,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(25)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string dNazione
 		{
 			get{return (string)GetKeyValue(6);}
@@ -132,7 +132,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(-1)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string UserQuery
 		{
 			get{return (string)GetKeyValue(7);}
@@ -143,7 +143,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(3)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string CodiceStatoINPS
 		{
 			get{return (string)GetKeyValue(8);}
@@ -154,7 +154,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Integer)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(1)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.Int32)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_int)]
 		public System.Nullable<int> Validita
 		{
 			get{return (System.Nullable<int>)GetKeyValue(9);}
@@ -165,7 +165,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(3)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string CodiceCittadinanza
 		{
 			get{return (string)GetKeyValue(10);}
@@ -176,7 +176,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(3)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string cSiglaNazione
 		{
 			get{return (string)GetKeyValue(11);}
@@ -187,7 +187,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Integer)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(3)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.Byte)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_byte)]
 		public System.Nullable<byte> FiltroComune
 		{
 			get{return (System.Nullable<byte>)GetKeyValue(12);}
@@ -198,7 +198,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Boolean)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(1)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.Boolean)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_boolean)]
 		public System.Nullable<bool> TestConnessione
 		{
 			get{return (System.Nullable<bool>)GetKeyValue(13);}
@@ -209,7 +209,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(30)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string Cittadinanza
 		{
 			get{return (string)GetKeyValue(14);}
@@ -220,7 +220,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Boolean)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(1)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.Boolean)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_boolean)]
 		public System.Nullable<bool> CittadinanzaPresente
 		{
 			get{return (System.Nullable<bool>)GetKeyValue(15);}
@@ -235,7 +235,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Date)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(-1)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.DateTime)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_DateTime)]
 		public System.Nullable<System.DateTime> DataInizio
 		{
 			get{return (System.Nullable<System.DateTime>)GetKeyValue(16);}
@@ -246,7 +246,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Date)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(-1)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.DateTime)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_DateTime)]
 		public System.Nullable<System.DateTime> DataFine
 		{
 			get{return (System.Nullable<System.DateTime>)GetKeyValue(17);}
@@ -257,7 +257,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(4)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string cLocalitaIrpefNuovo
 		{
 			get{return (string)GetKeyValue(18);}
@@ -268,7 +268,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(4)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string CodiceIcri
 		{
 			get{return (string)GetKeyValue(19);}
@@ -283,7 +283,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Integer)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(3)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.Int16)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_short)]
 		public System.Nullable<short> cNazionalita
 		{
 			get{return (System.Nullable<short>)GetKeyValue(20);}
@@ -294,7 +294,7 @@ namespace priraren.system.bl
 		[DorroNor.CmpModel.CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.Text)]
 		[DorroNor.CmpModel.CmpKeyEditMask("")]
 		[DorroNor.CmpModel.CmpKeyRifLen(2)]
-		[DorroNor.CmpModel.CmpKeyModelType(System.Data.DbType.String)]
+		[DorroNor.CmpModel.CmpKeyModelType((int)DorroNor.CmpModel.eModelType.type_String)]
 		public string IdPaese
 		{
 			get{return (string)GetKeyValue(21);}

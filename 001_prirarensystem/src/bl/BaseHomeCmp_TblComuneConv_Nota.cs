@@ -30,7 +30,7 @@ namespace priraren.system.bl
     /// Key values set here are kept by the home through SetKeyValue, and they are read back with
     /// the same Key index.
     /// </summary>
-    [CmpKey((int)DefsCmp_TblComuneConv_Nota.Key.Chiave)]
+    [CmpKey((int)DefsHomeCmp_TblComuneConv_Nota.eKeys.Chiave)]
     [CmpPrimaryKey]
     [CmpKeyFormat((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.Chiave)]
     [CmpKeyEditMask(DefsCmp_TblComuneConv_Nota.EditMaskDef.Chiave)]
@@ -38,10 +38,10 @@ namespace priraren.system.bl
     [CmpKeyModelType((int)DefsCmp_TblComuneConv_Nota.eModelType.Chiave)]
     public int? Chiave
     {
-      get { return (int?)GetKeyValue((int)DefsCmp_TblComuneConv_Nota.Key.Chiave); }
-      set { SetKeyValue((int)DefsCmp_TblComuneConv_Nota.Key.Chiave, value); }
+      get { return (int?)GetKeyValue((int)DefsHomeCmp_TblComuneConv_Nota.eKeys.Chiave); }
+      set { SetKeyValue((int)DefsHomeCmp_TblComuneConv_Nota.eKeys.Chiave, value); }
     }
-    [CmpKey((int)DefsCmp_TblComuneConv_Nota.Key.DataNota)]
+    [CmpKey((int)DefsHomeCmp_TblComuneConv_Nota.eKeys.DataNota)]
     [CmpPrimaryKey]
     [CmpKeyFormat((CmpDataFormat)DefsCmp_TblComuneConv_Nota.eFormat.DataNota)]
     [CmpKeyEditMask(DefsCmp_TblComuneConv_Nota.EditMaskDef.DataNota)]
@@ -49,8 +49,8 @@ namespace priraren.system.bl
     [CmpKeyModelType((int)DefsCmp_TblComuneConv_Nota.eModelType.DataNota)]
     public DateTime? DataNota
     {
-      get { return (DateTime?)GetKeyValue((int)DefsCmp_TblComuneConv_Nota.Key.DataNota); }
-      set { SetKeyValue((int)DefsCmp_TblComuneConv_Nota.Key.DataNota, value); }
+      get { return (DateTime?)GetKeyValue((int)DefsHomeCmp_TblComuneConv_Nota.eKeys.DataNota); }
+      set { SetKeyValue((int)DefsHomeCmp_TblComuneConv_Nota.eKeys.DataNota, value); }
     }
     #endregion PublicKeyAccessors
 

@@ -44,7 +44,7 @@ namespace priraren.system.bl
 
     #region Primary Keys
 
-    [CmpKey((int)itfbl.DefsCmp_TblComuneSismico.eFKeys.cLocalitaIrpef)]
+    [CmpKey((int)itfbl.DefsHomeCmp_TblComuneSismico.eKeys.cLocalitaIrpef)]
     [CmpPrimaryKey]
     [CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.PlainText)]
     [CmpKeyEditMask("")]
@@ -54,18 +54,18 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetKeyValue((int)itfbl.DefsCmp_TblComuneSismico.eFields.cLocalitaIrpef);
+        return (string)GetKeyValue((int)itfbl.DefsHomeCmp_TblComuneSismico.eKeys.cLocalitaIrpef);
       }
       set
       {
-        SetKeyValue((int)itfbl.DefsCmp_TblComuneSismico.eFields.cLocalitaIrpef, value);
+        SetKeyValue((int)itfbl.DefsHomeCmp_TblComuneSismico.eKeys.cLocalitaIrpef, value);
       }
     }
 
     /// <summary>
     /// Secondary key; its reference length is 30 here against 40 on the component property.
     /// </summary>
-    [CmpKey((int)itfbl.DefsCmp_TblComuneSismico.eFKeys.NomeComune)]
+    [CmpKey((int)itfbl.DefsHomeCmp_TblComuneSismico.eKeys.NomeComune)]
     [CmpKeyFormat(DorroNor.CmpModel.CmpDataFormat.PlainText)]
     [CmpKeyEditMask("")]
     [CmpKeyRifLen(30)]
@@ -74,11 +74,11 @@ namespace priraren.system.bl
     {
       get
       {
-        return (string)GetKeyValue((int)itfbl.DefsCmp_TblComuneSismico.eFields.NomeComune);
+        return (string)GetKeyValue((int)itfbl.DefsHomeCmp_TblComuneSismico.eKeys.NomeComune);
       }
       set
       {
-        SetKeyValue((int)itfbl.DefsCmp_TblComuneSismico.eFields.NomeComune, value);
+        SetKeyValue((int)itfbl.DefsHomeCmp_TblComuneSismico.eKeys.NomeComune, value);
       }
     }
 

@@ -11,7 +11,7 @@ using DorroNor.Db;
 using SlcDAL = DorroNor.DAL;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;
-using Repo = priraren.system.itfbl.DefsCmp_TblEstimoCatastale;
+using Repo = priraren.system.itfbl.DefsHomeCmp_TblEstimoCatastale;
 
 namespace priraren.system.bl
 {
@@ -37,82 +37,82 @@ namespace priraren.system.bl
 		/// Search keys: the four primary key parts match the record's key, while
 		/// DataRiferimentoTariffa, MaxRows and UserQuery only narrow or limit a search.
 		/// </summary>
-		[CmpKey((int)Repo.eHomeKeys.cComuneIrpef)]
+		[CmpKey((int)Repo.eKeys.cComuneIrpef)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(4)]
 		[CmpKeyModelType(4)]
 		public string cComuneIrpef {
-			get { return (string)GetKeyValue((int)Repo.eHomeKeys.cComuneIrpef); }
-			set { SetKeyValue((int)Repo.eHomeKeys.cComuneIrpef, value); }
+			get { return (string)GetKeyValue((int)Repo.eKeys.cComuneIrpef); }
+			set { SetKeyValue((int)Repo.eKeys.cComuneIrpef, value); }
 		}
 
-		[CmpKey((int)Repo.eHomeKeys.ZonaCensuaria)]
+		[CmpKey((int)Repo.eKeys.ZonaCensuaria)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(3)]
 		[CmpKeyModelType(4)]
 		public string ZonaCensuaria {
-			get { return (string)GetKeyValue((int)Repo.eHomeKeys.ZonaCensuaria); }
-			set { SetKeyValue((int)Repo.eHomeKeys.ZonaCensuaria, value); }
+			get { return (string)GetKeyValue((int)Repo.eKeys.ZonaCensuaria); }
+			set { SetKeyValue((int)Repo.eKeys.ZonaCensuaria, value); }
 		}
 
-		[CmpKey((int)Repo.eHomeKeys.CategoriaCatastale)]
+		[CmpKey((int)Repo.eKeys.CategoriaCatastale)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(4)]
 		[CmpKeyModelType(4)]
 		public string CategoriaCatastale {
-			get { return (string)GetKeyValue((int)Repo.eHomeKeys.CategoriaCatastale); }
-			set { SetKeyValue((int)Repo.eHomeKeys.CategoriaCatastale, value); }
+			get { return (string)GetKeyValue((int)Repo.eKeys.CategoriaCatastale); }
+			set { SetKeyValue((int)Repo.eKeys.CategoriaCatastale, value); }
 		}
 
-		[CmpKey((int)Repo.eHomeKeys.Classe)]
+		[CmpKey((int)Repo.eKeys.Classe)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.Integer)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(3)]
 		[CmpKeyModelType(6)]
 		public Byte? Classe {
-			get { return (Byte?)GetKeyValue((int)Repo.eHomeKeys.Classe); }
-			set { SetKeyValue((int)Repo.eHomeKeys.Classe, value); }
+			get { return (Byte?)GetKeyValue((int)Repo.eKeys.Classe); }
+			set { SetKeyValue((int)Repo.eKeys.Classe, value); }
 		}
-		[CmpKey((int)Repo.eHomeKeys.DataRiferimentoTariffa)]
+		[CmpKey((int)Repo.eKeys.DataRiferimentoTariffa)]
 		[CmpKeyFormat(CmpDataFormat.Date)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(8)]
 		[CmpKeyModelType(7)]
 		public DateTime? DataRiferimentoTariffa {
-			get { return (DateTime?)GetKeyValue((int)Repo.eHomeKeys.DataRiferimentoTariffa); }
-			set { SetKeyValue((int)Repo.eHomeKeys.DataRiferimentoTariffa, value); }
+			get { return (DateTime?)GetKeyValue((int)Repo.eKeys.DataRiferimentoTariffa); }
+			set { SetKeyValue((int)Repo.eKeys.DataRiferimentoTariffa, value); }
 		}
 		/// <summary>
 		/// Row limit for a search, up to five digits by RifLen.
 		/// </summary>
-		[CmpKey((int)Repo.eHomeKeys.MaxRows)]
+		[CmpKey((int)Repo.eKeys.MaxRows)]
 		[CmpKeyFormat(CmpDataFormat.Integer)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(5)]
 		[CmpKeyModelType(1)]
 		public int? MaxRows {
-			get { return (int?)GetKeyValue((int)Repo.eHomeKeys.MaxRows); }
-			set { SetKeyValue((int)Repo.eHomeKeys.MaxRows, value); }
+			get { return (int?)GetKeyValue((int)Repo.eKeys.MaxRows); }
+			set { SetKeyValue((int)Repo.eKeys.MaxRows, value); }
 		}
 
 		/// <summary>
 		/// RifLen -1 means no length limit.
 		/// </summary>
-		[CmpKey((int)Repo.eHomeKeys.UserQuery)]
+		[CmpKey((int)Repo.eKeys.UserQuery)]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(-1)]
 		[CmpKeyModelType(4)]
 		public string UserQuery {
-			get { return (string)GetKeyValue((int)Repo.eHomeKeys.UserQuery); }
-			set { SetKeyValue((int)Repo.eHomeKeys.UserQuery, value); }
+			get { return (string)GetKeyValue((int)Repo.eKeys.UserQuery); }
+			set { SetKeyValue((int)Repo.eKeys.UserQuery, value); }
 		}
 
 		private CmpDalDbInfo_TblEstimoCatastale m_dalDbInfo = null;

@@ -49,7 +49,7 @@ namespace priraren.system.bl
 
 #region Interface ICmp_TblFlussoProtocollo Exposer [Home -> Cmp]
 
-		[CmpKey((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.cTipoPratica)]
+		[CmpKey((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.cTipoPratica)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -59,12 +59,12 @@ namespace priraren.system.bl
 		public String cTipoPratica
 		{
 			// Key values here filter searches; this is not the field of a loaded row.
-			get { return (String)GetKeyValue((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.cTipoPratica); }
-			set { SetKeyValue((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.cTipoPratica, value); }
+			get { return (String)GetKeyValue((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.cTipoPratica); }
+			set { SetKeyValue((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.cTipoPratica, value); }
 		}
 
 
-		[CmpKey((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.cTipoFlusso)]
+		[CmpKey((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.cTipoFlusso)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -73,12 +73,12 @@ namespace priraren.system.bl
 		[CmpKeyFiltered()]
 		public String cTipoFlusso
 		{
-			get { return (String)GetKeyValue((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.cTipoFlusso); }
-			set { SetKeyValue((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.cTipoFlusso, value); }
+			get { return (String)GetKeyValue((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.cTipoFlusso); }
+			set { SetKeyValue((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.cTipoFlusso, value); }
 		}
 
 
-		[CmpKey((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.NomeFlussoBase)]
+		[CmpKey((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.NomeFlussoBase)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -87,8 +87,8 @@ namespace priraren.system.bl
 		[CmpKeyFiltered()]
 		public String NomeFlussoBase
 		{
-			get { return (String)GetKeyValue((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.NomeFlussoBase); }
-			set { SetKeyValue((int)DefsCmp_TblFlussoProtocollo.ePrimaryKeyIndexes.NomeFlussoBase, value); }
+			get { return (String)GetKeyValue((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.NomeFlussoBase); }
+			set { SetKeyValue((int)DefsHomeCmp_TblFlussoProtocollo.eKeys.NomeFlussoBase, value); }
 		}
 
 		#endregion

@@ -57,7 +57,7 @@ namespace priraren.system.bl
 				[CmpKeyFormat(CmpDataFormat.Null)]
 	            [CmpKeyEditMask("")]
 				[CmpKeyRifLen(5)]
-				[CmpKeyModelType(typeof(Int32))]
+				[CmpKeyModelType((int)eModelType.type_int)]
 
 	            public int? Id
 		{
@@ -78,7 +78,7 @@ namespace priraren.system.bl
 				[CmpKeyFormat(CmpDataFormat.String)]
 	            [CmpKeyEditMask("")]
 				[CmpKeyRifLen(20)]
-				[CmpKeyModelType(typeof(String))]
+				[CmpKeyModelType((int)eModelType.type_String)]
 
 	            public string CodIrpefComuni
 		{
@@ -99,7 +99,7 @@ namespace priraren.system.bl
 				[CmpKeyFormat(CmpDataFormat.String)]
 	            [CmpKeyEditMask("")]
 				[CmpKeyRifLen(25)]
-				[CmpKeyModelType(typeof(String))]
+				[CmpKeyModelType((int)eModelType.type_String)]
 
 	            public string Frazione
 		{

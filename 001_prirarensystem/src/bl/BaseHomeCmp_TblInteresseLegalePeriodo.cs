@@ -57,7 +57,7 @@ namespace priraren.system.bl
 				[CmpKeyFormat(CmpDataFormat.Null)]
 	            [CmpKeyEditMask("")]
 				[CmpKeyRifLen(-1)]
-				[CmpKeyModelType(typeof(Int16))]
+				[CmpKeyModelType((int)eModelType.type_short)]
 
 	            public short? ID
 		{

@@ -40,7 +40,7 @@ namespace priraren.system.bl
         /// "53" : Agente in attività finanziaria o punto di contatto iscritto nella sezione del registro di cui agli articoli 111 e 144
         ///      del TUB.
         /// </summary>
-		[CmpKey((int)DefsCmp_TblIstitutoFinanziario.eKeyIdx.Tipo)]
+		[CmpKey((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.Tipo)]
 		[CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -48,15 +48,15 @@ namespace priraren.system.bl
         [CmpKeyModelType(CmpDataModelType.PKey)]
 		public string Tipo
 		{
-			// Key values are indexed by eKeyIdx, which is separate from the ePropIdx used by the
+			// Key values are indexed by DefsHomeCmp_TblIstitutoFinanziario.eKeys, which is separate from the eProperties used by the
 			// component properties.
-			get { return (string)GetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.Tipo); }
-			set { SetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.Tipo, value); }
+			get { return (string)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.Tipo); }
+			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.Tipo, value); }
 		}
         /// <summary>
         /// Codice della Associazione Bancaria Italiana (A.B.I.)
         /// </summary>
-		[CmpKey((int)DefsCmp_TblIstitutoFinanziario.eKeyIdx.ABI)]
+		[CmpKey((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.ABI)]
 		[CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -64,13 +64,13 @@ namespace priraren.system.bl
         [CmpKeyModelType(CmpDataModelType.PKey)]
 		public string ABI
 		{
-			get { return (string)GetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.ABI); }
-			set { SetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.ABI, value); }
+			get { return (string)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.ABI); }
+			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.ABI, value); }
 		}
         /// <summary>
         /// Codice di Avviamento Bancario
         /// </summary>
-		[CmpKey((int)DefsCmp_TblIstitutoFinanziario.eKeyIdx.CAB)]
+		[CmpKey((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.CAB)]
 		[CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -78,8 +78,8 @@ namespace priraren.system.bl
         [CmpKeyModelType(CmpDataModelType.PKey)]
 		public string CAB
 		{
-			get { return (string)GetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.CAB); }
-			set { SetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.CAB, value); }
+			get { return (string)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CAB); }
+			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CAB, value); }
 		}
         /// <summary>
         /// Tipo banca
@@ -90,7 +90,7 @@ namespace priraren.system.bl
         /// “5” : Con sportello presso gli ambiti territoriali ottimali (ATO);
         /// “6” : Con sportello presso le Regioni.”.
         /// </summary>
-		[CmpKey((int)DefsCmp_TblIstitutoFinanziario.eKeyIdx.TipoBanca)]
+		[CmpKey((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.TipoBanca)]
         [CmpKeyFormat(CmpDataFormat.Byte)]
         [CmpKeyEditMask("")]
 		[CmpKeyRifLen(1)]
@@ -99,13 +99,13 @@ namespace priraren.system.bl
 		{
 			// TipoBanca is a data search key and not a primary key, so it filters results instead
 			// of identifying one row.
-			get { return (byte?)GetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.TipoBanca); }
-			set { SetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.TipoBanca, value); }
+			get { return (byte?)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.TipoBanca); }
+			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.TipoBanca, value); }
 		}
         /// <summary>
         /// Codice fiscale dell’istituto o operatore finanziario Dovrà essere riempito quando disponibile
         /// </summary>
-		[CmpKey((int)DefsCmp_TblIstitutoFinanziario.eKeyIdx.CodiceFiscale)]
+		[CmpKey((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscale)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
 		[CmpKeyRifLen(11)]
@@ -114,22 +114,22 @@ namespace priraren.system.bl
 		{
 			// This is modelled as a PKey search key even though CodiceFiscale is not part of the
 			// component's primary key.
-			get { return (string)GetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.CodiceFiscale); }
-			set { SetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.CodiceFiscale, value); }
+			get { return (string)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscale); }
+			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscale, value); }
 		}
 		/// <summary>
 		/// This is a control key with no column of its own; it uses the Boolean format, unlike the
 		/// data keys.
 		/// </summary>
-		[CmpKey((int)DefsCmp_TblIstitutoFinanziario.eKeyIdx.CodiceFiscaleNonNullo)]
+		[CmpKey((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscaleNonNullo)]
 		[CmpKeyFormat(CmpDataFormat.Boolean)]
         [CmpKeyEditMask("")]
 		[CmpKeyRifLen(1)]
         [CmpKeyModelType(CmpDataModelType.Control)]
 		public bool? CodiceFiscaleNonNullo
 		{
-			get { return (bool?)GetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.CodiceFiscaleNonNullo); }
-			set { SetKeyValue(DefsCmp_TblIstitutoFinanziario.eKeyIdx.CodiceFiscaleNonNullo, value); }
+			get { return (bool?)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscaleNonNullo); }
+			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscaleNonNullo, value); }
 		}
 		#endregion public properties
         #region db access

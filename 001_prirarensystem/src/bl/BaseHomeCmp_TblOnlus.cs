@@ -44,80 +44,80 @@ namespace priraren.system.bl
         /// <summary>
         /// Search keys; cClasseOnlus and cOnlus together form the primary key.
         /// </summary>
-        [CmpKey((int)home.DefsCmp_TblOnlus.eFindKeys.KeycClasseOnlus)]
+        [CmpKey((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cClasseOnlus)]
         [CmpPrimaryKey]
-        [CmpKeyModelType(CmpKeyModelTypesAttribute.TinyInt)]
+        [CmpKeyModelType((int)eModelType.type_byte)]
         [CmpKeyEditMask("")]
         [CmpKeyFormat(CmpDataFormat.Integer)]
         [CmpKeyRifLen(3)]
         public byte? cClasseOnlus
         {
-            get { return (byte?)GetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeycClasseOnlus); }
-            set { SetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeycClasseOnlus, value); }
+            get { return (byte?)GetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cClasseOnlus); }
+            set { SetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cClasseOnlus, value); }
         }
-        [CmpKey((int)home.DefsCmp_TblOnlus.eFindKeys.KeycOnlus)]
+        [CmpKey((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cOnlus)]
         [CmpPrimaryKey]
-        [CmpKeyModelType(CmpKeyModelTypesAttribute.Int)]
+        [CmpKeyModelType((int)eModelType.type_int)]
         [CmpKeyEditMask("")]
         [CmpKeyFormat(CmpDataFormat.Integer)]
         [CmpKeyRifLen(9)]
         public int? cOnlus
         {
-            get { return (int?)GetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeycOnlus); }
-            set { SetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeycOnlus, value); }
+            get { return (int?)GetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cOnlus); }
+            set { SetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cOnlus, value); }
         }
-        [CmpKey((int)home.DefsCmp_TblOnlus.eFindKeys.KeyDescrizione)]
-        [CmpKeyModelType(CmpKeyModelTypesAttribute.VarChar)]
+        [CmpKey((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.Descrizione)]
+        [CmpKeyModelType((int)eModelType.type_String)]
         [CmpKeyEditMask("")]
         [CmpKeyFormat(CmpDataFormat.Text)]
         [CmpKeyRifLen(150)]
         public string Descrizione
         {
-            get { return (string)GetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeyDescrizione); }
-            set { SetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeyDescrizione, value); }
+            get { return (string)GetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.Descrizione); }
+            set { SetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.Descrizione, value); }
         }
-        [CmpKey((int)home.DefsCmp_TblOnlus.eFindKeys.KeycComuneIrpef)]
-        [CmpKeyModelType(CmpKeyModelTypesAttribute.VarChar)]
+        [CmpKey((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cComuneIrpef)]
+        [CmpKeyModelType((int)eModelType.type_String)]
         [CmpKeyEditMask("")]
         [CmpKeyFormat(CmpDataFormat.Text)]
         [CmpKeyRifLen(4)]
         public string cComuneIrpef
         {
-            get { return (string)GetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeycComuneIrpef); }
-            set { SetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeycComuneIrpef, value); }
+            get { return (string)GetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cComuneIrpef); }
+            set { SetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cComuneIrpef, value); }
         }
-        [CmpKey((int)home.DefsCmp_TblOnlus.eFindKeys.KeycFiscale)]
-        [CmpKeyModelType(CmpKeyModelTypesAttribute.VarChar)]
+        [CmpKey((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cFiscale)]
+        [CmpKeyModelType((int)eModelType.type_String)]
         [CmpKeyEditMask("")]
         [CmpKeyFormat(CmpDataFormat.Text)]
         [CmpKeyRifLen(11)]
         public string cFiscale
         {
-            get { return (string)GetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeycFiscale); }
-            set { SetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeycFiscale, value); }
+            get { return (string)GetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cFiscale); }
+            set { SetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.cFiscale, value); }
         }
         /// <summary>
         /// Not a table column: a search key that limits how many rows a search returns.
         /// </summary>
-        [CmpKey((int)home.DefsCmp_TblOnlus.eFindKeys.KeyMaxRows)]
-        [CmpKeyModelType(CmpKeyModelTypesAttribute.Int)]
+        [CmpKey((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.MaxRows)]
+        [CmpKeyModelType((int)eModelType.type_int)]
         [CmpKeyEditMask("")]
         [CmpKeyFormat(CmpDataFormat.Integer)]
         [CmpKeyRifLen(5)]
         public int? MaxRows
         {
-            get { return (int?)GetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeyMaxRows); }
-            set { SetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeyMaxRows, value); }
+            get { return (int?)GetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.MaxRows); }
+            set { SetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.MaxRows, value); }
         }
-        [CmpKey((int)home.DefsCmp_TblOnlus.eFindKeys.KeyPriorita)]
-        [CmpKeyModelType(CmpKeyModelTypesAttribute.TinyInt)]
+        [CmpKey((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.Priorita)]
+        [CmpKeyModelType((int)eModelType.type_byte)]
         [CmpKeyEditMask("")]
         [CmpKeyFormat(CmpDataFormat.Integer)]
         [CmpKeyRifLen(3)]
         public byte? Priorita
         {
-            get { return (byte?)GetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeyPriorita); }
-            set { SetKeyValue((int)home.DefsCmp_TblOnlus.eFindKeys.KeyPriorita, value); }
+            get { return (byte?)GetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.Priorita); }
+            set { SetKeyValue((int)itfbl.DefsHomeCmp_TblOnlus.eKeys.Priorita, value); }
         }
               
         #endregion

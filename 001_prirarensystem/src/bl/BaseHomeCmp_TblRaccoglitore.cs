@@ -37,7 +37,7 @@ namespace priraren.system.bl
 
 		#region Definition of cRaccoglitore Key
 
-		[CmpKey(DefsCmp_TblRaccoglitore.ePropertyIDs.cRaccoglitore)]
+		[CmpKey((int)DefsHomeCmp_TblRaccoglitore.eKeys.cRaccoglitore)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat._Int)]
 		[CmpKeyEditMask("")]
@@ -45,8 +45,8 @@ namespace priraren.system.bl
 		[CmpKeyModelType(ModelType.IntKeyType)]
 		public int?  cRaccoglitore
 		{
-			get { return (int?)GetKeyValue(DefsCmp_TblRaccoglitore.ePropertyIDs.cRaccoglitore); }
-			set {        SetKeyValue(DefsCmp_TblRaccoglitore.ePropertyIDs.cRaccoglitore, value); }
+			get { return (int?)GetKeyValue(DefsHomeCmp_TblRaccoglitore.eKeys.cRaccoglitore); }
+			set {        SetKeyValue(DefsHomeCmp_TblRaccoglitore.eKeys.cRaccoglitore, value); }
 		}
 
 		#endregion Definition of cRaccoglitore Key

@@ -35,7 +35,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Search key values set on the home, not on a loaded record. They filter finds.
 		/// </summary>
-		[CmpKey((int)DefsCmp_TblRegione.ePropKeys.cRegione)]
+		[CmpKey((int)DefsHomeCmp_TblRegione.eKeys.cRegione)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.Number)]
 		[CmpKeyEditMask("")]
@@ -43,19 +43,19 @@ namespace priraren.system.bl
 		[CmpKeyModelType(DataSourceModelItemType.Number)]
 		public byte? cRegione
 		{
-			get => GetKeyValue((int)DefsCmp_TblRegione.ePropKeys.cRegione) as byte?;
-			set => SetKeyValue((int)DefsCmp_TblRegione.ePropKeys.cRegione, value); 
+			get => GetKeyValue((int)DefsHomeCmp_TblRegione.eKeys.cRegione) as byte?;
+			set => SetKeyValue((int)DefsHomeCmp_TblRegione.eKeys.cRegione, value); 
 		}
 
-		[CmpKey((int)DefsCmp_TblRegione.ePropKeys.dRegione)]
+		[CmpKey((int)DefsHomeCmp_TblRegione.eKeys.dRegione)]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(25)]
 		[CmpKeyModelType(DataSourceModelItemType.String)]
 		public string dRegione
 		{
-			get => GetKeyValue((int)DefsCmp_TblRegione.ePropKeys.dRegione) as string;
-			set => SetKeyValue((int)DefsCmp_TblRegione.ePropKeys.dRegione, value); 
+			get => GetKeyValue((int)DefsHomeCmp_TblRegione.eKeys.dRegione) as string;
+			set => SetKeyValue((int)DefsHomeCmp_TblRegione.eKeys.dRegione, value); 
 		}
 
 		/// <summary>

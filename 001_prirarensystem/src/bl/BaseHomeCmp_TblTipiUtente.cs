@@ -8,7 +8,6 @@ using DorroNor.Cache;
 using DorroNor.Engine;
 using DorroNor.Utils;
 
-using dal = priraren.system.fnModICI.tblTipologiaStrada.DefsDAL;
 
 using priraren.system.itfbl;
 using priraren.system.fndal.DalCsComico.core;
@@ -44,7 +43,7 @@ namespace priraren.system.bl
 		/// cTipoUtente is the only primary key. dTipoUtente below is marked as a key but not as a
 		/// primary key.
 		/// </summary>
-		[CmpKey(DefsCmp_TblTipiUtente.ePropertyIdx_cTipoUtente)]
+		[CmpKey((int)DefsHomeCmp_TblTipiUtente.eKeys.cTipoUtente)]
 		[CmpPrimaryKey()]
 		[CmpKeyFormat(CmpDataFormat.Character)]
 		[CmpKeyEditMask("")]
@@ -52,19 +51,19 @@ namespace priraren.system.bl
 		[CmpKeyModelType(6)]
 		public Byte? cTipoUtente
 		{
-			get {  return (Byte?)this.GetKeyValue(DefsCmp_TblTipiUtente.ePropertyIdx_cTipoUtente); }
-			set { this.SetKeyValue(DefsCmp_TblTipiUtente.ePropertyIdx_cTipoUtente, value); }
+			get {  return (Byte?)this.GetKeyValue((int)DefsHomeCmp_TblTipiUtente.eKeys.cTipoUtente); }
+			set { this.SetKeyValue((int)DefsHomeCmp_TblTipiUtente.eKeys.cTipoUtente, value); }
 		}
 
-		[CmpKey(DefsCmp_TblTipiUtente.ePropertyIdx_dTipoUtente)]
+		[CmpKey((int)DefsHomeCmp_TblTipiUtente.eKeys.dTipoUtente)]
 		[CmpKeyFormat(CmpDataFormat.Variant)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(50)]
 		[CmpKeyModelType(4)]
 		public String dTipoUtente
 		{
-			get {  return (String)this.GetKeyValue(DefsCmp_TblTipiUtente.ePropertyIdx_dTipoUtente); }
-			set { this.SetKeyValue(DefsCmp_TblTipiUtente.ePropertyIdx_dTipoUtente, value); }
+			get {  return (String)this.GetKeyValue((int)DefsHomeCmp_TblTipiUtente.eKeys.dTipoUtente); }
+			set { this.SetKeyValue((int)DefsHomeCmp_TblTipiUtente.eKeys.dTipoUtente, value); }
 		}
 
 		public CmpDalDbInfo_TblTipiUtente Db
@@ -97,7 +96,7 @@ namespace priraren.system.bl
 		{
 			((BaseCmp_TblTipiUtente) cmp).SetPrimaryKeys
 			(
-				(Byte?)keys[DefsCmp_TblTipiUtente.ePropertyIdx_cTipoUtente_Name]
+				(Byte?)keys[DefsCmp_TblTipiUtente.eProperties.cTipoUtente.ToString()]
 			);
 		}
 

@@ -8,7 +8,6 @@ using DorroNor.Cache;
 using DorroNor.Engine;
 using DorroNor.Utils;
 
-using dal = priraren.system.fnModICI.TblTipoDettaglioUtilizzoImmobile.DefsDAL;
 
 using priraren.system.itfbl;
 using priraren.system.fndal.DalCsComico.core;
@@ -44,7 +43,7 @@ namespace priraren.system.bl
 		/// All three keys carry CmpPrimaryKey and together form the composite key. They match
 		/// primary key positions 0, 1 and 2 on BaseCmp_TblTipoDettaglioUtilizzoImmobile.
 		/// </summary>
-		[CmpKey(DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoImmobile)]
+		[CmpKey((int)DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoImmobile)]
 		[CmpPrimaryKey()]
 		[CmpKeyFormat (CmpDataFormat.Variant)]
 		[CmpKeyEditMask ("")]
@@ -52,11 +51,11 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public String cTipoImmobile
 		{
-			get {  return (String)this.GetKeyValue(DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoImmobile); }
-			set { this.SetKeyValue(DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoImmobile, value); }
+			get {  return (String)this.GetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoImmobile); }
+			set { this.SetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoImmobile, value); }
 		}
 
-		[CmpKey(DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoUtilizzo)]
+		[CmpKey((int)DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzo)]
 		[CmpPrimaryKey()]
 		[CmpKeyFormat (CmpDataFormat.Character)]
 		[CmpKeyEditMask ("")]
@@ -64,11 +63,11 @@ namespace priraren.system.bl
 		[CmpKeyModelType(6)]
 		public Byte? cTipoUtilizzo
 		{
-			get {  return (Byte?)this.GetKeyValue(DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoUtilizzo); }
-			set { this.SetKeyValue(DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoUtilizzo, value); }
+			get {  return (Byte?)this.GetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzo); }
+			set { this.SetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzo, value); }
 		}
 
-		[CmpKey(DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoUtilizzoDettaglio)]
+		[CmpKey((int)DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzoDettaglio)]
 		[CmpPrimaryKey()]
 		[CmpKeyFormat (CmpDataFormat.Variant)]
 		[CmpKeyEditMask ("")]
@@ -76,8 +75,8 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public String cTipoUtilizzoDettaglio
 		{
-			get {  return (String)this.GetKeyValue(DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoUtilizzoDettaglio); }
-			set { this.SetKeyValue(DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoUtilizzoDettaglio, value); }
+			get {  return (String)this.GetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzoDettaglio); }
+			set { this.SetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzoDettaglio, value); }
 		}
 
 		public CmpDalDbInfo_TblTipoDettaglioUtilizzoImmobile Db
@@ -111,9 +110,9 @@ namespace priraren.system.bl
 		{
 			((BaseCmp_TblTipoDettaglioUtilizzoImmobile) cmp).SetPrimaryKeys
 			(
-				(String)keys[DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoImmobile_Name],
-				(Byte?)keys[DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoUtilizzo_Name],
-				(String)keys[DefsCmp_TblTipoDettaglioUtilizzoImmobile.ePropertyIdx.cTipoUtilizzoDettaglio_Name]
+				(String)keys[DefsCmp_TblTipoDettaglioUtilizzoImmobile.eProperties.cTipoImmobile.ToString()],
+				(Byte?)keys[DefsCmp_TblTipoDettaglioUtilizzoImmobile.eProperties.cTipoUtilizzo.ToString()],
+				(String)keys[DefsCmp_TblTipoDettaglioUtilizzoImmobile.eProperties.cTipoUtilizzoDettaglio.ToString()]
 			);
 		}
 

@@ -28,7 +28,7 @@ namespace priraren.system.bl
         private priraren.system.itfbl.CmpDalDbInfo_TblValidatore m_dalDbInfo = null;
         
 		//CmpKey methods
-        [CmpKey((int)DefsCmp_TblValidatore.ePropertyId.RifPrt)]
+        [CmpKey((int)DefsHomeCmp_TblValidatore.eKeys.RifPrt)]
         [CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.Text)]
 		[CmpKeyEditMask("")]
@@ -36,11 +36,11 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public string RifPrt
 		{
-			get { return ((string)GetKeyValue((int)DefsCmp_TblValidatore.ePropertyId.RifPrt)); }
-            set { SetKeyValue((int)DefsCmp_TblValidatore.ePropertyId.RifPrt, value); }
+			get { return ((string)GetKeyValue((int)DefsHomeCmp_TblValidatore.eKeys.RifPrt)); }
+            set { SetKeyValue((int)DefsHomeCmp_TblValidatore.eKeys.RifPrt, value); }
 		}
 
-        [CmpKey((int)DefsCmp_TblValidatore.ePropertyId.PercorsoLogico)]
+        [CmpKey((int)DefsHomeCmp_TblValidatore.eKeys.PercorsoLogico)]
         [CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.Text)]
 		[CmpKeyEditMask("")]
@@ -48,11 +48,11 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public string PercorsoLogico
 		{
-			get { return ((string)GetKeyValue((int)DefsCmp_TblValidatore.ePropertyId.PercorsoLogico)); }
-            set { SetKeyValue((int)DefsCmp_TblValidatore.ePropertyId.PercorsoLogico, value); }
+			get { return ((string)GetKeyValue((int)DefsHomeCmp_TblValidatore.eKeys.PercorsoLogico)); }
+            set { SetKeyValue((int)DefsHomeCmp_TblValidatore.eKeys.PercorsoLogico, value); }
 		}
 
-        [CmpKey((int)DefsCmp_TblValidatore.ePropertyId.cControllo)]
+        [CmpKey((int)DefsHomeCmp_TblValidatore.eKeys.cControllo)]
         [CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.Text)]
 		[CmpKeyEditMask("")]
@@ -60,11 +60,11 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public string cControllo
 		{
-			get { return ((string)GetKeyValue((int)DefsCmp_TblValidatore.ePropertyId.cControllo)); }
-            set { SetKeyValue((int)DefsCmp_TblValidatore.ePropertyId.cControllo, value); }
+			get { return ((string)GetKeyValue((int)DefsHomeCmp_TblValidatore.eKeys.cControllo)); }
+            set { SetKeyValue((int)DefsHomeCmp_TblValidatore.eKeys.cControllo, value); }
 		}
 
-        [CmpKey((int)DefsCmp_TblValidatore.ePropertyId.cEsito)]
+        [CmpKey((int)DefsHomeCmp_TblValidatore.eKeys.cEsito)]
         [CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.Text)]
 		[CmpKeyEditMask("")]
@@ -72,8 +72,8 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public string cEsito
 		{
-			get { return ((string)GetKeyValue((int)DefsCmp_TblValidatore.ePropertyId.cEsito)); }
-            set { SetKeyValue((int)DefsCmp_TblValidatore.ePropertyId.cEsito, value); }
+			get { return ((string)GetKeyValue((int)DefsHomeCmp_TblValidatore.eKeys.cEsito)); }
+            set { SetKeyValue((int)DefsHomeCmp_TblValidatore.eKeys.cEsito, value); }
 		}
 
         /// <summary>

@@ -32,38 +32,38 @@ namespace priraren.system.bl
         /// sequence.
         /// </summary>
         [CmpPrimaryKey]
-        [CmpKey(DefsCmp_TerrenoPerOneri.eProperty.IDAnagrafica)]
+        [CmpKey((int)DefsHomeCmp_TerrenoPerOneri.eKeys.IDAnagrafica)]
         [CmpKeyFormat(CmpDataFormat.STRING)]
         [CmpKeyRifLen(16)]
         [CmpKeyEditMask("")]
         [CmpKeyModelType(MapToTypeApiAttribute.eTypeApi.STRING)]
         public string IDAnagrafica
         {
-            get { return (string)GetKeyValue((int)DefsCmp_TerrenoPerOneri.eProperty.IDAnagrafica); }
-            set { SetKeyValue((int)DefsCmp_TerrenoPerOneri.eProperty.IDAnagrafica, value); }
+            get { return (string)GetKeyValue((int)DefsHomeCmp_TerrenoPerOneri.eKeys.IDAnagrafica); }
+            set { SetKeyValue((int)DefsHomeCmp_TerrenoPerOneri.eKeys.IDAnagrafica, value); }
         }
 
         [CmpPrimaryKey]
-        [CmpKey(DefsCmp_TerrenoPerOneri.eProperty.Progressivo)]
+        [CmpKey((int)DefsHomeCmp_TerrenoPerOneri.eKeys.Progressivo)]
         [CmpKeyFormat(CmpDataFormat.INT)]
         [CmpKeyRifLen(9)]
         [CmpKeyEditMask("")]
         [CmpKeyModelType(MapToTypeApiAttribute.eTypeApi.INT)]
         public int? Progressivo
         {
-            get { return (int?)GetKeyValue((int)DefsCmp_TerrenoPerOneri.eProperty.Progressivo); }
-            set { SetKeyValue((int)DefsCmp_TerrenoPerOneri.eProperty.Progressivo, value); }
+            get { return (int?)GetKeyValue((int)DefsHomeCmp_TerrenoPerOneri.eKeys.Progressivo); }
+            set { SetKeyValue((int)DefsHomeCmp_TerrenoPerOneri.eKeys.Progressivo, value); }
         }
 
-        [CmpKey(DefsCmp_TerrenoPerOneri.eProperty.GuidOggetto)]
+        [CmpKey((int)DefsHomeCmp_TerrenoPerOneri.eKeys.GuidOggetto)]
         [CmpKeyFormat(CmpDataFormat.STRING)]
         [CmpKeyRifLen(36)]
         [CmpKeyEditMask("")]
         [CmpKeyModelType(MapToTypeApiAttribute.eTypeApi.GUID)]
         public Guid? GuidOggetto
         {
-            get { return (Guid?)GetKeyValue((int)DefsCmp_TerrenoPerOneri.eProperty.GuidOggetto); }
-            set { SetKeyValue((int)DefsCmp_TerrenoPerOneri.eProperty.GuidOggetto, value); }
+            get { return (Guid?)GetKeyValue((int)DefsHomeCmp_TerrenoPerOneri.eKeys.GuidOggetto); }
+            set { SetKeyValue((int)DefsHomeCmp_TerrenoPerOneri.eKeys.GuidOggetto, value); }
         }
         #endregion CmpKey
         /// <summary>

@@ -18,7 +18,7 @@ namespace priraren.system.bl
     {
 		#region Class keys 
 #region IDAnagrafica 
-		[CmpKey((int)DefsCmp_UtenteDelegati.eMbrs.eIDAnagrafica)]
+		[CmpKey((int)DefsHomeCmp_UtenteDelegati.eKeys.IDAnagrafica)]
 		[CmpPrimaryKey()]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -26,12 +26,12 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public string IDAnagrafica
 		{
-			get { return (string)GetKeyValue((int)DefsCmp_UtenteDelegati.eMbrs.eIDAnagrafica); }
-			set { SetKeyValue((int)DefsCmp_UtenteDelegati.eMbrs.eIDAnagrafica, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_UtenteDelegati.eKeys.IDAnagrafica); }
+			set { SetKeyValue((int)DefsHomeCmp_UtenteDelegati.eKeys.IDAnagrafica, value); }
 		}
         #endregion
 #region CFDelegato 
-		[CmpKey((int)DefsCmp_UtenteDelegati.eMbrs.eCFDelegato)]
+		[CmpKey((int)DefsHomeCmp_UtenteDelegati.eKeys.CFDelegato)]
 		[CmpPrimaryKey()]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -39,12 +39,12 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public string CFDelegato
 		{
-			get { return (string)GetKeyValue((int)DefsCmp_UtenteDelegati.eMbrs.eCFDelegato); }
-			set { SetKeyValue((int)DefsCmp_UtenteDelegati.eMbrs.eCFDelegato, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_UtenteDelegati.eKeys.CFDelegato); }
+			set { SetKeyValue((int)DefsHomeCmp_UtenteDelegati.eKeys.CFDelegato, value); }
 		}
         #endregion
 #region Anno 
-		[CmpKey((int)DefsCmp_UtenteDelegati.eMbrs.eAnno)]
+		[CmpKey((int)DefsHomeCmp_UtenteDelegati.eKeys.Anno)]
 		[CmpPrimaryKey()]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -52,12 +52,12 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public string Anno
 		{
-			get { return (string)GetKeyValue((int)DefsCmp_UtenteDelegati.eMbrs.eAnno); }
-			set { SetKeyValue((int)DefsCmp_UtenteDelegati.eMbrs.eAnno, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_UtenteDelegati.eKeys.Anno); }
+			set { SetKeyValue((int)DefsHomeCmp_UtenteDelegati.eKeys.Anno, value); }
 		}
         #endregion
 #region Procedura 
-		[CmpKey((int)DefsCmp_UtenteDelegati.eMbrs.eProcedura)]
+		[CmpKey((int)DefsHomeCmp_UtenteDelegati.eKeys.Procedura)]
 		[CmpPrimaryKey()]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -65,8 +65,8 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public string Procedura
 		{
-			get { return (string)GetKeyValue((int)DefsCmp_UtenteDelegati.eMbrs.eProcedura); }
-			set { SetKeyValue((int)DefsCmp_UtenteDelegati.eMbrs.eProcedura, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_UtenteDelegati.eKeys.Procedura); }
+			set { SetKeyValue((int)DefsHomeCmp_UtenteDelegati.eKeys.Procedura, value); }
 		}
         #endregion
         #endregion

@@ -40,7 +40,7 @@ namespace priraren.system.bl
 		// Proprietà pubbliche che contengono i valori delle chiavi primarie del componente
 			
 		
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cTipoPratica)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_ValoreAttributoPratica.eKeys.cTipoPratica)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -48,19 +48,19 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public System.String cTipoPratica
 		{ 
-			// Key values are stored by ePrimaryKeys index, not by property index; the cast expects
+			// Key values are stored by DefsHomeCmp_ValoreAttributoPratica.eKeys index, not by property index; the cast expects
 			// a string or null.
 			get{ return (System.String)GetKeyValue(
-					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cTipoPratica); } 
+					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.eProperties.cTipoPratica); } 
 			set{ SetKeyValue(
-					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cTipoPratica, value); } 
+					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.eProperties.cTipoPratica, value); } 
 		}
 		
 		/// <summary>
 		/// Integer key part with an empty edit mask here, unlike the "00" mask on the component
 		/// property.
 		/// </summary>
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cAttributo)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_ValoreAttributoPratica.eKeys.cAttributo)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.Integer)]
 		[CmpKeyEditMask("")]
@@ -71,12 +71,12 @@ namespace priraren.system.bl
 			// The cast expects a boxed Int16 or null; a boxed int stored under this key would
 			// throw.
 			get{ return (System.Int16?)GetKeyValue(
-					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cAttributo); } 
+					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.eProperties.cAttributo); } 
 			set{ SetKeyValue(
-					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cAttributo, value); } 
+					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.eProperties.cAttributo, value); } 
 		}
 		
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cComprensorio)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_ValoreAttributoPratica.eKeys.cComprensorio)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -87,12 +87,12 @@ namespace priraren.system.bl
 			// District key part of the home, used to address a single record together with the
 			// other three key parts.
 			get{ return (System.String)GetKeyValue(
-					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cComprensorio); } 
+					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.eProperties.cComprensorio); } 
 			set{ SetKeyValue(
-					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.cComprensorio, value); } 
+					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.eProperties.cComprensorio, value); } 
 		}
 		
-		[CmpKey((int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.codAttributo)]
+		[CmpKey((int)priraren.system.itfbl.DefsHomeCmp_ValoreAttributoPratica.eKeys.codAttributo)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -103,9 +103,9 @@ namespace priraren.system.bl
 			// Fourth key part; a null value here leaves that part unchanged when keys are applied
 			// through SetPrimaryKeys.
 			get{ return (System.String)GetKeyValue(
-					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.codAttributo); } 
+					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.eProperties.codAttributo); } 
 			set{ SetKeyValue(
-					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.ePrimaryKeys.codAttributo, value); } 
+					(int)priraren.system.itfbl.DefsCmp_ValoreAttributoPratica.eProperties.codAttributo, value); } 
 		}
 		#endregion // PrimaryKeys
 

@@ -26,25 +26,25 @@ namespace priraren.system.bl
 		/// These key positions must match those of the full component so loading it finds the same
 		/// row.
 		/// </summary>
-		[CmpProperty((int)DefsLightCmp_ConsensoUtenteHistory.ePropertyIds.CFPersona),
+		[CmpProperty((int)DefsLightCmp_ConsensoUtenteHistory.eLightProperties.CFPersona),
 		 CmpPropertyPrimaryKey(0)]
 		public virtual System.String CFPersona
 		{
-			get { return (System.String)GetFieldValue((int)DefsLightCmp_ConsensoUtenteHistory.ePropertyIds.CFPersona); }
+			get { return (System.String)GetFieldValue((int)DefsLightCmp_ConsensoUtenteHistory.eLightProperties.CFPersona); }
 		}
 
-		[CmpProperty((int)DefsLightCmp_ConsensoUtenteHistory.ePropertyIds.Progressivo),
+		[CmpProperty((int)DefsLightCmp_ConsensoUtenteHistory.eLightProperties.Progressivo),
 		 CmpPropertyPrimaryKey(2)]
 		public virtual System.Int32? Progressivo
 		{
-			get { return (System.Int32?)GetFieldValue((int)DefsLightCmp_ConsensoUtenteHistory.ePropertyIds.Progressivo); }
+			get { return (System.Int32?)GetFieldValue((int)DefsLightCmp_ConsensoUtenteHistory.eLightProperties.Progressivo); }
 		}
 
-		[CmpProperty((int)DefsLightCmp_ConsensoUtenteHistory.ePropertyIds.cConsenso),
+		[CmpProperty((int)DefsLightCmp_ConsensoUtenteHistory.eLightProperties.cConsenso),
 		 CmpPropertyPrimaryKey(1)]
 		public virtual System.String cConsenso
 		{
-			get { return (System.String)GetFieldValue((int)DefsLightCmp_ConsensoUtenteHistory.ePropertyIds.cConsenso); }
+			get { return (System.String)GetFieldValue((int)DefsLightCmp_ConsensoUtenteHistory.eLightProperties.cConsenso); }
 		}
 
 		#region GetCmp & GetDeepCmp

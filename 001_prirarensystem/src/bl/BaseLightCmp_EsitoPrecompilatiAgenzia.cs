@@ -28,27 +28,27 @@ namespace priraren.system.bl
      /// <summary>
      /// Read-only: the key of a light view cannot be changed.
      /// </summary>
-     [CmpProperty((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eCmpProperties.IDAnagrafica)]
+     [CmpProperty((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eLightProperties.IDAnagrafica)]
      [CmpPropertyPrimaryKey(0)]
      public virtual String IDAnagrafica
      { 
-           get { return (String)GetFieldValue((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eCmpProperties.IDAnagrafica); }
+           get { return (String)GetFieldValue((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eLightProperties.IDAnagrafica); }
      }
 
 
-     [CmpProperty((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AnnoReddito)]
+     [CmpProperty((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eLightProperties.AnnoReddito)]
      [CmpPropertyPrimaryKey(1)]
      public virtual Nullable<int> AnnoReddito
      { 
-           get { return (Nullable<int>)GetFieldValue((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eCmpProperties.AnnoReddito); }
+           get { return (Nullable<int>)GetFieldValue((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eLightProperties.AnnoReddito); }
      }
 
 
-     [CmpProperty((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eCmpProperties.NomeFileRicevuta)]
+     [CmpProperty((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eLightProperties.NomeFileRicevuta)]
      [CmpPropertyPrimaryKey(2)]
      public virtual String NomeFileRicevuta
      { 
-           get { return (String)GetFieldValue((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eCmpProperties.NomeFileRicevuta); }
+           get { return (String)GetFieldValue((int)DefsLightCmp_EsitoPrecompilatiAgenzia.eLightProperties.NomeFileRicevuta); }
      }
 
 

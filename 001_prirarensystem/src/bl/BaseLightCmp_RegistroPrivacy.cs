@@ -26,50 +26,50 @@ namespace priraren.system.bl
         /// <Summary>
         /// string(50) --&gt; protocollo delega<br />
         /// </Summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ProtocolloConsenso)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.ProtocolloConsenso)]
         [CmpPropertyPrimaryKey(0)]
         public virtual string ProtocolloConsenso
         {
             // Read-only here: changes must go through the full component obtained with GetCmp.
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ProtocolloConsenso); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.ProtocolloConsenso); }
         }
 
         /// <Summary>
         /// int --&gt; Identificativo univoco modifica<br />
         /// </Summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.AnnoRiferimento)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.AnnoRiferimento)]
         [CmpPropertyPrimaryKey(1)]
         public virtual int? AnnoRiferimento
         {
-            get { return (int?)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.AnnoRiferimento); }
+            get { return (int?)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.AnnoRiferimento); }
         }
 
         /// <Summary>
         /// string(16) --&gt; Identificativo univoco anagrafica<br />
         /// </Summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.IDAnagrafica)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.IDAnagrafica)]
         [CmpPropertyPrimaryKey(2)]
         public virtual string IDAnagrafica
         {
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.IDAnagrafica); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.IDAnagrafica); }
         }
 
         /// <Summary>
         /// string(50) --&gt; Descrizione della scelta<br />
         /// </Summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ScelteEffettuate)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.ScelteEffettuate)]
         public virtual string ScelteEffettuate
         {
-            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.ScelteEffettuate); }
+            get { return (string)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.ScelteEffettuate); }
         }
 
         /// <Summary>
         /// DateTime(8) --&gt; Data modifica<br />
         /// </Summary>
-        [CmpProperty((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.DataInserimentoNelRegistro)]
+        [CmpProperty((int)DefsCmp_RegistroPrivacy.eProperties.DataInserimentoNelRegistro)]
         public virtual DateTime? DataInserimentoNelRegistro
         {
-            get { return (DateTime?)GetFieldValue((int)DefsCmp_RegistroPrivacy.ePropertyIndexes.DataInserimentoNelRegistro); }
+            get { return (DateTime?)GetFieldValue((int)DefsCmp_RegistroPrivacy.eProperties.DataInserimentoNelRegistro); }
         }
         #region explicit light implementation
 

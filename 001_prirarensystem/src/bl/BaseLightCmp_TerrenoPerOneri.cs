@@ -24,18 +24,18 @@ namespace priraren.system.bl
         }
         #region CmpProperty
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.IDAnagrafica)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.IDAnagrafica)]
         [CmpPropertyPrimaryKey(0)]
         public virtual string IDAnagrafica
         {
-            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.IDAnagrafica); }
+            get { return (string)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.IDAnagrafica); }
         }
 
-        [CmpProperty(DefsCmp_TerrenoPerOneri.eProperty.Progressivo)]
+        [CmpProperty((int)DefsCmp_TerrenoPerOneri.eProperties.Progressivo)]
         [CmpPropertyPrimaryKey(1)]
         public virtual int? Progressivo
         {
-            get { return (int?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperty.Progressivo); }
+            get { return (int?)GetFieldValue((int)DefsCmp_TerrenoPerOneri.eProperties.Progressivo); }
         }
 
         #endregion

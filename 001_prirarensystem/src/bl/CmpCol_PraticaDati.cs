@@ -130,7 +130,7 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(16)]
 		[CmpPropertyMapOnField("CFPersona")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_PraticaDati.eKeys.CFPersona)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_PraticaDati.eKeys.CFPersona)]
 		[CmpPropertyChgAllowed]
 		public virtual System.String CFPersona
 		{
@@ -152,7 +152,7 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(4)]
 		[CmpPropertyMapOnField("Anno")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_PraticaDati.eKeys.Anno)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_PraticaDati.eKeys.Anno)]
 		[CmpPropertyChgAllowed]
 		public virtual System.String Anno
 		{
@@ -174,7 +174,7 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(50)]
 		[CmpPropertyMapOnField("Procedura")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_PraticaDati.eKeys.Procedura)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_PraticaDati.eKeys.Procedura)]
 		[CmpPropertyChgAllowed]
 		public virtual System.String Procedura
 		{
@@ -215,7 +215,7 @@ namespace priraren.system.bl
 		[CmpPropertyRifLen(36)]
 		[CmpPropertyMapOnField("GlobalID")]
 		[CmpPropertyRequired]
-		[CmpPropertyPrimaryKey((int)DefsCmp_PraticaDati.eKeys.GlobalID)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_PraticaDati.eKeys.GlobalID)]
 		[CmpPropertyChgAllowed]
 		public virtual System.Guid? GlobalID
 		{

@@ -289,7 +289,7 @@ namespace priraren.system.bl
       CmpLookupCmp(0),
       CmpLookupCmpName("Utente"),
       CmpLookupCardinalityOneToOne(),
-      CmpLookupCmpFindMode(slc.DefsCmp_Utente.eFindModes.Simple),
+      CmpLookupCmpFindMode(slc.DefsHomeCmp_Utente.idFM_STD),
       CmpLookupCmpKeys(1, 0, 0)
     ]
     public virtual priraren.system.itfbl.ICmp_Utente UtenteLocatore

@@ -46,7 +46,7 @@ namespace priraren.system.bl
         /// <summary>
         /// Identificativo univoco flusso
         /// </summary>
-        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IdFlusso)]
+        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IdFlusso)]
         [CmpPropertyRifLen(9)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyDescription(@"Identificativo univoco flusso")]
@@ -54,15 +54,15 @@ namespace priraren.system.bl
         [CmpPropertyEditMask("")]
         [CmpPropertyMapOnField(@"Chiave")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePrimaryKeys.IdFlusso)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_FlussoAcquisizioneDifferitaDocScansionati.eKeys.IdFlusso)]
         public virtual System.Nullable<int> IdFlusso
         {
             // IdFlusso maps to the column "Chiave", not a column with its own name. It is required
             // and it is the first part of the four-part primary key.
-            get { return (System.Nullable<int>)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IdFlusso); }
+            get { return (System.Nullable<int>)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IdFlusso); }
             
 set {
-                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IdFlusso, value);
+                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IdFlusso, value);
             }
         }
         /// <summary>
@@ -71,13 +71,13 @@ set {
         /// </summary>
         protected System.Nullable<int> IdFlussoInitialValue
         {
-            get { return (System.Nullable<int>)GetInitialValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IdFlusso); }
+            get { return (System.Nullable<int>)GetInitialValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IdFlusso); }
         }
 
         /// <summary>
         /// Identificativo univoco del documento
         /// </summary>
-        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDDocumento)]
+        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDDocumento)]
         [CmpPropertyRifLen(36)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyDescription(@"Identificativo univoco del documento")]
@@ -85,26 +85,26 @@ set {
         [CmpPropertyEditMask("")]
         [CmpPropertyMapOnField(@"ChiaveDocumento")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePrimaryKeys.IDDocumento)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_FlussoAcquisizioneDifferitaDocScansionati.eKeys.IDDocumento)]
         public virtual System.Nullable<System.Guid> IDDocumento
         {
             // IDDocumento is a Guid stored in the column "ChiaveDocumento", with a reference
             // length of 36, the length of a hyphenated Guid string.
-            get { return (System.Nullable<System.Guid>)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDDocumento); }
+            get { return (System.Nullable<System.Guid>)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDDocumento); }
             
 set {
-                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDDocumento, value);
+                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDDocumento, value);
             }
         }
         protected System.Nullable<System.Guid> IDDocumentoInitialValue
         {
-            get { return (System.Nullable<System.Guid>)GetInitialValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDDocumento); }
+            get { return (System.Nullable<System.Guid>)GetInitialValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDDocumento); }
         }
 
         /// <summary>
         /// Identificativo anagrafica
         /// </summary>
-        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDAnagrafica)]
+        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDAnagrafica)]
         [CmpPropertyRifLen(16)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyDescription(@"Identificativo anagrafica")]
@@ -112,26 +112,26 @@ set {
         [CmpPropertyEditMask("")]
         [CmpPropertyMapOnField(@"cFiscale")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePrimaryKeys.IDAnagrafica)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_FlussoAcquisizioneDifferitaDocScansionati.eKeys.IDAnagrafica)]
         public virtual System.String IDAnagrafica
         {
             // Maps to the column "cFiscale", with a reference length of 16. It is the third part
             // of the primary key.
-            get { return (string)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDAnagrafica); }
+            get { return (string)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDAnagrafica); }
             
 set {
-                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDAnagrafica, value);
+                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDAnagrafica, value);
             }
         }
         protected System.String IDAnagraficaInitialValue
         {
-            get { return (string)GetInitialValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDAnagrafica); }
+            get { return (string)GetInitialValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDAnagrafica); }
         }
 
         /// <summary>
         /// Anno di riferimento
         /// </summary>
-        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.AnnoRiferimento)]
+        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.AnnoRiferimento)]
         [CmpPropertyRifLen(9)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyDescription(@"Anno di riferimento")]
@@ -139,26 +139,26 @@ set {
         [CmpPropertyEditMask("")]
         [CmpPropertyMapOnField(@"AnnoRiferimento")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePrimaryKeys.AnnoRiferimento)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_FlussoAcquisizioneDifferitaDocScansionati.eKeys.AnnoRiferimento)]
         public virtual System.Nullable<int> AnnoRiferimento
         {
             // The year is a required integer key part; together the four parts identify one
             // record.
-            get { return (System.Nullable<int>)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.AnnoRiferimento); }
+            get { return (System.Nullable<int>)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.AnnoRiferimento); }
             
 set {
-                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.AnnoRiferimento, value);
+                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.AnnoRiferimento, value);
             }
         }
         protected System.Nullable<int> AnnoRiferimentoInitialValue
         {
-            get { return (System.Nullable<int>)GetInitialValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.AnnoRiferimento); }
+            get { return (System.Nullable<int>)GetInitialValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.AnnoRiferimento); }
         }
 
         /// <summary>
         /// Utente che ha effettuato la scansione
         /// </summary>
-        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.UtenteCompilazione)]
+        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.UtenteCompilazione)]
         [CmpPropertyRifLen(80)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyDescription(@"Utente che ha effettuato la scansione")]
@@ -169,17 +169,17 @@ set {
         {
             // This field has no ChgAllowed attribute, unlike cTipoPratica and
             // dtScansioneDocumento.
-            get { return (string)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.UtenteCompilazione); }
+            get { return (string)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.UtenteCompilazione); }
             
 set {
-                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.UtenteCompilazione, value);
+                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.UtenteCompilazione, value);
             }
         }
 
         /// <summary>
         /// Tipologia della pratica (Es: '730', 'UNICO', 'ICRI', etc.)
         /// </summary>
-        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.cTipoPratica)]
+        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.cTipoPratica)]
         [CmpPropertyRifLen(10)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyDescription(@"Tipologia della pratica (Es: '730', 'UNICO', 'ICRI', etc.)")]
@@ -190,17 +190,17 @@ set {
         public virtual System.String cTipoPratica
         {
             // Stored in the column "Procedura", with at most 10 characters.
-            get { return (string)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.cTipoPratica); }
+            get { return (string)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.cTipoPratica); }
             
 set {
-                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.cTipoPratica, value);
+                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.cTipoPratica, value);
             }
         }
 
         /// <summary>
         /// Data di scansione del documento
         /// </summary>
-        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.dtScansioneDocumento)]
+        [CmpProperty((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.dtScansioneDocumento)]
         [CmpPropertyRifLen(8)]
         [CmpPropertyInfo(@"")]
         [CmpPropertyDescription(@"Data di scansione del documento")]
@@ -210,10 +210,10 @@ set {
         [CmpPropertyChgAllowed]
         public virtual System.Nullable<System.DateTime> dtScansioneDocumento
         {
-            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.dtScansioneDocumento); }
+            get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.dtScansioneDocumento); }
             
 set {
-                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.dtScansioneDocumento, value);
+                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.dtScansioneDocumento, value);
             }
         }
 
@@ -273,19 +273,19 @@ set {
         {
             if (IdFlusso.HasValue)
             {
-                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IdFlusso, IdFlusso);
+                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IdFlusso, IdFlusso);
             }
             if (IDDocumento.HasValue)
             {
-                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDDocumento, IDDocumento);
+                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDDocumento, IDDocumento);
             }
             if (IDAnagrafica != null)
             {
-                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDAnagrafica, IDAnagrafica);
+                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDAnagrafica, IDAnagrafica);
             }
             if (AnnoRiferimento.HasValue)
             {
-                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.AnnoRiferimento, AnnoRiferimento);
+                SetFieldValue((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.AnnoRiferimento, AnnoRiferimento);
             }
         }
 
@@ -337,10 +337,10 @@ set {
                                                           )
         {
             System.Collections.Generic.Dictionary<int, object> src = new System.Collections.Generic.Dictionary<int, object>();
-            src.Add((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IdFlusso, IdFlusso);
-            src.Add((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDDocumento, IDDocumento);
-            src.Add((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.IDAnagrafica, IDAnagrafica);
-            src.Add((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.ePropertyIndexes.AnnoRiferimento, AnnoRiferimento);
+            src.Add((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IdFlusso, IdFlusso);
+            src.Add((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDDocumento, IDDocumento);
+            src.Add((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.IDAnagrafica, IDAnagrafica);
+            src.Add((int)DefsCmp_FlussoAcquisizioneDifferitaDocScansionati.eProperties.AnnoRiferimento, AnnoRiferimento);
             return (priraren.system.itfbl.ICmp_FlussoAcquisizioneDifferitaDocScansionati)GetNewCmpCopy(src);
         }
 

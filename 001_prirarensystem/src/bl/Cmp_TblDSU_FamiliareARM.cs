@@ -33,7 +33,7 @@ namespace priraren.system.bl
         ///<summary>
         ///Codice Immobile
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_IMMOBILE)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_IMMOBILE)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -46,11 +46,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_IMMOBILE);
+                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_IMMOBILE);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_IMMOBILE, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_IMMOBILE, value);
             }
         }
         /// <summary>
@@ -61,14 +61,14 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_IMMOBILE);
+                return (System.String)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_IMMOBILE);
             }
         }
 
         ///<summary>
         ///Codice Fiscale
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_FISC)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_FISC)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -81,25 +81,25 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_FISC);
+                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_FISC);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_FISC, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_FISC, value);
             }
         }
         protected System.String COD_FISCInitialValue
         {
             get
             {
-                return (System.String)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_FISC);
+                return (System.String)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_FISC);
             }
         }
 
         ///<summary>
         ///Id Persona
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.ID_PERS)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.ID_PERS)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Integer)]
         [CmpPropertyEditMask("")]
@@ -111,18 +111,18 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Nullable<System.Int32>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.ID_PERS);
+                return (System.Nullable<System.Int32>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.ID_PERS);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.ID_PERS, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.ID_PERS, value);
             }
         }
 
         ///<summary>
         ///Cognome
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COGNOME)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COGNOME)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -134,18 +134,18 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COGNOME);
+                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COGNOME);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COGNOME, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COGNOME, value);
             }
         }
 
         ///<summary>
         ///Nome
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.NOME)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.NOME)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -157,18 +157,18 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.NOME);
+                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.NOME);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.NOME, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.NOME, value);
             }
         }
 
         ///<summary>
         ///Sesso
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.SEX)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.SEX)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -180,18 +180,18 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.SEX);
+                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.SEX);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.SEX, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.SEX, value);
             }
         }
 
         ///<summary>
         ///Data di nascita
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.DATA_NSC)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.DATA_NSC)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Date)]
         [CmpPropertyEditMask("")]
@@ -203,18 +203,18 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Nullable<System.DateTime>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.DATA_NSC);
+                return (System.Nullable<System.DateTime>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.DATA_NSC);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.DATA_NSC, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.DATA_NSC, value);
             }
         }
 
         ///<summary>
         ///Codice Comune
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_COM)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_COM)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -226,18 +226,18 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_COM);
+                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_COM);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_COM, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_COM, value);
             }
         }
 
         ///<summary>
         ///Id Nucleo Familiare
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.ID_NUCLEO)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.ID_NUCLEO)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Integer)]
         [CmpPropertyEditMask("")]
@@ -249,18 +249,18 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Nullable<System.Int32>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.ID_NUCLEO);
+                return (System.Nullable<System.Int32>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.ID_NUCLEO);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.ID_NUCLEO, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.ID_NUCLEO, value);
             }
         }
 
         ///<summary>
         ///Ruolo Ater
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.RUOLO_ATER)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.RUOLO_ATER)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -272,15 +272,15 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.RUOLO_ATER);
+                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.RUOLO_ATER);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.RUOLO_ATER, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.RUOLO_ATER, value);
             }
         }
 
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.HND_VALID)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.HND_VALID)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Integer)]
         [CmpPropertyEditMask("")]
@@ -292,11 +292,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Nullable<System.Int32>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.HND_VALID);
+                return (System.Nullable<System.Int32>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.HND_VALID);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.HND_VALID, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.HND_VALID, value);
             }
         }
 
@@ -352,13 +352,13 @@ namespace priraren.system.bl
             // cannot reset a key to null through this method; only non-null parts overwrite.
             if (COD_IMMOBILE != null)
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_IMMOBILE, COD_IMMOBILE);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_IMMOBILE, COD_IMMOBILE);
             }
             // Same rule for the tax code: the two parts are set independently, so passing only one
             // of them changes just that part of the composite key.
             if (COD_FISC != null)
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_FISC, COD_FISC);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_FISC, COD_FISC);
             }
         }
 
@@ -430,11 +430,11 @@ namespace priraren.system.bl
         public new priraren.system.itfbl.ICmp_TblDSU_FamiliareARM GetNewCmpCopy(System.String COD_IMMOBILE, System.String COD_FISC)
         {
             // The key is passed as property index to value, so these indexes must match the
-            // ePropIdx entries the base copy reads; both key parts are added even when null, and
+            // eProperties entries the base copy reads; both key parts are added even when null, and
             // Add never sees a duplicate because the two indexes differ.
             Dictionary<int, object> primaryKey = new Dictionary<int, object>();
-            primaryKey.Add((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_IMMOBILE, COD_IMMOBILE);
-            primaryKey.Add((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_FISC, COD_FISC);
+            primaryKey.Add((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_IMMOBILE, COD_IMMOBILE);
+            primaryKey.Add((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties.COD_FISC, COD_FISC);
             return (priraren.system.itfbl.ICmp_TblDSU_FamiliareARM)GetNewCmpCopy(primaryKey);
         }
 
@@ -504,7 +504,7 @@ namespace priraren.system.bl
         ///<summary>
         ///Codice Immobile
         ///</summary>
-        [CmpKey((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_IMMOBILE)]
+        [CmpKey((int)priraren.system.itfbl.DefsHomeCmp_TblDSU_FamiliareARM.eKeys.COD_IMMOBILE)]
         [CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -514,18 +514,18 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_IMMOBILE);
+                return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_TblDSU_FamiliareARM.eKeys.COD_IMMOBILE);
             }
             set
             {
-                SetKeyValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_IMMOBILE, value);
+                SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_TblDSU_FamiliareARM.eKeys.COD_IMMOBILE, value);
             }
         }
 
         ///<summary>
         ///Codice Fiscale
         ///</summary>
-        [CmpKey((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_FISC)]
+        [CmpKey((int)priraren.system.itfbl.DefsHomeCmp_TblDSU_FamiliareARM.eKeys.COD_FISC)]
         [CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -535,11 +535,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_FISC);
+                return (System.String)GetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_TblDSU_FamiliareARM.eKeys.COD_FISC);
             }
             set
             {
-                SetKeyValue((int)priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx.COD_FISC, value);
+                SetKeyValue((int)priraren.system.itfbl.DefsHomeCmp_TblDSU_FamiliareARM.eKeys.COD_FISC, value);
             }
         }
 

@@ -32,7 +32,7 @@ namespace priraren.system.bl
         ///<summary>
         ///Codice Immobile
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.ePropIdx.COD_IMMOBILE)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.eProperties.COD_IMMOBILE)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -45,25 +45,25 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.ePropIdx.COD_IMMOBILE);
+                return (System.String)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.eProperties.COD_IMMOBILE);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.ePropIdx.COD_IMMOBILE, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.eProperties.COD_IMMOBILE, value);
             }
         }
         protected System.String COD_IMMOBILEInitialValue
         {
             get
             {
-                return (System.String)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.ePropIdx.COD_IMMOBILE);
+                return (System.String)GetInitialValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.eProperties.COD_IMMOBILE);
             }
         }
 
         ///<summary>
         ///Canone annuo
         ///</summary>
-        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.ePropIdx.CANONE_ANNUO)]
+        [CmpProperty((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.eProperties.CANONE_ANNUO)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Integer)]
         [CmpPropertyEditMask("")]
@@ -75,11 +75,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (System.Nullable<System.Decimal>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.ePropIdx.CANONE_ANNUO);
+                return (System.Nullable<System.Decimal>)GetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.eProperties.CANONE_ANNUO);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.ePropIdx.CANONE_ANNUO, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.eProperties.CANONE_ANNUO, value);
             }
         }
 
@@ -133,7 +133,7 @@ namespace priraren.system.bl
             // set the key, never clear it.
             if (COD_IMMOBILE != null)
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.ePropIdx.COD_IMMOBILE, COD_IMMOBILE);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.eProperties.COD_IMMOBILE, COD_IMMOBILE);
             }
         }
 
@@ -202,9 +202,9 @@ namespace priraren.system.bl
         public new priraren.system.itfbl.ICmp_TblDSU_TitolariARM GetNewCmpCopy(System.String COD_IMMOBILE)
         {
             // The single key part is stored by property index and passed even when null; the index
-            // must match the ePropIdx entry the base copy reads.
+            // must match the eProperties entry the base copy reads.
             Dictionary<int, object> primaryKey = new Dictionary<int, object>();
-            primaryKey.Add((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.ePropIdx.COD_IMMOBILE, COD_IMMOBILE);
+            primaryKey.Add((int)priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.eProperties.COD_IMMOBILE, COD_IMMOBILE);
             return (priraren.system.itfbl.ICmp_TblDSU_TitolariARM)GetNewCmpCopy(primaryKey);
         }
 

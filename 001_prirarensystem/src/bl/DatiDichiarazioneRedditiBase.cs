@@ -186,7 +186,7 @@ namespace priraren.system.bl
             {
                 // Values are read by field id from the definitions enum, not by property index, so
                 // the enum order must stay aligned with the CmpProperty indices.
-                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiDichiarazioneRedditi.eIDFields.CFPersona);
+                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiDichiarazioneRedditi.eProperties.CFPersona);
             }
         }
         [CmpProperty(1)]
@@ -195,7 +195,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiDichiarazioneRedditi.eIDFields.AnnoDichiarazione);
+                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiDichiarazioneRedditi.eProperties.AnnoDichiarazione);
             }
         }
         [CmpProperty(2)]
@@ -204,7 +204,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiDichiarazioneRedditi.eIDFields.Procedura);
+                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiDichiarazioneRedditi.eProperties.Procedura);
             }
         }
         [CmpProperty(3)]
@@ -213,7 +213,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiDichiarazioneRedditi.eIDFields.TipoProcedura);
+                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiDichiarazioneRedditi.eProperties.TipoProcedura);
             }
         }
 

@@ -107,11 +107,11 @@ namespace priraren.system.bl
             // ID is the first of three required primary key parts, stored in the ID column.
             get
             {
-                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.ID);
+                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.ID);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.ID, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.ID, value);
             }
         }
 
@@ -123,7 +123,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return (int?)GetInitialValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.ID);
+                return (int?)GetInitialValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.ID);
             }
         }
 
@@ -146,11 +146,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.IDAccesso);
+                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.IDAccesso);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.IDAccesso, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.IDAccesso, value);
             }
         }
 
@@ -158,7 +158,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return (int?)GetInitialValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.IDAccesso);
+                return (int?)GetInitialValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.IDAccesso);
             }
         }
 
@@ -181,11 +181,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Progressivo);
+                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Progressivo);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Progressivo, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Progressivo, value);
             }
         }
 
@@ -193,7 +193,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return (int?)GetInitialValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Progressivo);
+                return (int?)GetInitialValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Progressivo);
             }
         }
 
@@ -210,11 +210,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Stato);
+                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Stato);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Stato, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Stato, value);
             }
         }
 
@@ -235,11 +235,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Descrizone);
+                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Descrizone);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Descrizone, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Descrizone, value);
             }
         }
 
@@ -256,11 +256,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.DatiOperazione);
+                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.DatiOperazione);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.DatiOperazione, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.DatiOperazione, value);
             }
         }
 
@@ -281,11 +281,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.DataOraOperazione);
+                return (DateTime?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.DataOraOperazione);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.DataOraOperazione, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.DataOraOperazione, value);
             }
         }
 
@@ -302,11 +302,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.CFPersona);
+                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.CFPersona);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.CFPersona, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.CFPersona, value);
             }
         }
 
@@ -323,11 +323,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Cognome);
+                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Cognome);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Cognome, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Cognome, value);
             }
         }
 
@@ -344,11 +344,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Nome);
+                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Nome);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Nome, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Nome, value);
             }
         }
 
@@ -365,11 +365,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.cTipoPratica);
+                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.cTipoPratica);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.cTipoPratica, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.cTipoPratica, value);
             }
         }
 
@@ -386,11 +386,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.TipoOperazione);
+                return (string)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.TipoOperazione);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.TipoOperazione, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.TipoOperazione, value);
             }
         }
 
@@ -411,11 +411,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.IDPratica);
+                return (int?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.IDPratica);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.IDPratica, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.IDPratica, value);
             }
         }
 
@@ -436,11 +436,11 @@ namespace priraren.system.bl
         {
             get
             {
-                return (Guid?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.GlobalID);
+                return (Guid?)GetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.GlobalID);
             }
             set
             {
-                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.GlobalID, value);
+                SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.GlobalID, value);
             }
         }
 
@@ -476,9 +476,9 @@ namespace priraren.system.bl
         /// </summary>
         public virtual void SetPrimaryKeys(int? ID, int? IDAccesso, int? Progressivo)
         {
-            if (ID != null) SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.ID, (object)ID);
-            if (IDAccesso != null) SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.IDAccesso, (object)IDAccesso);
-            if (Progressivo != null) SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Progressivo, (object)Progressivo);
+            if (ID != null) SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.ID, (object)ID);
+            if (IDAccesso != null) SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.IDAccesso, (object)IDAccesso);
+            if (Progressivo != null) SetFieldValue((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Progressivo, (object)Progressivo);
         }
 
         /// <summary>
@@ -521,9 +521,9 @@ namespace priraren.system.bl
         public priraren.system.itfbl.ICmp_DatiOperazioniLogin GetNewCmpCopy(int? ID, int? IDAccesso, int? Progressivo)
         {
             System.Collections.Generic.Dictionary<int, object> keyChps = new System.Collections.Generic.Dictionary<int, object>();
-            keyChps.Add((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.ID, ID);
-            keyChps.Add((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.IDAccesso, IDAccesso);
-            keyChps.Add((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eIDFields.Progressivo, Progressivo);
+            keyChps.Add((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.ID, ID);
+            keyChps.Add((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.IDAccesso, IDAccesso);
+            keyChps.Add((int)priraren.system.itfbl.DefsCmp_DatiOperazioniLogin.eProperties.Progressivo, Progressivo);
             return (priraren.system.itfbl.ICmp_DatiOperazioniLogin)GetNewCmpCopy((System.Collections.Generic.Dictionary<int, object>)keyChps);
         }
        

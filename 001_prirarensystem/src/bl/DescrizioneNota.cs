@@ -5,6 +5,7 @@ using DorroNor.CmpModel;
 
 using priraren.system.itfbl;
 using static priraren.system.itfbl.DefsCmp_DescrizioneNota;
+using eFields = priraren.system.itfbl.DefsCmp_DescrizioneNota.eProperties;
 
 namespace priraren.system.bl {
 
@@ -218,8 +219,8 @@ namespace priraren.system.bl {
         /// </summary>
         public ICmp_DescrizioneNota GetNewCmpCopy(string Tipo, string Codice) {
             Dictionary<int, object> pKeyValues = new Dictionary<int, object>();
-            pKeyValues.Add((int)DefsCmp_DescrizioneNota.eFields.Tipo, Tipo);
-            pKeyValues.Add((int)DefsCmp_DescrizioneNota.eFields.Codice, Codice);
+            pKeyValues.Add((int)DefsCmp_DescrizioneNota.eProperties.Tipo, Tipo);
+            pKeyValues.Add((int)DefsCmp_DescrizioneNota.eProperties.Codice, Codice);
             return (ICmp_DescrizioneNota)GetNewCmpCopy(pKeyValues);
         }
         public ICmp_DescrizioneNota GetNonWritableCmpCopy() {
@@ -258,7 +259,7 @@ namespace priraren.system.bl {
     public abstract class BaseHomeCmp_DescrizioneNota : BaseHomeCmp<ICmp_DescrizioneNota, ILightCmp_DescrizioneNota, ICmpColl_DescrizioneNota, ICmpEnum_DescrizioneNota>, IHomeCmp_DescrizioneNota {
         private CmpDalDbInfo_DescrizioneNota m_dalDbInfo;
 
-        [CmpKey((int)DefsCmp_DescrizioneNota.eFields.Tipo)]
+        [CmpKey((int)DefsHomeCmp_DescrizioneNota.eKeys.Tipo)]
         [CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.Text)]
         [CmpKeyEditMask("")]
@@ -266,11 +267,11 @@ namespace priraren.system.bl {
         [CmpKeyModelType(eCmpKeyModelType.Text)]
 
         public string Tipo {
-            get { return (string)GetKeyValue((int)DefsCmp_DescrizioneNota.eFields.Tipo); }
-            set { SetKeyValue((int)DefsCmp_DescrizioneNota.eFields.Tipo, value); }
+            get { return (string)GetKeyValue((int)DefsHomeCmp_DescrizioneNota.eKeys.Tipo); }
+            set { SetKeyValue((int)DefsHomeCmp_DescrizioneNota.eKeys.Tipo, value); }
         }
 
-        [CmpKey((int)DefsCmp_DescrizioneNota.eFields.Codice)]
+        [CmpKey((int)DefsHomeCmp_DescrizioneNota.eKeys.Codice)]
         [CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.Text)]
         [CmpKeyEditMask("")]
@@ -278,8 +279,8 @@ namespace priraren.system.bl {
         [CmpKeyModelType(eCmpKeyModelType.Text)]
 
         public string Codice {
-            get { return (string)GetKeyValue((int)DefsCmp_DescrizioneNota.eFields.Codice); }
-            set { SetKeyValue((int)DefsCmp_DescrizioneNota.eFields.Codice, value); }
+            get { return (string)GetKeyValue((int)DefsHomeCmp_DescrizioneNota.eKeys.Codice); }
+            set { SetKeyValue((int)DefsHomeCmp_DescrizioneNota.eKeys.Codice, value); }
         }
 
         /// <summary>

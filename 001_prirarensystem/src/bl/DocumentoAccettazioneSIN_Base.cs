@@ -43,7 +43,7 @@ namespace priraren.system.bl
 
 
 //PROP: PROP_COMP_SYM <IDAnagrafica>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.IDAnagrafica)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.IDAnagrafica)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -53,21 +53,21 @@ namespace priraren.system.bl
 		[CmpPropertyRequired()]
 		[CmpPropertyPrimaryKey(0)]
 		public virtual string IDAnagrafica
-		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.IDAnagrafica); }
+		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.IDAnagrafica); }
 			// The value is stored in the field buffer. IDAnagrafica is required, maps to column
 			// CFPersona and is limited to 16 characters.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.IDAnagrafica, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.IDAnagrafica, value); } }
 
 		/// <summary>
 		/// This returns the value as it was loaded, so the key can be compared with its current
 		/// value after an edit.
 		/// </summary>
 		protected string IDAnagraficaInitialValue
-		{ get { return (string) GetInitialValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.IDAnagrafica); } }
+		{ get { return (string) GetInitialValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.IDAnagrafica); } }
 //PROP_END: PROP_COMP_SYM <IDAnagrafica>
 
 //PROP: PROP_COMP_SYM <Progressivo>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Progressivo)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Progressivo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.N)]
 		[CmpPropertyEditMask("")]
@@ -77,21 +77,21 @@ namespace priraren.system.bl
 		[CmpPropertyRequired()]
 		[CmpPropertyPrimaryKey(1)]
 		public virtual int? Progressivo
-		{ get { return (int?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Progressivo); }
+		{ get { return (int?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Progressivo); }
 			// Progressivo is the second part of the primary key and is required, even though the
 			// property type is nullable.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Progressivo, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Progressivo, value); } }
 
 		/// <summary>
 		/// This returns the value as it was loaded, so a change to the second key part can be
 		/// detected.
 		/// </summary>
 		protected int? ProgressivoInitialValue
-		{ get { return (int?) GetInitialValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Progressivo); } }
+		{ get { return (int?) GetInitialValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Progressivo); } }
 //PROP_END: PROP_COMP_SYM <Progressivo>
 
 //PROP: PROP_COMP_SYM <Anno>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Anno)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Anno)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.N)]
 		[CmpPropertyEditMask("")]
@@ -100,14 +100,14 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("Anno")]
 		[CmpPropertyChgAllowed()]
 		public virtual int? Anno
-		{ get { return (int?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Anno); }
+		{ get { return (int?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Anno); }
 			// Anno is numeric and limited to 9 digits. It is the first property that may change
 			// after insert.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Anno, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Anno, value); } }
 //PROP_END: PROP_COMP_SYM <Anno>
 
 //PROP: PROP_COMP_SYM <Organizzazione>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Organizzazione)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Organizzazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -116,13 +116,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("Organizzazione")]
 		[CmpPropertyChgAllowed()]
 		public virtual string Organizzazione
-		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Organizzazione); }
+		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Organizzazione); }
 			// Organizzazione is text, limited to 20 characters.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Organizzazione, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Organizzazione, value); } }
 //PROP_END: PROP_COMP_SYM <Organizzazione>
 
 //PROP: PROP_COMP_SYM <DataInvio>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DataInvio)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DataInvio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.D)]
 		[CmpPropertyEditMask("")]
@@ -131,13 +131,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("DataInvio")]
 		[CmpPropertyChgAllowed()]
 		public virtual DateTime? DataInvio
-		{ get { return (DateTime?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DataInvio); }
+		{ get { return (DateTime?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DataInvio); }
 			// DataInvio holds only the date part.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DataInvio, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DataInvio, value); } }
 //PROP_END: PROP_COMP_SYM <DataInvio>
 
 //PROP: PROP_COMP_SYM <DataAccettazione>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DataAccettazione)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DataAccettazione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.D)]
 		[CmpPropertyEditMask("")]
@@ -146,13 +146,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("DataAccettazione")]
 		[CmpPropertyChgAllowed()]
 		public virtual DateTime? DataAccettazione
-		{ get { return (DateTime?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DataAccettazione); }
+		{ get { return (DateTime?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DataAccettazione); }
 			// DataAccettazione is a date field with the same format as DataInvio.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DataAccettazione, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DataAccettazione, value); } }
 //PROP_END: PROP_COMP_SYM <DataAccettazione>
 
 //PROP: PROP_COMP_SYM <MetodoDiInvio>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.MetodoDiInvio)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.MetodoDiInvio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -161,13 +161,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("MetodoDiInvio")]
 		[CmpPropertyChgAllowed()]
 		public virtual string MetodoDiInvio
-		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.MetodoDiInvio); }
+		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.MetodoDiInvio); }
 			// MetodoDiInvio is text, limited to 20 characters.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.MetodoDiInvio, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.MetodoDiInvio, value); } }
 //PROP_END: PROP_COMP_SYM <MetodoDiInvio>
 
 //PROP: PROP_COMP_SYM <TipologiaId>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.TipologiaId)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.TipologiaId)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -176,14 +176,14 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("TipologiaId")]
 		[CmpPropertyChgAllowed()]
 		public virtual Guid? TipologiaId
-		{ get { return (Guid?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.TipologiaId); }
+		{ get { return (Guid?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.TipologiaId); }
 			// TipologiaId is stored as a Guid, with a reference length of 36, which is the length
 			// of its text form.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.TipologiaId, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.TipologiaId, value); } }
 //PROP_END: PROP_COMP_SYM <TipologiaId>
 
 //PROP: PROP_COMP_SYM <Descrizione>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Descrizione)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Descrizione)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -192,13 +192,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("Descrizione")]
 		[CmpPropertyChgAllowed()]
 		public virtual string Descrizione
-		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Descrizione); }
+		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Descrizione); }
 			// Descrizione is free text, limited to 250 characters.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Descrizione, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Descrizione, value); } }
 //PROP_END: PROP_COMP_SYM <Descrizione>
 
 //PROP: PROP_COMP_SYM <NomeFile>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.NomeFile)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.NomeFile)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -207,13 +207,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("NomeFile")]
 		[CmpPropertyChgAllowed()]
 		public virtual string NomeFile
-		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.NomeFile); }
+		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.NomeFile); }
 			// NomeFile is limited to 250 characters.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.NomeFile, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.NomeFile, value); } }
 //PROP_END: PROP_COMP_SYM <NomeFile>
 
 //PROP: PROP_COMP_SYM <eMailMittente>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.eMailMittente)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.eMailMittente)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -222,13 +222,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("eMailMittente")]
 		[CmpPropertyChgAllowed()]
 		public virtual string eMailMittente
-		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.eMailMittente); }
+		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.eMailMittente); }
 			// eMailMittente is limited to 80 characters.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.eMailMittente, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.eMailMittente, value); } }
 //PROP_END: PROP_COMP_SYM <eMailMittente>
 
 //PROP: PROP_COMP_SYM <OperatoreInvio>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.OperatoreInvio)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.OperatoreInvio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -237,13 +237,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("OperatoreInvio")]
 		[CmpPropertyChgAllowed()]
 		public virtual string OperatoreInvio
-		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.OperatoreInvio); }
+		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.OperatoreInvio); }
 			// OperatoreInvio is limited to 80 characters.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.OperatoreInvio, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.OperatoreInvio, value); } }
 //PROP_END: PROP_COMP_SYM <OperatoreInvio>
 
 //PROP: PROP_COMP_SYM <DocumentoLogicoId>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DocumentoLogicoId)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DocumentoLogicoId)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -252,13 +252,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("DocumentoLogicoId")]
 		[CmpPropertyChgAllowed()]
 		public virtual Guid? DocumentoLogicoId
-		{ get { return (Guid?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DocumentoLogicoId); }
+		{ get { return (Guid?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DocumentoLogicoId); }
 			// DocumentoLogicoId is a Guid with a reference length of 36.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DocumentoLogicoId, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DocumentoLogicoId, value); } }
 //PROP_END: PROP_COMP_SYM <DocumentoLogicoId>
 
 //PROP: PROP_COMP_SYM <DocumentoPersonaId>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DocumentoPersonaId)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DocumentoPersonaId)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -267,13 +267,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("DocumentoPersonaId")]
 		[CmpPropertyChgAllowed()]
 		public virtual Guid? DocumentoPersonaId
-		{ get { return (Guid?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DocumentoPersonaId); }
+		{ get { return (Guid?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DocumentoPersonaId); }
 			// DocumentoPersonaId is a Guid with a reference length of 36.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DocumentoPersonaId, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DocumentoPersonaId, value); } }
 //PROP_END: PROP_COMP_SYM <DocumentoPersonaId>
 
 //PROP: PROP_COMP_SYM <Protocollo>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Protocollo)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Protocollo)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -282,13 +282,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("Protocollo")]
 		[CmpPropertyChgAllowed()]
 		public virtual string Protocollo
-		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Protocollo); }
+		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Protocollo); }
 			// Protocollo is text, limited to 80 characters.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Protocollo, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Protocollo, value); } }
 //PROP_END: PROP_COMP_SYM <Protocollo>
 
 //PROP: PROP_COMP_SYM <RisultatoInvio>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.RisultatoInvio)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.RisultatoInvio)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.T)]
 		[CmpPropertyEditMask("")]
@@ -297,13 +297,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("RisultatoInvio")]
 		[CmpPropertyChgAllowed()]
 		public virtual string RisultatoInvio
-		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.RisultatoInvio); }
+		{ get { return (string) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.RisultatoInvio); }
 			// RisultatoInvio is text, limited to 200 characters.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.RisultatoInvio, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.RisultatoInvio, value); } }
 //PROP_END: PROP_COMP_SYM <RisultatoInvio>
 
 //PROP: PROP_COMP_SYM <FlagSalvatoNelDocumentale>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.FlagSalvatoNelDocumentale)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.FlagSalvatoNelDocumentale)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.B)]
 		[CmpPropertyEditMask("")]
@@ -313,13 +313,13 @@ namespace priraren.system.bl
 		[CmpPropertyDefaultValue("False")]
 		[CmpPropertyChgAllowed()]
 		public virtual bool? FlagSalvatoNelDocumentale
-		{ get { return (bool?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.FlagSalvatoNelDocumentale); }
+		{ get { return (bool?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.FlagSalvatoNelDocumentale); }
 			// FlagSalvatoNelDocumentale defaults to False when no value is set.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.FlagSalvatoNelDocumentale, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.FlagSalvatoNelDocumentale, value); } }
 //PROP_END: PROP_COMP_SYM <FlagSalvatoNelDocumentale>
 
 //PROP: PROP_COMP_SYM <DataSalvataggioNelDocumentale>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DataSalvataggioNelDocumentale)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DataSalvataggioNelDocumentale)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.D)]
 		[CmpPropertyEditMask("")]
@@ -328,13 +328,13 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("DataSalvataggioNelDocumentale")]
 		[CmpPropertyChgAllowed()]
 		public virtual DateTime? DataSalvataggioNelDocumentale
-		{ get { return (DateTime?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DataSalvataggioNelDocumentale); }
+		{ get { return (DateTime?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DataSalvataggioNelDocumentale); }
 			// DataSalvataggioNelDocumentale is a date field with no default.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.DataSalvataggioNelDocumentale, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.DataSalvataggioNelDocumentale, value); } }
 //PROP_END: PROP_COMP_SYM <DataSalvataggioNelDocumentale>
 
 //PROP: PROP_COMP_SYM <cCodiceClasse>
-		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.cCodiceClasse)]
+		[CmpProperty((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.cCodiceClasse)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.N)]
 		[CmpPropertyEditMask("")]
@@ -343,9 +343,9 @@ namespace priraren.system.bl
 		[CmpPropertyMapOnField("cCodiceClasse")]
 		[CmpPropertyChgAllowed()]
 		public virtual int? cCodiceClasse
-		{ get { return (int?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.cCodiceClasse); }
+		{ get { return (int?) GetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.cCodiceClasse); }
 			// cCodiceClasse is numeric and limited to 9 digits.
-			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.cCodiceClasse, value); } }
+			set { SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.cCodiceClasse, value); } }
 //PROP_END: PROP_COMP_SYM <cCodiceClasse>
 
 
@@ -391,7 +391,7 @@ namespace priraren.system.bl
 		#region COMPOSITION property interface
 //IMFLD: DAC_COMP_SYM
 		public virtual void SetPrimaryKeys(string IDAnagrafica, int? Progressivo)
-		{ if (IDAnagrafica != null) SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.IDAnagrafica, IDAnagrafica); if (Progressivo.HasValue) SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.Properties.Progressivo, Progressivo); }
+		{ if (IDAnagrafica != null) SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.IDAnagrafica, IDAnagrafica); if (Progressivo.HasValue) SetFieldValue((int) itfbl.DefsCmp_DocumentoAccettazioneSIN.eProperties.Progressivo, Progressivo); }
 //IMFLD_END: DAC_COMP_SYM
 //PROPC: PDAC_COMP_SYM <ALL>
 

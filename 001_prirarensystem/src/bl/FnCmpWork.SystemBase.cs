@@ -27,7 +27,7 @@ namespace priraren.system.bl
         #endregion
 
         #region Properties (primary key)
-        [CmpKey((int)DefsCmp_TblDecodificaLogin.KeyFields.ID)]
+        [CmpKey((int)DefsHomeCmp_TblDecodificaLogin.eKeys.ID)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.Numeric)]
         [CmpKeyEditMask("")]
@@ -41,7 +41,7 @@ namespace priraren.system.bl
             get { return (Nullable<int>)base.GetKeyValue(0); }
             set { base.SetKeyValue(0, value); }
         }
-        [CmpKey((int)DefsCmp_TblDecodificaLogin.KeyFields.cLogin)]
+        [CmpKey((int)DefsHomeCmp_TblDecodificaLogin.eKeys.cLogin)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(50)]
@@ -52,7 +52,7 @@ namespace priraren.system.bl
             get { return (String)base.GetKeyValue(1); }
             set { base.SetKeyValue(1, value); }
         }
-        [CmpKey((int)DefsCmp_TblDecodificaLogin.KeyFields.UserQuery)]
+        [CmpKey((int)DefsHomeCmp_TblDecodificaLogin.eKeys.UserQuery)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(-1)]
@@ -251,7 +251,7 @@ namespace priraren.system.bl
         /// <summary>
         /// Quadro Master del campo del campo in cui impostare il default
         /// </summary>
-        [CmpProperty((int)DefsCmp_tblDefaults.PrpModels.QuadroDefault)]
+        [CmpProperty((int)DefsCmp_tblDefaults.eProperties.QuadroDefault)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -259,14 +259,14 @@ namespace priraren.system.bl
         [CmpPropertyRifLen(50)]
         [CmpPropertyMapOnField("QuadroDefault")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_tblDefaults.PrimaryKeyFields.QuadroDefault)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_tblDefaults.eKeys.QuadroDefault)]
         [CmpPropertyChgAllowed]
         public virtual String QuadroDefault
         {
             // QuadroDefault is required and is the first part of the primary key. Together with
             // CampoDefault and Progressivo it identifies a row.
-            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.FieldsId.QuadroDefault); }
-            set { SetFieldValue((int)DefsCmp_tblDefaults.FieldsId.QuadroDefault, value); }
+            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.eProperties.QuadroDefault); }
+            set { SetFieldValue((int)DefsCmp_tblDefaults.eProperties.QuadroDefault, value); }
         }
         /// <summary>
         /// Valore del campo del campo in cui impostare il default
@@ -275,13 +275,13 @@ namespace priraren.system.bl
         {
             // This returns the value the field had when it was loaded, not the current one.
             // Comparing the two shows whether QuadroDefault has been changed.
-            get { return (String)GetInitialValue((int)DefsCmp_tblDefaults.FieldsId.QuadroDefault); }
+            get { return (String)GetInitialValue((int)DefsCmp_tblDefaults.eProperties.QuadroDefault); }
         }
 
         /// <summary>
         /// Campo Master in cui impostare il default
         /// </summary>
-        [CmpProperty((int)DefsCmp_tblDefaults.PrpModels.CampoDefault)]
+        [CmpProperty((int)DefsCmp_tblDefaults.eProperties.CampoDefault)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -289,12 +289,12 @@ namespace priraren.system.bl
         [CmpPropertyRifLen(50)]
         [CmpPropertyMapOnField("CampoDefault")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_tblDefaults.PrimaryKeyFields.CampoDefault)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_tblDefaults.eKeys.CampoDefault)]
         [CmpPropertyChgAllowed]
         public virtual String CampoDefault
         {
-            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.FieldsId.CampoDefault); }
-            set { SetFieldValue((int)DefsCmp_tblDefaults.FieldsId.CampoDefault, value); }
+            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.eProperties.CampoDefault); }
+            set { SetFieldValue((int)DefsCmp_tblDefaults.eProperties.CampoDefault, value); }
         }
         /// <summary>
         /// Valore del campo in cui impostare il default
@@ -302,13 +302,13 @@ namespace priraren.system.bl
         protected String CampoDefaultInitialValue
         {
             // This is the loaded value of CampoDefault, kept apart from the current value.
-            get { return (String)GetInitialValue((int)DefsCmp_tblDefaults.FieldsId.CampoDefault); }
+            get { return (String)GetInitialValue((int)DefsCmp_tblDefaults.eProperties.CampoDefault); }
         }
 
         /// <summary>
         /// Campo Master in cui impostare il default
         /// </summary>
-        [CmpProperty((int)DefsCmp_tblDefaults.PrpModels.Progressivo)]
+        [CmpProperty((int)DefsCmp_tblDefaults.eProperties.Progressivo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Numeric)]
         [CmpPropertyEditMask("")]
@@ -316,14 +316,14 @@ namespace priraren.system.bl
         [CmpPropertyRifLen(-1)]
         [CmpPropertyMapOnField("Progressivo")]
         [CmpPropertyRequired]
-        [CmpPropertyPrimaryKey((int)DefsCmp_tblDefaults.PrimaryKeyFields.Progressivo)]
+        [CmpPropertyPrimaryKey((int)DefsHomeCmp_tblDefaults.eKeys.Progressivo)]
         [CmpPropertyChgAllowed]
         public virtual Nullable<int> Progressivo
         {
             // Progressivo is the third primary key part. It tells apart several defaults for the
             // same QuadroDefault and CampoDefault.
-            get { return (Nullable<int>)GetFieldValue((int)DefsCmp_tblDefaults.FieldsId.Progressivo); }
-            set { SetFieldValue((int)DefsCmp_tblDefaults.FieldsId.Progressivo, value); }
+            get { return (Nullable<int>)GetFieldValue((int)DefsCmp_tblDefaults.eProperties.Progressivo); }
+            set { SetFieldValue((int)DefsCmp_tblDefaults.eProperties.Progressivo, value); }
         }
         /// <summary>
         /// Valore del campo in cui impostare il default
@@ -331,13 +331,13 @@ namespace priraren.system.bl
         protected Nullable<int> ProgressivoInitialValue
         {
             // This is the loaded value of Progressivo, kept apart from the current value.
-            get { return (Nullable<int>)GetInitialValue((int)DefsCmp_tblDefaults.FieldsId.Progressivo); }
+            get { return (Nullable<int>)GetInitialValue((int)DefsCmp_tblDefaults.eProperties.Progressivo); }
         }
 
         /// <summary>
         /// Valore di default del Campo A
         /// </summary>
-        [CmpProperty((int)DefsCmp_tblDefaults.PrpModels.ValoreDefault)]
+        [CmpProperty((int)DefsCmp_tblDefaults.eProperties.ValoreDefault)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -349,14 +349,14 @@ namespace priraren.system.bl
         {
             // ValoreDefault is the only value field here that is neither required nor part of any
             // key, so it may stay null.
-            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.FieldsId.ValoreDefault); }
-            set { SetFieldValue((int)DefsCmp_tblDefaults.FieldsId.ValoreDefault, value); }
+            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.eProperties.ValoreDefault); }
+            set { SetFieldValue((int)DefsCmp_tblDefaults.eProperties.ValoreDefault, value); }
         }
 
         /// <summary>
         /// Eventuale quadro Slave del campo del campo in cui impostare il default
         /// </summary>
-        [CmpProperty((int)DefsCmp_tblDefaults.PrpModels.QuadroSecondario)]
+        [CmpProperty((int)DefsCmp_tblDefaults.eProperties.QuadroSecondario)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -369,13 +369,13 @@ namespace priraren.system.bl
         {
             // The three secondary fields are marked as keys but not as primary keys. They do not
             // take part in SetPrimaryKeys or GetNewCmpCopy.
-            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.FieldsId.QuadroSecondario); }
-            set { SetFieldValue((int)DefsCmp_tblDefaults.FieldsId.QuadroSecondario, value); }
+            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.eProperties.QuadroSecondario); }
+            set { SetFieldValue((int)DefsCmp_tblDefaults.eProperties.QuadroSecondario, value); }
         }
         /// <summary>
         /// Eventuale Campo slave in cui impostare il default
         /// </summary>
-        [CmpProperty((int)DefsCmp_tblDefaults.PrpModels.CampoSecondario)]
+        [CmpProperty((int)DefsCmp_tblDefaults.eProperties.CampoSecondario)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -386,13 +386,13 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual String CampoSecondario
         {
-            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.FieldsId.CampoSecondario); }
-            set { SetFieldValue((int)DefsCmp_tblDefaults.FieldsId.CampoSecondario, value); }
+            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.eProperties.CampoSecondario); }
+            set { SetFieldValue((int)DefsCmp_tblDefaults.eProperties.CampoSecondario, value); }
         }
         /// <summary>
         /// Valore del campo slave
         /// </summary>
-        [CmpProperty((int)DefsCmp_tblDefaults.PrpModels.ValoreSecondario)]
+        [CmpProperty((int)DefsCmp_tblDefaults.eProperties.ValoreSecondario)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -403,14 +403,14 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual String ValoreSecondario
         {
-            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.FieldsId.ValoreSecondario); }
-            set { SetFieldValue((int)DefsCmp_tblDefaults.FieldsId.ValoreSecondario, value); }
+            get { return (String)GetFieldValue((int)DefsCmp_tblDefaults.eProperties.ValoreSecondario); }
+            set { SetFieldValue((int)DefsCmp_tblDefaults.eProperties.ValoreSecondario, value); }
         }
 
         /// <summary>
         /// Indica se il default è attivo
         /// </summary>
-        [CmpProperty((int)DefsCmp_tblDefaults.PrpModels.Attivo)]
+        [CmpProperty((int)DefsCmp_tblDefaults.eProperties.Attivo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask("")]
@@ -424,8 +424,8 @@ namespace priraren.system.bl
         {
             // The declared default is false. The field is still required, so it must hold a value
             // when saved.
-            get { return (Nullable<bool>)GetFieldValue((int)DefsCmp_tblDefaults.FieldsId.Attivo); }
-            set { SetFieldValue((int)DefsCmp_tblDefaults.FieldsId.Attivo, value); }
+            get { return (Nullable<bool>)GetFieldValue((int)DefsCmp_tblDefaults.eProperties.Attivo); }
+            set { SetFieldValue((int)DefsCmp_tblDefaults.eProperties.Attivo, value); }
         }
 
         /// <summary>
@@ -466,9 +466,9 @@ namespace priraren.system.bl
         /// </summary>
         public virtual void SetPrimaryKeys(String QuadroDefault, String CampoDefault, Nullable<int> Progressivo)
         {
-            if (QuadroDefault != null) SetFieldValue((int)DefsCmp_tblDefaults.FieldsId.QuadroDefault, QuadroDefault);
-            if (CampoDefault != null) SetFieldValue((int)DefsCmp_tblDefaults.FieldsId.CampoDefault, CampoDefault);
-            if (Progressivo != null) SetFieldValue((int)DefsCmp_tblDefaults.FieldsId.Progressivo, Progressivo);
+            if (QuadroDefault != null) SetFieldValue((int)DefsCmp_tblDefaults.eProperties.QuadroDefault, QuadroDefault);
+            if (CampoDefault != null) SetFieldValue((int)DefsCmp_tblDefaults.eProperties.CampoDefault, CampoDefault);
+            if (Progressivo != null) SetFieldValue((int)DefsCmp_tblDefaults.eProperties.Progressivo, Progressivo);
         }
         #endregion
 
@@ -616,7 +616,7 @@ namespace priraren.system.bl
         #endregion
 
         #region Properties (primary key)
-        [CmpKey((int)DefsCmp_tblDefaults.KeyFields.QuadroDefault)]
+        [CmpKey((int)DefsHomeCmp_tblDefaults.eKeys.QuadroDefault)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -630,7 +630,7 @@ namespace priraren.system.bl
             get { return (String)base.GetKeyValue(0); }
             set { base.SetKeyValue(0, value); }
         }
-        [CmpKey((int)DefsCmp_tblDefaults.KeyFields.CampoDefault)]
+        [CmpKey((int)DefsHomeCmp_tblDefaults.eKeys.CampoDefault)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -641,7 +641,7 @@ namespace priraren.system.bl
             get { return (String)base.GetKeyValue(1); }
             set { base.SetKeyValue(1, value); }
         }
-        [CmpKey((int)DefsCmp_tblDefaults.KeyFields.Progressivo)]
+        [CmpKey((int)DefsHomeCmp_tblDefaults.eKeys.Progressivo)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.Numeric)]
         [CmpKeyEditMask("")]
@@ -653,7 +653,7 @@ namespace priraren.system.bl
             get { return (Nullable<int>)base.GetKeyValue(2); }
             set { base.SetKeyValue(2, value); }
         }
-        [CmpKey((int)DefsCmp_tblDefaults.KeyFields.QuadroSecondario)]
+        [CmpKey((int)DefsHomeCmp_tblDefaults.eKeys.QuadroSecondario)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(50)]
@@ -664,7 +664,7 @@ namespace priraren.system.bl
             get { return (String)base.GetKeyValue(3); }
             set { base.SetKeyValue(3, value); }
         }
-        [CmpKey((int)DefsCmp_tblDefaults.KeyFields.CampoSecondario)]
+        [CmpKey((int)DefsHomeCmp_tblDefaults.eKeys.CampoSecondario)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(50)]
@@ -674,7 +674,7 @@ namespace priraren.system.bl
             get { return (String)base.GetKeyValue(4); }
             set { base.SetKeyValue(4, value); }
         }
-        [CmpKey((int)DefsCmp_tblDefaults.KeyFields.ValoreSecondario)]
+        [CmpKey((int)DefsHomeCmp_tblDefaults.eKeys.ValoreSecondario)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(50)]

@@ -201,25 +201,25 @@ namespace priraren.system.bl
         /// <summary>
         /// Chiave numerica dell'Oggetto
         /// </summary>
-        [CmpProperty((int)DefsCmp_Fabbricato.ePropertyIndexes.Chiave)]
-        [CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsCmp_Fabbricato.ePrimaryKeys.Chiave)]
+        [CmpProperty((int)DefsCmp_Fabbricato.eProperties.Chiave)]
+        [CmpPropertyPrimaryKey((int)priraren.system.itfbl.DefsHomeCmp_Fabbricato.eKeys.Chiave)]
         public virtual System.Nullable<int> Chiave
         {
             get
             {
-                return (System.Nullable<int>)GetFieldValue((int)DefsCmp_Fabbricato.ePropertyIndexes.Chiave);
+                return (System.Nullable<int>)GetFieldValue((int)DefsCmp_Fabbricato.eProperties.Chiave);
             }
         }
 
         /// <summary>
         /// Indentificativo univoco dell'oggetto
         /// </summary>
-        [CmpProperty((int)DefsCmp_Fabbricato.ePropertyIndexes.GuidOggetto)]
+        [CmpProperty((int)DefsCmp_Fabbricato.eProperties.GuidOggetto)]
         public virtual System.Nullable<System.Guid> GuidOggetto
         {
             get
             {
-                return (System.Nullable<System.Guid>)GetFieldValue((int)DefsCmp_Fabbricato.ePropertyIndexes.GuidOggetto);
+                return (System.Nullable<System.Guid>)GetFieldValue((int)DefsCmp_Fabbricato.eProperties.GuidOggetto);
             }
         }
 

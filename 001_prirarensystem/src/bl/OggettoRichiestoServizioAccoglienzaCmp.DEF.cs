@@ -36,7 +36,7 @@ namespace priraren.system.bl {
     /// Property for Servizio  (Servizio)
     ///       Property info: nome del servizio
     /// </summary>
-    [CmpProperty((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Servizio)]
+    [CmpProperty((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Servizio)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(CmpDataFormat.LongString)]
     [CmpPropertyEditMask("")]
@@ -44,12 +44,12 @@ namespace priraren.system.bl {
     [CmpPropertyRifLen(200)]
     [CmpPropertyMapOnField("Servizio")]
     [CmpPropertyRequired()]
-    [CmpPropertyPrimaryKey((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Servizio)]
+    [CmpPropertyPrimaryKey((int)DefsHomeCmp_OggettoRichiestoServizioAccoglienza.eKeys.Servizio)]
     public virtual string Servizio {
       // Reads and writes go through the ePropIdx slot, which must match the index in the
       // CmpProperty and CmpPropertyPrimaryKey attributes above.
-      get { return (string)GetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Servizio); }
-      set { SetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Servizio,value); }
+      get { return (string)GetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Servizio); }
+      set { SetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Servizio,value); }
     }
     #endregion ---- Servizio Property ----
 
@@ -61,7 +61,7 @@ namespace priraren.system.bl {
     protected string ServizioInitialValue {
       // The value the field had before any change in this session, kept apart from the current
       // Servizio value.
-      get { return (string)GetInitialValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Servizio); }
+      get { return (string)GetInitialValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Servizio); }
     }
     #endregion ---- OServizioInitialValue Property ----
 
@@ -70,7 +70,7 @@ namespace priraren.system.bl {
     /// Property for Oggetto  (Oggetto)
     ///       Property info: nome oggetto richiesto
     /// </summary>
-    [CmpProperty((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Oggetto)]
+    [CmpProperty((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Oggetto)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(CmpDataFormat.LongString)]
     [CmpPropertyEditMask("")]
@@ -78,10 +78,10 @@ namespace priraren.system.bl {
     [CmpPropertyRifLen(200)]
     [CmpPropertyMapOnField("Oggetto")]
     [CmpPropertyRequired()]
-    [CmpPropertyPrimaryKey((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Oggetto)]
+    [CmpPropertyPrimaryKey((int)DefsHomeCmp_OggettoRichiestoServizioAccoglienza.eKeys.Oggetto)]
     public virtual string Oggetto {
-      get { return (string)GetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Oggetto); }
-      set { SetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Oggetto,value); }
+      get { return (string)GetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Oggetto); }
+      set { SetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Oggetto,value); }
     }
     #endregion ---- Oggetto Property ----
 
@@ -93,7 +93,7 @@ namespace priraren.system.bl {
     protected string OggettoInitialValue {
       // The value the field had before any change in this session, kept apart from the current
       // Oggetto value.
-      get { return (string)GetInitialValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Oggetto); }
+      get { return (string)GetInitialValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Oggetto); }
     }
     #endregion ---- OOggettoInitialValue Property ----
 
@@ -102,7 +102,7 @@ namespace priraren.system.bl {
     /// Property for IsRichiesto  (IsRichiesto)
     ///       Property info: se true l'oggetto e' richiesto
     /// </summary>
-    [CmpProperty((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.IsRichiesto)]
+    [CmpProperty((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.IsRichiesto)]
     [CmpPropertyInfo("")]
     [CmpPropertyFormat(CmpDataFormat.Bool)]
     [CmpPropertyEditMask("")]
@@ -114,8 +114,8 @@ namespace priraren.system.bl {
     public virtual Nullable<bool> IsRichiesto {
       // Nullable even though the default is false, so a null in the mapped field can still reach
       // callers; test HasValue before treating it as a plain flag.
-      get { return (Nullable<bool>)GetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.IsRichiesto); }
-      set { SetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.IsRichiesto,value); }
+      get { return (Nullable<bool>)GetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.IsRichiesto); }
+      set { SetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.IsRichiesto,value); }
     }
     #endregion ---- IsRichiesto Property ----
 
@@ -160,8 +160,8 @@ namespace priraren.system.bl {
     /// </summary>
     public virtual void SetPrimaryKeys(string Servizio, string Oggetto)
     {
-      if (Servizio != null) SetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Servizio,Servizio);
-      if (Oggetto != null) SetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Oggetto,Oggetto);
+      if (Servizio != null) SetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Servizio,Servizio);
+      if (Oggetto != null) SetFieldValue((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Oggetto,Oggetto);
     }
     #endregion ---- Cmp Methods ----
 
@@ -211,8 +211,8 @@ namespace priraren.system.bl {
       // The keys are indexed by ePropIdx, so they must match the property slots used by
       // GetFieldValue. For example, ("S1", "O1") gives {Servizio: "S1", Oggetto: "O1"}.
       Dictionary<int, object> keys = new Dictionary<int, object>();
-      keys.Add((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Servizio, Servizio);
-      keys.Add((int)DefsCmp_OggettoRichiestoServizioAccoglienza.ePropIdx.Oggetto, Oggetto);
+      keys.Add((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Servizio, Servizio);
+      keys.Add((int)DefsCmp_OggettoRichiestoServizioAccoglienza.eProperties.Oggetto, Oggetto);
       return (ICmp_OggettoRichiestoServizioAccoglienza)GetNewCmpCopy(keys);
     }
     #endregion ---- GetNewCmpCopy methods ----

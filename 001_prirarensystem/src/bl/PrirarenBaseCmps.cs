@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using DorroNor;
 using DorroNor.CmpModel;
 namespace priraren.system.bl {
+	using CmpModel = DorroNor.CmpModel;
 /// <summary>
 /// The three Allowed attributes declare that holders in this list may be inserted, updated and
 /// removed; ChildCmpCollMappedCmp ties the list to the "Contraenti" records.

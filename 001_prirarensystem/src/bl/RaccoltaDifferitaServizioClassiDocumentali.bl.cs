@@ -40,7 +40,7 @@ namespace priraren.system.bl
         /// First of three primary key parts; together with ModalitaAcquisizioneDocumenti and
         /// Progressivo it identifies a row, so two rows never share all three values.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.IDServizio)]
+        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.IDServizio)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.i2)]
         [CmpPropertyEditMask("")]
@@ -51,19 +51,19 @@ namespace priraren.system.bl
         [CmpPropertyPrimaryKey(0)]
         public virtual Int32? IDServizio
         {
-			get { return (Int32? )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.IDServizio); }
-			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.IDServizio, value); }
+			get { return (Int32? )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.IDServizio); }
+			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.IDServizio, value); }
         }
         protected Int32? IDServizioInitialValue
         {
-			get { return (Int32? )GetInitialValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.IDServizio); }
+			get { return (Int32? )GetInitialValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.IDServizio); }
         }
         
         /// <summary>
         /// Second key part, one character long. The description lists 'U' for a single class and
         /// 'D' for class detail; the same service may therefore hold one set of rows per mode.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.ModalitaAcquisizioneDocumenti)]
+        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.ModalitaAcquisizioneDocumenti)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.vc)]
         [CmpPropertyEditMask("")]
@@ -74,19 +74,19 @@ namespace priraren.system.bl
         [CmpPropertyPrimaryKey(1)]
         public virtual String ModalitaAcquisizioneDocumenti
         {
-			get { return (String )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.ModalitaAcquisizioneDocumenti); }
-			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.ModalitaAcquisizioneDocumenti, value); }
+			get { return (String )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.ModalitaAcquisizioneDocumenti); }
+			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.ModalitaAcquisizioneDocumenti, value); }
         }
         protected String ModalitaAcquisizioneDocumentiInitialValue
         {
-			get { return (String )GetInitialValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.ModalitaAcquisizioneDocumenti); }
+			get { return (String )GetInitialValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.ModalitaAcquisizioneDocumenti); }
         }
         
         /// <summary>
         /// Third key part: the scan order within a service and mode. Rows are told apart by this
         /// number, so reordering means changing a key, not a plain field.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.Progressivo)]
+        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.Progressivo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.i2)]
         [CmpPropertyEditMask("")]
@@ -97,12 +97,12 @@ namespace priraren.system.bl
         [CmpPropertyPrimaryKey(2)]
         public virtual Int32? Progressivo
         {
-			get { return (Int32? )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.Progressivo); }
-			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.Progressivo, value); }
+			get { return (Int32? )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.Progressivo); }
+			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.Progressivo, value); }
         }
         protected Int32? ProgressivoInitialValue
         {
-			get { return (Int32? )GetInitialValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.Progressivo); }
+			get { return (Int32? )GetInitialValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.Progressivo); }
         }
 		#endregion
 		#region other properties
@@ -110,7 +110,7 @@ namespace priraren.system.bl
         /// Not mapped to any column, so it is never written to the table; it has no public setter
         /// and is filled through SetDescrizioneTipologiaServizio.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.DescrizioneTipologiaServizio)]
+        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.DescrizioneTipologiaServizio)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.vc)]
         [CmpPropertyEditMask("")]
@@ -119,7 +119,7 @@ namespace priraren.system.bl
         [CmpPropertyNoMap]
         public virtual String DescrizioneTipologiaServizio
         {
-            get { return (String )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.DescrizioneTipologiaServizio); }
+            get { return (String )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.DescrizioneTipologiaServizio); }
         }
         /// <summary>
         /// Only way to fill the unmapped description; protected so derived classes can set it after
@@ -127,14 +127,14 @@ namespace priraren.system.bl
         /// </summary>
         protected void SetDescrizioneTipologiaServizio(String value)
         {
-            SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.DescrizioneTipologiaServizio, value);
+            SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.DescrizioneTipologiaServizio, value);
         }
         
         /// <summary>
         /// Mapped to column IdGruppoDocumento, not to a column of its own name. It is a search key
         /// but not part of the primary key, and it may change after insert.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.IDClasseDocumentale)]
+        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.IDClasseDocumentale)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.i2)]
         [CmpPropertyEditMask("")]
@@ -145,15 +145,15 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual Int32? IDClasseDocumentale
         {
-			get { return (Int32? )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.IDClasseDocumentale); }
-			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.IDClasseDocumentale, value); }
+			get { return (Int32? )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.IDClasseDocumentale); }
+			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.IDClasseDocumentale, value); }
         }
         
         /// <summary>
         /// Date-only format; the component does not stamp it itself, so callers must set it on
         /// insert.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.DtCreazione)]
+        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.DtCreazione)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.ddmmyy)]
         [CmpPropertyEditMask("")]
@@ -163,15 +163,15 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? DtCreazione
         {
-			get { return (DateTime? )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.DtCreazione); }
-			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.DtCreazione, value); }
+			get { return (DateTime? )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.DtCreazione); }
+			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.DtCreazione, value); }
         }
         
         /// <summary>
         /// Set by the caller like DtCreazione; it is separate from dtAgg, which tracks the
         /// framework's last-change field.
         /// </summary>
-        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.DtUltimaModifica)]
+        [CmpProperty((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.DtUltimaModifica)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.ddmmyy)]
         [CmpPropertyEditMask("")]
@@ -181,8 +181,8 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed]
         public virtual DateTime? DtUltimaModifica
         {
-			get { return (DateTime? )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.DtUltimaModifica); }
-			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsOthers.DtUltimaModifica, value); }
+			get { return (DateTime? )GetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.DtUltimaModifica); }
+			set { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.DtUltimaModifica, value); }
         }
 		#endregion
         #endregion
@@ -224,9 +224,9 @@ namespace priraren.system.bl
         /// </summary>
         public virtual void SetPrimaryKeys(Int32? IDServizio, String ModalitaAcquisizioneDocumenti, Int32? Progressivo)
         {
-            if (IDServizio != null) { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.IDServizio, IDServizio.Value); }
-            if (ModalitaAcquisizioneDocumenti != null) { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.ModalitaAcquisizioneDocumenti, ModalitaAcquisizioneDocumenti); }
-            if (Progressivo != null) { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.Progressivo, Progressivo.Value); }
+            if (IDServizio != null) { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.IDServizio, IDServizio.Value); }
+            if (ModalitaAcquisizioneDocumenti != null) { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.ModalitaAcquisizioneDocumenti, ModalitaAcquisizioneDocumenti); }
+            if (Progressivo != null) { SetFieldValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.Progressivo, Progressivo.Value); }
         }
 		#endregion
    		#region Eventi sulle proprietà
@@ -272,9 +272,9 @@ namespace priraren.system.bl
         public ICmp_RaccoltaDifferitaServizioClassiDocumentali GetNewCmpCopy(Int32? IDServizio, String ModalitaAcquisizioneDocumenti, Int32? Progressivo)
         {
             Dictionary<int, object> initVals = new Dictionary<int, object>();
-            initVals.Add((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.IDServizio, IDServizio);
-            initVals.Add((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.ModalitaAcquisizioneDocumenti, ModalitaAcquisizioneDocumenti);
-            initVals.Add((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.ePropsKeys.Progressivo, Progressivo);
+            initVals.Add((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.IDServizio, IDServizio);
+            initVals.Add((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.ModalitaAcquisizioneDocumenti, ModalitaAcquisizioneDocumenti);
+            initVals.Add((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.eProperties.Progressivo, Progressivo);
             return (ICmp_RaccoltaDifferitaServizioClassiDocumentali)GetNewCmpCopy(initVals);
         }
 
@@ -361,7 +361,7 @@ namespace priraren.system.bl
         private CmpDalDbInfo_RaccoltaDifferitaServizioClassiDocumentali m_dalDbInfo;
 
 		#region Propietà per le chiavi
-        [CmpKey((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.IDServizio)]
+        [CmpKey((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.IDServizio)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.i2)]
         [CmpKeyEditMask("")]
@@ -369,11 +369,11 @@ namespace priraren.system.bl
         [CmpKeyModelType((int)DorroNor.Utilities.ScrivaniaModel.ModelData.eModelDataTypes.Int32)]
         public Int32? IDServizio
         {
-            get { return (Int32? )GetKeyValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.IDServizio); }
-            set { SetKeyValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.IDServizio, value); }
+            get { return (Int32? )GetKeyValue((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.IDServizio); }
+            set { SetKeyValue((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.IDServizio, value); }
         }
         
-        [CmpKey((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.ModalitaAcquisizioneDocumenti)]
+        [CmpKey((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.ModalitaAcquisizioneDocumenti)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.vc)]
         [CmpKeyEditMask("")]
@@ -381,11 +381,11 @@ namespace priraren.system.bl
         [CmpKeyModelType((int)DorroNor.Utilities.ScrivaniaModel.ModelData.eModelDataTypes.String)]
         public String ModalitaAcquisizioneDocumenti
         {
-            get { return (String )GetKeyValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.ModalitaAcquisizioneDocumenti); }
-            set { SetKeyValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.ModalitaAcquisizioneDocumenti, value); }
+            get { return (String )GetKeyValue((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.ModalitaAcquisizioneDocumenti); }
+            set { SetKeyValue((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.ModalitaAcquisizioneDocumenti, value); }
         }
         
-        [CmpKey((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.Progressivo)]
+        [CmpKey((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.Progressivo)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.i2)]
         [CmpKeyEditMask("")]
@@ -393,19 +393,19 @@ namespace priraren.system.bl
         [CmpKeyModelType((int)DorroNor.Utilities.ScrivaniaModel.ModelData.eModelDataTypes.Int32)]
         public Int32? Progressivo
         {
-            get { return (Int32? )GetKeyValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.Progressivo); }
-            set { SetKeyValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.Progressivo, value); }
+            get { return (Int32? )GetKeyValue((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.Progressivo); }
+            set { SetKeyValue((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.Progressivo, value); }
         }
         
-        [CmpKey((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.IDClasseDocumentale)]
+        [CmpKey((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.IDClasseDocumentale)]
         [CmpKeyFormat(CmpDataFormat.i2)]
         [CmpKeyEditMask("")]
         [CmpKeyRifLen(9)]
         [CmpKeyModelType((int)DorroNor.Utilities.ScrivaniaModel.ModelData.eModelDataTypes.Int32)]
         public Int32? IDClasseDocumentale
         {
-            get { return (Int32? )GetKeyValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.IDClasseDocumentale); }
-            set { SetKeyValue((int)DefsCmp_RaccoltaDifferitaServizioClassiDocumentali.Keys.IDClasseDocumentale, value); }
+            get { return (Int32? )GetKeyValue((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.IDClasseDocumentale); }
+            set { SetKeyValue((int)DefsHomeCmp_RaccoltaDifferitaServizioClassiDocumentali.eKeys.IDClasseDocumentale, value); }
         }
         #endregion
 

@@ -16,7 +16,7 @@ namespace priraren.system.bl
 		/// <summary>
 		/// A null data source is passed through unchanged; the base class decides what null means.
 		/// </summary>
-		public BaseCmpColl_PraticaEventoControlliQualita(LogicalDataSource ldsrc = null)
+		public BaseCmpColl_PraticaEventoControlliQualita(LogicalDataSource ldsrc = LogicalDataSource.Default)
 			: base(ldsrc) { ; }
 
 		// ICmpColl_PraticaEventoControlliQualita : Reimplementazioni di membri per supporto strong Type
@@ -59,13 +59,13 @@ namespace priraren.system.bl
 		/// <summary>
 		/// Builds the enumerator from a state collection of loaded records.
 		/// </summary>
-		public		BaseCmpEnum_PraticaEventoControlliQualita(CmpStateCollection state, LogicalDataSource ldsrc = null)
+		public		BaseCmpEnum_PraticaEventoControlliQualita(CmpStateCollection state, LogicalDataSource ldsrc = LogicalDataSource.Default)
 			: base(state, ldsrc) { ; }
 		/// <summary>
 		/// Builds the enumerator over an existing untyped enumerator. The typed Current below casts
 		/// each element it yields.
 		/// </summary>
-		public		BaseCmpEnum_PraticaEventoControlliQualita(IEnumerator enm, LogicalDataSource ldsrc = null)
+		public		BaseCmpEnum_PraticaEventoControlliQualita(IEnumerator enm, LogicalDataSource ldsrc = LogicalDataSource.Default)
 			: base(enm, ldsrc) { ; }
 		// ICmpEnum_PraticaEventoControlliQualita : Reimplementazioni di membri per supporto strong Type
 		// -----------------------------------------------------------------------------------------

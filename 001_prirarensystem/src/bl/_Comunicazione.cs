@@ -142,7 +142,7 @@ namespace priraren.system.bl {
 		/// Key <b>Primary Key</b>.
 		/// </summary>
 		/// <value>The underlying value of the field is returned directly, and can be null.</value>
-		[CmpProperty((int)DefsCmp_Comunicazione.ePropIdx.IDComunicazione)]
+		[CmpProperty((int)DefsCmp_Comunicazione.eProperties.IDComunicazione)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyRequired()]
 		[CmpPropertyPrimaryKey(0)]
@@ -154,8 +154,8 @@ namespace priraren.system.bl {
 		public virtual System.Nullable<int> IDComunicazione {
 			// The key is read through the field index in DefsCmp_Comunicazione.ePropIdx, so that
 			// enum must stay aligned with the CmpProperty index above.
-			get { return (System.Nullable<int>)GetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.IDComunicazione); }
-			set { SetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.IDComunicazione, value); }
+			get { return (System.Nullable<int>)GetFieldValue((int)DefsCmp_Comunicazione.eProperties.IDComunicazione); }
+			set { SetFieldValue((int)DefsCmp_Comunicazione.eProperties.IDComunicazione, value); }
 		}
 
 		/// <summary>
@@ -164,14 +164,14 @@ namespace priraren.system.bl {
 		protected System.Nullable<int> IDComunicazioneInitialValue {
 			// Returns the value as first loaded, not the current one, so a subclass can tell
 			// whether the key was edited since load.
-			get { return (System.Nullable<int>)GetInitialValue((int)DefsCmp_Comunicazione.ePropIdx.IDComunicazione); }
+			get { return (System.Nullable<int>)GetInitialValue((int)DefsCmp_Comunicazione.eProperties.IDComunicazione); }
 		}
 
 		/// <summary>
 		/// Key <b>Primary Key</b>.
 		/// </summary>
 		/// <value>The underlying value of the field is returned directly, and can be null.</value>
-		[CmpProperty((int)DefsCmp_Comunicazione.ePropIdx.IDAnagrafica)]
+		[CmpProperty((int)DefsCmp_Comunicazione.eProperties.IDAnagrafica)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyRequired()]
 		[CmpPropertyPrimaryKey(1)]
@@ -184,22 +184,22 @@ namespace priraren.system.bl {
 		public virtual string IDAnagrafica {
 			// Second part of the composite key (position 1); it maps to column CFPersona and
 			// allows up to 16 characters.
-			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.IDAnagrafica); }
-			set { SetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.IDAnagrafica, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.eProperties.IDAnagrafica); }
+			set { SetFieldValue((int)DefsCmp_Comunicazione.eProperties.IDAnagrafica, value); }
 		}
 
 		/// <summary>
 		/// Returns the initial value of the IDAnagrafica
 		/// </summary>
 		protected string IDAnagraficaInitialValue {
-			get { return (string)GetInitialValue((int)DefsCmp_Comunicazione.ePropIdx.IDAnagrafica); }
+			get { return (string)GetInitialValue((int)DefsCmp_Comunicazione.eProperties.IDAnagrafica); }
 		}
 
 		/// <summary>
 		/// Property DataInvio.
 		/// </summary>
 		/// <value>The underlying value of the field is returned directly, and can be null.</value>
-		[CmpProperty((int)DefsCmp_Comunicazione.ePropIdx.DataInvio)]
+		[CmpProperty((int)DefsCmp_Comunicazione.eProperties.DataInvio)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.Date),
 		CmpPropertyDescription("Data creazione"),
@@ -208,15 +208,15 @@ namespace priraren.system.bl {
 		CmpPropertyChgAllowed(),
 		CmpPropertyMapOnField("DataInvio")]
 		public virtual System.Nullable<System.DateTime> DataInvio {
-			get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.DataInvio); }
-			set { SetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.DataInvio, value); }
+			get { return (System.Nullable<System.DateTime>)GetFieldValue((int)DefsCmp_Comunicazione.eProperties.DataInvio); }
+			set { SetFieldValue((int)DefsCmp_Comunicazione.eProperties.DataInvio, value); }
 		}
 
 		/// <summary>
 		/// Property Operatore.
 		/// </summary>
 		/// <value>The underlying value of the field is returned directly, and can be null.</value>
-		[CmpProperty((int)DefsCmp_Comunicazione.ePropIdx.Operatore)]
+		[CmpProperty((int)DefsCmp_Comunicazione.eProperties.Operatore)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.FreeString),
 		CmpPropertyDescription("Operatore che ha inviato il messaggio"),
@@ -225,15 +225,15 @@ namespace priraren.system.bl {
 		CmpPropertyChgAllowed(),
 		CmpPropertyMapOnField("Operatore")]
 		public virtual string Operatore {
-			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.Operatore); }
-			set { SetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.Operatore, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.eProperties.Operatore); }
+			set { SetFieldValue((int)DefsCmp_Comunicazione.eProperties.Operatore, value); }
 		}
 
 		/// <summary>
 		/// Property TipoInvio.
 		/// </summary>
 		/// <value>The underlying value of the field is returned directly, and can be null.</value>
-		[CmpProperty((int)DefsCmp_Comunicazione.ePropIdx.TipoInvio)]
+		[CmpProperty((int)DefsCmp_Comunicazione.eProperties.TipoInvio)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.FreeString),
 		CmpPropertyDescription("tipo dell'invio: eMail, SMS"),
@@ -242,15 +242,15 @@ namespace priraren.system.bl {
 		CmpPropertyChgAllowed(),
 		CmpPropertyMapOnField("TipoInvio")]
 		public virtual string TipoInvio {
-			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.TipoInvio); }
-			set { SetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.TipoInvio, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.eProperties.TipoInvio); }
+			set { SetFieldValue((int)DefsCmp_Comunicazione.eProperties.TipoInvio, value); }
 		}
 
 		/// <summary>
 		/// Property Contatto.
 		/// </summary>
 		/// <value>The underlying value of the field is returned directly, and can be null.</value>
-		[CmpProperty((int)DefsCmp_Comunicazione.ePropIdx.Contatto)]
+		[CmpProperty((int)DefsCmp_Comunicazione.eProperties.Contatto)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.FreeString),
 		CmpPropertyDescription("numero di telefono o indirizzo eMail a cui e' stato mandato il messaggio"),
@@ -259,15 +259,15 @@ namespace priraren.system.bl {
 		CmpPropertyChgAllowed(),
 		CmpPropertyMapOnField("Contatto")]
 		public virtual string Contatto {
-			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.Contatto); }
-			set { SetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.Contatto, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.eProperties.Contatto); }
+			set { SetFieldValue((int)DefsCmp_Comunicazione.eProperties.Contatto, value); }
 		}
 
 		/// <summary>
 		/// Property MotivoComunicazione.
 		/// </summary>
 		/// <value>The underlying value of the field is returned directly, and can be null.</value>
-		[CmpProperty((int)DefsCmp_Comunicazione.ePropIdx.MotivoComunicazione)]
+		[CmpProperty((int)DefsCmp_Comunicazione.eProperties.MotivoComunicazione)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.FreeString),
 		CmpPropertyDescription("motivo per cui e' stato inviato il messaggio"),
@@ -276,15 +276,15 @@ namespace priraren.system.bl {
 		CmpPropertyChgAllowed(),
 		CmpPropertyMapOnField("MotivoComunicazione")]
 		public virtual string MotivoComunicazione {
-			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.MotivoComunicazione); }
-			set { SetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.MotivoComunicazione, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.eProperties.MotivoComunicazione); }
+			set { SetFieldValue((int)DefsCmp_Comunicazione.eProperties.MotivoComunicazione, value); }
 		}
 
 		/// <summary>
 		/// Property MessaggioInviato.
 		/// </summary>
 		/// <value>The underlying value of the field is returned directly, and can be null.</value>
-		[CmpProperty((int)DefsCmp_Comunicazione.ePropIdx.MessaggioInviato)]
+		[CmpProperty((int)DefsCmp_Comunicazione.eProperties.MessaggioInviato)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.FreeString),
 		CmpPropertyDescription("messaggio inviato"),
@@ -295,15 +295,15 @@ namespace priraren.system.bl {
 		public virtual string MessaggioInviato {
 			// RifLen is -1 here, unlike every other field, so this text is not given a fixed
 			// length limit.
-			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.MessaggioInviato); }
-			set { SetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.MessaggioInviato, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.eProperties.MessaggioInviato); }
+			set { SetFieldValue((int)DefsCmp_Comunicazione.eProperties.MessaggioInviato, value); }
 		}
 
 		/// <summary>
 		/// Property Allegati.
 		/// </summary>
 		/// <value>The underlying value of the field is returned directly, and can be null.</value>
-		[CmpProperty((int)DefsCmp_Comunicazione.ePropIdx.Allegati)]
+		[CmpProperty((int)DefsCmp_Comunicazione.eProperties.Allegati)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.FreeString),
 		CmpPropertyDescription("messaggio inviato"),
@@ -312,8 +312,8 @@ namespace priraren.system.bl {
 		CmpPropertyChgAllowed(),
 		CmpPropertyMapOnField("Allegati")]
 		public virtual string Allegati {
-			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.Allegati); }
-			set { SetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.Allegati, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_Comunicazione.eProperties.Allegati); }
+			set { SetFieldValue((int)DefsCmp_Comunicazione.eProperties.Allegati, value); }
 		}
 
 		/// <summary>
@@ -384,10 +384,10 @@ namespace priraren.system.bl {
     /// </summary>
     public virtual void SetPrimaryKeys(int? IDComunicazione, string IDAnagrafica) {
       if (IDComunicazione.HasValue) {
-        SetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.IDComunicazione, IDComunicazione);
+        SetFieldValue((int)DefsCmp_Comunicazione.eProperties.IDComunicazione, IDComunicazione);
       }
       if (IDAnagrafica != null) {
-        SetFieldValue((int)DefsCmp_Comunicazione.ePropIdx.IDAnagrafica, IDAnagrafica);
+        SetFieldValue((int)DefsCmp_Comunicazione.eProperties.IDAnagrafica, IDAnagrafica);
       }
     }  // SetPrimaryKeys method
 
@@ -457,8 +457,8 @@ namespace priraren.system.bl {
 		/// </summary>
 		public ICmp_Comunicazione GetNewCmpCopy(int? IDComunicazione, string IDAnagrafica) {
 			Dictionary<int, object> keys = new Dictionary<int, object>();
-			keys.Add((int)DefsCmp_Comunicazione.ePropIdx.IDComunicazione, IDComunicazione);
-			keys.Add((int)DefsCmp_Comunicazione.ePropIdx.IDAnagrafica, IDAnagrafica);
+			keys.Add((int)DefsCmp_Comunicazione.eProperties.IDComunicazione, IDComunicazione);
+			keys.Add((int)DefsCmp_Comunicazione.eProperties.IDAnagrafica, IDAnagrafica);
 			return (ICmp_Comunicazione)GetNewCmpCopy(keys);
 		}
 

@@ -14,7 +14,7 @@ using DorroNor.Query;
 using DorroNor.Security;
 using DorroNor.Serializzazione;
 using DorroNor.Ots.Talk;
-using Ids = priraren.system.itfbl.DefsCmp_TblPSConvenzioneComune.Ids;
+using Ids = priraren.system.itfbl.DefsCmp_TblPSConvenzioneComune.eProperties;
 
 namespace priraren.system.bl
 {

@@ -318,8 +318,8 @@ public ICmp_UtenteRedditi730AnniPrecedenti GetNewCmpCopy(string IDAnagrafica, Sy
 {
 Dictionary<int, object> hkeys;
 hkeys = new Dictionary<int, object>();
-hkeys.Add((int)DefsCmp_UtenteRedditi730AnniPrecedenti.ePropIdx.IDAnagrafica, IDAnagrafica);
-hkeys.Add((int)DefsCmp_UtenteRedditi730AnniPrecedenti.ePropIdx.Anno, Anno);
+hkeys.Add((int)DefsCmp_UtenteRedditi730AnniPrecedenti.eProperties.IDAnagrafica, IDAnagrafica);
+hkeys.Add((int)DefsCmp_UtenteRedditi730AnniPrecedenti.eProperties.Anno, Anno);
 return (ICmp_UtenteRedditi730AnniPrecedenti)(GetNewCmpCopy(hkeys));
 }
 

@@ -50,7 +50,7 @@ namespace priraren.system.bl
         #region Properties
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.IDAnagrafica)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.IDAnagrafica)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask()]
@@ -62,16 +62,16 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual string IDAnagrafica
         {
-            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eFields.IDAnagrafica); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.IDAnagrafica, value); }
+            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eProperties.IDAnagrafica); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.IDAnagrafica, value); }
         }
         protected string IDAnagraficaInitialValue
         {
-             get { return (string)GetInitialValue((int) DefsCmp_SportBonus.eFields.IDAnagrafica); }
+             get { return (string)GetInitialValue((int) DefsCmp_SportBonus.eProperties.IDAnagrafica); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.Progressivo)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.Progressivo)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.Number)]
         [CmpPropertyEditMask()]
@@ -84,16 +84,16 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual short? Progressivo
         {
-            get { return (short?)GetFieldValue((int) DefsCmp_SportBonus.eFields.Progressivo); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.Progressivo, value); }
+            get { return (short?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.Progressivo); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.Progressivo, value); }
         }
         protected short? ProgressivoInitialValue
         {
-             get { return (short?)GetInitialValue((int) DefsCmp_SportBonus.eFields.Progressivo); }
+             get { return (short?)GetInitialValue((int) DefsCmp_SportBonus.eProperties.Progressivo); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.CreditoImposta)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.CreditoImposta)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.Number)]
         [CmpPropertyEditMask("000,000,000")]
@@ -105,12 +105,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual decimal? CreditoImposta
         {
-            get { return (decimal?)GetFieldValue((int) DefsCmp_SportBonus.eFields.CreditoImposta); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.CreditoImposta, value); }
+            get { return (decimal?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.CreditoImposta); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.CreditoImposta, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.CreditoSpettante)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.CreditoSpettante)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.Number)]
         [CmpPropertyEditMask("000,000,000")]
@@ -122,12 +122,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual decimal? CreditoSpettante
         {
-            get { return (decimal?)GetFieldValue((int) DefsCmp_SportBonus.eFields.CreditoSpettante); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.CreditoSpettante, value); }
+            get { return (decimal?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.CreditoSpettante); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.CreditoSpettante, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.Allegati)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.Allegati)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.Number)]
         [CmpPropertyEditMask()]
@@ -138,12 +138,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual short? Allegati
         {
-            get { return (short?)GetFieldValue((int) DefsCmp_SportBonus.eFields.Allegati); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.Allegati, value); }
+            get { return (short?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.Allegati); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.Allegati, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.Note)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.Note)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask()]
@@ -153,12 +153,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual string Note
         {
-            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eFields.Note); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.Note, value); }
+            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eProperties.Note); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.Note, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.DataCreazione)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.DataCreazione)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask()]
@@ -168,12 +168,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual DateTime? DataCreazione
         {
-            get { return (DateTime?)GetFieldValue((int) DefsCmp_SportBonus.eFields.DataCreazione); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.DataCreazione, value); }
+            get { return (DateTime?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.DataCreazione); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.DataCreazione, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.DataModifica)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.DataModifica)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask()]
@@ -183,12 +183,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual DateTime? DataModifica
         {
-            get { return (DateTime?)GetFieldValue((int) DefsCmp_SportBonus.eFields.DataModifica); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.DataModifica, value); }
+            get { return (DateTime?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.DataModifica); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.DataModifica, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.Operatore)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.Operatore)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask()]
@@ -198,12 +198,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual string Operatore
         {
-            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eFields.Operatore); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.Operatore, value); }
+            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eProperties.Operatore); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.Operatore, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.FlagAnnullata)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.FlagAnnullata)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask()]
@@ -213,12 +213,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual bool? FlagAnnullata
         {
-            get { return (bool?)GetFieldValue((int) DefsCmp_SportBonus.eFields.FlagAnnullata); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.FlagAnnullata, value); }
+            get { return (bool?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.FlagAnnullata); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.FlagAnnullata, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.DataAnnullamento)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.DataAnnullamento)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask()]
@@ -228,12 +228,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual DateTime? DataAnnullamento
         {
-            get { return (DateTime?)GetFieldValue((int) DefsCmp_SportBonus.eFields.DataAnnullamento); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.DataAnnullamento, value); }
+            get { return (DateTime?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.DataAnnullamento); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.DataAnnullamento, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.OperatoreAnnullamento)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.OperatoreAnnullamento)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask()]
@@ -243,12 +243,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual string OperatoreAnnullamento
         {
-            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eFields.OperatoreAnnullamento); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.OperatoreAnnullamento, value); }
+            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eProperties.OperatoreAnnullamento); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.OperatoreAnnullamento, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.OperatoreCreazione)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.OperatoreCreazione)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask()]
@@ -258,12 +258,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual string OperatoreCreazione
         {
-            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eFields.OperatoreCreazione); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.OperatoreCreazione, value); }
+            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eProperties.OperatoreCreazione); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.OperatoreCreazione, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.OperatoreModifica)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.OperatoreModifica)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask()]
@@ -273,12 +273,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual string OperatoreModifica
         {
-            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eFields.OperatoreModifica); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.OperatoreModifica, value); }
+            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eProperties.OperatoreModifica); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.OperatoreModifica, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.GuidOggetto)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.GuidOggetto)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask()]
@@ -290,12 +290,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual Guid? GuidOggetto
         {
-            get { return (Guid?)GetFieldValue((int) DefsCmp_SportBonus.eFields.GuidOggetto); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.GuidOggetto, value); }
+            get { return (Guid?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.GuidOggetto); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.GuidOggetto, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.DettagliImporti)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.DettagliImporti)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask()]
@@ -305,12 +305,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual string DettagliImporti
         {
-            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eFields.DettagliImporti); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.DettagliImporti, value); }
+            get { return (string)GetFieldValue((int) DefsCmp_SportBonus.eProperties.DettagliImporti); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.DettagliImporti, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.Anno)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.Anno)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.Number)]
         [CmpPropertyEditMask()]
@@ -320,12 +320,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual short? Anno
         {
-            get { return (short?)GetFieldValue((int) DefsCmp_SportBonus.eFields.Anno); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.Anno, value); }
+            get { return (short?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.Anno); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.Anno, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.SoggettoIndicato)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.SoggettoIndicato)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask()]
@@ -335,12 +335,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual bool? SoggettoIndicato
         {
-            get { return (bool?)GetFieldValue((int) DefsCmp_SportBonus.eFields.SoggettoIndicato); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.SoggettoIndicato, value); }
+            get { return (bool?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.SoggettoIndicato); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.SoggettoIndicato, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.Residuo)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.Residuo)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.Number)]
         [CmpPropertyEditMask("000,000,000")]
@@ -351,12 +351,12 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual decimal? Residuo
         {
-            get { return (decimal?)GetFieldValue((int) DefsCmp_SportBonus.eFields.Residuo); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.Residuo, value); }
+            get { return (decimal?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.Residuo); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.Residuo, value); }
         }
 
         
-        [CmpProperty((int) DefsCmp_SportBonus.eProps.Rata)]
+        [CmpProperty((int) DefsCmp_SportBonus.eProperties.Rata)]
         [CmpPropertyInfo()]
         [CmpPropertyFormat(CmpDataFormat.Number)]
         [CmpPropertyEditMask("000,000,000")]
@@ -367,8 +367,8 @@ namespace priraren.system.bl
         [CmpPropertyChgAllowed()] 
         public virtual decimal? Rata
         {
-            get { return (decimal?)GetFieldValue((int) DefsCmp_SportBonus.eFields.Rata); }
-            set { SetFieldValue((int) DefsCmp_SportBonus.eFields.Rata, value); }
+            get { return (decimal?)GetFieldValue((int) DefsCmp_SportBonus.eProperties.Rata); }
+            set { SetFieldValue((int) DefsCmp_SportBonus.eProperties.Rata, value); }
         }
 
         #endregion
@@ -393,7 +393,7 @@ namespace priraren.system.bl
         
         [CmpLookupCmp((int) DefsCmp_SportBonus.eLookupsCmps.UtenteCD)]
         [CmpLookupCmpFindMode(0)]
-        [CmpLookupCmpKeys(new int[]{(int) DefsCmp_SportBonus.eProps.IDAnagrafica, (int) DefsCmp_SportBonus.eProps.IDAnagrafica, (int) DefsCmp_SportBonus.eProps.IDAnagrafica })]
+        [CmpLookupCmpKeys(new int[]{(int) DefsCmp_SportBonus.eProperties.IDAnagrafica, (int) DefsCmp_SportBonus.eProperties.IDAnagrafica, (int) DefsCmp_SportBonus.eProperties.IDAnagrafica })]
         [CmpLookupCmpName("Utente")]
         [CmpLookupCardinalityOneToOne()]
         public virtual ICmp_Utente UtenteCD
@@ -419,8 +419,8 @@ namespace priraren.system.bl
         
         public virtual void SetPrimaryKeys(string IDAnagrafica, short? Progressivo)
         {
-            if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_SportBonus.eFields.IDAnagrafica, IDAnagrafica);
-            if (Progressivo.HasValue) SetFieldValue((int)DefsCmp_SportBonus.eFields.Progressivo, Progressivo);
+            if (IDAnagrafica != null) SetFieldValue((int)DefsCmp_SportBonus.eProperties.IDAnagrafica, IDAnagrafica);
+            if (Progressivo.HasValue) SetFieldValue((int)DefsCmp_SportBonus.eProperties.Progressivo, Progressivo);
         }
 
 
@@ -449,8 +449,8 @@ namespace priraren.system.bl
         public ICmp_SportBonus GetNewCmpCopy(string IDAnagrafica, short? Progressivo)
         {
             Dictionary<int, object> primaryKeys = new Dictionary<int, object>();
-            primaryKeys.Add((int)DefsCmp_SportBonus.ePrimaryKeys.IDAnagrafica, IDAnagrafica);
-            primaryKeys.Add((int)DefsCmp_SportBonus.ePrimaryKeys.Progressivo, Progressivo);
+            primaryKeys.Add((int)DefsCmp_SportBonus.eProperties.IDAnagrafica, IDAnagrafica);
+            primaryKeys.Add((int)DefsCmp_SportBonus.eProperties.Progressivo, Progressivo);
 
             return (ICmp_SportBonus) GetNewCmpCopy(primaryKeys);
         }
@@ -518,7 +518,7 @@ namespace priraren.system.bl
     {
         #region Keys declaration
         
-        [CmpKey((int)DefsCmp_SportBonus.ePrimaryKeys.IDAnagrafica)]
+        [CmpKey((int)DefsHomeCmp_SportBonus.eKeys.IDAnagrafica)]
         [CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask()]
@@ -526,11 +526,11 @@ namespace priraren.system.bl
         [CmpKeyModelType(4)]
         public string IDAnagrafica
         {
-            get { return (string)GetKeyValue((int)DefsCmp_SportBonus.ePrimaryKeys.IDAnagrafica); }
-            set { SetKeyValue((int)DefsCmp_SportBonus.ePrimaryKeys.IDAnagrafica, value); }
+            get { return (string)GetKeyValue((int)DefsHomeCmp_SportBonus.eKeys.IDAnagrafica); }
+            set { SetKeyValue((int)DefsHomeCmp_SportBonus.eKeys.IDAnagrafica, value); }
         }
         
-        [CmpKey((int)DefsCmp_SportBonus.ePrimaryKeys.Progressivo)]
+        [CmpKey((int)DefsHomeCmp_SportBonus.eKeys.Progressivo)]
         [CmpPrimaryKey()]
         [CmpKeyFormat(CmpDataFormat.Number)]
         [CmpKeyEditMask()]
@@ -538,19 +538,19 @@ namespace priraren.system.bl
         [CmpKeyModelType(2)]
         public short? Progressivo
         {
-            get { return (short?)GetKeyValue((int)DefsCmp_SportBonus.ePrimaryKeys.Progressivo); }
-            set { SetKeyValue((int)DefsCmp_SportBonus.ePrimaryKeys.Progressivo, value); }
+            get { return (short?)GetKeyValue((int)DefsHomeCmp_SportBonus.eKeys.Progressivo); }
+            set { SetKeyValue((int)DefsHomeCmp_SportBonus.eKeys.Progressivo, value); }
         }
         
-        [CmpKey((int)DefsCmp_SportBonus.ePrimaryKeys.GuidOggetto)]
+        [CmpKey((int)DefsHomeCmp_SportBonus.eKeys.GuidOggetto)]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask()]
         [CmpKeyRifLen(36)]
         [CmpKeyModelType(12)]
         public Guid? GuidOggetto
         {
-            get { return (Guid?)GetKeyValue((int)DefsCmp_SportBonus.ePrimaryKeys.GuidOggetto); }
-            set { SetKeyValue((int)DefsCmp_SportBonus.ePrimaryKeys.GuidOggetto, value); }
+            get { return (Guid?)GetKeyValue((int)DefsHomeCmp_SportBonus.eKeys.GuidOggetto); }
+            set { SetKeyValue((int)DefsHomeCmp_SportBonus.eKeys.GuidOggetto, value); }
         }
         #endregion
 

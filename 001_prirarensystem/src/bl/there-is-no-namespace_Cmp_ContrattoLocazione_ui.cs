@@ -25,11 +25,11 @@ namespace priraren.system.bl
 		/// <summary>
 		/// ChiaveContratto is key 0 and the only primary key; its reference length is 9 digits.
 		/// </summary>
-		[CmpKey(0)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.NotDefinite)][CmpKeyEditMask("")][CmpKeyRifLen( 9)][CmpKeyModelType(typeof(System.Int32))] public int? ChiaveContratto { get { return (int?)GetKeyValue(0); } set { SetKeyValue(0, value); } }
+		[CmpKey(0)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.NotDefinite)][CmpKeyEditMask("")][CmpKeyRifLen( 9)][CmpKeyModelType((int)eModelType.type_int)] public int? ChiaveContratto { get { return (int?)GetKeyValue(0); } set { SetKeyValue(0, value); } }
 		/// <summary>
 		/// UserQuery is key 1, has no primary-key marker and no fixed length (-1).
 		/// </summary>
-		[CmpKey(1)][CmpKeyFormat(CmpDataFormat.String)][CmpKeyEditMask("")][CmpKeyRifLen( -1)][CmpKeyModelType(typeof(System.String))] public string UserQuery { get { return (string)GetKeyValue(1); } set { SetKeyValue(1, value); } }
+		[CmpKey(1)][CmpKeyFormat(CmpDataFormat.String)][CmpKeyEditMask("")][CmpKeyRifLen( -1)][CmpKeyModelType((int)eModelType.type_String)] public string UserQuery { get { return (string)GetKeyValue(1); } set { SetKeyValue(1, value); } }
 
 		public priraren.system.itfbl.CmpDalDbInfo_ContrattoLocazione Db {
 			get {
@@ -398,14 +398,14 @@ namespace priraren.system.bl
 		/// Keys 0 to 4 form the composite primary key in the same order as the component's
 		/// properties; AnnoImposta has a length of 4 digits.
 		/// </summary>
-		[CmpKey(0)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.NotDefinite)][CmpKeyEditMask("")][CmpKeyRifLen( 4)][CmpKeyModelType(typeof(System.Int32))] public int? AnnoImposta { get { return (int?)GetKeyValue(0); } set { SetKeyValue(0, value); } }
-		[CmpKey(1)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.String)][CmpKeyEditMask("")][CmpKeyRifLen( 50)][CmpKeyModelType(typeof(System.String))] public string TipoControllo { get { return (string)GetKeyValue(1); } set { SetKeyValue(1, value); } }
-		[CmpKey(2)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.String)][CmpKeyEditMask("")][CmpKeyRifLen( 10)][CmpKeyModelType(typeof(System.String))] public string TipoDichiarazione { get { return (string)GetKeyValue(2); } set { SetKeyValue(2, value); } }
+		[CmpKey(0)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.NotDefinite)][CmpKeyEditMask("")][CmpKeyRifLen( 4)][CmpKeyModelType((int)eModelType.type_int)] public int? AnnoImposta { get { return (int?)GetKeyValue(0); } set { SetKeyValue(0, value); } }
+		[CmpKey(1)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.String)][CmpKeyEditMask("")][CmpKeyRifLen( 50)][CmpKeyModelType((int)eModelType.type_String)] public string TipoControllo { get { return (string)GetKeyValue(1); } set { SetKeyValue(1, value); } }
+		[CmpKey(2)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.String)][CmpKeyEditMask("")][CmpKeyRifLen( 10)][CmpKeyModelType((int)eModelType.type_String)] public string TipoDichiarazione { get { return (string)GetKeyValue(2); } set { SetKeyValue(2, value); } }
 		/// <summary>
 		/// CFDichiarante allows up to 16 characters, matching the property's reference length.
 		/// </summary>
-		[CmpKey(3)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.String)][CmpKeyEditMask("")][CmpKeyRifLen( 16)][CmpKeyModelType(typeof(System.String))] public string CFDichiarante { get { return (string)GetKeyValue(3); } set { SetKeyValue(3, value); } }
-		[CmpKey(4)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.String)][CmpKeyEditMask("")][CmpKeyRifLen( 10)][CmpKeyModelType(typeof(System.String))] public string Codice { get { return (string)GetKeyValue(4); } set { SetKeyValue(4, value); } }
+		[CmpKey(3)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.String)][CmpKeyEditMask("")][CmpKeyRifLen( 16)][CmpKeyModelType((int)eModelType.type_String)] public string CFDichiarante { get { return (string)GetKeyValue(3); } set { SetKeyValue(3, value); } }
+		[CmpKey(4)][CmpPrimaryKey][CmpKeyFormat(CmpDataFormat.String)][CmpKeyEditMask("")][CmpKeyRifLen( 10)][CmpKeyModelType((int)eModelType.type_String)] public string Codice { get { return (string)GetKeyValue(4); } set { SetKeyValue(4, value); } }
 
 		public priraren.system.itfbl.CmpDalDbInfo_ControlloPraticaCodiceErrore Db {
 			get {

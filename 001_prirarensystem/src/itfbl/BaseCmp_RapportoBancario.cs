@@ -8,7 +8,7 @@ using priraren.system.itfbl;
 
 namespace priraren.system.itfbl
 {
-  partial class DefsCmp_RapportoBancario
+  public partial class DefsCmp_RapportoBancario
   {
 		public enum eChildCmpColls { }
     /// <summary>

@@ -2,11 +2,9 @@ using System;
 using DorroNor.CmpModel;
 using DorroNor.DBManager;
 using SlcUtility;
-using LogManager;
 using Comunications;
 using priraren.system.cmpModel;
 using AuxiliaryCoreTypesLibrary;
-using ConfigurationManager;
 using ScrivaniaConfigurationManager;
 using ScrivaniaSerialization;
 using tributi.lib;
@@ -23,7 +21,7 @@ namespace priraren.system.itfbl
     /// Support definitions for a building record, keyed by the integer Chiave and linked by
     /// GuidOggetto.
     /// </summary>
-    public static partial class DefsCmp_Fabbricato
+    public partial class DefsCmp_Fabbricato
     {
         /// <summary>
         /// Includes the Persone child collection and the Comune and ComuneEstinto lookups at the

@@ -234,11 +234,11 @@ namespace priraren.system.itfbl
         /// repeats the enum's Description attribute. Edit both texts together or the two lists will
         /// show different labels.
         /// </summary>
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPI_TITOLARITA_730_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPI_TITOLARITA_730_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA_730.NON_DEFINITA,      eTIPI_TITOLARITA_730.NON_DEFINITA.ToString(),     "Non definita",      TIPI_TITOLARITA_730_NON_DEFINITA      ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA_730.PROPRIETA,         eTIPI_TITOLARITA_730.PROPRIETA.ToString(),        "Proprieta'",        TIPI_TITOLARITA_730_PROPRIETA         ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA_730.CONDUTTORE,        eTIPI_TITOLARITA_730.CONDUTTORE.ToString(),       "Conduttore",       TIPI_TITOLARITA_730_CONDUTTORE        ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA_730.NON_DEFINITA,      eTIPI_TITOLARITA_730.NON_DEFINITA.ToString(),     "Non definita",      TIPI_TITOLARITA_730_NON_DEFINITA      ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA_730.PROPRIETA,         eTIPI_TITOLARITA_730.PROPRIETA.ToString(),        "Proprieta'",        TIPI_TITOLARITA_730_PROPRIETA         ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA_730.CONDUTTORE,        eTIPI_TITOLARITA_730.CONDUTTORE.ToString(),       "Conduttore",       TIPI_TITOLARITA_730_CONDUTTORE        ),
             };
         public enum eTIPI_TITOLARITA
             {
@@ -246,11 +246,11 @@ namespace priraren.system.itfbl
             [Description("Proprieta'")]          PROPRIETA            = DefsCmp_TerrenoPersonaDettaglio.TIPI_TITOLARITA_PROPRIETA           ,
             [Description("Conduttore")]          CONDUTTORE           = DefsCmp_TerrenoPersonaDettaglio.TIPI_TITOLARITA_CONDUTTORE          , 
             }
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPI_TITOLARITA_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPI_TITOLARITA_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA.NON_DEFINITA,      eTIPI_TITOLARITA.NON_DEFINITA.ToString(),     "Non definita",      TIPI_TITOLARITA_NON_DEFINITA      ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA.PROPRIETA,         eTIPI_TITOLARITA.PROPRIETA.ToString(),        "Proprieta'",        TIPI_TITOLARITA_PROPRIETA         ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA.CONDUTTORE,        eTIPI_TITOLARITA.CONDUTTORE.ToString(),       "Conduttore",        TIPI_TITOLARITA_CONDUTTORE        ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA.NON_DEFINITA,      eTIPI_TITOLARITA.NON_DEFINITA.ToString(),     "Non definita",      TIPI_TITOLARITA_NON_DEFINITA      ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA.PROPRIETA,         eTIPI_TITOLARITA.PROPRIETA.ToString(),        "Proprieta'",        TIPI_TITOLARITA_PROPRIETA         ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_TITOLARITA.CONDUTTORE,        eTIPI_TITOLARITA.CONDUTTORE.ToString(),       "Conduttore",        TIPI_TITOLARITA_CONDUTTORE        ),
             };
         /// <summary>
         /// This enum has no member with value 0. A default or uninitialised eTIPO_AREAFABBRICABILE
@@ -269,22 +269,22 @@ namespace priraren.system.itfbl
         /// first argument but TIPO_AREAFABBRICABILE_SI, which is 2, as its code. Read the code from
         /// the last argument and keep the two columns as they are.
         /// </summary>
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPO_AREAFABBRICABILE_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPO_AREAFABBRICABILE_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>(0,        eTIPO_AREAFABBRICABILE.NO.ToString(),       "No",        TIPO_AREAFABBRICABILE_NO        ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>(1,        eTIPO_AREAFABBRICABILE.SI.ToString(),       "Si",         TIPO_AREAFABBRICABILE_SI        ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>(2,eTIPO_AREAFABBRICABILE.SI_TERMINE.ToString(),"Si termine lavori",TIPO_AREAFABBRICABILE_SI_TERMINE),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>(0,        eTIPO_AREAFABBRICABILE.NO.ToString(),       "No",        TIPO_AREAFABBRICABILE_NO        ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>(1,        eTIPO_AREAFABBRICABILE.SI.ToString(),       "Si",         TIPO_AREAFABBRICABILE_SI        ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>(2,eTIPO_AREAFABBRICABILE.SI_TERMINE.ToString(),"Si termine lavori",TIPO_AREAFABBRICABILE_SI_TERMINE),
             };
         /// <summary>
         /// This table has string codes ("X", "S", "N") and no matching enum. The first argument
         /// only gives the position 0 to 2. Code that compares values must use the
         /// TIPO_COLTDIRETTOIAP_* strings, not the position and not an enum cast.
         /// </summary>
-        public readonly static SLC.CmpModel.CmpConstantTuple<string>[] TIPO_COLTDIRETTOIAP_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<string>[] TIPO_COLTDIRETTOIAP_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<string>(0,                  "NON_DICHIARATO",                  "Non dichiarato",   TIPO_COLTDIRETTOIAP_NON_DICHIARATO  ),
-            new SLC.CmpModel.CmpConstantTuple<string>(1,                  "SI",                              "Coltivatore diretto/IAP",         TIPO_COLTDIRETTOIAP_SI              ),
-            new SLC.CmpModel.CmpConstantTuple<string>(2,                  "NO",                              "NO Coltivatore diretto/IAP",         TIPO_COLTDIRETTOIAP_NO              ),
+            new DorroNor.CmpModel.CmpConstantTuple<string>(0,                  "NON_DICHIARATO",                  "Non dichiarato",   TIPO_COLTDIRETTOIAP_NON_DICHIARATO  ),
+            new DorroNor.CmpModel.CmpConstantTuple<string>(1,                  "SI",                              "Coltivatore diretto/IAP",         TIPO_COLTDIRETTOIAP_SI              ),
+            new DorroNor.CmpModel.CmpConstantTuple<string>(2,                  "NO",                              "NO Coltivatore diretto/IAP",         TIPO_COLTDIRETTOIAP_NO              ),
             };
         /// <summary>
         /// Descriptions here are Italian user-facing labels. The same text appears again in the
@@ -301,11 +301,11 @@ namespace priraren.system.itfbl
         /// Entries follow the enum order, with NON_DEFINITA first. Each entry's value and code are
         /// the same constant, reached once through the enum cast and once directly.
         /// </summary>
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2013_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2013_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2013.NON_DEFINITA,                               DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2013.NON_DEFINITA.ToString(),                              "Non definita"                                                                   ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2013_NON_DEFINITA                               ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2013.TERRENI_ESENTI_IMU,                         DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2013.TERRENI_ESENTI_IMU.ToString(),                        "Terreni esenti dall'IMU"                                                        ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2013_TERRENI_ESENTI_IMU                         ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2013.TERRENI_ESENTI_IMU_ANNO_2013_COLTIVATORI_DIRETTI,    DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2013.TERRENI_ESENTI_IMU_ANNO_2013_COLTIVATORI_DIRETTI.ToString(),   "Terreni esenti dall'IMU per l'anno 2013 posseduti da coltivatori diretti",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2013_TERRENI_ESENTI_IMU_ANNO_2013_COLTIVATORI_DIRETTI),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2013.NON_DEFINITA,                               DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2013.NON_DEFINITA.ToString(),                              "Non definita"                                                                   ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2013_NON_DEFINITA                               ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2013.TERRENI_ESENTI_IMU,                         DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2013.TERRENI_ESENTI_IMU.ToString(),                        "Terreni esenti dall'IMU"                                                        ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2013_TERRENI_ESENTI_IMU                         ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2013.TERRENI_ESENTI_IMU_ANNO_2013_COLTIVATORI_DIRETTI,    DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2013.TERRENI_ESENTI_IMU_ANNO_2013_COLTIVATORI_DIRETTI.ToString(),   "Terreni esenti dall'IMU per l'anno 2013 posseduti da coltivatori diretti",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2013_TERRENI_ESENTI_IMU_ANNO_2013_COLTIVATORI_DIRETTI),
             };
 
         /// <summary>
@@ -322,12 +322,12 @@ namespace priraren.system.itfbl
         /// <summary>
         /// Entry order matches code order, so position and code agree in this table.
         /// </summary>
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2014_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2014_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2014.NON_DEFINITA,               DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2014.NON_DEFINITA.ToString(),              "Non definita"						                            ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2014_NON_DEFINITA           ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2014.TERRENI_OLTRE_681,          DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2014.TERRENI_OLTRE_681.ToString(),         "Terreni ubicati in comuni oltre i 601 metri"                   ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2014_TERRENI_OLTRE_681      ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2014.TERRENI_TRA_281_600,        DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2014.TERRENI_TRA_281_600.ToString(),       "Terreni ubicati in comuni tra 281 e 600 metri"                 ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2014_TERRENI_TRA_281_600    ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2014.TERRENI_AGROSILVOPASTORALE, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2014.TERRENI_AGROSILVOPASTORALE.ToString(),"Terreni a immutabile destinazione agro-silvo-pastorale"    ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2014_TERRENI_AGROSILVOPASTORALE),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2014.NON_DEFINITA,               DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2014.NON_DEFINITA.ToString(),              "Non definita"						                            ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2014_NON_DEFINITA           ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2014.TERRENI_OLTRE_681,          DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2014.TERRENI_OLTRE_681.ToString(),         "Terreni ubicati in comuni oltre i 601 metri"                   ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2014_TERRENI_OLTRE_681      ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2014.TERRENI_TRA_281_600,        DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2014.TERRENI_TRA_281_600.ToString(),       "Terreni ubicati in comuni tra 281 e 600 metri"                 ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2014_TERRENI_TRA_281_600    ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2014.TERRENI_AGROSILVOPASTORALE, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2014.TERRENI_AGROSILVOPASTORALE.ToString(),"Terreni a immutabile destinazione agro-silvo-pastorale"    ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2014_TERRENI_AGROSILVOPASTORALE),
             };
 
         public enum eTIPI_IMU_NON_DOVUTA_2015
@@ -338,12 +338,12 @@ namespace priraren.system.itfbl
             [Description("Terreni a immutabile destinazione agro-silvo-pastorale")]             TERRENI_AGROSILVOPASTORALE      = DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2015_TERRENI_AGROSILVOPASTORALE
             }
 
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2015_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2015_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2015.NON_DEFINITA,               DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2015.NON_DEFINITA.ToString(),              "Non definita"                                                  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2015_NON_DEFINITA           ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2015.TERRENI_OLTRE_681,          DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2015.TERRENI_OLTRE_681.ToString(),         "Terreni ubicati in comuni oltre i 601 metri"                   ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2015_TERRENI_OLTRE_681      ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2015.TERRENI_TRA_281_600,        DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2015.TERRENI_TRA_281_600.ToString(),       "Terreni ubicati in comuni tra 281 e 600 metri"                 ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2015_TERRENI_TRA_281_600    ),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2015.TERRENI_AGROSILVOPASTORALE, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2015.TERRENI_AGROSILVOPASTORALE.ToString(),"Terreni a immutabile destinazione agro-silvo-pastorale",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2015_TERRENI_AGROSILVOPASTORALE),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2015.NON_DEFINITA,               DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2015.NON_DEFINITA.ToString(),              "Non definita"                                                  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2015_NON_DEFINITA           ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2015.TERRENI_OLTRE_681,          DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2015.TERRENI_OLTRE_681.ToString(),         "Terreni ubicati in comuni oltre i 601 metri"                   ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2015_TERRENI_OLTRE_681      ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2015.TERRENI_TRA_281_600,        DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2015.TERRENI_TRA_281_600.ToString(),       "Terreni ubicati in comuni tra 281 e 600 metri"                 ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2015_TERRENI_TRA_281_600    ),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2015.TERRENI_AGROSILVOPASTORALE, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2015.TERRENI_AGROSILVOPASTORALE.ToString(),"Terreni a immutabile destinazione agro-silvo-pastorale",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2015_TERRENI_AGROSILVOPASTORALE),
             };
 
         /// <summary>
@@ -361,10 +361,10 @@ namespace priraren.system.itfbl
         /// constants, enum and table added in the same shape, and its cIMUNonDovuta and
         /// lEsenzioneIMU members appended to eProperties.
         /// </summary>
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2016_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2016_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2016.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2016.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2016_NON_DEFINITA),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2016.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2016.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2016_TERRENI_ESENTI),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2016.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2016.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2016_NON_DEFINITA),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2016.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2016.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2016_TERRENI_ESENTI),
             };
 
         public enum eTIPI_IMU_NON_DOVUTA_2017
@@ -373,10 +373,10 @@ namespace priraren.system.itfbl
             [Description("Terreno esente da IMU")]                                      TERRENI_ESENTI      = DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2017_TERRENI_ESENTI
             }
 
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2017_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2017_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2017.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2017.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2017_NON_DEFINITA),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2017.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2017.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2017_TERRENI_ESENTI),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2017.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2017.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2017_NON_DEFINITA),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2017.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2017.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2017_TERRENI_ESENTI),
             };
 
         public enum eTIPI_IMU_NON_DOVUTA_2018
@@ -385,10 +385,10 @@ namespace priraren.system.itfbl
             [Description("Terreno esente da IMU")]                                      TERRENI_ESENTI      = DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2018_TERRENI_ESENTI
             }
 
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2018_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2018_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2018.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2018.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2018_NON_DEFINITA),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2018.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2018.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2018_TERRENI_ESENTI),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2018.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2018.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2018_NON_DEFINITA),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2018.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2018.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2018_TERRENI_ESENTI),
             };
 
         public enum eTIPI_IMU_NON_DOVUTA_2019
@@ -397,10 +397,10 @@ namespace priraren.system.itfbl
             [Description("Terreno esente da IMU")]                                      TERRENI_ESENTI      = DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2019_TERRENI_ESENTI
             }
 
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2019_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2019_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2019.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2019.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2019_NON_DEFINITA),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2019.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2019.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2019_TERRENI_ESENTI),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2019.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2019.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2019_NON_DEFINITA),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2019.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2019.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2019_TERRENI_ESENTI),
             };
 
         public enum eTIPI_IMU_NON_DOVUTA_2020
@@ -409,10 +409,10 @@ namespace priraren.system.itfbl
             [Description("Terreno esente da IMU")]                                      TERRENI_ESENTI      = DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2020_TERRENI_ESENTI
             }
 
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2020_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2020_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2020.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2020.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2020_NON_DEFINITA),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2020.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2020.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2020_TERRENI_ESENTI),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2020.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2020.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2020_NON_DEFINITA),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2020.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2020.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2020_TERRENI_ESENTI),
             };
 
         public enum eTIPI_IMU_NON_DOVUTA_2021
@@ -421,10 +421,10 @@ namespace priraren.system.itfbl
             [Description("Terreno esente da IMU")]                                      TERRENI_ESENTI      = DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2021_TERRENI_ESENTI
             }
 
-        public readonly static SLC.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2021_VALUES  =
+        public readonly static DorroNor.CmpModel.CmpConstantTuple<Byte>[] TIPI_IMU_NON_DOVUTA_2021_VALUES  =
             {
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2021.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2021.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2021_NON_DEFINITA),
-            new SLC.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2021.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2021.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2021_TERRENI_ESENTI),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2021.NON_DEFINITA,   DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2021.NON_DEFINITA.ToString(),"Non definita"  ,DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2021_NON_DEFINITA),
+            new DorroNor.CmpModel.CmpConstantTuple<Byte>((Byte)eTIPI_IMU_NON_DOVUTA_2021.TERRENI_ESENTI, DefsCmp_TerrenoPersonaDettaglio.eTIPI_IMU_NON_DOVUTA_2021.TERRENI_ESENTI.ToString(),"Terreno esente da IMU",DefsCmp_TerrenoPersonaDettaglio.TIPI_IMU_NON_DOVUTA_2021_TERRENI_ESENTI),
             };
 
         #endregion

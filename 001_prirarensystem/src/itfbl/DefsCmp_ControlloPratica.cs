@@ -12,6 +12,7 @@ namespace priraren.system.itfbl
   // ======================================================== 
   public class DefsCmp_ControlloPratica
   {
+    public const string COMPONENT_NAME = "ControlloPratica";
     // ============== Constants "lists of values"
     public const string TIPO_CONTROLLO_CONSTS_NAME="TIPO_CONTROLLO";
     public const string TIPO_CONTROLLO_CONSTS_DESCRIPTION="tipi di controllo";

@@ -14,8 +14,6 @@ namespace priraren.system.itfbl
   using DefAttrValueType = DorroNor.CmpModel.DefAttrValueType;
   using DefsKrn_Llm = DorroNor.QueryLanguage.DefsKrn_Llm;
   using LlmOps = DorroNor.QueryLanguage.CORE.LlmOps;
-  using SlcSchemaBase = Auto.DbGenerator.SlcSchemaBase;
-  using SlcSchemaName = Scriva.VS.SlcSchema;
   using std = DorroNor.Std;
   using Strings = System.String;
 

@@ -37,6 +37,7 @@ namespace priraren.system.itfbl
 	
 	public class DefsCmp_CreditiImmobiliColpitiDalSismaAbruzzo
 	{
+		public const string COMPONENT_NAME = "CreditiImmobiliColpitiDalSismaAbruzzo";
 		public enum eChildCmpColls { }		
 		/// <summary>
 		/// Name and description under which the credit-type constant set is registered.

@@ -355,7 +355,7 @@ namespace priraren.system.itfbl
         ICmp_Superbonus[] InterventiSuperBonusTrainati();
         ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_Ristrutturazione SerializeToCmpData();
         string SerializeToCmpDataXml();
-        priraren.system.itfdlp.IHomeCmp_Ristrutturazione GetHomeCmp();
+        priraren.system.itfbl.IHomeCmp_Ristrutturazione GetHomeCmp();
         /// <summary>
         /// This clears one cached related object, chosen by the enum. Call it after changing the
         /// value that the lookup depends on.

@@ -141,7 +141,7 @@ namespace priraren.system.itfbl
         void CalcolaRigo();
         ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_SchoolBonus SerializeToCmpData();
         string SerializeToCmpDataXml();
-        priraren.system.itfdlp.IHomeCmp_SchoolBonus GetHomeCmp();
+        priraren.system.itfbl.IHomeCmp_SchoolBonus GetHomeCmp();
         void InvalidateLookup(DefsCmp_SchoolBonus.eLookupsCmps lookup);
     }
 }

@@ -234,7 +234,7 @@ namespace priraren.system.itfbl
         void CalcolaRigo();
         ScrivaniaSerialization.DatiPlur.fnSystem.CmpData_SpesaArredo SerializeToCmpData();
         string SerializeToCmpDataXml();
-        priraren.system.itfdlp.IHomeCmp_SpesaArredo GetHomeCmp();
+        priraren.system.itfbl.IHomeCmp_SpesaArredo GetHomeCmp();
         /// <summary>
         /// This clears one cached related object, chosen by the enum. Call it after changing the
         /// key the lookup relies on, so a stale linked object is not reused.

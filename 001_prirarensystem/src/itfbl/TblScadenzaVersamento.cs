@@ -9,6 +9,7 @@ namespace priraren.system.itfbl
     public class DefsCmp_TblScadenzaVersamento
     {
 		public enum eChildCmpColls { }
+         public const string MappedOn = "COM_ScadenzaVersamento";
          public const string INTERESSI_RATE_CONSTS_NAME = "INTERESSI_RATE";
          public const string INTERESSI_RATE_CONSTS_DESCRIPTION = "INTERESSI DI RATEO";
          /// <summary>

@@ -11,22 +11,63 @@ namespace DorroNor.CmpModel {
     ///	0	Proprietà di visualizzazione ma non visibile nella vista che la include(è comunque generata e può essere usata da un esterno).
     ///	Proprietà da visualizzare in forma breve in una vista tabellare tipo combo, multiListView, ect.);
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property)]
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
     public class CmpPropertyAttribute : Attribute {
         /// <summary>
-        /// The -1 initializer is always overwritten by the constructor; the index meanings are
-        /// listed in the summary above.
+        /// The -1 initializer is overwritten by the index constructors; the index meanings are
+        /// listed in the summary above. The constructors by name, used on the members of a
+        /// definition enum, leave it at -1.
         /// </summary>
         private readonly int idx = -1;
+        private readonly String name;
+        private readonly String description;
+        private readonly TypeCode typeCode;
+        private readonly DefsCmp.eCategorie categoria;
+        private readonly String lookupSource;
+        private readonly String lookupPath;
 
         public CmpPropertyAttribute(int idx) {
             this.idx = idx;
+        }
+
+        public CmpPropertyAttribute(int idx, String description) {
+            this.idx = idx;
+            this.description = description;
+        }
+
+        public CmpPropertyAttribute(String name, String description, TypeCode typeCode, DefsCmp.eCategorie categoria) {
+            this.name = name;
+            this.description = description;
+            this.typeCode = typeCode;
+            this.categoria = categoria;
+        }
+
+        /// <summary>
+        /// A lookup property: its value is read from lookupPath in the lookupSource component.
+        /// </summary>
+        public CmpPropertyAttribute(String name, String description, String lookupSource, String lookupPath, TypeCode typeCode) {
+            this.name = name;
+            this.description = description;
+            this.lookupSource = lookupSource;
+            this.lookupPath = lookupPath;
+            this.typeCode = typeCode;
         }
 
         public int Idx {
             get { return idx; }
         }
 
+        public String Name { get { return name; } }
+        public String Description { get { return description; } }
+        public TypeCode TypeCode { get { return typeCode; } }
+        public DefsCmp.eCategorie Categoria { get { return categoria; } }
+        public String LookupSource { get { return lookupSource; } }
+        public String LookupPath { get { return lookupPath; } }
+
+        /// <summary>
+        /// Whether the property is stored on the database.
+        /// </summary>
+        public bool MapsOnDB { get; set; }
     }
 
     /// <summary>
@@ -140,8 +181,11 @@ namespace DorroNor.CmpModel {
     public class CmpPropertyEditMaskAttribute : Attribute {
         private readonly string EditMask;
 
-        public CmpPropertyEditMaskAttribute(string EditMask) {
-            this.EditMask = EditMask;
+        /// <summary>
+        /// With no argument the property has no mask, as if the attribute were absent.
+        /// </summary>
+        public CmpPropertyEditMaskAttribute(string mask = null) {
+            this.EditMask = mask;
         }
 
         public string Value {
@@ -158,6 +202,13 @@ namespace DorroNor.CmpModel {
         private readonly int rifLen;
         private readonly int rifLenPrecision;
         private readonly int rifLenScale;
+
+        /// <summary>
+        /// No length given: -1, as for a property with no fixed width.
+        /// </summary>
+        public CmpPropertyRifLenAttribute()
+            : this(-1) {
+        }
 
         /// <summary>
         /// Single-length form: precision equals the length and scale is zero, e.g. 10 gives length
@@ -317,8 +368,18 @@ namespace DorroNor.CmpModel {
     public class CmpPropertyInfoAttribute : Attribute {
         private readonly String Info;
 
-        public CmpPropertyInfoAttribute(String Info) {
-            this.Info = Info;
+        /// <summary>
+        /// With no argument the property is marked as mapped but carries no info text.
+        /// </summary>
+        public CmpPropertyInfoAttribute(String info = null) {
+            this.Info = info;
+        }
+
+        /// <summary>
+        /// The info given as a message, formatted with args when there are any.
+        /// </summary>
+        public CmpPropertyInfoAttribute(String msg, params Object[] args)
+            : this(args.Length == 0 ? msg : String.Format(msg, args)) {
         }
 
         /// <summary>

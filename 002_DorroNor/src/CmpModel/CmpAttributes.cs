@@ -41,8 +41,8 @@ namespace DorroNor.CmpModel {
     public class CmpLookupCmpNameAttribute : Attribute {
         private readonly String m_value;
 
-        public CmpLookupCmpNameAttribute(String value) {
-            m_value = value;
+        public CmpLookupCmpNameAttribute(String componentName) {
+            m_value = componentName;
         }
 
         public String Value {
@@ -100,6 +100,13 @@ namespace DorroNor.CmpModel {
         /// </summary>
         public CmpLookupCmpFindModeAttribute(int value) {
             m_value = value;
+        }
+
+        /// <summary>
+        /// The mode as a member of an enum of find modes (CmpFindMode, CmpLookupCmpFindMode).
+        /// </summary>
+        public CmpLookupCmpFindModeAttribute(object value)
+            : this(Convert.ToInt32(value)) {
         }
 
         public int Value {

@@ -18,9 +18,9 @@ namespace DorroNor.CmpModel
         /// </summary>
         private readonly string value;
 
-        public CmpComponentNameAttribute(string value)
+        public CmpComponentNameAttribute(string name)
         {
-            this.value = value;
+            this.value = name;
         }
 
         public string Value
@@ -37,9 +37,9 @@ namespace DorroNor.CmpModel
     {
         private readonly string value;
 
-        public CmpComponentPackageAttribute(string value)
+        public CmpComponentPackageAttribute(string pakkageName)
         {
-            this.value = value;
+            this.value = pakkageName;
         }
 
         public string Value
@@ -56,9 +56,9 @@ namespace DorroNor.CmpModel
     {
         private readonly string value;
 
-        public CmpComponentMapOnTableAttribute(string value)
+        public CmpComponentMapOnTableAttribute(string tableName)
         {
-            this.value = value;
+            this.value = tableName;
         }
 
         public string Value
@@ -74,17 +74,27 @@ namespace DorroNor.CmpModel
 	[AttributeUsage(AttributeTargets.Class)]
     public class CmpComponentLastChangeFieldAttribute : Attribute
     {
-        private readonly string value;
+        private string value;
 
         public CmpComponentLastChangeFieldAttribute(string value)
         {
             this.value = value;
         }
 
+        public CmpComponentLastChangeFieldAttribute()
+        {
+        }
+
         public string Value
         {
             get { return value; }
         }			
+
+        public string LastChangeField
+        {
+            get { return value; }
+            set { this.value = value; }
+        }
     }
 
 	/// <summary>
@@ -93,17 +103,27 @@ namespace DorroNor.CmpModel
 	[AttributeUsage(AttributeTargets.Class)]
     public class CmpComponentRecVerFieldAttribute : Attribute
     {
-        private readonly string value;
+        private string value;
 
         public CmpComponentRecVerFieldAttribute(string value)
         {
             this.value = value;
         }
 
+        public CmpComponentRecVerFieldAttribute()
+        {
+        }
+
         public string Value
         {
             get { return value; }
         }			
+
+        public string RecVerField
+        {
+            get { return value; }
+            set { this.value = value; }
+        }
     }
 
 	/// <summary>
@@ -140,6 +160,12 @@ namespace DorroNor.CmpModel
         public CmpComponentInsAllowedAttribute()
         {
         }
+
+        /// <summary>
+        /// The named form of the attribute, which components give as true: the component model
+        /// reads the attribute's presence only.
+        /// </summary>
+        public bool InsAllowed { get; set; } = true;
     }
 
 	/// <summary>
@@ -152,6 +178,12 @@ namespace DorroNor.CmpModel
         public CmpComponentUpdAllowedAttribute()
         {
         }
+
+        /// <summary>
+        /// The named form of the attribute, which components give as true: the component model
+        /// reads the attribute's presence only.
+        /// </summary>
+        public bool UpdAllowed { get; set; } = true;
     }
 
 	/// <summary>
@@ -163,6 +195,12 @@ namespace DorroNor.CmpModel
         public CmpComponentRmvAllowedAttribute()
         {
         }
+
+        /// <summary>
+        /// The named form of the attribute, which components give as true: the component model
+        /// reads the attribute's presence only.
+        /// </summary>
+        public bool RmvAllowed { get; set; } = true;
     }
 
 	/// <summary>
@@ -251,26 +289,39 @@ namespace DorroNor.CmpModel
 	[AttributeUsage(AttributeTargets.Class)]
     public class DalCmpLogQueriesAttribute : Attribute
     {
-        private readonly bool value;
+        private bool value;
 
 		public DalCmpLogQueriesAttribute(bool value)
         {
             this.value = value;
         }
 
+		public DalCmpLogQueriesAttribute()
+        {
+        }
+
         public bool Value
         {
             get { return value; }
         }		
+
+        public bool LogQueries
+        {
+            get { return value; }
+            set { this.value = value; }
+        }
 	}
 
 	/// <summary>
 	/// The values are kept as given, untyped; what they mean depends on the DAL that reads them.
+	/// The named form describes one property per attribute: each name fills one slot of a group of
+	/// eight, in the order of the positional form.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class DalCmpPropertyDescriptorsAttribute : Attribute
     {
-        private readonly object[] values;
+        private static readonly object[] namedDefaults = { null, null, false, false, null, false, false, false };
+        private object[] values;
 
 		public DalCmpPropertyDescriptorsAttribute(params object[] values)
         {
@@ -281,12 +332,36 @@ namespace DorroNor.CmpModel
         {
             get { return values; }
         }		
+
+        public string PropertyName { get { return DalCmpDescriptorSlots.Get<string>(values, 0); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 0, value); } }
+        public Type PropertyType { get { return DalCmpDescriptorSlots.Get<Type>(values, 1); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 1, value); } }
+        public bool IsPkPart { get { return DalCmpDescriptorSlots.Get<bool>(values, 2); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 2, value); } }
+        public bool UseInUpdate { get { return DalCmpDescriptorSlots.Get<bool>(values, 3); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 3, value); } }
+        public string ColumnName { get { return DalCmpDescriptorSlots.Get<string>(values, 4); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 4, value); } }
+        public bool AllowValueLink { get { return DalCmpDescriptorSlots.Get<bool>(values, 5); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 5, value); } }
+        public bool CaseInsUseUpper { get { return DalCmpDescriptorSlots.Get<bool>(values, 6); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 6, value); } }
+        public bool NotNullable { get { return DalCmpDescriptorSlots.Get<bool>(values, 7); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 7, value); } }
+
+        // The same slots under the names of the other generated form, which gives the type by
+        // name and has no UseInUpdate: there a property is written when it maps on a column, that
+        // is unless its column is "NOMAP", as the other forms always give it.
+        public string PrpName { get { return PropertyName; } set { PropertyName = value; } }
+        public string PrpType { get { return PropertyType?.FullName; } set { PropertyType = DalCmpDescriptorSlots.TypeFromName(value); } }
+        public bool PrpIsKey { get { return IsPkPart; } set { IsPkPart = value; } }
+        public string LnkName { get { return ColumnName; } set { ColumnName = value; UseInUpdate = value != "NOMAP"; } }
+        public bool SkipLoadLinkedCmpData { get { return AllowValueLink; } set { AllowValueLink = value; } }
+        public bool SkipSaveLinkedCmpData { get { return CaseInsUseUpper; } set { CaseInsUseUpper = value; } }
+        public bool SkipFillRowData { get { return NotNullable; } set { NotNullable = value; } }
 	}
 
-	[AttributeUsage(AttributeTargets.Class)]
+	/// <summary>
+	/// The named form describes one key per attribute, in the nine slots of the positional group.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class DalCmpKeyDescriptorsAttribute : Attribute
     {
-        private readonly object[] values;
+        private static readonly object[] namedDefaults = { null, false, false, new int[0], false, null, false, false, 0 };
+        private object[] values;
 
 		public DalCmpKeyDescriptorsAttribute(params object[] values)
         {
@@ -297,7 +372,64 @@ namespace DorroNor.CmpModel
         {
             get { return values; }
         }		
+
+        public string KeyName { get { return DalCmpDescriptorSlots.Get<string>(values, 0); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 0, value); } }
+        public bool IsMandatory { get { return DalCmpDescriptorSlots.Get<bool>(values, 1); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 1, value); } }
+        public bool IsCaseInsensitive { get { return DalCmpDescriptorSlots.Get<bool>(values, 2); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 2, value); } }
+        public int[] FindMode { get { return DalCmpDescriptorSlots.Get<int[]>(values, 3); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 3, value); } }
+        public bool UseInWhere { get { return DalCmpDescriptorSlots.Get<bool>(values, 4); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 4, value); } }
+        public string ColumnName { get { return DalCmpDescriptorSlots.Get<string>(values, 5); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 5, value); } }
+        public bool AllowValueLink { get { return DalCmpDescriptorSlots.Get<bool>(values, 6); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 6, value); } }
+        public bool CaseInsUseUpper { get { return DalCmpDescriptorSlots.Get<bool>(values, 7); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 7, value); } }
+        public int ColumnDataType { get { return DalCmpDescriptorSlots.Get<int>(values, 8); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 8, value); } }
+
+        // The same slots under the names of the other generated form.
+        public string LnkName { get { return KeyName; } set { KeyName = value; } }
+        public bool IsLnkKey { get { return IsMandatory; } set { IsMandatory = value; } }
+        public bool IsLnkKey_Required { get { return IsCaseInsensitive; } set { IsCaseInsensitive = value; } }
+        public int[] ParIdx_IdFindModes { get { return FindMode; } set { FindMode = value; } }
+        public bool ParIdx_IsInFindModes { get { return UseInWhere; } set { UseInWhere = value; } }
+        public string PrpName { get { return ColumnName; } set { ColumnName = value; } }
+        public bool SkipLoadLinkedCmpData { get { return AllowValueLink; } set { AllowValueLink = value; } }
+        public bool SkipSaveLinkedCmpData { get { return CaseInsUseUpper; } set { CaseInsUseUpper = value; } }
+        public int KeyType_idx { get { return ColumnDataType; } set { ColumnDataType = value; } }
 	}
+
+    /// <summary>
+    /// Slots of one group of a DalCmp descriptor written in the named form.
+    /// </summary>
+    internal static class DalCmpDescriptorSlots
+    {
+        internal static object[] Set(object[] values, object[] namedDefaults, int slot, object value)
+        {
+            if (values.Length == 0)
+                values = (object[])namedDefaults.Clone();
+            values[slot] = value;
+            return values;
+        }
+
+        internal static T Get<T>(object[] values, int slot)
+        {
+            return slot < values.Length && values[slot] is T ? (T)values[slot] : default(T);
+        }
+
+        /// <summary>
+        /// A full type name ("System.Guid") or a C# keyword ("int").
+        /// </summary>
+        internal static Type TypeFromName(string name)
+        {
+            switch (name)
+            {
+                case "bool": return typeof(bool);
+                case "byte": return typeof(byte);
+                case "short": return typeof(short);
+                case "int": return typeof(int);
+                case "decimal": return typeof(decimal);
+                case "string": return typeof(string);
+                default: return Type.GetType(name);
+            }
+        }
+    }
 
     /// <summary>
     /// Used once per child collection; Idx is the collection position and MappedCmpName the Cmp
@@ -382,12 +514,14 @@ namespace DorroNor.CmpModel
     }
 
     /// <summary>
-    /// The find-mode values are kept as given, untyped.
+    /// The find-mode values are kept as given, untyped. The named form describes one find mode per
+    /// attribute, in the five slots of the positional group.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class DalCmpFindModeDescriptorsAttribute : Attribute
     {
-        private readonly object[] values;
+        private static readonly object[] namedDefaults = { 0, null, false, null, false };
+        private object[] values;
 
 		public DalCmpFindModeDescriptorsAttribute(params object[] values)
         {
@@ -398,6 +532,20 @@ namespace DorroNor.CmpModel
         {
             get { return values; }
         }		
+
+        public int IdFindMode { get { return DalCmpDescriptorSlots.Get<int>(values, 0); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 0, value); } }
+        public string FindTableName { get { return DalCmpDescriptorSlots.Get<string>(values, 1); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 1, value); } }
+        public bool DistinctFlag { get { return DalCmpDescriptorSlots.Get<bool>(values, 2); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 2, value); } }
+        // This form has no flag for a manual order: the order is manual when it is "MANUAL", as
+        // the other forms always give it.
+        public string OrderBy { get { return DalCmpDescriptorSlots.Get<string>(values, 3); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 3, value); values[4] = value == "MANUAL"; } }
+
+        // The same slots under the names of the other generated form.
+        public int idFindMode { get { return IdFindMode; } set { IdFindMode = value; } }
+        public string sIdFindMode { get { return FindTableName; } set { FindTableName = value; } }
+        public bool IsDefaultFindMode { get { return DistinctFlag; } set { DistinctFlag = value; } }
+        public string Keys { get { return DalCmpDescriptorSlots.Get<string>(values, 3); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 3, value); } }
+        public bool CntLinkedCmpData { get { return DalCmpDescriptorSlots.Get<bool>(values, 4); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 4, value); } }
 	}
 	#endregion
 

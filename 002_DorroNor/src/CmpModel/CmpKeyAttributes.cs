@@ -28,6 +28,14 @@ namespace DorroNor.CmpModel
             this.modelType = modelType;
         }
 
+        /// <summary>
+        /// The model type as a member of one of the enums that carry the eModelType numbers.
+        /// </summary>
+        public CmpKeyModelTypeAttribute(object modelType)
+            : this(System.Convert.ToInt32(modelType))
+        {
+        }
+
         public int ModelType
         {
             get { return modelType; }
@@ -56,8 +64,8 @@ namespace DorroNor.CmpModel
     {
         readonly string EditMask;
 
-        // This is a positional argument
-        public CmpKeyEditMaskAttribute(string EditMask)
+        // This is a positional argument; with none the key has no mask
+        public CmpKeyEditMaskAttribute(string EditMask = null)
         {
             this.EditMask = EditMask;
         }

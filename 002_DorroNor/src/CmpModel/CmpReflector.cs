@@ -67,6 +67,21 @@ namespace DorroNor.CmpModel
             return attr.Value;
         }
         /// <summary>
+        /// The values of the descriptor attributes of the nearest class that declares any, in the
+        /// order they are written: one attribute holding every group, or one attribute a group in
+        /// the named form. Null when no class declares one.
+        /// </summary>
+        private static object[] getDescriptorValues<T>(Type type, Func<T, object[]> values) where T : Attribute
+        {
+            for(Type t = type; t != null; t = t.BaseType)
+            {
+                T[] attrs = AttributesReflector.GetCustomAttributes<T>(t, false);
+                if(attrs.Length > 0)
+                    return attrs.SelectMany(values).ToArray();
+            }
+            return null;
+        }
+        /// <summary>
         /// Find modes are a flat object array read in groups of five: index, query suffix,
         /// filters-allowed, sort field, sort-descending.
         /// </summary>
@@ -74,7 +89,7 @@ namespace DorroNor.CmpModel
         {
             List<DalCmpFindModeDescriptor> descriptors = new List<DalCmpFindModeDescriptor>();
 
-            DalCmpFindModeDescriptorsAttribute desAttr = AttributesReflector.GetCustomAttribute<DalCmpFindModeDescriptorsAttribute>(type);
+            DalCmpFindModeDescriptorsAttribute desAttr = new DalCmpFindModeDescriptorsAttribute(getDescriptorValues<DalCmpFindModeDescriptorsAttribute>(type, a => a.Values));
             // The attribute is required; a length that is not a multiple of five means a group is
             // incomplete. For example, 10 values give two modes and 12 values throw.
             if(desAttr.Values.Length % 5 != 0)
@@ -141,7 +156,7 @@ namespace DorroNor.CmpModel
         {
             List<DalCmpPropertyDescriptor> propertyDescriptors = new List<DalCmpPropertyDescriptor>();
 
-            DalCmpPropertyDescriptorsAttribute propDesAttr = AttributesReflector.GetCustomAttribute<DalCmpPropertyDescriptorsAttribute>(type);
+            DalCmpPropertyDescriptorsAttribute propDesAttr = new DalCmpPropertyDescriptorsAttribute(getDescriptorValues<DalCmpPropertyDescriptorsAttribute>(type, a => a.Values));
             if(propDesAttr.Values.Length %8 != 0)
                 throw new CmpReflectorException();
             for(int j = 0; j < propDesAttr.Values.Length; j += 8)
@@ -184,7 +199,7 @@ namespace DorroNor.CmpModel
         {
             List<DalCmpKeyDescriptor> keyDescriptors = new List<DalCmpKeyDescriptor>();
 
-            DalCmpKeyDescriptorsAttribute keyDesAttr = AttributesReflector.GetCustomAttribute<DalCmpKeyDescriptorsAttribute>(type);
+            DalCmpKeyDescriptorsAttribute keyDesAttr = new DalCmpKeyDescriptorsAttribute(getDescriptorValues<DalCmpKeyDescriptorsAttribute>(type, a => a.Values));
             if(keyDesAttr.Values.Length % 9 != 0)
                 throw new CmpReflectorException();
             for(int j = 0; j < keyDesAttr.Values.Length; j += 9)

@@ -16,5 +16,15 @@ namespace DorroNor.CmpModel
 		public const Int32 K_MAXTRXRETRY		= 5;
 		public const Int32 COMMAND_TIMEOUT		= 100;
 		public const Int32 NOMAP				= -1;
+
+		/// <summary>
+		/// Category of a property of a definition enum: a normal data field, a system field, or a check field.
+		/// </summary>
+		public enum eCategorie
+		{
+			CmpProp_Normal,
+			CmpProp_System,
+			CmpProp_Check,
+		}
 	}
 }

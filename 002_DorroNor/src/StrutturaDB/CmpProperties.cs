@@ -110,6 +110,14 @@ namespace DorroNor.StrutturaDB
 
             return "";
         }
+
+        /// <summary>
+        /// The same conversion under the Slc name that callers use.
+        /// </summary>
+        public static string DefaultValueSlcToSQL(string DefaultValue)
+        {
+            return DefaultValueValvivelToSQL(DefaultValue);
+        }
     }
 
     public class CmpProperty

@@ -154,7 +154,8 @@ namespace DorroNor.Utils
 
         private static string GetFolderFontsPath()
         {
-            DirectoryInfo windowsDir = Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.System));
+            string systemDir = Environment.GetFolderPath(Environment.SpecialFolder.System);
+            DirectoryInfo windowsDir = systemDir == "" ? null : Directory.GetParent(systemDir);
             string fontsDir = Path.Combine(windowsDir == null ? @"C:\WINDOWS" : windowsDir.FullName, "Fonts");
             if (!fontsDir.EndsWith(@"\"))
             {

@@ -9,6 +9,9 @@ using System.Linq;
 
 namespace DorroNor.Utils
 {
+    // The namespace DorroNor.Domain would otherwise hide the Active Directory class here.
+    using Domain = System.DirectoryServices.ActiveDirectory.Domain;
+
     public static class UtilsAutenticazione
     {
         //cache di sessione

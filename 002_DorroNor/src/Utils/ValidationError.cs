@@ -147,6 +147,52 @@ namespace DorroNor.Utils
             return lBloccante ? "Bloccante" : lForzabile ? "Forzabile" : "Informativo";
         }
 
+        /// <summary>
+        /// Quante volte l'errore si è presentato sul dato.
+        /// </summary>
+        public int Hits { get; set; }
+
+        /// <summary>
+        /// Vero se l'utente ha forzato l'errore.
+        /// </summary>
+        public bool ForzaErrore { get; set; }
+
+        private readonly List<DateTime> m_oreOccorrenze = new List<DateTime>();
+
+        /// <summary>
+        /// Registra l'ora in cui l'errore si è presentato.
+        /// </summary>
+        public void AddOraOccorrenza(DateTime ora)
+        {
+            m_oreOccorrenze.Add(ora);
+        }
+
+        /// <summary>
+        /// Chiave dell'errore sul dato: lo stesso controllo con lo stesso esito sugli stessi
+        /// parametri, per lo stesso componente, dà la stessa chiave.
+        /// </summary>
+        public string GetKey(DorroNor.CmpModel.ICmp dato)
+        {
+            return string.Join("|", RifPrt, PercorsoLogico, cControllo, cEsito, cEsitoExt, ChiaviDato, dato == null ? null : dato.RifName);
+        }
+
+        /// <summary>
+        /// Il messaggio per il dato: ogni segnaposto {NomeProperty} è sostituito dal valore della
+        /// property del dato con quel nome; quelli senza property restano come sono.
+        /// </summary>
+        public string DecodificaMessaggio(DorroNor.CmpModel.ICmp dato)
+        {
+            if (string.IsNullOrEmpty(Messaggio) || dato == null)
+                return Messaggio;
+            return System.Text.RegularExpressions.Regex.Replace(Messaggio, @"\{(\w+)\}", m =>
+            {
+                System.Reflection.PropertyInfo pi = dato.GetType().GetProperty(m.Groups[1].Value);
+                if (pi == null || pi.GetIndexParameters().Length > 0)
+                    return m.Value;
+                return Convert.ToString(pi.GetValue(dato, null));
+            });
+        }
+
         public override string ToString()
         {
             return Messaggio;

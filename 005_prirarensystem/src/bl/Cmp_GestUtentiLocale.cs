@@ -91,6 +91,12 @@ namespace priraren.system.bl
             utente.SaveCmp();
         }
 
+        /// <summary>
+        /// The same as EliminaConsenso, under the name the interface gives it.
+        /// </summary>
+        [SvcMethod]
+        public void ElliminaConsenso(string IDAnagrafica, string cConsenso, string cTipoPraticaOrigine) => EliminaConsenso(IDAnagrafica, cConsenso, cTipoPraticaOrigine);
+
 
         [SvcMethod]
         public void ModificaConsenso(

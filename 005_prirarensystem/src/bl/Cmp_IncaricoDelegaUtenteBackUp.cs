@@ -10,6 +10,7 @@ namespace priraren.system.bl
     using DorroNor.Utils.Json;
     using ScrivaniaSerialization.Serializers;
     using ScrivaniaSerialization.DatiPlur;
+    using ScrivaniaSerialization.DatiPlur.fnSystem;
     using ScrivaniaSerialization.DatiPlur.gardaNia;
     using priraren.system.bl.reflector;
 

@@ -9,7 +9,6 @@ using System.Linq;
 using DorroNor.Profiling;
 using DorroNor.CmpModel;
 using DorroNor.Utils;
-using ScrivaniaSettingsHomeObj = ScrivaniaSettings.ScrivaniaSettings;
 using AppUserSettings = ScrivaniaSettings.AppUserSettings;
 using System.Linq;
 

@@ -502,6 +502,24 @@ namespace priraren.system.bl
         #region Bonifica dati
 
         /// <summary>
+        /// Brings RedditoComplessivo and RigoDifferenza in line with the client's income figures
+        /// stored for AnnoReddito; a figure the client has not got leaves the stored one as it is.
+        /// </summary>
+        public override void CheckRedditi()
+        {
+            var utente = UtenteCD;
+            if (AnnoReddito == null || utente == null)
+                return;
+
+            var reddito = utente.GetRedditoComplessivoByAnno(AnnoReddito.Value);
+            var differenza = utente.GetRigoDifferenzeByAnno(AnnoReddito.Value);
+            if (reddito != null && RedditoComplessivo != reddito)
+                RedditoComplessivo = reddito;
+            if (differenza != null && RigoDifferenza != differenza)
+                RigoDifferenza = differenza;
+        }
+
+        /// <summary>
         /// Esegue il controllo dei redditi
         /// </summary>
         protected override void OnProtocolloDelegaChanged()

@@ -223,7 +223,7 @@ namespace priraren.system.bl
 
 
         public bool IsAnagraficaGenerale => true;
-        public int? IDPratica => null;
+        public int? IDPratica { get => null; set { } }
 
         public override bool? IsTipoAnagraficaValido
         {
@@ -1736,6 +1736,14 @@ namespace priraren.system.bl
         DateTime? IPraticaPerInfoCert.DataSottoscrizioneRDC => null;
 
         public IFlussoArchiviazioneSostitutivaHubBase BuildFlussoHub(string path)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Like BuildFlussoHub: the registry entry gives no data for the hub.
+        /// </summary>
+        public IDatiArchiviazionePraticaHub BuildDatiHub()
         {
             return null;
         }

@@ -5,6 +5,8 @@ using ValdeVio;
 using RenreFen;
 using FnSystemMain;
 using FnUtils.Interfaces;
+using RenreFen.ArchiviazioneSostitutiva;
+using DorroNor.Engine;
 using ScrivaniaSettings.Config;
 using ScrivaniaSettings.Presentatore;
 using ScrivaniaSettings.Utenti;
@@ -24,12 +26,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using static priraren.system.itfbl.DefsCmp_TblStatoCivile;
-using static FnUtils.Interfaces.DefsCmp_RifClasseDocumentale;
-using IDocumentoFatturazioneElettronica = ScrivaniaSettings.Utenti.IDocumentoFatturazioneElettronica;
 using IFlussoArchiviazioneSostitutivaHubBase = FnUtils.Interfaces.IFlussoArchiviazioneSostitutivaHubBase;
-using INVS_CondizioniUtilizzo = priraren.system.itfbl.INVS_CondizioniUtilizzo;
-using INVS_RichiestaRicezioneCopie = priraren.system.itfbl.INVS_RichiestaRicezioneCopie;
-using StampaUtils = ScrivaniaSettings.Utils.StampaUtils;
 
 namespace priraren.system.bl
 {
@@ -935,6 +932,24 @@ namespace priraren.system.bl
         public IFlussoArchiviazioneSostitutivaHubBase BuildFlussoHub(string path)
         {
             return null;
+        }
+
+        /// <summary>
+        /// Like BuildFlussoHub: the holder gives no data for the hub.
+        /// </summary>
+        public IDatiArchiviazionePraticaHub BuildDatiHub()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// The index of the consent document that StampaPDFInfoCert prints, as for the registry
+        /// entry: the file name without its extension must parse as a consent id.
+        /// </summary>
+        public IArchiviazioneDocIndexBase GeneraIndice(string fileName)
+        {
+            var idPratica = ValdeVio.ArchiviazioneSostutiva.IdPraticaArchiviazioneConsSin.Parse(System.IO.Path.GetFileNameWithoutExtension(fileName));
+            return new ValdeVio.ArchiviazioneSostutiva.ArchiviazioneDocIndexConsSin(GetObject<IObjectFactory>(), idPratica);
         }
 
         #endregion

@@ -95,7 +95,7 @@ namespace priraren.system.bl
 
 		string IPraticaFinderFields.cTipoPratica { get { return Db.Fields.cTipoPratica; } }
 
-		string IPraticaFinder.UserQuery { get { return UserQuery; } }
+		string IPraticaFinder.UserQuery { get { return UserQuery; } set { UserQuery = value; } }
 
 		public HomeCmp_Pratica()
 		{

@@ -66,6 +66,7 @@ namespace priraren.system.bl
         string ScrivaniaSettings.Utenti.IHomeUtentePratica.IDAnagrafica
         {
             get { return IDAnagrafica; }
+            set { IDAnagrafica = value; }
         }
 
 

@@ -70,7 +70,7 @@ namespace priraren.system.bl
 
 
         /// <summary>
-        /// Gets the Id of the registry entry set on the home
+        /// Gets or sets the Id of the registry entry set on the home
         /// </summary>
         string IHomeUtentePratica.IDAnagrafica
         {
@@ -79,6 +79,7 @@ namespace priraren.system.bl
                 // Exposes the inherited IDAnagrafica through the explicit interface member.
                 return IDAnagrafica;
             }
+            set { IDAnagrafica = value; }
         }
     }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.XPath;
-using DorroNor = DorroNor;
 using priraren.system;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;

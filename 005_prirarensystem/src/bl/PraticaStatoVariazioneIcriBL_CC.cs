@@ -4,7 +4,6 @@ using System.Collections;
 using System.Linq;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using DorroNor = DorroNor;
 using priraren.system;
 using ScrivaniaSerialization.DatiPlur.fnSystem;
 using priraren.system.itfbl;

@@ -1256,6 +1256,16 @@ namespace Scanning
             return by.Intersects(@do);
         }
 
+        internal int Width
+        {
+            get { return imageWidth; }
+        }
+
+        internal int Height
+        {
+            get { return imageHeight; }
+        }
+
         internal bool IsFineScan
         {
             set { this.fineScan = value; }

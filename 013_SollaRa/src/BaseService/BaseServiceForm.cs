@@ -260,7 +260,7 @@ namespace SollaRa.BaseService
 		{
 			if (_mPortaleOperatoreForm?.Config?.AutoUpdater == null)
 				return;
-			_mPortaleOperatoreForm.Config.AutoUpdater.RegistraOperazione(TipiOperazioneUtente.AperturaServizio,
+			_mPortaleOperatoreForm.Config.AutoUpdater.RegistraOperazione(TipiOperazioneUtente.Service,
 				"Apertura SERVICE", Text,
 				GetType().Name, DateTime.Now, null);
 		}
@@ -271,6 +271,22 @@ namespace SollaRa.BaseService
 		#region TabMenu
 
 		private ImageList iconePiccole = null;
+		private ImageList iconeGrandi = null;
+
+		/// <summary>
+		/// Large (32x32) icons of the operations, indexed by their ImageIndexMenuCommand; a service
+		/// form adds its own icons to it or overrides it.
+		/// </summary>
+		public virtual ImageList GetImageListIconeGrandi()
+		{
+			if (iconeGrandi == null)
+			{
+				iconeGrandi = new ImageList();
+				iconeGrandi.ImageSize = new System.Drawing.Size(32, 32);
+				iconeGrandi.ColorDepth = ColorDepth.Depth32Bit;
+			}
+			return iconeGrandi;
+		}
 
 		/// <summary>
 		/// Built once on first request by copying the large icons at 16x16, so later changes to the
@@ -318,7 +334,7 @@ namespace SollaRa.BaseService
 		{
 			if (_mPortaleOperatoreForm?.Config?.AutoUpdater != null)
 			{
-				_mPortaleOperatoreForm.Config.AutoUpdater.RegistraOperazione(TipiOperazioneUtente.AperturaServizio,
+				_mPortaleOperatoreForm.Config.AutoUpdater.RegistraOperazione(TipiOperazioneUtente.Service,
 					"Chiusura SERVICE", Text,
 					GetType().Name, DateTime.Now, null);
 			}

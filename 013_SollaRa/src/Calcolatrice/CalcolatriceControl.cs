@@ -436,9 +436,9 @@ namespace SollaRa.Calcolatrice
 
             foreach (ListViewItem itm in lvImporti.Items)
             {
-                var importo = itm.GetValore(colValore).Replace(UnitaMisura, "").Trim().ParseDecimal();
+                var importo = itm.GetValore(colValore).Replace(UnitaMisura, "").Trim().ParseDecimal(0).Value;
                 var segno = itm.GetValore(colSegno) == "-" ? -1 : 1;
-                var percentuale = itm.GetValore(colPercentuale).Replace("%", "").Trim().ParseDecimal();
+                var percentuale = itm.GetValore(colPercentuale).Replace("%", "").Trim().ParseDecimal(0).Value;
                 // Each amount is weighted by its percentage, and a row with no percentage counts
                 // in full. Example: 200.00 at 50% adds 100.00, and "-" 30.00 with no percentage
                 // adds -30.00.
@@ -455,7 +455,7 @@ namespace SollaRa.Calcolatrice
             decimal impCert = 0;
             foreach (ListViewItem itm in lvImporti.Items)
             {
-                var importo = itm.GetValore(colValore2).Replace(UnitaMisura, "").Trim().ParseDecimal();
+                var importo = itm.GetValore(colValore2).Replace(UnitaMisura, "").Trim().ParseDecimal(0).Value;
                 impCert += importo;
             }
 
@@ -605,7 +605,7 @@ namespace SollaRa.Calcolatrice
 
             foreach (ListViewItem se in lvImporti.Items)
             {
-                var importo = se.GetValore(colValore).Replace(UnitaMisura, "").Trim().ParseDecimal();
+                var importo = se.GetValore(colValore).Replace(UnitaMisura, "").Trim().ParseDecimal(0).Value;
                 var segno = se.GetValore(colSegno) == "-" ? -1 : 1;
                 if (str != "")
                     str += "|";
@@ -630,7 +630,7 @@ namespace SollaRa.Calcolatrice
                 var impRimb = se.GetValore(colValore2);
                 // The refund amount is always written, as 0 formatted when the column is empty, so
                 // that field is never left out.
-                var impImp = se.GetValore(colValore2).Replace(UnitaMisura, "").Trim().ParseDecimal(0);
+                var impImp = se.GetValore(colValore2).Replace(UnitaMisura, "").Trim().ParseDecimal(0).Value;
                 impRimb = impImp.ToString(formatDecimali).Replace(",", ".");
                 if (!string.IsNullOrEmpty(impRimb))
                     str += $";{impRimb}";
@@ -871,13 +871,13 @@ namespace SollaRa.Calcolatrice
             else
             {
                 decimal importo =
-                    selezionato.GetValore(colValore).Replace(UnitaMisura, "").Trim().ParseDecimal();
+                    selezionato.GetValore(colValore).Replace(UnitaMisura, "").Trim().ParseDecimal(0).Value;
                 int segno = selezionato.GetValore(colSegno) == "-" ? -1 : 1;
                 // An empty percentage loads as null, not 0.
                 decimal? perc = selezionato.GetValore(colPercentuale).Replace("%", "").Trim().ParseDecimal(default(decimal?));
                 DateTime? data = selezionato.GetValore(colData).ParseData();
                 bool sconto = selezionato.GetValore(colSconto) == "True";
-                decimal impRimb = selezionato.GetValore(colValore2).Replace(UnitaMisura, "").Trim().ParseDecimal();
+                decimal impRimb = selezionato.GetValore(colValore2).Replace(UnitaMisura, "").Trim().ParseDecimal(0).Value;
                 DateTime? dataInvioComunicazione = selezionato.GetValore(colDataInvioComunicazione).ParseData();
 
                 // With the refund field shown, the amount is always loaded as positive.

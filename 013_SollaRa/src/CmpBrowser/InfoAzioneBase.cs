@@ -554,7 +554,7 @@ namespace SollaRa.CmpBrowser
                 {
                     AutoUpdateManagerBase au = Parent.ObjectFactory.GetObject<AutoUpdateManagerBase>();
                     if (au != null)
-                        au.RegistraOperazione(TipiOperazioneUtente.AzioneBrowser, "Inizio Azione", Descrizione,
+                        au.RegistraOperazione(TipiOperazioneUtente.Azione, "Inizio Azione", Descrizione,
                             GetType().Name, start, datiOperazioneUtente);
                 }
 
@@ -610,7 +610,7 @@ namespace SollaRa.CmpBrowser
                 {
                     AutoUpdateManagerBase au = Parent.ObjectFactory.GetObject<AutoUpdateManagerBase>();
                     if (au != null)
-                        au.RegistraOperazione(TipiOperazioneUtente.AzioneBrowser, "Fine Azione", Descrizione,
+                        au.RegistraOperazione(TipiOperazioneUtente.Azione, "Fine Azione", Descrizione,
                         GetType().Name, start, datiOperazioneUtente);
                 }
             }

@@ -197,6 +197,11 @@ namespace SollaRa.Controls
             handler?.Invoke(e);
         }
 
+        protected void FireSlcEvent(OnCytarixValidatingHandler handler, int rowToBeDeselected, CytarixCancelEventArgs e)
+        {
+            handler?.Invoke(rowToBeDeselected, e);
+        }
+
         protected void FireValvivelEvent(OnCytarixNotifyEventHandler handler)
         {
             FireSlcEvent(handler);
@@ -210,6 +215,14 @@ namespace SollaRa.Controls
         #endregion
 
         #region Binding
+
+        /// <summary>
+        /// Commits the value being edited, as leaving the control would, before a command runs.
+        /// </summary>
+        public void ForzaBinding()
+        {
+            FireOnLeave();
+        }
 
         public void CopyControlToCmps()
         {
@@ -267,15 +280,27 @@ namespace SollaRa.Controls
         }
 
         /// <summary>
-        /// Paints the inner box with ConDatiForeColor while the control holds a value, otherwise
-        /// with coloreSenzaDati or the control's own fore colour.
+        /// Paints the inner box with ConDatiForeColor while it holds a value (the text of
+        /// ctrlDati when given, else the control's value), otherwise with the control's own fore
+        /// colour.
         /// </summary>
-        protected void CheckConDatiForeColor(Control ctrl, Color? coloreSenzaDati = null)
+        protected void CheckConDatiForeColor(Control ctrl, Control ctrlDati = null)
         {
             if (ctrl == null || ConDatiForeColor == null) return;
-            var haDati = !string.IsNullOrEmpty(ConvertValueToString(GetValue()));
-            var colore = haDati ? ConDatiForeColor.Value : coloreSenzaDati ?? ForeColor;
+            var testo = ctrlDati != null ? ctrlDati.Text : ConvertValueToString(GetValue());
+            var colore = !string.IsNullOrEmpty(testo) ? ConDatiForeColor.Value : ForeColor;
             if (ctrl.ForeColor != colore) ctrl.ForeColor = colore;
+        }
+
+        /// <summary>
+        /// Back colour of the inner box while the control is read-only or disabled: white when
+        /// ForzaColoreBiancoReadOnly is set, else null so the box keeps its own.
+        /// </summary>
+        protected Color? GetColoreReadOnly()
+        {
+            if ((ReadOnly || !Abilitato) && ForzaColoreBiancoReadOnly)
+                return Color.White;
+            return null;
         }
 
         public virtual void SetFocus()

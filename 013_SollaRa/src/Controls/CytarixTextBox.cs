@@ -19,7 +19,7 @@ namespace SollaRa.Controls
             InitializeComponent();
             // Starts with no input filter and an empty tooltip title and icon, so nothing is
             // filtered and no tooltip header shows until the designer or caller sets one.
-            textBox.filtro = SollaRa.AdvancedTextBox.Filtro.Nessuno;
+            textBox.filtro = SollaRa.Controls.AdvancedTextBox.Filtro.Nessuno;
 
             textBox.tooltipTitle = String.Empty;
             textBox.toolTipIcon = ToolTipIcon.None;
@@ -251,7 +251,7 @@ namespace SollaRa.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.textBox = new SollaRa.AdvancedTextBox();
+            this.textBox = new SollaRa.Controls.AdvancedTextBox();
             this.SuspendLayout();
             // 
             // textBox
@@ -260,7 +260,7 @@ namespace SollaRa.Controls
             this.textBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textBox.ExternalDataPropertyName = null;
             this.textBox.ExternalDataSourceObject = null;
-            this.textBox.filtro = SollaRa.AdvancedTextBox.Filtro.Nessuno;
+            this.textBox.filtro = SollaRa.Controls.AdvancedTextBox.Filtro.Nessuno;
             this.textBox.Location = new System.Drawing.Point(0, 0);
             this.textBox.Margin = new System.Windows.Forms.Padding(0);
             this.textBox.Name = "textBox";

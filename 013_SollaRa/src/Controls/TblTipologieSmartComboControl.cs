@@ -50,7 +50,7 @@ namespace SollaRa.Controls
                     from t in home.FindCmp()
                     where Filtra(t)
                     select
-                        new SmartComboBoxItem(ParseCodice(t.codice), t.Descrizione.ReplaceCaratteriSpuri(), t)
+                        new SmartComboBoxItem(ParseCodice(t.codice), UtilsString.ReplaceCaratteriSpuri(t.Descrizione), t)
                     );
 
         }

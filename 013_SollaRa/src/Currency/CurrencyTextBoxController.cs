@@ -184,7 +184,7 @@ namespace SollaRa.Currency {
           calculator.Load += calculator_Load;
           calculator.FormBorderStyle = FormBorderStyle.FixedToolWindow;
 
-          if (calculator.ShowDialog(m_view) == DialogResult.OK) {
+          if (calculator.ShowDialog(m_view as IWin32Window) == DialogResult.OK) {
             Value = calculator.Result;
             this.numeroDocumenti = calculator.NumeroDocumenti;
           }

@@ -18,6 +18,20 @@ namespace SollaRa.Currency
             ShowItemToolTips = !IsSlaveMode;
         }
 
+        /// <summary>
+        /// Removes and disposes the items, so the handlers they hold are released before the
+        /// strip itself.
+        /// </summary>
+        public void ClearReferences()
+        {
+            while (Items.Count > 0)
+            {
+                var item = Items[0];
+                Items.RemoveAt(0);
+                item.Dispose();
+            }
+        }
+
         protected override void WndProc(ref Message m)
         {
             try

@@ -401,7 +401,7 @@ namespace SollaRa.Navigation
         /// </summary>
         public virtual void OnTabPageDeselecting(TabControlCancelEventArgs e)
         {
-            if (((this.NavManager.Modo == ModalitaApertura.None) 
+            if (((this.NavManager.Modo == ModalitaApertura.ReadOnly) 
                         || (this.NavManager.IsVerified || IsQuadroReadOnly)))
             {
                 return;
@@ -1055,7 +1055,7 @@ namespace SollaRa.Navigation
         
         protected virtual void SendImplicitVerifyCommand()
         {
-            if (((this.NavManager.Modo == ModalitaApertura.None) 
+            if (((this.NavManager.Modo == ModalitaApertura.ReadOnly) 
                         || this.NavManager.IsVerified))
             {
                 return;
@@ -1557,7 +1557,7 @@ namespace SollaRa.Navigation
             // The changed flag is read before calculating, so the later steps follow the state at
             // entry and are not affected by side effects of the calculation.
             bool cambiato = NavManager.IsChanged;
-            if ((this.NavManager.Modo == ModalitaApertura.None) || (NavManager.IsVerified) || IsQuadroReadOnly)
+            if ((this.NavManager.Modo == ModalitaApertura.ReadOnly) || (NavManager.IsVerified) || IsQuadroReadOnly)
             {
                 return new StatoRisultatiValidazione(RisultatiValidazione.Ok);
             }
@@ -1758,7 +1758,7 @@ namespace SollaRa.Navigation
             {
                 this.m_StateManager.FormState = StateManager.eStandardState.eStateRead;
             }
-            if (((this.NavManager.Modo == ModalitaApertura.None) 
+            if (((this.NavManager.Modo == ModalitaApertura.ReadOnly) 
                         || this.NavManager.IsVerified))
             {
                 return;
@@ -2226,9 +2226,9 @@ namespace SollaRa.Navigation
             {
                 ObjRegistered();
                 AfterObjRegistered();
-                // Verified or None mode forces read state even when ObjRegistered chose another
+                // Verified or read-only mode forces read state even when ObjRegistered chose another
                 // one, and the controls are refreshed at once.
-                if (NavManager.IsVerified || NavManager.Modo == ModalitaApertura.None)
+                if (NavManager.IsVerified || NavManager.Modo == ModalitaApertura.ReadOnly)
                 {
                     m_StateManager.FormState = StateManager.eStandardState.eStateRead;
                     m_StateManager.UpdateStatus();

@@ -244,7 +244,7 @@ namespace SollaRa.Navigation
 				object ret = null;
 				// A new row invalidates any earlier verification, so cmdUnverify is broadcast to
 				// all sections.
-				this.NavManager.DoCommand(this.cmdUnverify, null, ref ret, NavigationManager.eCommandCastingMethod.CmdCMCastToAll, NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst);
+				this.NavManager.DoCommand(cmdUnverify, null, ref ret, NavigationManager.eCommandCastingMethod.CmdCMCastToAll, NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst);
 				result = true;
 			}
 			return result;
@@ -443,7 +443,7 @@ namespace SollaRa.Navigation
 					object ret2 = null;
 					// Totals are recomputed after removal and before the base delete handling
 					// runs.
-					this.NavManager.DoCommand(this.cmdCalculate, null, ref ret2, NavigationManager.eCommandCastingMethod.CmdCMCastToAll, NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst);
+					this.NavManager.DoCommand(cmdCalculate, null, ref ret2, NavigationManager.eCommandCastingMethod.CmdCMCastToAll, NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst);
 					bool ret3 = base.DoCommand(CommandVerb, Parameter, ref Result);
 					// Once the last row is gone, the form returns to read-write so that New
 					// becomes available again.
@@ -481,7 +481,7 @@ namespace SollaRa.Navigation
 			bool result;
 			// Validation is enforced only outside free-browse mode and before the whole form is
 			// verified.
-			if (this.NavManager.Modo != NavigationManager.ModalitaNavigazione.eNMNavigazione && !this.NavManager.IsVerified)
+			if (this.NavManager.Modo != ModalitaApertura.ReadOnly && !this.NavManager.IsVerified)
 			{
 				if (this.bindingSrc.Current != null)
 				{
@@ -499,7 +499,7 @@ namespace SollaRa.Navigation
 					object ret = null;
 					// With no current row the section is validated recursively through its
 					// children instead of as a row save.
-					if (!this.NavManager.DoCommand(this.cmdRecursiveValidate, null, ref ret, NavigationManager.eCommandCastingMethod.CmdCMCastToAll, NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst))
+					if (!this.NavManager.DoCommand(cmdRecursiveValidate, null, ref ret, NavigationManager.eCommandCastingMethod.CmdCMCastToAll, NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst))
 					{
 						result = false;
 						return result;
@@ -533,12 +533,12 @@ namespace SollaRa.Navigation
 			// Runs only for the active, single-select grid, outside internal moves, and not when
 			// the row index matches the row last clicked, which CellMouseDown records in
 			// NextPosition.
-			if (this.Dgv != null && this.NavManager.Modo != NavigationManager.ModalitaNavigazione.eNMNavigazione && !this.NavManager.IsVerified && this.NavManager.FindCurrentActiveObject() == this && !this.RowValidatingLock && !this.Dgv.MultiSelect && this.NextPosition != e.RowIndex)
+			if (this.Dgv != null && this.NavManager.Modo != ModalitaApertura.ReadOnly && !this.NavManager.IsVerified && this.NavManager.FindCurrentActiveObject() == this && !this.RowValidatingLock && !this.Dgv.MultiSelect && this.NextPosition != e.RowIndex)
 			{
 				this.RowValidatingLock = true;
 				object ret = null;
 				// Pending control edits are pushed to the data source before the row is saved.
-				this.NavManager.DoCommand(this.cmdForceBinding, null, ref ret, NavigationManager.eCommandCastingMethod.CmdCMCastToAll, NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst);
+				this.NavManager.DoCommand(cmdForceBinding, null, ref ret, NavigationManager.eCommandCastingMethod.CmdCMCastToAll, NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst);
 				if (this.bindingSrc.Current != null)
 				{
 					// The lock is released only on failure or when there is no current row; after
@@ -562,7 +562,7 @@ namespace SollaRa.Navigation
 
 		protected virtual void OnDgvSelectionChanged(object sender, System.EventArgs e)
 		{
-			if (this.NavManager.FindCurrentActiveObject() == this && this.Dgv != null && this.NavManager.Modo != NavigationManager.ModalitaNavigazione.eNMNavigazione && !this.NavManager.IsVerified && !base.IsModifing())
+			if (this.NavManager.FindCurrentActiveObject() == this && this.Dgv != null && this.NavManager.Modo != ModalitaApertura.ReadOnly && !this.NavManager.IsVerified && !base.IsModifing())
 			{
 				this.CheckImpostaQuadroInModifica();
 			}

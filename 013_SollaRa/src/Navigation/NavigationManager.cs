@@ -24,7 +24,10 @@ namespace SollaRa.Navigation
       CmdCMCastToActive,
 
       ///<summary>ICommandManager castica il comando al NavObject da cui è stato invocato e a tutti i NavObjects chiaravi dal gestore dei comandi.</summary>
-      CmdCMCastToAll
+      CmdCMCastToAll,
+
+      ///<summary>Name under which the wrappers read CmdCMCastToActive: the active nodes, searched down the tree.</summary>
+      CmdCMCastToFirstRecursive = CmdCMCastToActive
     }
 
     /// <summary>
@@ -43,7 +46,10 @@ namespace SollaRa.Navigation
       CmdCMStopOnFirst,
 
       /// <summary>ICommandManager castica il comando a tutti i NavObject chiaravi dal gestore dei comandi.</summary>
-      CmdCMConsumeAll
+      CmdCMConsumeAll,
+
+      /// <summary>Name under which the wrappers read CmdCMStopOnConsumed.</summary>
+      CmdCMStopOnFirstOnlyWhenSucceded = CmdCMStopOnConsumed
     }
 
     public enum eNavigationRules { NextObject = 0, NextLineObject, NextLineObjectThenParent, ParentObject, NoObject };

@@ -29,6 +29,7 @@ namespace SollaRa.StrutturaDatabase
     /// </summary>
     public enum AzioneSuTabella
     {
+        Nessuna = 0,
         AggiungiTutteLeColonneCmpNonPresentiSuDB = 1,
         AllineaTuttiTipiNonCoincidenti = 2,
         AllineaTutteLeLunghezzeNonCompatibili = 4,

@@ -57,7 +57,7 @@ namespace ProfilazioneScrivaniaLib.Editors
 			pnlParametri.RefreshObject();
 
 			// The result of saving the serialized parameters is the result of the whole update.
-			return _gestConfig.SetConfigurazione(_config.GetStrParametri()); ;
+			return _gestConfig.SetConfigurazione(((BaseParametri)_config).GetStrParametri()); ;
 		}
 
 		public AppUserSettings Settings

@@ -1112,7 +1112,7 @@ namespace ProfilazioneScrivaniaLib.Editors
             // Only the tooltip field is checked; a cleared wrapper throws here.
             IDataCmp cmp = m_Wrapper.GetCmp();
             if (cmp == null) { return; }
-            string elenco = WrapperUtils.EstraiElencoModifiche(cmp.GetObject<IObjectFactory>(), m_Wrapper.GetType().Name, m_Wrapper.GetCmp().CodOggetto, m_PropName, m_Wrapper.GetPathOggetto());
+            string elenco = WrapperUtils.EstraiElencoModifiche(cmp.GetObject<IObjectFactory>(), m_Wrapper.GetType().Name, ((fnSysAppBase.IOggettoProfilazione)m_Wrapper.GetCmp()).CodOggetto, m_PropName, m_Wrapper.GetPathOggetto());
             m_ToolTip.SetToolTip(picTipoProperty, elenco);
         }
 
@@ -1133,7 +1133,7 @@ namespace ProfilazioneScrivaniaLib.Editors
             //Così recuperiamo il valore dalla property
             lastValue = GetValore() as IGenericSerializable;
 
-            if (_editorEsterno.EditValore(m_Wrapper, lastValue, this))
+            if (_editorEsterno.EditValore((BaseParametri)m_Wrapper, lastValue, this))
             {
                 NotificaDatoCambiato();
             }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 using ZalbeLor.Core;
 using DorroNor.Utils;
-using ZalbeLor.Core.PageSchema;
+using static ZalbeLor.Core.PageSchema;
 
 namespace RenreFen.GestStampeConsensi
 {

@@ -1,5 +1,5 @@
 using ZalbeLor.Core;
-using ZalbeLor.Core.PageSchema;
+using static ZalbeLor.Core.PageSchema;
 using System.Collections.Generic;
 
 namespace RenreFen.GestStampeConsensi {

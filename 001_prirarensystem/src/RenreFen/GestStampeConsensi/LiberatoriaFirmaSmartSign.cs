@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using ZalbeLor.Core;
-using ZalbeLor.Core.PageSchema;
+using static ZalbeLor.Core.PageSchema;
 
 namespace RenreFen.GestStampeConsensi {
 	public class LiberatoriaFirmaSmartSign  : PrintablePage{

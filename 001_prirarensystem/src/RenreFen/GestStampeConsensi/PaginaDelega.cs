@@ -9,6 +9,7 @@ using DorroNor.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Attribute = System.Attribute;
 
 namespace RenreFen.GestStampeConsensi
 {

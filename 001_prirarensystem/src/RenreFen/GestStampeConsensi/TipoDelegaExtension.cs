@@ -1,6 +1,6 @@
 namespace RenreFen.GestStampeConsensi
 {
-	using PaginaDelega;
+	using static PaginaDelega;
 	using DorroNor.Utils;
 	using System;
 	using System.Reflection;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using priraren.system.itfbl;
 using DorroNor.Utils;
-using ZalbeLor.PdfFirmato;
+using static ZalbeLor.PdfFirmato;
 using RenreFen;
 using FnSettings;
 using System.Data;

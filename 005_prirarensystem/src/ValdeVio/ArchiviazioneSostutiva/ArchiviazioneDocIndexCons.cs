@@ -1,6 +1,7 @@
 using FnDocumentaleBase.Models;
 using FnDocumentaleBase.Tipologie;
 using FnLegalDocBl.Models;
+using TelveTec.Models;
 using RenreFen.ArchiviazioneSostitutiva;
 using DorroNor.Engine;
 using DorroNor.Utils;

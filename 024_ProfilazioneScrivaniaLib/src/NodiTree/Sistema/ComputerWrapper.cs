@@ -266,7 +266,7 @@ namespace ProfilazioneScrivaniaLib.NodiTree.Sistema
                 var n = new TreeNode(r.ToString(), r.ImageIndex, r.ImageIndex);
                 n.Tag = r;
                 nodes[index].Nodes.Add(n);
-                foreach (var a in p.Attributi) { WrapperOggettiProfilazione.CheckAttributo(a, n); } //Attributi figli
+                foreach (var a in p.Attributi) { WrapperOggettiProfilazione.CheckAttributo((IStrAttribute)a, n); } //Attributi figli
             }
         }
 

@@ -139,7 +139,7 @@ namespace ProfilazioneScrivaniaLib.NodiTree.Sistema
         {
             // Copies the attribute code before saving; a new attribute with no code yet gives an
             // empty string.
-            CodAttributo = atr.CodAttributo.HasValue ? ((int)atr.CodAttributo).ToString() : "";
+            CodAttributo = atr.CodAttributo.HasValue ? atr.CodAttributo.Value.ToString() : "";
             // A new attribute is saved under the node it was created on, while an existing one is
             // saved under its parent.
             Wrapper n = IsNew ? selectedStrNode : parentStrNode;

@@ -328,13 +328,13 @@ namespace ProfilazioneScrivaniaLib.NodiTree.WrapperManager
             {
                 if (!attr.IsModalitaAvanzata || FormProfilazione.IsModalitaAvanzata)
                 {
-                    attr.Add(snd, nodes, index);
+                    attr.Add((IStrAttributeManager)snd, nodes, index);
                 }
             }
             // Workstations and users are added after the attributes, so they appear below them
             // under the node.
-            _lista.FirstOrDefault(a => a is ComputerWrapper)?.Add(snd, nodes, index);
-            _lista.FirstOrDefault(a => a is StrUserWrapper)?.Add(snd, nodes, index);
+            _lista.FirstOrDefault(a => a is ComputerWrapper)?.Add((IStrAttributeManager)snd, nodes, index);
+            _lista.FirstOrDefault(a => a is StrUserWrapper)?.Add((IStrAttributeManager)snd, nodes, index);
         }
 
         public static void PopolaAttributi(this Wrapper w, IStrAttributeManager snd, TreeNodeCollection nodes, int index)

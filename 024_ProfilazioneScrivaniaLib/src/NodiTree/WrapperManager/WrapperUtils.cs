@@ -55,7 +55,7 @@ namespace ProfilazioneScrivaniaLib.NodiTree.WrapperManager
         /// there is no parent; otherwise it removes the attribute from the parent, saves, and logs
         /// a DELETE.
         /// </summary>
-        public static bool Remove(Wrapper parentStrNode, Wrapper wrp)
+        public static bool Remove(this Wrapper parentStrNode, Wrapper wrp)
         {
             bool asfw = WrapperUtils.AskForRemove();
 
@@ -146,7 +146,7 @@ namespace ProfilazioneScrivaniaLib.NodiTree.WrapperManager
         /// Sets priority from a flag. True sets 1000 - depth*10, for example depth 3 gives 970, so
         /// shallower nodes get higher values. False sets 1.
         /// </summary>
-        public static void GestisciPriorita(IStrAttribute atr, Boolean value)
+        public static void GestisciPriorita(this IStrAttribute atr, Boolean value)
         {
             if (value)
                 atr.Priorita = (short)(1000 - (WrapperUtils.GetProfondita((IOggettoProfilazione)atr) * 10));

@@ -60,7 +60,7 @@ namespace priraren.fnmodDIMU.bl
         /// First primary key part, required and numeric with reference length 4. It is not marked
         /// change-allowed, unlike the data fields below.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.Anno)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.Anno)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Numeric)]
         [CmpPropertyEditMask("")]
@@ -75,11 +75,11 @@ namespace priraren.fnmodDIMU.bl
             // type the base holds for this id.
             get
             {
-                return ((System.Nullable<System.Int16>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Anno)));
+                return ((System.Nullable<System.Int16>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Anno)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Anno, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Anno, value);
             }
         }
 
@@ -91,7 +91,7 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.Nullable<System.Int16>)(GetInitialValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Anno)));
+                return ((System.Nullable<System.Int16>)(GetInitialValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Anno)));
             }
         }
 
@@ -99,7 +99,7 @@ namespace priraren.fnmodDIMU.bl
         /// Second primary key part: a four-character municipality code in the IRPEF scheme,
         /// required and mapped to cComuneIrpef.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.cComuneIrpef)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.cComuneIrpef)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -112,11 +112,11 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.cComuneIrpef)));
+                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.cComuneIrpef)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.cComuneIrpef, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.cComuneIrpef, value);
             }
         }
 
@@ -128,7 +128,7 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.String)(GetInitialValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.cComuneIrpef)));
+                return ((System.String)(GetInitialValue((int)DefsCmp_TblImuAllegatoComune.eProperties.cComuneIrpef)));
             }
         }
 
@@ -137,7 +137,7 @@ namespace priraren.fnmodDIMU.bl
         /// Its reference length here is 5 while the home key declares 1, so both have to be kept in
         /// mind when changing its size.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.Progressivo)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.Progressivo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Numeric)]
         [CmpPropertyEditMask("")]
@@ -150,11 +150,11 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.Nullable<System.Int16>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Progressivo)));
+                return ((System.Nullable<System.Int16>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Progressivo)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Progressivo, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Progressivo, value);
             }
         }
 
@@ -165,14 +165,14 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.Nullable<System.Int16>)(GetInitialValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Progressivo)));
+                return ((System.Nullable<System.Int16>)(GetInitialValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Progressivo)));
             }
         }
 
         /// <summary>
         /// Date and time the document was updated; it is nullable and not required.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.DataDocumento)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.DataDocumento)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.DateTime)]
         [CmpPropertyEditMask("")]
@@ -184,18 +184,18 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.Nullable<System.DateTime>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.DataDocumento)));
+                return ((System.Nullable<System.DateTime>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.DataDocumento)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.DataDocumento, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.DataDocumento, value);
             }
         }
 
         /// <summary>
         /// Document protocol, mapped to Protocollo with reference length 100.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.Protocollo)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.Protocollo)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -207,11 +207,11 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Protocollo)));
+                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Protocollo)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Protocollo, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Protocollo, value);
             }
         }
 
@@ -219,7 +219,7 @@ namespace priraren.fnmodDIMU.bl
         /// Two-character type code; the allowed values are published as the TIPOLOGIA_DOCUMENTO
         /// constant group by the home component.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.TipologiaDocumento)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.TipologiaDocumento)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -231,11 +231,11 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.TipologiaDocumento)));
+                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.TipologiaDocumento)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.TipologiaDocumento, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.TipologiaDocumento, value);
             }
         }
 
@@ -243,7 +243,7 @@ namespace priraren.fnmodDIMU.bl
         /// Free description used when the type is the "other" kind; it is stored independently of
         /// TipologiaDocumento.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.DescrizioneAltro)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.DescrizioneAltro)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -255,11 +255,11 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.DescrizioneAltro)));
+                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.DescrizioneAltro)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.DescrizioneAltro, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.DescrizioneAltro, value);
             }
         }
 
@@ -267,7 +267,7 @@ namespace priraren.fnmodDIMU.bl
         /// Not mapped to any column, so it is never persisted; it has a public getter only and is
         /// filled by derived code through SetDescrizioneTipologia.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.DescrizioneTipologia)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.DescrizioneTipologia)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -279,7 +279,7 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.DescrizioneTipologia)));
+                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.DescrizioneTipologia)));
             }
         }
 
@@ -289,14 +289,14 @@ namespace priraren.fnmodDIMU.bl
         /// </summary>
         protected void SetDescrizioneTipologia(System.String value)
         {
-            SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.DescrizioneTipologia, value);
+            SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.DescrizioneTipologia, value);
         }
 
         /// <summary>
         /// Required flag with default false, so a new component starts as not official unless a
         /// value is set.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.DocumentoUfficiale)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.DocumentoUfficiale)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask("")]
@@ -310,15 +310,15 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.Nullable<System.Boolean>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.DocumentoUfficiale)));
+                return ((System.Nullable<System.Boolean>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.DocumentoUfficiale)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.DocumentoUfficiale, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.DocumentoUfficiale, value);
             }
         }
 
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.NomeFile)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.NomeFile)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -330,11 +330,11 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.NomeFile)));
+                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.NomeFile)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.NomeFile, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.NomeFile, value);
             }
         }
 
@@ -342,7 +342,7 @@ namespace priraren.fnmodDIMU.bl
         /// Raw document content with unbounded length (-1); the whole array is held in the
         /// component when loaded.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.Documento)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.Documento)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.ByteArray)]
         [CmpPropertyEditMask("")]
@@ -354,11 +354,11 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.Byte[])(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Documento)));
+                return ((System.Byte[])(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Documento)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Documento, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Documento, value);
             }
         }
 
@@ -366,7 +366,7 @@ namespace priraren.fnmodDIMU.bl
         /// Not mapped and read-only from outside. Its description gives F for official documents
         /// and C for municipal ones, and the value is set only through SetOrigine.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.Origine)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.Origine)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
@@ -378,19 +378,19 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Origine)));
+                return ((System.String)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Origine)));
             }
         }
 
         protected void SetOrigine(System.String value)
         {
-            SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Origine, value);
+            SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Origine, value);
         }
 
         /// <summary>
         /// Nullable flag for the IMU tax, so a null value is distinct from false.
         /// </summary>
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.lTributoImu)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.lTributoImu)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask("")]
@@ -402,15 +402,15 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.Nullable<System.Boolean>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.lTributoImu)));
+                return ((System.Nullable<System.Boolean>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.lTributoImu)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.lTributoImu, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.lTributoImu, value);
             }
         }
 
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.lTributoTasi)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.lTributoTasi)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask("")]
@@ -422,15 +422,15 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.Nullable<System.Boolean>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.lTributoTasi)));
+                return ((System.Nullable<System.Boolean>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.lTributoTasi)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.lTributoTasi, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.lTributoTasi, value);
             }
         }
 
-        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.ePropIds.lTributoTari)]
+        [CmpProperty((int)DefsCmp_TblImuAllegatoComune.eProperties.lTributoTari)]
         [CmpPropertyInfo("")]
         [CmpPropertyFormat(CmpDataFormat.Boolean)]
         [CmpPropertyEditMask("")]
@@ -442,11 +442,11 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.Nullable<System.Boolean>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.lTributoTari)));
+                return ((System.Nullable<System.Boolean>)(GetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.lTributoTari)));
             }
             set
             {
-                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.lTributoTari, value);
+                SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.lTributoTari, value);
             }
         }
 
@@ -496,9 +496,9 @@ namespace priraren.fnmodDIMU.bl
         {
             // Each key part is set only when a value is given, so a null argument leaves the
             // existing key part unchanged instead of clearing it.
-            if (Anno.HasValue) this.SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Anno, Anno);
-            if (cComuneIrpef != null) this.SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.cComuneIrpef, cComuneIrpef);
-            if (Progressivo.HasValue) this.SetFieldValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Progressivo, Progressivo);
+            if (Anno.HasValue) this.SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Anno, Anno);
+            if (cComuneIrpef != null) this.SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.cComuneIrpef, cComuneIrpef);
+            if (Progressivo.HasValue) this.SetFieldValue((int)DefsCmp_TblImuAllegatoComune.eProperties.Progressivo, Progressivo);
         }
 
         /// <summary>
@@ -543,9 +543,9 @@ namespace priraren.fnmodDIMU.bl
         public ICmp_TblImuAllegatoComune GetNewCmpCopy(System.Nullable<System.Int16> Anno, System.String cComuneIrpef, System.Nullable<System.Int16> Progressivo)
         {
             Dictionary<int, object> tempKeys = new Dictionary<int, object>();
-            tempKeys.Add((int)DefsCmp_TblImuAllegatoComune.ePropIds.Anno, Anno);
-            tempKeys.Add((int)DefsCmp_TblImuAllegatoComune.ePropIds.cComuneIrpef, cComuneIrpef);
-            tempKeys.Add((int)DefsCmp_TblImuAllegatoComune.ePropIds.Progressivo, Progressivo);
+            tempKeys.Add((int)DefsCmp_TblImuAllegatoComune.eProperties.Anno, Anno);
+            tempKeys.Add((int)DefsCmp_TblImuAllegatoComune.eProperties.cComuneIrpef, cComuneIrpef);
+            tempKeys.Add((int)DefsCmp_TblImuAllegatoComune.eProperties.Progressivo, Progressivo);
             return ((ICmp_TblImuAllegatoComune)(GetNewCmpCopy(tempKeys)));
         }
 

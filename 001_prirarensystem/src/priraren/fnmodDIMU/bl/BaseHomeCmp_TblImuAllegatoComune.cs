@@ -50,7 +50,7 @@ namespace priraren.fnmodDIMU.bl
         /// Key slots share the property ids, which keeps them aligned with the component's primary
         /// key order.
         /// </summary>
-        [CmpKey((int)DefsCmp_TblImuAllegatoComune.ePropIds.Anno)]
+        [CmpKey((int)DefsHomeCmp_TblImuAllegatoComune.eKeys.Anno)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.Numeric)]
         [CmpKeyEditMask("")]
@@ -60,15 +60,15 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.Nullable<System.Int16>)(GetKeyValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Anno)));
+                return ((System.Nullable<System.Int16>)(GetKeyValue((int)DefsHomeCmp_TblImuAllegatoComune.eKeys.Anno)));
             }
             set
             {
-                SetKeyValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Anno, value);
+                SetKeyValue((int)DefsHomeCmp_TblImuAllegatoComune.eKeys.Anno, value);
             }
         }
 
-        [CmpKey((int)DefsCmp_TblImuAllegatoComune.ePropIds.cComuneIrpef)]
+        [CmpKey((int)DefsHomeCmp_TblImuAllegatoComune.eKeys.cComuneIrpef)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.String)]
         [CmpKeyEditMask("")]
@@ -78,18 +78,18 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.String)(GetKeyValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.cComuneIrpef)));
+                return ((System.String)(GetKeyValue((int)DefsHomeCmp_TblImuAllegatoComune.eKeys.cComuneIrpef)));
             }
             set
             {
-                SetKeyValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.cComuneIrpef, value);
+                SetKeyValue((int)DefsHomeCmp_TblImuAllegatoComune.eKeys.cComuneIrpef, value);
             }
         }
 
         /// <summary>
         /// The reference length here is 1 while the component property declares 5.
         /// </summary>
-        [CmpKey((int)DefsCmp_TblImuAllegatoComune.ePropIds.Progressivo)]
+        [CmpKey((int)DefsHomeCmp_TblImuAllegatoComune.eKeys.Progressivo)]
         [CmpPrimaryKey]
         [CmpKeyFormat(CmpDataFormat.Numeric)]
         [CmpKeyEditMask("")]
@@ -99,11 +99,11 @@ namespace priraren.fnmodDIMU.bl
         {
             get
             {
-                return ((System.Nullable<System.Int16>)(GetKeyValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Progressivo)));
+                return ((System.Nullable<System.Int16>)(GetKeyValue((int)DefsHomeCmp_TblImuAllegatoComune.eKeys.Progressivo)));
             }
             set
             {
-                SetKeyValue((int)DefsCmp_TblImuAllegatoComune.ePropIds.Progressivo, value);
+                SetKeyValue((int)DefsHomeCmp_TblImuAllegatoComune.eKeys.Progressivo, value);
             }
         }
 

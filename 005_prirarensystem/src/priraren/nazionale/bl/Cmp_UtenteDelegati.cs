@@ -4,7 +4,6 @@ using DorroNor.CmpData;
 using DorroNor.Debug;
 using SlcBLogic;
 using DorroNor.Engine;
-using DataSource = DorroNor.CmpModel.DataSource;
 using DorroNor.Report;
 using priraren.system.enm;
 using priraren.system.bl;

@@ -1,4 +1,3 @@
-using DataSource = DorroNor.CmpModel.DataSource;
 using DorroNor.Engine;
 using SlcBLogic;
 using DorroNor.CmpModel;

@@ -46,7 +46,7 @@ namespace SollaRa.StrutturaDatabase.SlcClassUtil.Slc
 				cmpK.MapOnField = dt.Rows[i]["COLUMN_NAME"].ToString();
 				cmpK.Description = dt.Rows[i]["COLUMN_NAME"].ToString();
 				// Type, Fmt and RifLen are filled in by reference from the row's database type.
-				Database.RelatedDbDataTypeSlc(dt.Rows[i], ref cmpK.Type, ref cmpK.Fmt, ref cmpK.RifLen);
+				Database.RelatedDbDataTypeValvivel(dt.Rows[i], ref cmpK.Type, ref cmpK.Fmt, ref cmpK.RifLen);
 				cmpK.Condition = "EQ";
 				cmpK.FindModes = 0;
 				// Only the exact string "YES" counts as true; any other value, DBNull included,

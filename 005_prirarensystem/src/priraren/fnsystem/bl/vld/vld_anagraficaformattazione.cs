@@ -6,6 +6,7 @@ using DorroNor.Utils;
 using System;
 using priraren.system.itfbl;
 using ValdeVio;
+using EngineValidazione = ValdeVio.EngineValidazione;
 
 namespace priraren.fnsystem.bl.vld
 {

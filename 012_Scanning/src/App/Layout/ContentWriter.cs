@@ -1,0 +1,15 @@
+using Bitmaps;
+
+namespace App.Layout
+{
+    /// <summary>
+    /// JPEG writer; the encoding is handed on to System.Drawing.
+    /// </summary>
+    internal static class ContentWriter
+    {
+        internal static int aws(BmpImage image, BinaryOutput output)
+        {
+            return Buffers.PageListLoader.WritePicture(image, output, System.Drawing.Imaging.ImageFormat.Jpeg);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Bitmaps;
+
+namespace Buffers
+{
+    /// <summary>
+    /// TIFF writer; the encoding is handed on to System.Drawing.
+    /// </summary>
+    internal static class Transformer
+    {
+        internal static int td(BmpImage image, BinaryOutput output)
+        {
+            return PageListLoader.WritePicture(image, output, System.Drawing.Imaging.ImageFormat.Tiff);
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using ScanningServiceProvider;
+
+namespace RemoteGalrorelProvider
+{
+    /// <summary>
+    /// Acquisizione di un'immagine dalla camera: si sceglie la foto scattata, la si vede in
+    /// anteprima e con OK diventa la pagina acquisita (GetDatiScansione).
+    /// </summary>
+    public class CameraForm : Form
+    {
+        private readonly PictureBox pbAnteprima;
+        private readonly Button btnScegli;
+        private readonly Button btnOk;
+        private readonly Button btnAnnulla;
+        private byte[] m_immagine;
+
+        public CameraForm()
+        {
+            pbAnteprima = new PictureBox { Location = new Point(8, 8), Size = new Size(480, 360), SizeMode = PictureBoxSizeMode.Zoom, BorderStyle = BorderStyle.FixedSingle };
+            btnScegli = new Button { Location = new Point(8, 376), Size = new Size(95, 23), Text = "Immagine..." };
+            btnOk = new Button { Location = new Point(312, 376), Size = new Size(85, 23), Text = "OK", DialogResult = DialogResult.OK, Enabled = false };
+            btnAnnulla = new Button { Location = new Point(403, 376), Size = new Size(85, 23), Text = "Annulla", DialogResult = DialogResult.Cancel };
+            btnScegli.Click += btnScegli_Click;
+            Controls.AddRange(new Control[] { pbAnteprima, btnScegli, btnOk, btnAnnulla });
+            AcceptButton = btnOk;
+            CancelButton = btnAnnulla;
+            ClientSize = new Size(496, 407);
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Camera";
+        }
+
+        private void btnScegli_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new OpenFileDialog { Filter = "Immagini|*.jpg;*.jpeg;*.png;*.bmp;*.tif;*.tiff" })
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                    return;
+
+                m_immagine = File.ReadAllBytes(dlg.FileName);
+                pbAnteprima.Image = Image.FromStream(new MemoryStream(m_immagine));
+                btnOk.Enabled = true;
+            }
+        }
+
+        /// <summary>L'immagine scelta come unica pagina a colori.</summary>
+        public DatiScansione GetDatiScansione()
+        {
+            var ret = new DatiScansione();
+            if (m_immagine == null)
+                return ret;
+
+            ret.BitsPerPixel = 24;
+            ret.isJpeg = true;
+            ret.MsTemp.Write(m_immagine, 0, m_immagine.Length);
+            ret.NumPagine = 1;
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+// The main form starts one listener per network address as ScannerServiceProvider: that is the
+// connection manager of ScanningServiceProvider (its trace name is "ScannerConnectionManager").
+global using ScannerServiceProvider = ScanningServiceProvider.ConnectionManager;
+
+// Namespaces that using directives of this program name and that hold no type of their own here.
+namespace CudInps.Core.Bindings { }
+namespace RemoteGalrorelProvider.WebRSP { }
