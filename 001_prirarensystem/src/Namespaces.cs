@@ -242,6 +242,7 @@ namespace ImuDownloader.Core.PraticaEvento.SSM { }
 namespace ImuDownloader.Core.SV { }
 namespace ImuDownloader.ItfLinq { }
 namespace ImuDownloader.paccheGenitori { }
+namespace ImuDownloader.Utils { }
 namespace ImuDownloader.pacchePensioni { }
 namespace ImuDownloader.paccheSalute { }
 namespace ImuDownloader.paccheTengoCura { }
@@ -314,3 +315,8 @@ namespace FnSystemBase.Util { }
 namespace FnSystemBaseCmp { }
 namespace FnSystemBaseCmpBL { }
 namespace System.Resources.NetStandardPorting { }
+namespace FnUtils.Utils { }
+namespace RenreFen.Persone { }
+namespace Sistema { }
+namespace priraren.system.itftipes { }
+namespace Dradelin.Utils.Slc.UiControls.Core { }

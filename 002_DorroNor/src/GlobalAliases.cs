@@ -22,3 +22,4 @@ global using ValvivelNomeValoreCollection = DorroNor.Engine.SlcNomeValoreCollect
 global using SlcAspectMethodCtx = DorroNor.Engine.ValvivelAspectMethodCtx;
 global using ValvivelAspectBehaviours = DorroNor.Engine.SlcAspectBehaviours;
 global using SlcSvcComponentLocal = DorroNor.CmpModel.ValvivelSvcComponentLocal;
+global using ElencoPropertiesPerChiave = DorroNor.CRC.ElencoProperties;

@@ -8,3 +8,8 @@ namespace ZalbeLor.Exceptions { }
 namespace IZalbeLor { }
 namespace ZalbeLor.Settings { }
 namespace ZalbeLor.Utils { }
+namespace ZalbeLor.CDL { }
+namespace ZalbeLor.CDL.V4 { }
+namespace ZalbeLor.CDL.V4.LinqExpressions { }
+namespace ZalbeLor.Filters { }
+namespace ZalbeLor.Client.Database { }

@@ -209,4 +209,3 @@ namespace RenreFen.Comune { }
 namespace RenreFen.Indirizzo { }
 namespace ValdeVio.Delega { }
 namespace FnLegalDocBl.itf { }
-namespace priraren.system.itfbl.Utils { }

@@ -973,7 +973,8 @@ namespace LoginLib
 
             var o = m_Config.UserSettings.ImpostazioniOperative;
 
-            if (o.ModalitaOperativa != ModalitaOperative.Produzione)
+            // Caaf, the default mode, is the production mode of ModiModalitaOperative.
+            if (o.ModalitaOperativa != ModiModalitaOperative.Caaf)
             {
                 string mess = string.Format("La scrivania è avviata in modalità {0}\n\nSi desidera proseguire?", o.ModalitaOperativa);
                 var r = UtilsWindow.Show(mess, "Attenzione", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);

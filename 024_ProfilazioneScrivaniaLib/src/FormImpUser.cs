@@ -96,6 +96,7 @@ namespace ProfilazioneScrivaniaLib
 			try
 			{
 				Cursor = Cursors.WaitCursor;
+				var nuovi = new System.Collections.Generic.List<ICmp_StrUser>();
 				foreach (ListViewItem item in listUtenti.CheckedItems)
 				{
 					var imp = (ICmp_ImpUser)item.Tag;
@@ -108,8 +109,16 @@ namespace ProfilazioneScrivaniaLib
 					newu.Livello = imp.Livello;
 					newu.Abilitato = imp.Abilitato;
 					newu.CodNodo = nodo.CodNodo;
+					nuovi.Add(newu);
 				}
 				nodo.SaveCmp();
+				// The new users appear under the node as StrUserWrapper.Add shows them.
+				foreach (var u in nuovi)
+				{
+					var w = new NodiTree.Sistema.StrUserWrapper(u);
+					var descr = (w.Descrizione ?? "").Trim();
+					m_Nodo.Nodes.Add(new TreeNode(w + (descr != "" ? " - " + descr : ""), w.ImageIndex, w.ImageIndex) { Tag = w });
+				}
 				this.DialogResult = DialogResult.OK;
 				this.Close();
 			}

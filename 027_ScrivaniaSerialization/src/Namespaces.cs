@@ -28,3 +28,5 @@ namespace DataAccess { }
 namespace Interfaces { }
 namespace ScrivaniaSerialization.Dati2018.fnMod730.ScrivaniaWS { }
 namespace ScrivaniaSerialization.Utils { }
+namespace ScrivaniaSerialization.DatiPlur.ComusSys { }
+namespace ScrivaniaSerialization.Modello { }

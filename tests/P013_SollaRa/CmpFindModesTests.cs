@@ -20,7 +20,7 @@ namespace Tests.P013
         {
             var fm = new CmpFindModes();
             fm.SetFindModes("VW_T", Colonne("ID", "CODE"));
-            var m = Assert.Single(fm);
+            var m = Assert.Single(fm.Items);
             Assert.Equal("STD", m.Name);
             Assert.Equal("VW_T", m.MapOnView);
             Assert.Equal("ID,CODE", m.OrderBy);

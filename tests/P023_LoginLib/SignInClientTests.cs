@@ -1,4 +1,3 @@
-#if PENDING_P023
 using System;
 using System.IO;
 using System.Net;
@@ -79,4 +78,4 @@ namespace Tests.P023
         }
     }
 }
-#endif
+

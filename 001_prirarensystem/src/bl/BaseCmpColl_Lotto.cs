@@ -1,5 +1,4 @@
 using DorroNor.CmpModel;
-using DorroNor.System.Generics;
 using System;
 using System.Collections;
 using System.Collections.Generic;

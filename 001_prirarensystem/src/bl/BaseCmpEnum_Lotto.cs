@@ -1,4 +1,3 @@
-using DorroNor.System.Generics;
 using DorroNor.CmpModel;
 using System.Collections;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using priraren.system.Utility;
 using priraren.system.Context.DL;
 using priraren.system.Context.DL.LND;
 using priraren.system.itfdl;
-using DorroNor.System.Reflection;
 using DorroNor;
 
 namespace priraren.system.bl

@@ -723,7 +723,7 @@ namespace priraren.system.bl
     [DorroNor.CmpModel.CmpLookupCmp((int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eLookupsCmps.UtenteCD)]
     [DorroNor.CmpModel.CmpLookupCmpName("Utente")]
     [DorroNor.CmpModel.CmpLookupCardinalityOneToOne]
-    [DorroNor.CmpModel.CmpLookupCmpFindMode((int)priraren.system.itfbl.DefsCmpColl_Utente.eFindModes.BySourceKeys)]
+    [DorroNor.CmpModel.CmpLookupCmpFindMode(priraren.system.itfbl.DefsHomeCmp_Utente.idFM_STD)]
     [DorroNor.CmpModel.CmpLookupCmpKeys(new int[] { (int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eProperties.IDAnagrafica, (int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eProperties.IDAnagrafica, (int)priraren.system.itfbl.DefsCmp_BonificaAmbientale.eProperties.IDAnagrafica })]
     public virtual priraren.system.itfbl.ICmp_Utente UtenteCD
     {

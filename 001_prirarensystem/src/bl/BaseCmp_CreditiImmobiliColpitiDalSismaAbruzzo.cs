@@ -7,6 +7,7 @@ using DorroNor.DBEngine;
 using DorroNor.Serializzazione;
 using static priraren.system.itfbl.DefsCmp_CreditiImmobiliColpitiDalSismaAbruzzo;
 using CmpProperties = priraren.system.itfbl.DefsCmp_CreditiImmobiliColpitiDalSismaAbruzzo.eProperties;
+using pks_CreditiImmobiliColpitiDalSismaAbruzzo = priraren.system.itfbl.DefsHomeCmp_CreditiImmobiliColpitiDalSismaAbruzzo.eKeys;
 
 namespace priraren.system.bl
 {

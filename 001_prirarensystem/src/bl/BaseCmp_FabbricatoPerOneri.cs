@@ -486,10 +486,9 @@ namespace priraren.system.bl {
 			} 
 		}
 		/// <summary>
-		/// The enum member is CCatastale while the property and the column are cCatastale. Use the
-		/// enum member when indexing fields.
+		/// Cadastral code, indexed by the eProperties member of the same name.
 		/// </summary>
-		[CmpProperty((int) DefsCmp_FabbricatoPerOneri.eProperties.CCatastale)]
+		[CmpProperty((int) DefsCmp_FabbricatoPerOneri.eProperties.cCatastale)]
 		[CmpPropertyInfo("")]
 		[CmpPropertyFormat(CmpDataFormat.LargeText)]
 		[CmpPropertyEditMask("")]
@@ -499,10 +498,10 @@ namespace priraren.system.bl {
 		[CmpPropertyChgAllowed]
 		public virtual System.String cCatastale { 
 			get {
-					return (System.String) GetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.CCatastale);
+					return (System.String) GetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.cCatastale);
 			}
 			set {
-				SetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.CCatastale, (System.String) value);
+				SetFieldValue((int) DefsCmp_FabbricatoPerOneri.eProperties.cCatastale, (System.String) value);
 			} 
 		}
 		#endregion		// standard properties and fields

@@ -12,7 +12,6 @@ namespace priraren.system.bl
     using global::ZalbeLor.CDL;
     using global::ZalbeLor.CDL.V4.LinqExpressions;
     using global::DorroNor.CmpModel;
-    using global::DorroNor.LogicalDataSource;
     using global::ZalbeLor.Filters;
     
     using priraren.system.itfbl;

@@ -26,7 +26,7 @@ namespace priraren.system.bl
 		// -------------------------------------------------
 		// PRIMARY KEYS
 		// -------------------------------------------------
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpIDAnagrafica)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.IDAnagrafica)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -39,15 +39,15 @@ namespace priraren.system.bl
 		public virtual string IDAnagrafica
 		{
 			// Part 0 of the primary key, the tax code, required and at most 16 characters.
-			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpIDAnagrafica); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpIDAnagrafica, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.IDAnagrafica); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.IDAnagrafica, value); }
 		}
 		protected string IDAnagraficaInitialValue
 		{
-			get { return (string)GetInitialValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpIDAnagrafica); }
+			get { return (string)GetInitialValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.IDAnagrafica); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpProgressivo)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Progressivo)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -60,18 +60,18 @@ namespace priraren.system.bl
 		public virtual int? Progressivo
 		{
 			// Part 1 of the primary key; together with IDAnagrafica it identifies one record.
-			get { return (int?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpProgressivo); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpProgressivo, value); }
+			get { return (int?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Progressivo); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Progressivo, value); }
 		}
 		protected int? ProgressivoInitialValue
 		{
-			get { return (int?)GetInitialValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpProgressivo); }
+			get { return (int?)GetInitialValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Progressivo); }
 		}
 
 		// -------------------------------------------------
 		// ORDINARY PROPERTIES
 		// -------------------------------------------------
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpClasseEnergetica)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ClasseEnergetica)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -82,11 +82,11 @@ namespace priraren.system.bl
 		public virtual short? ClasseEnergetica
 		{
 			// Stored as a number; the readable text is held apart in dClasseEnergetica.
-			get { return (short?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpClasseEnergetica); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpClasseEnergetica, value); }
+			get { return (short?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ClasseEnergetica); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ClasseEnergetica, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpAnno)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Anno)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -96,11 +96,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual short? Anno
 		{
-			get { return (short?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpAnno); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpAnno, value); }
+			get { return (short?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Anno); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Anno, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDataCreazione)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DataCreazione)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -110,11 +110,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? DataCreazione
 		{
-			get { return (DateTime?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDataCreazione); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDataCreazione, value); }
+			get { return (DateTime?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DataCreazione); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DataCreazione, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDataModifica)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DataModifica)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -124,11 +124,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual DateTime? DataModifica
 		{
-			get { return (DateTime?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDataModifica); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDataModifica, value); }
+			get { return (DateTime?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DataModifica); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DataModifica, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDataAnnullamento)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DataAnnullamento)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.DateTime)]
 		[CmpPropertyEditMask("")]
@@ -140,11 +140,11 @@ namespace priraren.system.bl
 		{
 			// Set together with OperatoreAnnullamento and FlagAnnullata when a record is
 			// cancelled, since records are flagged rather than deleted.
-			get { return (DateTime?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDataAnnullamento); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDataAnnullamento, value); }
+			get { return (DateTime?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DataAnnullamento); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DataAnnullamento, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpOperatoreAnnullamento)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.OperatoreAnnullamento)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -154,11 +154,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string OperatoreAnnullamento
 		{
-			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpOperatoreAnnullamento); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpOperatoreAnnullamento, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.OperatoreAnnullamento); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.OperatoreAnnullamento, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpOperatoreCreazione)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.OperatoreCreazione)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -168,11 +168,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string OperatoreCreazione
 		{
-			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpOperatoreCreazione); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpOperatoreCreazione, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.OperatoreCreazione); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.OperatoreCreazione, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpOperatoreModifica)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.OperatoreModifica)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -182,11 +182,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string OperatoreModifica
 		{
-			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpOperatoreModifica); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpOperatoreModifica, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.OperatoreModifica); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.OperatoreModifica, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpNote)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Note)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -196,11 +196,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual string Note
 		{
-			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpNote); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpNote, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Note); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Note, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpAllegati)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Allegati)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("")]
@@ -211,11 +211,11 @@ namespace priraren.system.bl
 		public virtual short? Allegati
 		{
 			// Count-like field limited to 4 digits in its declared length.
-			get { return (short?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpAllegati); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpAllegati, value); }
+			get { return (short?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Allegati); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Allegati, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpGuidOggetto)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.GuidOggetto)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -229,14 +229,14 @@ namespace priraren.system.bl
 		{
 			// Defaults to a new GUID and is marked as a key apart from the primary key, so two
 			// records should not share one.
-			get { return (Guid?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpGuidOggetto); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpGuidOggetto, value); }
+			get { return (Guid?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.GuidOggetto); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.GuidOggetto, value); }
 		}
 
 		/// <summary>
 		/// True marks a cancelled record that is kept in the table instead of removed.
 		/// </summary>
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpFlagAnnullata)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.FlagAnnullata)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.Boolean)]
 		[CmpPropertyEditMask("")]
@@ -246,11 +246,11 @@ namespace priraren.system.bl
 		[CmpPropertyChgAllowed]
 		public virtual bool? FlagAnnullata
 		{
-			get { return (bool?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpFlagAnnullata); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpFlagAnnullata, value); }
+			get { return (bool?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.FlagAnnullata); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.FlagAnnullata, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpIvaVersata)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.IvaVersata)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.Integer)]
 		[CmpPropertyEditMask("000,000,000")]
@@ -262,11 +262,11 @@ namespace priraren.system.bl
 		public virtual decimal? IvaVersata
 		{
 			// Defaults to zero; declared length is 15 digits with 5 decimals.
-			get { return (decimal?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpIvaVersata); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpIvaVersata, value); }
+			get { return (decimal?)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.IvaVersata); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.IvaVersata, value); }
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpdClasseEnergetica)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.dClasseEnergetica)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -278,14 +278,14 @@ namespace priraren.system.bl
 		{
 			// Not mapped to any column, so it is never loaded or saved; only derived classes can
 			// set it through SetdClasseEnergetica.
-			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpdClasseEnergetica); }
+			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.dClasseEnergetica); }
 		}
 		protected void SetdClasseEnergetica(string value)
 		{
-			SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpdClasseEnergetica, value);
+			SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.dClasseEnergetica, value);
 		}
 
-		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDettagliImporti)]
+		[CmpProperty((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DettagliImporti)]
 		[CmpPropertyInfo(@"")]
 		[CmpPropertyFormat(CmpDataFormat.String)]
 		[CmpPropertyEditMask("")]
@@ -297,8 +297,8 @@ namespace priraren.system.bl
 		{
 			// Each expense detail is separated by the pipe character, so a detail must not itself
 			// contain one; total length is capped at 5000.
-			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDettagliImporti); }
-			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpDettagliImporti, value); }
+			get { return (string)GetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DettagliImporti); }
+			set { SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.DettagliImporti, value); }
 		}
 
 		// -------------------------------------------------
@@ -361,10 +361,10 @@ namespace priraren.system.bl
 		{
 			// Null arguments leave the current key part unchanged, so one part can be set alone.
 			if (IDAnagrafica != null)
-				SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpIDAnagrafica, IDAnagrafica);
+				SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.IDAnagrafica, IDAnagrafica);
 
 			if (Progressivo != null)
-				SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpProgressivo, Progressivo);
+				SetFieldValue((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Progressivo, Progressivo);
 
 		}
 
@@ -405,8 +405,8 @@ namespace priraren.system.bl
 			// Only the two primary key values are supplied for the copy; both are added even when
 			// null.
 			Dictionary<int, object> idv = new Dictionary<int, object>();
-			idv.Add((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpIDAnagrafica, IDAnagrafica);
-			idv.Add((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.ePrpProgressivo, Progressivo);
+			idv.Add((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.IDAnagrafica, IDAnagrafica);
+			idv.Add((int)DefsCmp_IvaAcquistoAbPrincipale.eProperties.Progressivo, Progressivo);
 			// The result must be cast back, since the base returns an untyped component.
 			return (ICmp_IvaAcquistoAbPrincipale)GetNewCmpCopy(idv);
 		}

@@ -2,7 +2,6 @@ namespace priraren.system.bl
 {
 	using DorroNor;
 	using DorroNor.CmpModel;
-	using DorroNor.Type;
 
 	using System;
 	using System.Collections.Generic;

@@ -384,12 +384,12 @@ namespace priraren.system.bl
 		[CmpLookupCardinalityOneToOne]
 		[CmpLookupCmpFindMode(0)]
 		[CmpLookupCmpKeys((int)bl.DefsCmp_ValoreAttributoPratica.eProperties.cComprensorio,
-		                          (int)bl.eCmpComprensorioProperties.Chiave,
+		                          (int)bl.DefsCmp_Comprensorio.eProperties.cComprensorio,
 		                          (int)CmpKeyRoleAttribute.enumValue.Local)]
 		public virtual bl.ICmp_Comprensorio ComprensorioDettagli
 {
 			// The lookup is resolved through the base by its eLookupsCmps index, joining the local
-			// cComprensorio to the Chiave property of Comprensorio, one to one.
+			// cComprensorio to the key property cComprensorio of Comprensorio, one to one.
 			get 
 			{ 
 				return (bl.ICmp_Comprensorio) GetLookupCmp((int)bl.DefsCmp_ValoreAttributoPratica.eLookupsCmps.ComprensorioDettagli); 

@@ -17,7 +17,6 @@ namespace priraren.system.bl
     using DatiPlur_ComusSys_CPT=ScrivaniaSerialization.DatiPlur.ComusSys;
     using DatiPlur_fnSystem_CPT=ScrivaniaSerialization.DatiPlur.fnSystem;
 
-    using ILinqCmp_FlussoAcquisizioneDifferitaDocScansionati=priraren.system.itfbl.ILinqCmp_FlussoAcquisizioneDifferitaDocScansionati;
 
     /// <summary>
     /// Collezione di Componenti Strutturali "FlussoAcquisizioneDifferitaDocScansionati", ciascuna identificata in senso strutturale per mezzo di "IdFlusso", "IDDocumento", "IDAnagrafica", "AnnoRiferimento".

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DorroNor;
 using DorroNor.Validazione;
 using DorroNor.CmpModel;
-using DorroNor.Environment;
 
 using ScrivaniaSerialization;
 

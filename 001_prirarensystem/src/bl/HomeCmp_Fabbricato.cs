@@ -17,7 +17,6 @@ namespace priraren.system.bl
     using DatiPlur_ComusSys_CPT=ScrivaniaSerialization.DatiPlur.ComusSys;
     using DatiPlur_fnSystem_CPT=ScrivaniaSerialization.DatiPlur.fnSystem;
 
-    using ILinqCmp_Fabbricato=priraren.system.itfbl.ILinqCmp_Fabbricato;
 
     /// <summary>
     /// Componente "Fabbricato" : individua un determinato immobile (i.e. un fabbricato).

@@ -8,8 +8,6 @@ using DorroNor.CmpModel;
 using DorroNor.Etl.Adapter;
 using DorroNor.Query;
 using DorroNor.Exceptions;
-using DorroNor.Extensions.Object;
-using DorroNor.Extensions.String;
 using DorroNor.Extensions.Collection;
 using DorroNor.Extensions.DateTime;
 using DorroNor.CmpModel.Meta;
@@ -161,23 +159,23 @@ namespace priraren.system.bl
 			base(state, rifName) {}
 		#endregion
 		#region BaseLightCmp_PraticaAppuntamentoAnnoSuccessivo Members
-		[CmpProperty((int)ilcp4_system.EilcpPraticaAppuntamentoAnnoSuccessivoProperties.Anno)]
-		[CmpPropertyPrimaryKey((int)ilcp4_system.EilcpPraticaAppuntamentoAnnoSuccessivoKeys.Anno)]
+		[CmpProperty((int)DefsLightCmp_PraticaAppuntamentoAnnoSuccessivo.eLightProperties.Anno)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_PraticaAppuntamentoAnnoSuccessivo.eKeys.Anno)]
 		public virtual string Anno
 		{
-			get	{ return (System.String)GetFieldValue((int)ilcp4_system.EilcpPraticaAppuntamentoAnnoSuccessivoProperties.Anno); }
+			get	{ return (System.String)GetFieldValue((int)DefsLightCmp_PraticaAppuntamentoAnnoSuccessivo.eLightProperties.Anno); }
 		}
-		[CmpProperty((int)ilcp4_system.EilcpPraticaAppuntamentoAnnoSuccessivoProperties.Procedura)]
-		[CmpPropertyPrimaryKey((int)ilcp4_system.EilcpPraticaAppuntamentoAnnoSuccessivoKeys.Procedura)]
+		[CmpProperty((int)DefsLightCmp_PraticaAppuntamentoAnnoSuccessivo.eLightProperties.Procedura)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_PraticaAppuntamentoAnnoSuccessivo.eKeys.Procedura)]
 		public virtual string Procedura
 		{
-			get	{ return (System.String)GetFieldValue((int)ilcp4_system.EilcpPraticaAppuntamentoAnnoSuccessivoProperties.Procedura); }
+			get	{ return (System.String)GetFieldValue((int)DefsLightCmp_PraticaAppuntamentoAnnoSuccessivo.eLightProperties.Procedura); }
 		}
-		[CmpProperty((int)ilcp4_system.EilcpPraticaAppuntamentoAnnoSuccessivoProperties.GlobalID)]
-		[CmpPropertyPrimaryKey((int)ilcp4_system.EilcpPraticaAppuntamentoAnnoSuccessivoKeys.GlobalID)]
+		[CmpProperty((int)DefsLightCmp_PraticaAppuntamentoAnnoSuccessivo.eLightProperties.GlobalID)]
+		[CmpPropertyPrimaryKey((int)DefsHomeCmp_PraticaAppuntamentoAnnoSuccessivo.eKeys.GlobalID)]
 		public virtual System.Guid? GlobalID
 		{
-			get	{ return (System.Guid?)GetFieldValue((int)ilcp4_system.EilcpPraticaAppuntamentoAnnoSuccessivoProperties.GlobalID); }
+			get	{ return (System.Guid?)GetFieldValue((int)DefsLightCmp_PraticaAppuntamentoAnnoSuccessivo.eLightProperties.GlobalID); }
 		}
 		#endregion
 		#region BaseLightCmp_PraticaAppuntamentoAnnoSuccessivo Explicit interface menbers

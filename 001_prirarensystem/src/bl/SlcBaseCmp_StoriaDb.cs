@@ -7,7 +7,6 @@ using DorroNor;
 using DorroNor.Diagnostics;
 using DorroNor.Extensions;
 using DorroNor.Messaging;
-using DorroNor.Environment;
 
 using DorroNor.CmpModel;
 using DorroNor.CmpModel.Views;

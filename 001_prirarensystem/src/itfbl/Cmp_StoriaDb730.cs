@@ -179,6 +179,7 @@ namespace priraren.system.itfbl
 	}
 	public partial class DefsCmp_StoriaDb
 	{
+		public enum eChildCmpColls { }
 		/// <summary>
 		/// Integer indexes for the script-history columns, shared by every StoriaDb variant. Keep
 		/// the values stable.

@@ -2,6 +2,7 @@ namespace priraren.system.itfbl
 {
   public class DefsCmp_DescrizioneNota
   {
+    public enum eChildCmpColls { }
     /// <summary>
     /// Ordinals are used as field-map indexes by the DAL wrapper; append new members only.
     /// </summary>

@@ -7,6 +7,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_SuggerimentiCassettoFiscale
 	{
+		public enum eChildCmpColls { }
 		public enum eProperties
 		{
 			NomeVista,

@@ -3,6 +3,8 @@ namespace priraren.system.itfbl {
     /// Index codes for the parcel component.
     /// </summary>
     public class DefsCmp_Terreno {
+        // Primary key parts in order; Chiave is the only one.
+        public enum eKeys { Key01 = 0 }
         
         public enum eChildCmpColls
         {

@@ -192,6 +192,12 @@ namespace priraren.system.itfbl
   public class CmpDalDbInfo_UtenteElsaren
     : CmpDalDbInfo
   {
+    // Find modes in the order of the DalCmpFindModeDescriptors of BaseDalCmp_UtenteElsaren.
+    public enum eFindModes
+    {
+      COM_CertificazioniElsaren = DefsHomeCmp_UtenteElsaren.idFM_STD,
+    }
+
     private readonly CmpDalDbInfo_UtenteElsaren.FieldsMapped m_fields;
 
     public CmpDalDbInfo_UtenteElsaren(IDalCmp dalCmp)

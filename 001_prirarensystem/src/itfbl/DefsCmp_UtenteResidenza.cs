@@ -119,6 +119,14 @@ namespace priraren.system.itfbl
   public class CmpDalDbInfo_UtenteResidenza
     : CmpDalDbInfo
   {
+    // Find modes in the order of the DalCmpFindModeDescriptors of BaseDalCmp_UtenteResidenza.
+    public enum eFindModes
+    {
+      COM_Residenze = 0,
+      COM_ResidenzeStorico = 1,
+      idFM_QUERY_UTENTE = 2,
+    }
+
     private readonly CmpDalDbInfo_UtenteResidenza.FieldsMapped m_fields;
 
     public CmpDalDbInfo_UtenteResidenza(IDalCmp dalCmp)

@@ -120,6 +120,13 @@ namespace priraren.system.itfbl
   public class CmpDalDbInfo_UtenteRicevuta
     : CmpDalDbInfo
   {
+    // Find modes in the order of the DalCmpFindModeDescriptors of BaseDalCmp_UtenteRicevuta.
+    public enum eFindModes
+    {
+      COM_PersoneRicevutePDF = DefsHomeCmp_UtenteRicevuta.idFM_STD,
+      idFM_QUERY_UTENTE = DefsHomeCmp_UtenteRicevuta.idFM_QUERY_UTENTE,
+    }
+
     private readonly CmpDalDbInfo_UtenteRicevuta.FieldsMapped m_fields;
 
     public CmpDalDbInfo_UtenteRicevuta(IDalCmp dalCmp)

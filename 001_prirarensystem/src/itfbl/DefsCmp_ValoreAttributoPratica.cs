@@ -25,6 +25,7 @@ namespace priraren.system.itfbl
 	/// </summary>
 	public class DefsCmp_ValoreAttributoPratica
 	{
+		public enum eChildCmpColls { }
 
 		/// <summary>
 		/// Each value is cast to int to look up the column mapping, so keep the numbers stable.

@@ -8,7 +8,6 @@ using ScrivaniaComunication;
 using DorroNor.NetConfig;
 using DorroNor.SqlEngine;
 using System.Net.NetworkInformation;
-using DorroNor.Math;
 using DorroNor.Common;
 using DorroNor.NetFile;
 

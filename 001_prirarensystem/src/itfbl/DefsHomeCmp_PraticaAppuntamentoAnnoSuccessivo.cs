@@ -1,6 +1,7 @@
 #region using directives
 
 using System;
+using DorroNor.CmpModel;
 
 #endregion
 
@@ -22,19 +23,19 @@ namespace priraren.system.itfbl
         /// </summary>
         public enum eKeys
         {
-            [DorroNor.Control.SlcControlCodeAttribute("Anno", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("Anno", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
             Anno = 0,
-            [DorroNor.Control.SlcControlCodeAttribute("Procedura", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("Procedura", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
             Procedura = 1,
-            [DorroNor.Control.SlcControlCodeAttribute("GlobalID", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("GlobalID", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
             GlobalID = 2,
             /// <summary>
             /// CFPersona is 3 here but 0 in DefsHomeCmp_PraticaDati.eKeys, so numeric values cannot
             /// be shared between the two enums.
             /// </summary>
-            [DorroNor.Control.SlcControlCodeAttribute("CFPersona", tipoAttributo.CONTROL_CODE_TYPE_EXT)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("CFPersona", tipoAttributo.CONTROL_CODE_TYPE_EXT)]
             CFPersona = 3,
-            [DorroNor.Control.SlcControlCodeAttribute("UserQuery", tipoAttributo.CONTROL_CODE_TYPE_EXT)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("UserQuery", tipoAttributo.CONTROL_CODE_TYPE_EXT)]
             UserQuery = 4,
 
         }

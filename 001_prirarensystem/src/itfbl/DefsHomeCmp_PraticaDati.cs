@@ -1,6 +1,7 @@
 #region using directives
 
 using System;
+using DorroNor.CmpModel;
 
 #endregion
 
@@ -22,13 +23,13 @@ namespace priraren.system.itfbl
         /// </summary>
         public enum eKeys
         {
-            [DorroNor.Control.SlcControlCodeAttribute("CFPersona", tipoAttributo.CONTROL_CODE_TYPE_FORM)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("CFPersona", tipoAttributo.CONTROL_CODE_TYPE_FORM)]
             CFPersona = 0,
-            [DorroNor.Control.SlcControlCodeAttribute("Anno", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("Anno", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
             Anno = 1,
-            [DorroNor.Control.SlcControlCodeAttribute("Procedura", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("Procedura", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
             Procedura = 2,
-            [DorroNor.Control.SlcControlCodeAttribute("GlobalID", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("GlobalID", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
             GlobalID = 3,
 
         }

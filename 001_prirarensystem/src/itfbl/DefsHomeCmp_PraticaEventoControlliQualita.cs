@@ -1,6 +1,7 @@
 #region using directives
 
 using System;
+using DorroNor.CmpModel;
 
 #endregion
 
@@ -22,9 +23,9 @@ namespace priraren.system.itfbl
         /// </summary>
         public enum eKeys
         {
-            [DorroNor.Control.SlcControlCodeAttribute("IDPratica", tipoAttributo.CONTROL_CODE_TYPE_FORM)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("IDPratica", tipoAttributo.CONTROL_CODE_TYPE_FORM)]
             IDPratica = 0,
-            [DorroNor.Control.SlcControlCodeAttribute("Progressivo", tipoAttributo.CONTROL_CODE_TYPE_FORM)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("Progressivo", tipoAttributo.CONTROL_CODE_TYPE_FORM)]
             Progressivo = 1,
 
         }

@@ -1,6 +1,7 @@
 #region using directives
 
 using System;
+using DorroNor.CmpModel;
 
 #endregion
 
@@ -22,13 +23,13 @@ namespace priraren.system.itfbl
         /// </summary>
         public enum eKeys
         {
-            [DorroNor.Control.SlcControlCodeAttribute("GlobalID", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("GlobalID", tipoAttributo.CONTROL_CODE_TYPE_RYANDARDS)]
             GlobalID = 0,
-            [DorroNor.Control.SlcControlCodeAttribute("DataVerifica", tipoAttributo.CONTROL_CODE_TYPE_ITF)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("DataVerifica", tipoAttributo.CONTROL_CODE_TYPE_ITF)]
             DataVerifica = 1,
-            [DorroNor.Control.SlcControlCodeAttribute("CRC", tipoAttributo.CONTROL_CODE_TYPE_ITF)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("CRC", tipoAttributo.CONTROL_CODE_TYPE_ITF)]
             CRC = 2,
-            [DorroNor.Control.SlcControlCodeAttribute("IDAnagraficaTitolare", tipoAttributo.CONTROL_CODE_TYPE_FORM)]
+            [DorroNor.CmpModel.SlcControlCodeAttribute("IDAnagraficaTitolare", tipoAttributo.CONTROL_CODE_TYPE_FORM)]
             IDAnagraficaTitolare = 3,
 
         }

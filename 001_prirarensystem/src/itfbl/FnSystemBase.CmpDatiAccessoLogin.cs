@@ -110,4 +110,12 @@ namespace priraren.system.itfbl
 		#endregion
 	}
 	#endregion
+	/// <summary>
+	/// Find modes of the login records, as numbered by DefsHomeCmp_DatiAccessoLogin.
+	/// </summary>
+	public enum eFindModeDatiAccessoLogin
+	{
+		ByKey = DefsHomeCmp_DatiAccessoLogin.idFM_STD,
+		Query_Utente = DefsHomeCmp_DatiAccessoLogin.idFM_QUERY_UTENTE,
+	}
 } 

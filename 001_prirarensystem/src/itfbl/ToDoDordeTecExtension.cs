@@ -12,6 +12,7 @@ namespace priraren.system.itfbl
 	using DorroNor.Utils.Xml;
 	using priraren.system.itfbl;
 	using RenreFen;
+	using ToDoDordeTec = RenreFen.ToDoDordeTec;
 
 	/// <summary>
 	/// Estensione del componente. L'estensione può contenere logiche riguardo il componente.

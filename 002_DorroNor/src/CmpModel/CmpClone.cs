@@ -499,6 +499,16 @@ namespace DorroNor.CmpModel
         }
 
 
+        public enum EnTipoConvert { FromPropertyToDB }
+
+        /// <summary>
+        /// Adegua il valore di una property a come lo scrive il database, con la precisione predefinita.
+        /// </summary>
+        public static object AdjustValue(object obj, Type t, EnTipoConvert tipoConvert)
+        {
+            return AdjustValue(obj, t, -1);
+        }
+
         /// <summary>
         /// adegua il valore per come lo gestisce dotNet (es: null shortint -> 0 shortint, numero decimali 4 -> 5)
         /// </summary>

@@ -56,15 +56,31 @@ namespace DorroNor.CmpModel
     {
         private readonly string value;
 
+        private readonly string[] columns = new string[0];
+
         public CmpComponentMapOnTableAttribute(string tableName)
         {
             this.value = tableName;
+        }
+
+        /// <summary>
+        /// The table with the columns it maps, in the order of the component's properties.
+        /// </summary>
+        public CmpComponentMapOnTableAttribute(string tableName, params string[] columns)
+        {
+            this.value = tableName;
+            this.columns = columns;
         }
 
         public string Value
         {
             get { return value; }
         }			
+
+        public string[] Columns
+        {
+            get { return columns; }
+        }
     }
 	
 	
@@ -294,6 +310,22 @@ namespace DorroNor.CmpModel
 		public DalCmpLogQueriesAttribute(bool value)
         {
             this.value = value;
+        }
+
+        /// <summary>
+        /// Whether to log the queries, with the find modes whose queries are logged (none: all of them).
+        /// </summary>
+		public DalCmpLogQueriesAttribute(bool value, object[] findModes)
+        {
+            this.value = value;
+            this.findModes = findModes;
+        }
+
+        private object[] findModes = new object[0];
+
+        public object[] FindModes
+        {
+            get { return findModes; }
         }
 
 		public DalCmpLogQueriesAttribute()
@@ -546,6 +578,10 @@ namespace DorroNor.CmpModel
         public bool IsDefaultFindMode { get { return DistinctFlag; } set { DistinctFlag = value; } }
         public string Keys { get { return DalCmpDescriptorSlots.Get<string>(values, 3); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 3, value); } }
         public bool CntLinkedCmpData { get { return DalCmpDescriptorSlots.Get<bool>(values, 4); } set { values = DalCmpDescriptorSlots.Set(values, namedDefaults, 4, value); } }
+        // A find mode of the user's query gives "MANUAL" for both, after its other names, so that
+        // its slots read as those of the positional form (idFindMode, "MANUAL", ..., "MANUAL", ...).
+        public string FindKeyMode { get { return FindTableName; } set { FindTableName = value; } }
+        public string FindCountQueryMode { get { return Keys; } set { Keys = value; } }
 	}
 	#endregion
 

@@ -5,7 +5,7 @@ namespace DorroNor.CmpModel
 	/// <summary>
 	/// Descrizione di riepilogo per DefsCmp.
 	/// </summary>
-	public static class DefsCmp 
+	public static partial class DefsCmp 
 	{
 		public static readonly IEnumerable<CmpConstantGroupDefs> EmptyCnsroupDefs = new CmpConstantGroupDefs[] { };
 		//-------------------------------------------------------------

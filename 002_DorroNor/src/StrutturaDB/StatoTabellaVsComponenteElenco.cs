@@ -75,6 +75,14 @@ namespace DorroNor.StrutturaDB
 			get { return m_colonnePerNome[nomeField]; }
 		}
 
+		/// <summary>
+		/// La colonna di posizione data, nell'ordine in cui sono state aggiunte.
+		/// </summary>
+		public StatoColonnaVsComponente this[int indice]
+		{
+			get { return m_colonne[indice]; }
+		}
+
 		public bool ContainsColonna(string nomeField)
 		{
 			return m_colonnePerNome.ContainsKey(nomeField);

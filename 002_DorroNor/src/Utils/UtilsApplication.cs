@@ -69,6 +69,9 @@ namespace DorroNor.Utils
             if (path.ToLower().IndexOf(@"file:///") == 0)
             {
                 path = path.Substring(8, path.Length - 8);
+                // Where paths start at "/" (Mono on Unix), that "/" is part of the path.
+                if (Path.DirectorySeparatorChar == '/')
+                    path = "/" + path;
             }
             if (path.ToLower().IndexOf(@"file://") == 0)
             {

@@ -9,7 +9,6 @@ using DorroNor.Elaborazioni;
 using DorroNor.Engine;
 using DorroNor.Services;
 using DorroNor.Utils;
-using DorroNor.Utils.Registry;
 using ScrivaniaSettings.Utenti;
 
 namespace ValdeVio

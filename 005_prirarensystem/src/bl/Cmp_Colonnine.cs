@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using priraren.system.itfbl;
-using priraren.system.itfbl.Utils;
 using DorroNor.CmpModel;
 using DorroNor.Engine;
 using DorroNor.Utils;

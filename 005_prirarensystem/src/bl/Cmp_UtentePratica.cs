@@ -5,8 +5,6 @@ using ValdeVio;
 using RenreFen;
 using FnSystemMain;
 using FnUtils.Interfaces;
-using RenreFen.ArchiviazioneSostitutiva;
-using DorroNor.Engine;
 using ScrivaniaSettings.Config;
 using ScrivaniaSettings.Presentatore;
 using ScrivaniaSettings.Utenti;
@@ -946,10 +944,10 @@ namespace priraren.system.bl
         /// The index of the consent document that StampaPDFInfoCert prints, as for the registry
         /// entry: the file name without its extension must parse as a consent id.
         /// </summary>
-        public IArchiviazioneDocIndexBase GeneraIndice(string fileName)
+        public RenreFen.ArchiviazioneSostitutiva.IArchiviazioneDocIndexBase GeneraIndice(string fileName)
         {
             var idPratica = ValdeVio.ArchiviazioneSostutiva.IdPraticaArchiviazioneConsSin.Parse(System.IO.Path.GetFileNameWithoutExtension(fileName));
-            return new ValdeVio.ArchiviazioneSostutiva.ArchiviazioneDocIndexConsSin(GetObject<IObjectFactory>(), idPratica);
+            return new ValdeVio.ArchiviazioneSostutiva.ArchiviazioneDocIndexConsSin(GetObject<DorroNor.Engine.IObjectFactory>(), idPratica);
         }
 
         #endregion

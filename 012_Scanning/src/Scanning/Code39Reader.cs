@@ -318,8 +318,9 @@ namespace Scanning{
 					UCC = UCC + ".";
 				else if (brCodeN == 38)
 					UCC = UCC + " ";
+				// 39 is the start and stop character: it is not part of the text.
 				else if (brCodeN == 39)
-					UCC = UCC + "*";
+					continue;
 				else if (brCodeN == 40)
 					UCC = UCC + "$";
 				else if (brCodeN == 41)

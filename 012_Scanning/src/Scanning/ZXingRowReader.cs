@@ -6,9 +6,9 @@ namespace Scanning
 {
     /// <summary>
     /// Row reader for the linear symbologies that hand on to a ZXing.Net one-dimensional reader.
-    /// A scanned row (runs, odd indexes dark) is decoded to place a start line on the first bar of
-    /// the symbol and a stop line on its last bar; the runs traced between a start and a stop line
-    /// are decoded again and give the segment text.
+    /// A scanned row (runs, odd indexes dark) is decoded to place a start line on the start
+    /// pattern of the symbol and a stop line on its stop pattern; the runs traced between a start
+    /// and a stop line are decoded again and give the segment text.
     /// </summary>
     internal abstract class ZXingRowReader : ScanContext
     {
@@ -85,8 +85,12 @@ namespace Scanning
             while (last + 2 < count && runs[last + 1] < 2 * widest)
                 last += 2;
 
-            AddCandidate(rowNumber, startX, runs, first, 1, rotation, 0, true, threshold);
-            AddCandidate(rowNumber, startX, runs, last, 1, rotation, 1, false, threshold);
+            // The start line covers the start pattern (6 runs), the stop line the stop pattern
+            // (7 runs, the termination bar included).
+            if (last - first + 1 < minRuns)
+                return 32767;
+            AddCandidate(rowNumber, startX, runs, first, 6, rotation, 0, true, threshold);
+            AddCandidate(rowNumber, startX, runs, last - 6, 7, rotation, 1, false, threshold);
             return offsets[last + 1] - offsets[first];
         }
 

@@ -274,7 +274,7 @@ namespace RemoteGalrorelProvider
             // 
             // m_PBStart
             // 
-            this.m_PBStart.Location = new System.Drawing.Point(6, 138);
+            this.m_PBStart.Location = new System.Drawing.Point(440, 8);
             this.m_PBStart.Name = "m_PBStart";
             this.m_PBStart.Size = new System.Drawing.Size(95, 23);
             this.m_PBStart.Text = "Avvia";
@@ -282,7 +282,7 @@ namespace RemoteGalrorelProvider
             // 
             // m_PBStop
             // 
-            this.m_PBStop.Location = new System.Drawing.Point(6, 164);
+            this.m_PBStop.Location = new System.Drawing.Point(440, 34);
             this.m_PBStop.Name = "m_PBStop";
             this.m_PBStop.Size = new System.Drawing.Size(95, 23);
             this.m_PBStop.Text = "Ferma";
@@ -290,7 +290,7 @@ namespace RemoteGalrorelProvider
             // 
             // m_PBStartPrint
             // 
-            this.m_PBStartPrint.Location = new System.Drawing.Point(6, 190);
+            this.m_PBStartPrint.Location = new System.Drawing.Point(440, 60);
             this.m_PBStartPrint.Name = "m_PBStartPrint";
             this.m_PBStartPrint.Size = new System.Drawing.Size(95, 23);
             this.m_PBStartPrint.Text = "Avvia stampa";
@@ -298,7 +298,7 @@ namespace RemoteGalrorelProvider
             // 
             // m_PBStopPrint
             // 
-            this.m_PBStopPrint.Location = new System.Drawing.Point(6, 216);
+            this.m_PBStopPrint.Location = new System.Drawing.Point(440, 86);
             this.m_PBStopPrint.Name = "m_PBStopPrint";
             this.m_PBStopPrint.Size = new System.Drawing.Size(95, 23);
             this.m_PBStopPrint.Text = "Ferma stampa";
@@ -306,7 +306,7 @@ namespace RemoteGalrorelProvider
             // 
             // m_PBAcquire
             // 
-            this.m_PBAcquire.Location = new System.Drawing.Point(6, 242);
+            this.m_PBAcquire.Location = new System.Drawing.Point(440, 112);
             this.m_PBAcquire.Name = "m_PBAcquire";
             this.m_PBAcquire.Size = new System.Drawing.Size(95, 23);
             this.m_PBAcquire.Text = "Acquisisci";
@@ -314,7 +314,7 @@ namespace RemoteGalrorelProvider
             // 
             // m_PBClientStart
             // 
-            this.m_PBClientStart.Location = new System.Drawing.Point(6, 268);
+            this.m_PBClientStart.Location = new System.Drawing.Point(440, 138);
             this.m_PBClientStart.Name = "m_PBClientStart";
             this.m_PBClientStart.Size = new System.Drawing.Size(95, 23);
             this.m_PBClientStart.Text = "Client";
@@ -323,7 +323,7 @@ namespace RemoteGalrorelProvider
             // chkAutoRiavviaSuCambiamentiRete
             // 
             this.chkAutoRiavviaSuCambiamentiRete.AutoSize = true;
-            this.chkAutoRiavviaSuCambiamentiRete.Location = new System.Drawing.Point(6, 294);
+            this.chkAutoRiavviaSuCambiamentiRete.Location = new System.Drawing.Point(6, 138);
             this.chkAutoRiavviaSuCambiamentiRete.Name = "chkAutoRiavviaSuCambiamentiRete";
             this.chkAutoRiavviaSuCambiamentiRete.Text = "Riavvia su cambiamenti di rete";
             this.chkAutoRiavviaSuCambiamentiRete.CheckedChanged += new System.EventHandler(this.chkAutoRiavviaSuCambiamentiRete_CheckedChanged);
@@ -331,27 +331,27 @@ namespace RemoteGalrorelProvider
             // chkUsaCamera
             // 
             this.chkUsaCamera.AutoSize = true;
-            this.chkUsaCamera.Location = new System.Drawing.Point(6, 320);
+            this.chkUsaCamera.Location = new System.Drawing.Point(6, 164);
             this.chkUsaCamera.Name = "chkUsaCamera";
             this.chkUsaCamera.Text = "Usa camera";
             // 
             // txtUltimocomandoTCP
             // 
-            this.txtUltimocomandoTCP.Location = new System.Drawing.Point(6, 346);
+            this.txtUltimocomandoTCP.Location = new System.Drawing.Point(6, 190);
             this.txtUltimocomandoTCP.Name = "txtUltimocomandoTCP";
             this.txtUltimocomandoTCP.Size = new System.Drawing.Size(300, 20);
             this.txtUltimocomandoTCP.ReadOnly = true;
             // 
             // txtOraUltimoComandoTCPRicevuto
             // 
-            this.txtOraUltimoComandoTCPRicevuto.Location = new System.Drawing.Point(6, 372);
+            this.txtOraUltimoComandoTCPRicevuto.Location = new System.Drawing.Point(6, 216);
             this.txtOraUltimoComandoTCPRicevuto.Name = "txtOraUltimoComandoTCPRicevuto";
             this.txtOraUltimoComandoTCPRicevuto.Size = new System.Drawing.Size(300, 20);
             this.txtOraUltimoComandoTCPRicevuto.ReadOnly = true;
             // 
             // lvComandi
             // 
-            this.lvComandi.Location = new System.Drawing.Point(6, 398);
+            this.lvComandi.Location = new System.Drawing.Point(6, 242);
             this.lvComandi.Name = "lvComandi";
             this.lvComandi.Size = new System.Drawing.Size(530, 100);
             this.lvComandi.View = System.Windows.Forms.View.Details;
@@ -431,7 +431,7 @@ namespace RemoteGalrorelProvider
             // 
             // btnLogin
             // 
-            this.btnLogin.Location = new System.Drawing.Point(6, 216);
+            this.btnLogin.Location = new System.Drawing.Point(440, 8);
             this.btnLogin.Name = "btnLogin";
             this.btnLogin.Size = new System.Drawing.Size(95, 23);
             this.btnLogin.Text = "Login";
@@ -439,7 +439,7 @@ namespace RemoteGalrorelProvider
             // 
             // btnLogoff
             // 
-            this.btnLogoff.Location = new System.Drawing.Point(6, 242);
+            this.btnLogoff.Location = new System.Drawing.Point(440, 34);
             this.btnLogoff.Name = "btnLogoff";
             this.btnLogoff.Size = new System.Drawing.Size(95, 23);
             this.btnLogoff.Text = "Logoff";
@@ -454,7 +454,7 @@ namespace RemoteGalrorelProvider
             // 
             // buttonFolderMultiFunzione
             // 
-            this.buttonFolderMultiFunzione.Location = new System.Drawing.Point(6, 34);
+            this.buttonFolderMultiFunzione.Location = new System.Drawing.Point(440, 8);
             this.buttonFolderMultiFunzione.Name = "buttonFolderMultiFunzione";
             this.buttonFolderMultiFunzione.Size = new System.Drawing.Size(95, 23);
             this.buttonFolderMultiFunzione.Text = "...";
@@ -462,13 +462,13 @@ namespace RemoteGalrorelProvider
             // 
             // txtUrlWsComandiRSP
             // 
-            this.txtUrlWsComandiRSP.Location = new System.Drawing.Point(6, 60);
+            this.txtUrlWsComandiRSP.Location = new System.Drawing.Point(6, 34);
             this.txtUrlWsComandiRSP.Name = "txtUrlWsComandiRSP";
             this.txtUrlWsComandiRSP.Size = new System.Drawing.Size(300, 20);
             // 
             // txtNomeHostRSP
             // 
-            this.txtNomeHostRSP.Location = new System.Drawing.Point(6, 86);
+            this.txtNomeHostRSP.Location = new System.Drawing.Point(6, 60);
             this.txtNomeHostRSP.Name = "txtNomeHostRSP";
             this.txtNomeHostRSP.Size = new System.Drawing.Size(300, 20);
             this.txtNomeHostRSP.Leave += new System.EventHandler(this.txtNomeHostRSP_Leave);
@@ -476,14 +476,14 @@ namespace RemoteGalrorelProvider
             // chkAutoAggiorna
             // 
             this.chkAutoAggiorna.AutoSize = true;
-            this.chkAutoAggiorna.Location = new System.Drawing.Point(6, 112);
+            this.chkAutoAggiorna.Location = new System.Drawing.Point(6, 86);
             this.chkAutoAggiorna.Name = "chkAutoAggiorna";
             this.chkAutoAggiorna.Text = "Aggiorna automaticamente";
             this.chkAutoAggiorna.CheckedChanged += new System.EventHandler(this.chkAutoAggiorna_CheckedChanged);
             // 
             // buttonCamera
             // 
-            this.buttonCamera.Location = new System.Drawing.Point(6, 8);
+            this.buttonCamera.Location = new System.Drawing.Point(440, 8);
             this.buttonCamera.Name = "buttonCamera";
             this.buttonCamera.Size = new System.Drawing.Size(95, 23);
             this.buttonCamera.Text = "Camera";
@@ -491,7 +491,7 @@ namespace RemoteGalrorelProvider
             // 
             // buttonOpenCV
             // 
-            this.buttonOpenCV.Location = new System.Drawing.Point(6, 34);
+            this.buttonOpenCV.Location = new System.Drawing.Point(440, 34);
             this.buttonOpenCV.Name = "buttonOpenCV";
             this.buttonOpenCV.Size = new System.Drawing.Size(95, 23);
             this.buttonOpenCV.Text = "OpenCV";
@@ -499,7 +499,7 @@ namespace RemoteGalrorelProvider
             // 
             // buttonStartSpeedTest
             // 
-            this.buttonStartSpeedTest.Location = new System.Drawing.Point(6, 60);
+            this.buttonStartSpeedTest.Location = new System.Drawing.Point(440, 60);
             this.buttonStartSpeedTest.Name = "buttonStartSpeedTest";
             this.buttonStartSpeedTest.Size = new System.Drawing.Size(95, 23);
             this.buttonStartSpeedTest.Text = "Speed test";
@@ -507,7 +507,7 @@ namespace RemoteGalrorelProvider
             // 
             // wbSpeedTest
             // 
-            this.wbSpeedTest.Location = new System.Drawing.Point(6, 86);
+            this.wbSpeedTest.Location = new System.Drawing.Point(6, 8);
             this.wbSpeedTest.Name = "wbSpeedTest";
             this.wbSpeedTest.Size = new System.Drawing.Size(530, 100);
             // 

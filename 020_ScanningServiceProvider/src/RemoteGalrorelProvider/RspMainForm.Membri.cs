@@ -488,6 +488,26 @@ namespace RemoteGalrorelProvider
             return esito;
         }
 
+        // No file says what these three commands carry or do: they answer as the command
+        // dispatcher answers a command that is not handled.
+        public DatiRispostaComandoGenerico ScaricaPrecompilatoConCaptcha(DatiRispostaComandoGenerico esito, DatiComandoGenerico comando)
+        {
+            esito.Errori = "Comando non ancora gestito!";
+            return esito;
+        }
+
+        public DatiRispostaComandoGenerico ScaricaPrecompilatoDaCaptcha(DatiRispostaComandoGenerico esito, DatiComandoGenerico comando)
+        {
+            esito.Errori = "Comando non ancora gestito!";
+            return esito;
+        }
+
+        public DatiRispostaComandoGenerico ConnettiRsp(DatiRispostaComandoGenerico esito, DatiComandoGenerico comando)
+        {
+            esito.Errori = "Comando non ancora gestito!";
+            return esito;
+        }
+
         #endregion
     }
 }

@@ -9,9 +9,9 @@ namespace ScrivaniaSettings.ImpUtenti
 	/// </summary>
 	public abstract class UserPlugIn : BaseParametri
 	{
-		public enum NumeriPlugIn { ImpUser01, ImpUser02, ImpUser03, ImpUser04, ImpUser05, ImpUser06, ImpUser07, ImpUser08, ImpUser09, ImpUser10 }
-		public enum TipiLocalizzazione { Locale, Remoto }
-		public enum TipiRicerca { SSO, LDAP }
+		public enum NumeriPlugIn { ImpUser01, ImpUser02, ImpUser03, ImpUser04, ImpUser05, ImpUser06, ImpUser07, ImpUser08, ImpUser09, ImpUser10, PlugInLDPA }
+		public enum TipiLocalizzazione { Locale, Remoto, UserDomain }
+		public enum TipiRicerca { SSO, LDAP, UserName }
 
 		/// <summary>
 		/// Order defines the field positions in the stored string; reordering or inserting changes

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using ZalbeLor.Core;
-using ZalbeLor.Field.CmpModel.ItfMdl;
-using ZalbeLor.Field;
 
 namespace RenreFen.GestStampeConsensi
 {

@@ -76,7 +76,7 @@ namespace priraren.system.itfbl
 		/// Call this after changing the code behind a lookup so that the next read does not return
 		/// the old linked record.
 		/// </summary>
-		void InvalidateLookup(DefsCmp_Punto.eLookupsCmps lookup);
+		void InvalidateLookup(priraren.system.DefsCmp_Punto.eLookupsCmps lookup);
 	}
 
 }

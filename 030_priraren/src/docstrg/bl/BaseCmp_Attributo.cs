@@ -529,7 +529,7 @@ public abstract class BaseCmp_Attributo : BaseCmp<priraren.docstrg.itfbl.ICmp_At
 		// therefore gets the given IDDocumento, even when it is null, while the other fields come
 		// from the base copy logic.
 		initialValueDict.Add( 0, IDDocumento );
-		return (priraren.docstrg.itfbl.ICmp_Attributo)((BaseCmp<priraren.docstrg.itfbl.ICmp_Attributo>)this).GetNewCmpCopy( initialValueDict );
+		return (priraren.docstrg.itfbl.ICmp_Attributo)GetNewCmpCopy( initialValueDict );
 	}
 
 	//--------------------

@@ -30,6 +30,11 @@ namespace priraren.storico.itfbl
     public const string STATO_IMPRONTA_CONSTS_NAME = "STATO_IMPRONTA";
     public const string STATO_IMPRONTA_CONSTS_DESCRIPTION = "Stato impronta";
 
+    /// <summary>
+    /// Name of the key PeriodoImposta in the key table a home hands over.
+    /// </summary>
+    public const string DB_PROPERTY_PERIODOIMPOSTA = "PeriodoImposta";
+
 
     /// <summary>
     /// The values are positional. The dt* members record when each request or answer happened,

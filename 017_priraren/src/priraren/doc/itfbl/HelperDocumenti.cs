@@ -187,6 +187,14 @@ namespace priraren.doc.itfbl
 			return ExternalConvertRasterImageToPdf(tiff);
 		}
 
+		/// <summary>
+		/// La bitmap acquisita come PDF di una pagina.
+		/// </summary>
+		public static byte[] ToPDF(this Bitmap bitmap)
+		{
+			return ImmaginiToPdf(new List<Bitmap> { bitmap });
+		}
+
 		#region helpers
 
 		private static string NormalizzaExt(string ext)
