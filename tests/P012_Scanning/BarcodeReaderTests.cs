@@ -1,4 +1,3 @@
-#if PENDING_P012
 using System.Drawing;
 using Xunit;
 using ZXing;
@@ -42,4 +41,4 @@ namespace Tests.P012
         }
     }
 }
-#endif
+

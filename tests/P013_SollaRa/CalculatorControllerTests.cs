@@ -1,4 +1,3 @@
-#if PENDING_P013
 using System.Drawing;
 using SollaRa.Currency;
 using Xunit;
@@ -37,4 +36,4 @@ namespace Tests.P013
         }
     }
 }
-#endif
+

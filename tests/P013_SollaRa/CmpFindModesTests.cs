@@ -1,4 +1,3 @@
-#if PENDING_P013
 using System.Data;
 using SollaRa.StrutturaDatabase.SlcClassUtil.Slc;
 using Xunit;
@@ -39,4 +38,4 @@ namespace Tests.P013
         }
     }
 }
-#endif
+

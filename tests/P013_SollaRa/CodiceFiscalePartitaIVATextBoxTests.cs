@@ -1,4 +1,3 @@
-#if PENDING_P013
 using SollaRa.Controls;
 using Xunit;
 
@@ -42,4 +41,4 @@ namespace Tests.P013
         }
     }
 }
-#endif
+

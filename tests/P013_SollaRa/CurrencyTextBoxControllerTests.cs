@@ -1,4 +1,3 @@
-#if PENDING_P013
 using System.Drawing;
 using System.Windows.Forms;
 using SollaRa.Currency;
@@ -35,4 +34,4 @@ namespace Tests.P013
         }
     }
 }
-#endif
+

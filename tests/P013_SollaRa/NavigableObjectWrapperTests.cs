@@ -1,4 +1,3 @@
-#if PENDING_P013
 using System.Collections.Generic;
 using SollaRa.Navigation;
 using Xunit;
@@ -44,4 +43,4 @@ namespace Tests.P013
         }
     }
 }
-#endif
+

@@ -1,4 +1,3 @@
-#if PENDING_P014
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,12 +10,11 @@ using Xunit;
 namespace Tests.P014
 {
 	/// <summary>
-	/// Runs RspRabbitServer's Main with a parametri_rabbit.config beside Library.dll (the folder the program reads it
-	/// from); the update service it names is a closed port of this machine.
+	/// Runs RspRabbitServer's Main with a parametri_rabbit.config in the folder the program reads it from; the update service it names is a closed port of this machine.
 	/// </summary>
 	public class RspRabbitServerTests : IDisposable
 	{
-		private readonly string _config = Path.Combine(Path.GetDirectoryName(typeof(DorroNor.Utils.UtilsApplication).Assembly.Location), "parametri_rabbit.config");
+		private readonly string _config = Path.Combine(DorroNor.Utils.UtilsApplication.GetApplicationPath(), "parametri_rabbit.config");
 		private readonly Assembly _asm = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RspRabbitServer.exe"));
 
 		public RspRabbitServerTests()
@@ -58,4 +56,3 @@ namespace Tests.P014
 		}
 	}
 }
-#endif

@@ -1,4 +1,3 @@
-#if PENDING_P024
 using DorroNor.Configurazione;
 using ProfilazioneScrivaniaLib.Editors.ArchiviazioneSostitutiva;
 using Xunit;
@@ -42,4 +41,4 @@ namespace Tests.P024
         }
     }
 }
-#endif
+

@@ -1,4 +1,3 @@
-#if PENDING_P024
 using AutoUpdate;
 using ProfilazioneScrivaniaLib.NodiTree.WrapperManager;
 using Xunit;
@@ -21,4 +20,4 @@ namespace Tests.P024
         }
     }
 }
-#endif
+
