@@ -66,6 +66,9 @@ namespace priraren.system.itfbl
 			FlagGeneratoDaPorting,
 			dtUltimaModificaDati,
 			cCatastale,
+			// Named by the lookup keys of BaseCmp_SpesaArredo.
+			IDOggetto,
+			Versione,
 		}
 
 		/// <summary>

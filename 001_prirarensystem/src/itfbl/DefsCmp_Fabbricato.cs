@@ -100,6 +100,9 @@ namespace priraren.system.itfbl
 			/// </summary>
 			IDAnagrafica,
 			IsImmobileProvinciaTrento,
+			// Named by the lookup keys of BaseCmp_SpesaArredo.
+			IDOggetto,
+			Versione,
 		}
 
 		/// <summary>

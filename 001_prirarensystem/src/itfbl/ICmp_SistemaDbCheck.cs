@@ -10,32 +10,7 @@ namespace priraren.system.itfbl
 
   #endregion
 
-  #region home component
-
-  public partial interface IHomeCmp_SistemaDbCheck : DorroNor.CmpModel.IHomeCmp<priraren.system.itfbl.ICmp_SistemaDbCheck, priraren.system.itfbl.ILightCmp_SistemaDbCheck, priraren.system.itfbl.ICmpColl_SistemaDbCheck, priraren.system.itfbl.ICmpEnum_SistemaDbCheck>
-  {
-    /// <summary>
-    /// Hides the base FindCmp so callers get the typed SistemaDbCheck collection instead of the
-    /// generic one.
-    /// </summary>
-    new priraren.system.itfbl.ICmpColl_SistemaDbCheck FindCmp(System.Linq.Expressions.Expression<System.Func<priraren.system.itfbl.ICmp_SistemaDbCheck, bool>> whereExpression);
-    /// <summary>
-    /// IdFindMode defaults to 0 here; the explicit implementation in the home class passes the
-    /// caller's value straight to the base.
-    /// </summary>
-    new priraren.system.itfbl.ICmpColl_SistemaDbCheck FindDeepCmp(int IdFindMode = 0);
-    new priraren.system.itfbl.ICmpEnum_SistemaDbCheck EnumCmp(int IdFindMode = 0);
-    new priraren.system.itfbl.ICmpEnum_SistemaDbCheck EnumDeepCmp(int IdFindMode = 0);
-  }
-  public partial class CmpDalDbInfo_SistemaDbCheck : DorroNor.CmpModel.CmpDalDbInfo<priraren.system.itfbl.ICmp_SistemaDbCheck, priraren.system.itfbl.ILightCmp_SistemaDbCheck, priraren.system.itfbl.ICmpColl_SistemaDbCheck, priraren.system.itfbl.ICmpEnum_SistemaDbCheck>
-  {
-    /// <summary>
-    /// Thin typed wrapper; the home component builds it lazily from its own data access context.
-    /// </summary>
-    public CmpDalDbInfo_SistemaDbCheck(DorroNor.Dalc.IDalContext dalc) : base(dalc) { }
-  }
-
-  #endregion
+  // The home interface and its CmpDalDbInfo stand in IHomeCmp_SistemaDbCheck.cs and CmpSistemaDbCheck.cs.
 
   #region light components
 

@@ -385,6 +385,25 @@ namespace DorroNor.CmpModel
     }
 
     /// <summary>
+    /// Model type of a key property; the one key that names it is a string.
+    /// </summary>
+    public enum ModelPropertyType
+    {
+        Other = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property, by the kind of primary key; a description key is a string.
+    /// </summary>
+    public static class SqlPrimaryKey
+    {
+        public enum KeyTypes
+        {
+            Descr = eModelType.type_String,
+        }
+    }
+
+    /// <summary>
     /// Model type of a key property, by the type of the api it maps to.
     /// </summary>
     public static class MapToTypeApiAttribute

@@ -12,4 +12,11 @@ namespace DorroNor.CmpModel
         /// </summary>
         void Dispose();
     }
+
+    /// <summary>
+    /// The typed enumerator of a component, as the generated ICmpEnum_... interfaces declare it.
+    /// </summary>
+    public interface ICmpEnum<ITF_COMPONENT> : ICmpEnum, System.Collections.Generic.IEnumerator<ITF_COMPONENT>
+    {
+    }
 }
