@@ -118,7 +118,7 @@ namespace RenreFen
             var user = fact.GetObject<AppUserSettings>();
 
             return user.ImpostazioniOperative.AbilitataRaccoltaConsensoDelega730Precompilato ||
-                (user.IsAccoglienza() && user.ImpostazioniInDALREREL.TipoConsensoDaStampare == TipiStampaConsenso.PrivacyConDelega730);
+                (user.IsAccoglienza() && user.ImpostazioniInDALREREL.TipoConsensoDaStampare == TipiStampaConsenso.ConsensoPrelievoPrecompilato);
         }
 
         public static string[] GetTipiConsensi(IObjectFactory fact)
@@ -547,7 +547,7 @@ namespace RenreFen
         }
 
 
-        public static string BuildCodiceControlloIncaricoDelega(TipiDocumentiGestiti tipoDoc, string idAnagrafica, int? annoIncaricoDelega, string scelte,
+        public static string BuildCodiceControlloIncaricoDelega(this TipiDocumentiGestiti tipoDoc, string idAnagrafica, int? annoIncaricoDelega, string scelte,
             DateTime? dtStampa, int? cStatoSoggetto = null, bool mettiDataDiStampa = true)
         {
 

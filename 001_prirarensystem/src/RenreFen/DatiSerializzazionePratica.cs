@@ -137,7 +137,7 @@ namespace RenreFen
             {
                 if (dom.GlobalID == null)
                     return;
-                IPraticaStatoVariazione[] variazioni = dom.GetStatiVariazione();
+                var variazioni = dom.GetStatiVariazione();
                 foreach (IPraticaStatoVariazione variazione in variazioni)
                 {
                     m_Storia.Add(variazione.SerializeCmpToXmlAsNewCmp());

@@ -33,6 +33,7 @@ namespace RenreFen
         
         List<ILightCmpDominio> FindLightCmpUserQuery();
 
+        System.Collections.IList FindDeepCmp();
         new List<ILightCmpDominio> FindLightCmp();
         List<ILightCmpDominio> FindLightCmp(Int32 findMode);
 

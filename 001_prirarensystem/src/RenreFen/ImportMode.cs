@@ -9,6 +9,10 @@ namespace RenreFen
         SkipIfExists = 0,
         ReplaceIfExists = 1,
         ReplaceIfExistsAndIfArchiviata = 2,
-        EliminaOggettiCD = 64
+        EliminaOggettiCD = 64,
+        /// <summary>
+        /// Flag like EliminaOggettiCD: import only the registry data of the case.
+        /// </summary>
+        SoloImportAnag = 128
     }
 }

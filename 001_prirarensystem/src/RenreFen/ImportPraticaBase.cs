@@ -134,7 +134,7 @@ namespace RenreFen
             {                
                 hDominio.GlobalID = source.GlobalID.Value;
 
-                foreach (var daRimuovere in hDominio.FindCmp())
+                foreach (IPraticaDominio daRimuovere in hDominio.FindCmp())
                 {
                     // Each match is made writable before removal, like the single destination in
                     // ImportaPratica.
@@ -447,7 +447,7 @@ namespace RenreFen
                     if (hc.NessunaChiaveRicercaImpostata())
                         break;
 
-                    ICmpColl coll = hc.FindCmp();
+                    ICmpColl coll = hc.FindCmp(0);
                     // More than 100 matches also stops deletion for every remaining person instead
                     // of removing them. Example: 101 records for one person means nothing more is
                     // deleted for this type.
@@ -530,7 +530,7 @@ namespace RenreFen
 
                     // Keyed by person, document and reference year. A single existing match is
                     // replaced unconditionally.
-                    var currColl = home.FindCmp().ToArray();
+                    var currColl = home.FindCmp(0).ToArray();
 
                     if (currColl.Length == 1)
                     {

@@ -1,3 +1,5 @@
+using TipoDelega = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega;
+
 namespace RenreFen
 {
     /// <summary>
@@ -5,9 +7,6 @@ namespace RenreFen
     /// code is the prefix of the barcode printed on each document. The consent and mandate types
     /// carry their service code in TipiDocAttribute; the description stays the member name.
     /// </summary>
-    // The TipiDoc attributes below stand as comments while TipiDocAttribute and
-    // GestStampeConsensi.PaginaDelega (TipoDelega) do not build yet: remove the "//" then, with
-    // "using TipoDelega = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega;" at the top.
     public enum TipiDocumentiGestiti
     {
         CARTA_IDENTITA,
@@ -60,92 +59,92 @@ namespace RenreFen
         TDG_Revoca_Delega_Unica_Su_Moduli_Provvisori,
         TDG_DelegaINPS,
         TDG_RevocaINPS,
-        // [TipiDoc(nameof(TDG_Modd_61450_730), "730", TipoDelega.D730)]
+        [TipiDoc(nameof(TDG_Modd_61450_730), "730", TipoDelega.D730)]
         TDG_Modd_61450_730,
         TDG_ConsensoEstrattoContoPrevidenziale,
         TDG_RitiroRegistroImprese,
         TDG_RitiroPatenti,
-        // [TipiDoc(nameof(TDG_ConsensoISEE), "ISEE", TipoDelega.IseeBonusCartaSIA)]
+        [TipiDoc(nameof(TDG_ConsensoISEE), "ISEE", TipoDelega.IseeBonusCartaSIA)]
         TDG_ConsensoISEE,
         TDG_Attestazioni_Tasse_Scolastiche,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaCATASTO), "CATAS", TipoDelega.VisureEstrattiCatastali)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaCATASTO), "CATAS", TipoDelega.VisureEstrattiCatastali)]
         DocConsenso_IncaricoDelegaCATASTO,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaCOBA), "COBA", TipoDelega.ColfBadanti)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaCOBA), "COBA", TipoDelega.ColfBadanti)]
         DocConsenso_IncaricoDelegaCOBA,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaAmmSost), "SOSTE", TipoDelega.AmministratoreSostegno)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaAmmSost), "SOSTE", TipoDelega.AmministratoreSostegno)]
         DocConsenso_IncaricoDelegaAmmSost,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaCONTENZIOSO), "CONT", TipoDelega.Contenzioso)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaCONTENZIOSO), "CONT", TipoDelega.Contenzioso)]
         DocConsenso_IncaricoDelegaCONTENZIOSO,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaCU), "CU", TipoDelega.CU)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaCU), "CU", TipoDelega.CU)]
         DocConsenso_IncaricoDelegaCU,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaF24), "F24", TipoDelega.F24)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaF24), "F24", TipoDelega.F24)]
         DocConsenso_IncaricoDelegaF24,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaICRI), "ICRI", TipoDelega.IcricInvciv)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaICRI), "ICRI", TipoDelega.IcricInvciv)]
         DocConsenso_IncaricoDelegaICRI,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaSollecitoICRI), "SICRI", TipoDelega.IcricInvcivSollecito)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaSollecitoICRI), "SICRI", TipoDelega.IcricInvcivSollecito)]
         DocConsenso_IncaricoDelegaSollecitoICRI,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaIMU), "IMU", TipoDelega.ImuTasi)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaIMU), "IMU", TipoDelega.ImuTasi)]
         DocConsenso_IncaricoDelegaIMU,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaISEE), "ISEE", TipoDelega.IseeBonusCartaSIA)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaISEE), "ISEE", TipoDelega.IseeBonusCartaSIA)]
         DocConsenso_IncaricoDelegaISEE,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaNIDIL), "NIDIL", TipoDelega.AmministrazioneGestioneContabile)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaNIDIL), "NIDIL", TipoDelega.AmministrazioneGestioneContabile)]
         DocConsenso_IncaricoDelegaNIDIL,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaRED), "RED", TipoDelega.Red)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaRED), "RED", TipoDelega.Red)]
         DocConsenso_IncaricoDelegaRED,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaSollecitoRED), "SRED", TipoDelega.RedSollecito)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaSollecitoRED), "SRED", TipoDelega.RedSollecito)]
         DocConsenso_IncaricoDelegaSollecitoRED,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaSUCCESSIONI), "SUCC", TipoDelega.Successioni)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaSUCCESSIONI), "SUCC", TipoDelega.Successioni)]
         DocConsenso_IncaricoDelegaSUCCESSIONI,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaUnico), "UNICO", TipoDelega.Unico)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaUnico), "UNICO", TipoDelega.Unico)]
         DocConsenso_IncaricoDelegaUnico,
-        // [TipiDoc(nameof(DocConsenso_DelegaInpsCOBA), "INPS", TipoDelega.ColfBadantiInps)]
+        [TipiDoc(nameof(DocConsenso_DelegaInpsCOBA), "INPS", TipoDelega.ColfBadantiInps)]
         DocConsenso_DelegaInpsCOBA,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaRottamazioneCartelleEQUITALIA), "ROTT", TipoDelega.Rottamazione)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaRottamazioneCartelleEQUITALIA), "ROTT", TipoDelega.Rottamazione)]
         DocConsenso_IncaricoDelegaRottamazioneCartelleEQUITALIA,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaUNICA), null, TipoDelega.UNICA)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaUNICA), null, TipoDelega.UNICA)]
         DocConsenso_IncaricoDelegaUNICA,
-        // [TipiDoc(nameof(DocConsenso_IncaricoDelegaRDC), "RDC", TipoDelega.RDC)]
+        [TipiDoc(nameof(DocConsenso_IncaricoDelegaRDC), "RDC", TipoDelega.RDC)]
         DocConsenso_IncaricoDelegaRDC,
-        // [TipiDoc(nameof(DocConsenso_IncaricoProvvisorioDelegaUNICA), null, TipoDelega.UNICA)]
+        [TipiDoc(nameof(DocConsenso_IncaricoProvvisorioDelegaUNICA), null, TipoDelega.UNICA)]
         DocConsenso_IncaricoProvvisorioDelegaUNICA,
-        // [TipiDoc(nameof(DocConsenso_IncaricoComunicazioneScontoCessioneCredito), "CESCR", TipoDelega.CessioneCredito)]
+        [TipiDoc(nameof(DocConsenso_IncaricoComunicazioneScontoCessioneCredito), "CESCR", TipoDelega.CessioneCredito)]
         DocConsenso_IncaricoComunicazioneScontoCessioneCredito,
-        // [TipiDoc(nameof(LiberatoriaRDC), null, TipoDelega.LiberatoriaRDC)]
+        [TipiDoc(nameof(LiberatoriaRDC), null, TipoDelega.LiberatoriaRDC)]
         LiberatoriaRDC,
-        // [TipiDoc(nameof(DocRevoca_IncaricoDelegaCATASTO), "CATAS", TipoDelega.VisureEstrattiCatastali)]
+        [TipiDoc(nameof(DocRevoca_IncaricoDelegaCATASTO), "CATAS", TipoDelega.VisureEstrattiCatastali)]
         DocRevoca_IncaricoDelegaCATASTO,
-        // [TipiDoc(nameof(DocRevoca_IncaricoDelegaCONTENZIOSO), "CONT", TipoDelega.Contenzioso)]
+        [TipiDoc(nameof(DocRevoca_IncaricoDelegaCONTENZIOSO), "CONT", TipoDelega.Contenzioso)]
         DocRevoca_IncaricoDelegaCONTENZIOSO,
-        // [TipiDoc(nameof(DocRevoca_IncaricoDelegaCU), "CU", TipoDelega.CU)]
+        [TipiDoc(nameof(DocRevoca_IncaricoDelegaCU), "CU", TipoDelega.CU)]
         DocRevoca_IncaricoDelegaCU,
-        // [TipiDoc(nameof(DocRevoca_IncaricoDelegaICRI), "ICRI", TipoDelega.IcricInvciv)]
+        [TipiDoc(nameof(DocRevoca_IncaricoDelegaICRI), "ICRI", TipoDelega.IcricInvciv)]
         DocRevoca_IncaricoDelegaICRI,
-        // [TipiDoc(nameof(DocRevoca_IncaricoDelegaSollecitoICRI), "SICRI", TipoDelega.IcricInvcivSollecito)]
+        [TipiDoc(nameof(DocRevoca_IncaricoDelegaSollecitoICRI), "SICRI", TipoDelega.IcricInvcivSollecito)]
         DocRevoca_IncaricoDelegaSollecitoICRI,
-        // [TipiDoc(nameof(DocRevoca_IncaricoDelegaIMU), "IMU", TipoDelega.ImuTasi)]
+        [TipiDoc(nameof(DocRevoca_IncaricoDelegaIMU), "IMU", TipoDelega.ImuTasi)]
         DocRevoca_IncaricoDelegaIMU,
-        // [TipiDoc(nameof(DocRevoca_IncaricoDelegaISEE), "ISEE", TipoDelega.IseeBonusCartaSIA)]
+        [TipiDoc(nameof(DocRevoca_IncaricoDelegaISEE), "ISEE", TipoDelega.IseeBonusCartaSIA)]
         DocRevoca_IncaricoDelegaISEE,
-        // [TipiDoc(nameof(DocRevoca_IncaricoDelegaRED), "RED", TipoDelega.Red)]
+        [TipiDoc(nameof(DocRevoca_IncaricoDelegaRED), "RED", TipoDelega.Red)]
         DocRevoca_IncaricoDelegaRED,
-        // [TipiDoc(nameof(DocRevoca_IncaricoDelegaSollecitoRED), "SRED", TipoDelega.RedSollecito)]
+        [TipiDoc(nameof(DocRevoca_IncaricoDelegaSollecitoRED), "SRED", TipoDelega.RedSollecito)]
         DocRevoca_IncaricoDelegaSollecitoRED,
-        // [TipiDoc(nameof(DocRevoca_IncaricoDelegaSUCCESSIONI), "SUCC", TipoDelega.Successioni)]
+        [TipiDoc(nameof(DocRevoca_IncaricoDelegaSUCCESSIONI), "SUCC", TipoDelega.Successioni)]
         DocRevoca_IncaricoDelegaSUCCESSIONI,
-        // [TipiDoc(nameof(DocRevoca_IncaricoDelegaUNICA), null, TipoDelega.REVOCA_UNICA)]
+        [TipiDoc(nameof(DocRevoca_IncaricoDelegaUNICA), null, TipoDelega.REVOCA_UNICA)]
         DocRevoca_IncaricoDelegaUNICA,
-        // [TipiDoc(nameof(DocRevoca_DelegaInpsCOBA), "INPS", TipoDelega.RevocaColfBadantiInps)]
+        [TipiDoc(nameof(DocRevoca_DelegaInpsCOBA), "INPS", TipoDelega.RevocaColfBadantiInps)]
         DocRevoca_DelegaInpsCOBA,
-        // [TipiDoc(nameof(DocRevoca_IncaricoProvvisorioDelegaUNICA), null, TipoDelega.REVOCA_UNICA)]
+        [TipiDoc(nameof(DocRevoca_IncaricoProvvisorioDelegaUNICA), null, TipoDelega.REVOCA_UNICA)]
         DocRevoca_IncaricoProvvisorioDelegaUNICA,
 
         // Class codes that the callers give: the consent barcode (ConsensiExtensions.BuildCodiceControllo,
         // read back by InfoConsensi.Parse) starts with 1030; the 730 pre-filled return consent and its
         // revocation are 1033 and 1032 (InfoConsensi, RegistroDelega.TipoDelega, ConsensoPrintableDocument).
         CONSENSO = 1030,
-        // [TipiDoc(nameof(DocRevoca_PrelievoPreCompilato730), "730", TipoDelega.D730)]
+        [TipiDoc(nameof(DocRevoca_PrelievoPreCompilato730), "730", TipoDelega.D730)]
         DocRevoca_PrelievoPreCompilato730 = 1032,
-        // [TipiDoc(nameof(DocConsenso_PrelievoPreCompilato730), "730", TipoDelega.D730)]
+        [TipiDoc(nameof(DocConsenso_PrelievoPreCompilato730), "730", TipoDelega.D730)]
         DocConsenso_PrelievoPreCompilato730 = 1033,
     }
 }

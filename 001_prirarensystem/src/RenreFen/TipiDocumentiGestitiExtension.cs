@@ -37,7 +37,7 @@ namespace RenreFen
 
                     cat.GetType().GetProperty("cCodiceClasse").SetValue(cat, (int)tipo, null);
 
-                    var doc = cat.FindCmp();
+                    var doc = cat.FindCmp(0);
 
                     if (doc.Count > 0)
                     {
@@ -370,72 +370,72 @@ namespace RenreFen
             switch (servizio)
             {
                 case "730":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroDelega>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroDelega>();
 
                 case "RED":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaRed>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaRed>();
 
                 case "ICRI":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaIcri>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaIcri>();
 
                 // "DSU" and "ISEE" share the same register.
                 case "DSU":
                 case "ISEE":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaPlur>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaPlur>();
 
                 case "UNICO":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaUnico>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaUnico>();
 
                 case "IMU":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaImu>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaImu>();
 
                 case "RAI":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaRai>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaRai>();
 
                 case "ENEL":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaEnel>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaEnel>();
 
                 case "COBA":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaCoba>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaCoba>();
 
                 case "F24":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaF24>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaF24>();
 
                 case "SRED":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaSRED>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaSRED>();
 
                 case "SICRI":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaSICRI>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaSICRI>();
 
                 case "ROTT":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaROTT>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaROTT>();
 
                 case "RDC":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaRDC>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaRDC>();
 
                 case "CESCR":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaCESCR>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaCESCR>();
 
                 case "CU":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaCu>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaCu>();
 
                 case "SUCC":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaSuccessioni>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaSuccessioni>();
 
                 case "CONT":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaContenzioso>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaContenzioso>();
 
                 case "CATAS":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaCatasto>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaCatasto>();
 
                 case "NIDIL":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaNidil>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaNidil>();
 
                 case "SOSTE":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaAmmSostegno>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaAmmSostegno>();
 
                 case "INPS":
-                    return fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaINPS>();
+                    return (IHomeRegistroDelega)fact.GetObject<priraren.system.itfbl.IHomeCmp_RegistroIncaricoDelegaINPS>();
 
             }
 
@@ -1166,7 +1166,7 @@ namespace RenreFen
                     return;
                 }
 
-                var np = docs.GetImmagini().FirstOrDefault();
+                var np = priraren.system.itfbl.DocumentoPersonaExtension.GetImmagini(docs).FirstOrDefault();
 
                 // The image is replaced unless the same document is already stored with a scan
                 // date, a matching size, and no newer image.
@@ -1289,7 +1289,7 @@ namespace RenreFen
                     return;
                 }
 
-                var np = docs.GetImmagini().FirstOrDefault();
+                var np = priraren.system.itfbl.DocumentoPersonaExtension.GetImmagini(docs).FirstOrDefault();
 
                 if (!(r.DocumentoIdentita_IDDocumento != null && r.DocumentoIdentita_GuidOggetto == docs.GuidOggetto && r.DocumentoIdentita_Dimensione > 0 && r.DocumentoIdentita_DataScansione != null && !(np?.DataCreazione > r.DocumentoIdentita_DataScansione) && r.DocumentoIdentita_Dimensione == np?.Length))
                 {
@@ -1339,8 +1339,8 @@ namespace RenreFen
                 var hRegDel = GetHomeCmpRegistroIncaricoDelega(tipo, fact);
                 if (hRegDel != null)
                 {
-                    hRegDel.AllineaComponenteConTabellaSuDatabaseSafe();
-                    hRegDel.BuildHomeBackUp().AllineaComponenteConTabellaSuDatabaseSafe();
+                    ((IHomeCmp)hRegDel).AllineaComponenteConTabellaSuDatabaseSafe();
+                    ((IHomeCmp)hRegDel.BuildHomeBackUp()).AllineaComponenteConTabellaSuDatabaseSafe();
                 }
             }
 

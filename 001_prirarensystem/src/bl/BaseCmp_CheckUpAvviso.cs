@@ -165,7 +165,7 @@ namespace priraren.system.bl {
       /// under a new ChiaveAvviso.
       /// </summary>
       public ICmp_CheckUpAvviso GetNewCmpCopy(string IDanagrafica ,string ChiaveAvviso) {
-        System.Collections.Generic.IDictionary<int, object> fieldsInModifiedState = new System.Collections.Generic.Dictionary<int, object>();
+        System.Collections.Generic.Dictionary<int, object> fieldsInModifiedState = new System.Collections.Generic.Dictionary<int, object>();
         fieldsInModifiedState.Add(0, IDanagrafica);
         fieldsInModifiedState.Add(1, ChiaveAvviso);
         return (ICmp_CheckUpAvviso) GetNewCmpCopy(fieldsInModifiedState);

@@ -364,7 +364,7 @@ public abstract class BaseCmp_Comprensorio : BaseCmp<ICmp_Comprensorio>, ICmp_Co
 	[CmpCollectionProperty((int)eChildCmpColls.Zone)]
 	[CmpCollectionPropertyDepKeys(new object[] { 0, 0, 0 })]
 	[CmpCollectionPropertyUpdAllowed]
-	public virtual IChildCmpColl_Comprensorio_Zone Zone { get { return (IChildCmpColl_Comprensorio_Zone)GetChildCmpCollValue(eChildCmpColls.Zone); } }
+	public virtual IChildCmpColl_Comprensorio_Zone Zone { get { return (IChildCmpColl_Comprensorio_Zone)GetChildCmpCollValue((int)eChildCmpColls.Zone); } }
   #endregion
 
 
@@ -533,32 +533,32 @@ public abstract class BaseHomeCmp_Comprensorio : BaseHomeCmp<
   [CmpKeyEditMask("")]
   [CmpKeyModelType(CmpKeyModel.String)]	[CmpKeyFiltered]	public string cComprensorio
   {
-  get { return (string)GetKeyValue(eCmpKeys.cComprensorio); }
-  set { SetKeyValue(eCmpKeys.cComprensorio,value); }
+  get { return (string)GetKeyValue((int)eCmpKeys.cComprensorio); }
+  set { SetKeyValue((int)eCmpKeys.cComprensorio,value); }
   }
 			[CmpKey((int)eCmpKeys.dComprensorio)]
   [CmpKeyFormat(CmpDataFormat.String)][CmpKeyRifLen(50)]
   [CmpKeyEditMask("")]
   [CmpKeyModelType(CmpKeyModel.String)]	public string dComprensorio
   {
-  get { return (string)GetKeyValue(eCmpKeys.dComprensorio); }
-  set { SetKeyValue(eCmpKeys.dComprensorio,value); }
+  get { return (string)GetKeyValue((int)eCmpKeys.dComprensorio); }
+  set { SetKeyValue((int)eCmpKeys.dComprensorio,value); }
   }
 	[CmpKey((int)eCmpKeys.MaxRows)]
   [CmpKeyFormat(CmpDataFormat.Int)][CmpKeyRifLen(5)]
   [CmpKeyEditMask("")]
   [CmpKeyModelType(CmpKeyModel.Numeric)]	public int? MaxRows
   {
-  get { return (int?)GetKeyValue(eCmpKeys.MaxRows); }
-  set { SetKeyValue(eCmpKeys.MaxRows,value); }
+  get { return (int?)GetKeyValue((int)eCmpKeys.MaxRows); }
+  set { SetKeyValue((int)eCmpKeys.MaxRows,value); }
   }
 		[CmpKey((int)eCmpKeys.IsAttivo)]
   [CmpKeyFormat(CmpDataFormat.Boolean)][CmpKeyRifLen(1)]
   [CmpKeyEditMask("")]
   [CmpKeyModelType(CmpKeyModel.Boolean)]	[CmpKeyFiltered]	public bool? IsAttivo
   {
-  get { return (bool?)GetKeyValue(eCmpKeys.IsAttivo); }
-  set { SetKeyValue(eCmpKeys.IsAttivo,value); }
+  get { return (bool?)GetKeyValue((int)eCmpKeys.IsAttivo); }
+  set { SetKeyValue((int)eCmpKeys.IsAttivo,value); }
   }
 	#endregion
 

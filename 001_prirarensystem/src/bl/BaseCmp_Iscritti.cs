@@ -195,7 +195,7 @@ namespace priraren.system.bl
 		/// </summary>
 		protected override void OnPropertyChanged(int idx)
 		{
-			DefsCmp_Iscritti.eProps currentProperty = (DefsCmp_Iscritti.eProps)idx;
+			DefsCmp_Iscritti.eProperties currentProperty = (DefsCmp_Iscritti.eProperties)idx;
 			switch(currentProperty) 
 			{
 				default:
@@ -207,7 +207,7 @@ namespace priraren.system.bl
 		/// </summary>
 		protected override void GetLookUpProperty(int idx)
 		{
-			DefsCmp_Iscritti.eProps currentProperty = (DefsCmp_Iscritti.eProps)idx;
+			DefsCmp_Iscritti.eProperties currentProperty = (DefsCmp_Iscritti.eProperties)idx;
 			switch(currentProperty) 
 			{
 				default:

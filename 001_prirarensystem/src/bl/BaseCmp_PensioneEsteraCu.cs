@@ -151,7 +151,7 @@ namespace priraren.system.bl
         }
         public void CopyTo(ICmp_PensioneEsteraCu cmp)
         {
-            ((INativeCmp)this).CopyTo(cmp as INativeCmp);
+            ((INativeCmp)this).CopyTo(cmp as INativeCmp, false);
         }
         public void CopyTo(ICmp_PensioneEsteraCu cmp, bool includeChildren)
         {
@@ -163,7 +163,7 @@ namespace priraren.system.bl
         /// </summary>
         public void InitFrom(ICmp_PensioneEsteraCu cmp)
         {
-            ((INativeCmp)cmp).CopyTo(this);
+            ((INativeCmp)cmp).CopyTo(this, false);
         }
         public void InitFrom(ICmp_PensioneEsteraCu cmp, bool includeChildren)
         {

@@ -252,7 +252,7 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (string) ((ICmp)this).GetInitialValue((int) DefsCmp_SpesaArredo.eProperties.IDAnagrafica);
+				return (string) GetInitialValue((int) DefsCmp_SpesaArredo.eProperties.IDAnagrafica);
 			}
 		}
 		#endregion
@@ -283,7 +283,7 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Int32?) ((ICmp)this).GetInitialValue((int) DefsCmp_SpesaArredo.eProperties.Chiave);
+				return (Int32?) GetInitialValue((int) DefsCmp_SpesaArredo.eProperties.Chiave);
 			}
 		}
 		#endregion
@@ -314,7 +314,7 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return (Int32?) ((ICmp)this).GetInitialValue((int) DefsCmp_SpesaArredo.eProperties.Progressivo);
+				return (Int32?) GetInitialValue((int) DefsCmp_SpesaArredo.eProperties.Progressivo);
 			}
 		}
 		#endregion

@@ -210,7 +210,7 @@ namespace priraren.system.bl
     protected override void GetLookUpProperty(int idx)
     {
       // No lookup properties are listed, so every lookup request throws.
-      switch((itfbl.DefsCmp_TblComuneSismico.eLookupProperties)idx)
+      switch((itfbl.DefsCmp_TblComuneSismico.eProperties)idx)
       {
         default:
           throw new ArgumentOutOfRangeException();

@@ -138,7 +138,7 @@ namespace priraren.system.bl
 		/// </summary>
 		protected override void OnPropertyChanged(int idx)
 		{
-			switch ((DefsCmp_TblConsenso.ePropIndex)idx)
+			switch ((DefsCmp_TblConsenso.eProperties)idx)
 			{
 				default:
 					throw new System.ArgumentOutOfRangeException();
@@ -150,7 +150,7 @@ namespace priraren.system.bl
 		/// </summary>
 		protected override void GetLookUpProperty(int idx)
 		{
-			switch ((DefsCmp_TblConsenso.ePropIndex)idx)
+			switch ((DefsCmp_TblConsenso.eProperties)idx)
 			{
 				default:
 					throw new System.ArgumentOutOfRangeException();

@@ -248,7 +248,7 @@ namespace priraren.system.bl
 		/// </summary>
 		protected override void OnPropertyChanged(int idx)
 		{
-			switch ((Repo.ePropId)idx) {
+			switch ((Repo.eProperties)idx) {
 				default:
 					throw new ArgumentOutOfRangeException();
 			}
@@ -260,7 +260,7 @@ namespace priraren.system.bl
 		/// </summary>
 		protected override void GetLookUpProperty(int idx)
 		{
-			switch ((Repo.ePropId)idx) {
+			switch ((Repo.eProperties)idx) {
 				case Repo.eProperties.dCategoriaCatastale:
 					GetLookUpdCategoriaCatastale();
 					break;

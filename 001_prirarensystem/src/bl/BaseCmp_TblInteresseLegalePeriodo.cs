@@ -261,7 +261,7 @@ namespace priraren.system.bl
         public void CopyTo(ICmp_TblInteresseLegalePeriodo cmp)
         {
             
-            (this as INativeCmp).CopyTo(cmp as INativeCmp);
+            (this as INativeCmp).CopyTo(cmp as INativeCmp, false);
         }
 
         public void CopyTo(ICmp_TblInteresseLegalePeriodo cmp, bool includeChildren)
@@ -274,7 +274,7 @@ namespace priraren.system.bl
         /// </summary>
         public void InitFrom(ICmp_TblInteresseLegalePeriodo cmp)
         {
-            (cmp as INativeCmp).CopyTo(this);
+            (cmp as INativeCmp).CopyTo(this, false);
         }
 
         public void InitFrom(ICmp_TblInteresseLegalePeriodo cmp, bool includeChildren)

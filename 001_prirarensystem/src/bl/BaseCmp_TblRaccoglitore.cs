@@ -209,8 +209,8 @@ namespace priraren.system.bl
 		[CmpLookupCmpKeys((int)DefsCmp_TblRaccoglitore.eProperties.cComprensorio, 0, 0)]
 		public virtual itfbl.ICmp_Comprensorio ComprensorioDettagli
 		{
-			get { return (itfbl.ICmp_Comprensorio)GetLookupCmp(DefsCmp_TblRaccoglitore.eLookupsCmps.ComprensorioDettagli); }
-			set {    SetLookupCmp(DefsCmp_TblRaccoglitore.eLookupsCmps.ComprensorioDettagli, value); }
+			get { return (itfbl.ICmp_Comprensorio)GetLookupCmp((int)DefsCmp_TblRaccoglitore.eLookupsCmps.ComprensorioDettagli); }
+			set {    SetLookupCmp((int)DefsCmp_TblRaccoglitore.eLookupsCmps.ComprensorioDettagli, value); }
 		}
 
 		#endregion Definition of DettagliComprensorio Lookup Cmp

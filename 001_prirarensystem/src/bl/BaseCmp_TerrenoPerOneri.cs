@@ -469,7 +469,7 @@ namespace priraren.system.bl
             var t_PkTree = new Dictionary<int, object>();
             t_PkTree.Add((int)DefsCmp_TerrenoPerOneri.eProperties.IDAnagrafica,IDAnagrafica);
             t_PkTree.Add((int)DefsCmp_TerrenoPerOneri.eProperties.Progressivo,Progressivo);
-            return (ICmp_TerrenoPerOneri)base.GetNewCmpCopy((IDictionary<int, object>)t_PkTree);
+            return (ICmp_TerrenoPerOneri)base.GetNewCmpCopy(t_PkTree);
         }
 
         /// <summary>

@@ -191,14 +191,14 @@ namespace priraren.system.bl
 		
 		#region Inteface implementation
 		/// <summary>
-		/// Declared without new, so the base is reached through an explicit cast to BaseCmp; the
-		/// copy gets the given Id.
+		/// Declared without new; the base copy is reached through base, and the copy gets the
+		/// given Id.
 		/// </summary>
 		public ICmp_UtenteDispositivo GetNewCmpCopy(System.Nullable<System.Guid> Id)
 		{
 			var dict = new System.Collections.Generic.Dictionary<int,Object>();
 			dict.Add(((int)DefsCmp_UtenteDispositivo.eProperties.Id), Id);
-			return (ICmp_UtenteDispositivo)(((BaseCmp<ICmp_UtenteDispositivo>)this).GetNewCmpCopy(dict));
+			return (ICmp_UtenteDispositivo)(base.GetNewCmpCopy(dict));
 		}
 
 

@@ -37,8 +37,8 @@ namespace priraren.system.bl
         [CmpKeyModelType(CmpModelType.Numeric)]
         public string ID
         {
-            get { return (string)GetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.ID); }
-	        set { SetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.ID, value); }
+            get { return (string)GetKeyValue((int)DefsHomeCmp_ChiamataAccoglienza.eKeys.ID); }
+	        set { SetKeyValue((int)DefsHomeCmp_ChiamataAccoglienza.eKeys.ID, value); }
         }
 
 
@@ -49,8 +49,8 @@ namespace priraren.system.bl
         [CmpKeyModelType(CmpModelType.Numeric)]
         public string PrefissoChiamata
         {
-            get { return (string)GetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.PrefissoChiamata); }
-	        set { SetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.PrefissoChiamata, value); }
+            get { return (string)GetKeyValue((int)DefsHomeCmp_ChiamataAccoglienza.eKeys.PrefissoChiamata); }
+	        set { SetKeyValue((int)DefsHomeCmp_ChiamataAccoglienza.eKeys.PrefissoChiamata, value); }
         }
 
 
@@ -65,8 +65,8 @@ namespace priraren.system.bl
         [CmpKeyModelType(CmpModelType.Flag)]
         public Nullable<int> MaxRows
         {
-            get { return (Nullable<int>)GetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.MaxRows); }
-	        set { SetKeyValue(DefsHomeCmp_ChiamataAccoglienza.eKeys.MaxRows, value); }
+            get { return (Nullable<int>)GetKeyValue((int)DefsHomeCmp_ChiamataAccoglienza.eKeys.MaxRows); }
+	        set { SetKeyValue((int)DefsHomeCmp_ChiamataAccoglienza.eKeys.MaxRows, value); }
         }
 
         CmpDalDbInfo_ChiamataAccoglienza m_dalDbInfo;

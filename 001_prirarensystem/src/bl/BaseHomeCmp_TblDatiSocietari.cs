@@ -77,7 +77,7 @@ namespace priraren.system.bl
 		{ 
 			return new CmpConstantGroupDefs[]
 			{ 
-				priraren.system.itfbl.DefsCmp_TblDatiSocietari.TIPOSOGGETTO_VALUES.ToConstantGroupDefs("TIPOSOGGETTO"),
+				priraren.system.itfbl.DefsCmp_TblDatiSocietari.TIPOSOGGETTO_VALUES.ToConstantGroupDefs(priraren.system.itfbl.DefsCmp_TblDatiSocietari.TIPOSOGGETTO_CONSTS_NAME, priraren.system.itfbl.DefsCmp_TblDatiSocietari.TIPOSOGGETTO_CONSTS_DESCRIPTION),
 			};
 		}
 

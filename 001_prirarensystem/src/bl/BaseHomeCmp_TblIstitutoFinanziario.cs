@@ -50,8 +50,8 @@ namespace priraren.system.bl
 		{
 			// Key values are indexed by DefsHomeCmp_TblIstitutoFinanziario.eKeys, which is separate from the eProperties used by the
 			// component properties.
-			get { return (string)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.Tipo); }
-			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.Tipo, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.Tipo); }
+			set { SetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.Tipo, value); }
 		}
         /// <summary>
         /// Codice della Associazione Bancaria Italiana (A.B.I.)
@@ -64,8 +64,8 @@ namespace priraren.system.bl
         [CmpKeyModelType(CmpDataModelType.PKey)]
 		public string ABI
 		{
-			get { return (string)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.ABI); }
-			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.ABI, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.ABI); }
+			set { SetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.ABI, value); }
 		}
         /// <summary>
         /// Codice di Avviamento Bancario
@@ -78,8 +78,8 @@ namespace priraren.system.bl
         [CmpKeyModelType(CmpDataModelType.PKey)]
 		public string CAB
 		{
-			get { return (string)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CAB); }
-			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CAB, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.CAB); }
+			set { SetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.CAB, value); }
 		}
         /// <summary>
         /// Tipo banca
@@ -99,8 +99,8 @@ namespace priraren.system.bl
 		{
 			// TipoBanca is a data search key and not a primary key, so it filters results instead
 			// of identifying one row.
-			get { return (byte?)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.TipoBanca); }
-			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.TipoBanca, value); }
+			get { return (byte?)GetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.TipoBanca); }
+			set { SetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.TipoBanca, value); }
 		}
         /// <summary>
         /// Codice fiscale dell’istituto o operatore finanziario Dovrà essere riempito quando disponibile
@@ -114,8 +114,8 @@ namespace priraren.system.bl
 		{
 			// This is modelled as a PKey search key even though CodiceFiscale is not part of the
 			// component's primary key.
-			get { return (string)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscale); }
-			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscale, value); }
+			get { return (string)GetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscale); }
+			set { SetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscale, value); }
 		}
 		/// <summary>
 		/// This is a control key with no column of its own; it uses the Boolean format, unlike the
@@ -128,8 +128,8 @@ namespace priraren.system.bl
         [CmpKeyModelType(CmpDataModelType.Control)]
 		public bool? CodiceFiscaleNonNullo
 		{
-			get { return (bool?)GetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscaleNonNullo); }
-			set { SetKeyValue(DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscaleNonNullo, value); }
+			get { return (bool?)GetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscaleNonNullo); }
+			set { SetKeyValue((int)DefsHomeCmp_TblIstitutoFinanziario.eKeys.CodiceFiscaleNonNullo, value); }
 		}
 		#endregion public properties
         #region db access

@@ -45,8 +45,8 @@ namespace priraren.system.bl
 		[CmpKeyModelType(ModelType.IntKeyType)]
 		public int?  cRaccoglitore
 		{
-			get { return (int?)GetKeyValue(DefsHomeCmp_TblRaccoglitore.eKeys.cRaccoglitore); }
-			set {        SetKeyValue(DefsHomeCmp_TblRaccoglitore.eKeys.cRaccoglitore, value); }
+			get { return (int?)GetKeyValue((int)DefsHomeCmp_TblRaccoglitore.eKeys.cRaccoglitore); }
+			set {        SetKeyValue((int)DefsHomeCmp_TblRaccoglitore.eKeys.cRaccoglitore, value); }
 		}
 
 		#endregion Definition of cRaccoglitore Key

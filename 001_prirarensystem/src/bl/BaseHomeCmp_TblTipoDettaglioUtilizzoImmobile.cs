@@ -51,8 +51,8 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public String cTipoImmobile
 		{
-			get {  return (String)this.GetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoImmobile); }
-			set { this.SetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoImmobile, value); }
+			get {  return (String)this.GetKeyValue((int)DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoImmobile); }
+			set { this.SetKeyValue((int)DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoImmobile, value); }
 		}
 
 		[CmpKey((int)DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzo)]
@@ -63,8 +63,8 @@ namespace priraren.system.bl
 		[CmpKeyModelType(6)]
 		public Byte? cTipoUtilizzo
 		{
-			get {  return (Byte?)this.GetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzo); }
-			set { this.SetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzo, value); }
+			get {  return (Byte?)this.GetKeyValue((int)DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzo); }
+			set { this.SetKeyValue((int)DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzo, value); }
 		}
 
 		[CmpKey((int)DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzoDettaglio)]
@@ -75,8 +75,8 @@ namespace priraren.system.bl
 		[CmpKeyModelType(4)]
 		public String cTipoUtilizzoDettaglio
 		{
-			get {  return (String)this.GetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzoDettaglio); }
-			set { this.SetKeyValue(DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzoDettaglio, value); }
+			get {  return (String)this.GetKeyValue((int)DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzoDettaglio); }
+			set { this.SetKeyValue((int)DefsHomeCmp_TblTipoDettaglioUtilizzoImmobile.eKeys.cTipoUtilizzoDettaglio, value); }
 		}
 
 		public CmpDalDbInfo_TblTipoDettaglioUtilizzoImmobile Db

@@ -376,7 +376,7 @@ namespace priraren.system.bl
             // No property index has a case, so every call ends in the default branch and throws
             // ArgumentOutOfRangeException; reacting to a change of one property needs its own case
             // placed before the default.
-            switch ((priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx)idx)
+            switch ((priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties)idx)
             {
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -391,7 +391,7 @@ namespace priraren.system.bl
         {
             // As with OnPropertyChanged, every index falls to the default and throws; no property
             // of this record has a lookup to load, and adding one needs a case here.
-            switch ((priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.ePropIdx)idx)
+            switch ((priraren.system.itfbl.DefsCmp_TblDSU_FamiliareARM.eProperties)idx)
             {
                 default:
                     throw new ArgumentOutOfRangeException();

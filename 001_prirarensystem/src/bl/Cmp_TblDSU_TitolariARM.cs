@@ -150,7 +150,7 @@ namespace priraren.system.bl
         {
             // Every property index reaches the default and throws ArgumentOutOfRangeException;
             // handling a change of one property needs its own case before the default.
-            switch ((priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.ePropIdx)idx)
+            switch ((priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.eProperties)idx)
             {
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -165,7 +165,7 @@ namespace priraren.system.bl
         {
             // No property has a lookup to load, so every index throws; a new lookup needs a case
             // ahead of the default.
-            switch ((priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.ePropIdx)idx)
+            switch ((priraren.system.itfbl.DefsCmp_TblDSU_TitolariARM.eProperties)idx)
             {
                 default:
                     throw new ArgumentOutOfRangeException();

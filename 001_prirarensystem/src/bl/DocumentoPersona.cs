@@ -14,8 +14,8 @@ namespace priraren.system.bl
 			// A4 is 210 x 297 mm, so 2099 x 2970 works in tenths of a millimetre. All field
 			// coordinates below use the same units.
 			PageDef = new PageAttribute(name, PageSchema.ePageFormat.A4, 2099, 2970, name);
-			// The blank background PDF is applied only when printing, not on screen.
-			BackgroundDef = new BackgroundAttribute(name, BackgroundDefinition.eWhen.Print, "${ApplicationDocsPath}paginavuota.pdf", 1);
+			// The blank background PDF is laid under the page (Before, the default).
+			BackgroundDef = new BackgroundAttribute(name, BackgroundDefinition.eWhen.Before, "${ApplicationDocsPath}paginavuota.pdf", 1);
 			// The ${ApplicationDocsPath} placeholder is left in the path as written. Both file
 			// paths depend on it.
 			SourceCodeFileName = "${ApplicationDocsPath}Sorgenti\\DocumentoPersona.cs";

@@ -642,7 +642,7 @@ abstract class BaseCmp_ElaborazionePratica : BaseCmp<ICmp_ElaborazionePratica>, 
 		/// </summary>
 		public void CopyTo(ICmp_ElaborazionePratica cmp)
 		{
-			((INativeCmp)this).CopyTo(cmp as INativeCmp);
+			((INativeCmp)this).CopyTo(cmp as INativeCmp, false);
 		}
 
 		public void CopyTo(ICmp_ElaborazionePratica cmp, bool includeChildren)
@@ -655,7 +655,7 @@ abstract class BaseCmp_ElaborazionePratica : BaseCmp<ICmp_ElaborazionePratica>, 
 		/// </summary>
 		public void InitFrom(ICmp_ElaborazionePratica cmp)
 		{
-			((INativeCmp)cmp).CopyTo(this);
+			((INativeCmp)cmp).CopyTo(this, false);
 		}
 
 		public void InitFrom(ICmp_ElaborazionePratica cmp, bool includeChildren)

@@ -14,6 +14,7 @@ using DorroNor.Serializzazione;
 
 using priraren.system.itfbl;
 using static priraren.system.itfbl.DefsCmp_StoriaDb;
+using eProps = priraren.system.itfbl.DefsCmp_StoriaDb.eProperties;
 
 namespace priraren.system.bl
 {
@@ -226,12 +227,12 @@ namespace priraren.system.bl
         /// </summary>
         public void CopyTo(ICmp_StoriaDb cmp)
         {
-            CopyTo(cmp as INativeCmp, false);
+            ((INativeCmp)this).CopyTo(cmp as INativeCmp, false);
         }
         
         public void CopyTo(ICmp_StoriaDb cmp, bool includeChildren)
         {
-            CopyTo(cmp as INativeCmp, includeChildren);
+            ((INativeCmp)this).CopyTo(cmp as INativeCmp, includeChildren);
         }
 
         /// <summary>

@@ -15,6 +15,7 @@ using DorroNor.Serializzazione;
 
 using priraren.system.itfbl;
 using static priraren.system.itfbl.DefsCmp_SuggerimentiCassettoFiscale;
+using eProps = priraren.system.itfbl.DefsCmp_SuggerimentiCassettoFiscale.eProperties;
 
 namespace priraren.system.bl
 {
@@ -225,12 +226,12 @@ namespace priraren.system.bl
 
         public void CopyTo(ICmp_SuggerimentiCassettoFiscale cmp)
         {
-            CopyTo(cmp as INativeCmp, false);
+            ((INativeCmp)this).CopyTo(cmp as INativeCmp, false);
         }
         
         public void CopyTo(ICmp_SuggerimentiCassettoFiscale cmp, bool includeChildren)
         {
-            CopyTo(cmp as INativeCmp, includeChildren);
+            ((INativeCmp)this).CopyTo(cmp as INativeCmp, includeChildren);
         }
         
         public void InitFrom(ICmp_SuggerimentiCassettoFiscale cmp)

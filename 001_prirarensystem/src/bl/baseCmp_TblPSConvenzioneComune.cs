@@ -120,9 +120,9 @@ namespace priraren.system.bl
 		/// </summary>
 		public virtual void SetPrimaryKeys(string CodiceCatastale, int? Anno, string TipoDato)
 		{
-			if (CodiceCatastale != null) SetFieldValue((int)DefsCmp_TblPSConvenzioneComune.Ids.CodiceCatastale, CodiceCatastale);
-			if (Anno != null) SetFieldValue((int)DefsCmp_TblPSConvenzioneComune.Ids.Anno, Anno);
-			if (TipoDato != null) SetFieldValue((int)DefsCmp_TblPSConvenzioneComune.Ids.TipoDato, TipoDato);
+			if (CodiceCatastale != null) SetFieldValue((int)Ids.CodiceCatastale, CodiceCatastale);
+			if (Anno != null) SetFieldValue((int)Ids.Anno, Anno);
+			if (TipoDato != null) SetFieldValue((int)Ids.TipoDato, TipoDato);
 		}
 
 		protected override void OnPropertyChanged(int idx)
@@ -155,9 +155,9 @@ namespace priraren.system.bl
 		public ICmp_TblPSConvenzioneComune GetNewCmpCopy(string CodiceCatastale, int? Anno, string TipoDato)
 		{
 			var cmpKeys = new Dictionary<int, object> {
-				{(int)DefsCmp_TblPSConvenzioneComune.Ids.CodiceCatastale, CodiceCatastale},
-				{(int)DefsCmp_TblPSConvenzioneComune.Ids.Anno, Anno},
-				{(int)DefsCmp_TblPSConvenzioneComune.Ids.TipoDato, TipoDato}
+				{(int)Ids.CodiceCatastale, CodiceCatastale},
+				{(int)Ids.Anno, Anno},
+				{(int)Ids.TipoDato, TipoDato}
 			};
 			return (ICmp_TblPSConvenzioneComune)GetNewCmpCopy(cmpKeys);
 		}

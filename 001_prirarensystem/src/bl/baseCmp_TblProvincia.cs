@@ -139,7 +139,7 @@ namespace priraren.system.bl
 		/// </summary>
 		public virtual void SetPrimaryKeys(string cProvincia)
 		{
-			if (cProvincia != null) SetFieldValue((int)DefsCmp_TblProvincia.Ids.cProvincia, cProvincia);
+			if (cProvincia != null) SetFieldValue((int)Ids.cProvincia, cProvincia);
 		}
 
 		/// <summary>
@@ -179,7 +179,7 @@ namespace priraren.system.bl
         public ICmp_TblProvincia GetNewCmpCopy(string cProvincia)
 		{
 			var cmpKeys = new Dictionary<int, object> {
-				{(int)DefsCmp_TblProvincia.Ids.cProvincia, cProvincia}
+				{(int)Ids.cProvincia, cProvincia}
 			};
 			return (ICmp_TblProvincia)GetNewCmpCopy(cmpKeys);
 		}

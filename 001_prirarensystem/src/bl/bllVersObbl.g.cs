@@ -271,7 +271,7 @@ if (Anno != null) SetFieldValue(1, Anno);
 
 protected override void OnPropertyChanged(int idx)
 {
-switch ((DefsCmp_UtenteRedditi730AnniPrecedenti.ePropIdx)idx)
+switch ((DefsCmp_UtenteRedditi730AnniPrecedenti.eProperties)idx)
 {
 default:
 throw new System.ArgumentOutOfRangeException();
@@ -284,7 +284,7 @@ throw new System.ArgumentOutOfRangeException();
 
 protected override void GetLookUpProperty(int idx)
 {
-switch ((DefsCmp_UtenteRedditi730AnniPrecedenti.ePropIdx)idx)
+switch ((DefsCmp_UtenteRedditi730AnniPrecedenti.eProperties)idx)
 {
 default:
 throw new System.ArgumentOutOfRangeException();

@@ -156,7 +156,7 @@ namespace priraren.system.daldb
 		{
 			//!!!!! ATTENZIONE !!!!!
 			// IL SEGUENTE CODICE E' AUTO-GENERATO, CORREGGERE IL TEMPLATE SE SI VUOLE MODIFICARE IL CODICE
-			switch( (FindModeDescriptor.eFindModeId)IdFindMode )
+			switch( IdFindMode )
 			{
 			// Only the manual find mode builds its count query here. A Hashtable returns null for
 			// a missing key. If UserQuery is absent, the subclass receives null instead of an
@@ -173,7 +173,7 @@ namespace priraren.system.daldb
 		{
 			//!!!!! ATTENZIONE !!!!!
 			// IL SEGUENTE CODICE E' AUTO-GENERATO, CORREGGERE IL TEMPLATE SE SI VUOLE MODIFICARE IL CODICE
-			switch( (FindModeDescriptor.eFindModeId)IdFindMode )
+			switch( IdFindMode )
 			{
 			// Default falls through to the same case as MAN_QUERY_UTENTE. The select text for both
 			// modes therefore comes from GetSelectFindQuery_idFM_QUERY_UTENTE. A keys table
@@ -258,7 +258,7 @@ namespace priraren.system.daldb
 		{
 			//!!!!! ATTENZIONE !!!!!
 			// IL SEGUENTE CODICE E' AUTO-GENERATO, CORREGGERE IL TEMPLATE SE SI VUOLE MODIFICARE IL CODICE
-			switch( (FindModeDescriptor.eFindModeId)IdFindMode )
+			switch( IdFindMode )
 			{
 			// Only the manual mode returns an order-by clause here. Default has no case and
 			// throws, and its descriptor carries its own order text.

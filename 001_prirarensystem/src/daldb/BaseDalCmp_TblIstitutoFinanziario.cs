@@ -98,7 +98,7 @@ namespace priraren.system.daldb {
         // ArgumentOutOfRangeException.
         public override int GetLoadFindModeCmpChildCmpColl(int idx) { 
 
-			switch((DefFindModes)idx) { 
+			switch(idx) { 
 				default: throw new ArgumentOutOfRangeException(); }
 		}
 
@@ -111,13 +111,13 @@ namespace priraren.system.daldb {
 		// from the descriptor-based path.
 		protected override string GetCountFindQueryManual(int IdFindMode, Hashtable Keys) { 
 
-			switch((DefFindModes)IdFindMode) {
+			switch(IdFindMode) {
 				default: throw new ArgumentOutOfRangeException(); }
 		}
 
 		protected override string GetSelectFindQueryManual(int IdFindMode, Hashtable keys) { 
 
-			switch((DefFindModes)IdFindMode) {
+			switch(IdFindMode) {
 				default: throw new ArgumentOutOfRangeException(); }
 		}
 
@@ -175,14 +175,14 @@ namespace priraren.system.daldb {
 		// SecurityWhereClause
 		protected override void AddSecurityWhereClauseManual(int idx, ArrayList list) { 
 			// No extra security filters exist for any find mode. Every index throws.
-			switch((DefFindModes)idx) { 
+			switch(idx) { 
 				default: throw new ArgumentOutOfRangeException(); }
 		}
 
 		// OrderByClause
 		protected override string GetFindOrderByClauseManual(int IdFindMode) { 
 
-			switch((DefFindModes)IdFindMode) { default: throw new ArgumentOutOfRangeException(); }
+			switch(IdFindMode) { default: throw new ArgumentOutOfRangeException(); }
 
 		}
 

@@ -86,7 +86,7 @@ namespace priraren.system.daldb {
 
         public override int GetLoadFindModeCmpChildCmpColl(int idx) { 
 
-			switch((DefFindModes)idx) { 
+			switch(idx) { 
 				default: throw new ArgumentOutOfRangeException(); }
 		}
 
@@ -96,13 +96,13 @@ namespace priraren.system.daldb {
 
 		protected override string GetCountFindQueryManual(int IdFindMode, Hashtable Keys) { 
 
-			switch((DefFindModes)IdFindMode) {
+			switch(IdFindMode) {
 				default: throw new ArgumentOutOfRangeException(); }
 		}
 
 		protected override string GetSelectFindQueryManual(int IdFindMode, Hashtable keys) { 
 
-			switch((DefFindModes)IdFindMode) {
+			switch(IdFindMode) {
 				default: throw new ArgumentOutOfRangeException(); }
 		}
 
@@ -131,14 +131,14 @@ namespace priraren.system.daldb {
 
 		// SecurityWhereClause
 		protected override void AddSecurityWhereClauseManual(int idx, ArrayList list) { 
-			switch((DefFindModes)idx) { 
+			switch(idx) { 
 				default: throw new ArgumentOutOfRangeException(); }
 		}
 
 		// OrderByClause
 		protected override string GetFindOrderByClauseManual(int IdFindMode) { 
 
-			switch((DefFindModes)IdFindMode) { default: throw new ArgumentOutOfRangeException(); }
+			switch(IdFindMode) { default: throw new ArgumentOutOfRangeException(); }
 
 		}
 

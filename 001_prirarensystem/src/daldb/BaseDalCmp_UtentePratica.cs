@@ -166,6 +166,9 @@ namespace priraren.system.daldb
         // -------------------------------------------------------- < Load FindMode Definitions > ---
         enum eCmpChildCmpColls {Residenze};
 
+        // Values are the ids of the DalCmpFindModeDescriptors above; idFM_QUERY_UTENTE is the MANUAL one.
+        public enum eFindModes {idFM_XXX = 0, idFM_UTENTE = 1, idFM_UTENTE_SOGGETTO = 2, idFM_QUERY_UTENTE = 3};
+
         enum eKeys {IDPratica, IDAnagrafica, Cognome, Nome, cFiscale, MaxRows, PIva, RagSociale, cTipoAnagrafica, cLocalitaIrpefNascita, lPersonaGiuridica, cSesso, cTipoPratica, GlobalID, UserQuery};
 
         public override int GetLoadFindModeCmpChildCmpColl(int idx)

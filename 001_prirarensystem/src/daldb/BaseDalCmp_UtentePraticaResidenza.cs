@@ -90,6 +90,11 @@ private enum eKeys {
 	IDAnagrafica = 0,IDPratica = 1,UserQuery = 2
 }
 
+// Find mode 0 of DalCmpFindModeDescriptors: every residence of the key, by ProgressivoResidenza.
+public enum eFindModes {
+	idFM_ALL = 0
+}
+
 #endregion KEYFIELDS ENUMERATOR
 
 #region CONSTRUCTORS

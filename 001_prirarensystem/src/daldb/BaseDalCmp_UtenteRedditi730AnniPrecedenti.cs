@@ -119,7 +119,7 @@ using priraren.system.itfbl;
 
       protected override void AddSecurityWhereClauseManual(int idx, ArrayList list)
       {
-        switch ((eFindModes)idx)
+        switch (idx)
         {
 
           default:

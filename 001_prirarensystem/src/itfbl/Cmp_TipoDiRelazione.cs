@@ -59,6 +59,7 @@ namespace priraren.system.itfbl
 			ChiaveTipoAntiRelazione
 		}
 		// CONSTANTS
+		public const string CmpNatPropName_ChiaveTipoRelazione = "ChiaveTipoRelazione";
 
 	}
 	// ----------- DEFINIZIONI COMPONENTE - END ----------

@@ -12,6 +12,7 @@ namespace priraren.system.itfbl
         ICmp_FabbricatoPersona AddNewCmp();
 
 		System.Collections.Generic.IList<ICmp_FabbricatoPersona> OrderedByKeys{ get; }
+		ICmp_FabbricatoPersona this[string IDAnagrafica] { get; }
 
 	}
 }

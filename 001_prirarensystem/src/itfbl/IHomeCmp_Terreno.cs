@@ -33,5 +33,6 @@ namespace priraren.system.itfbl
 		ICmpEnum_Terreno EnumDeepCmp(int IdFindMode);
 
 		string RifName { get; }
+		CmpDalDbInfo_Terreno Db { get; }
 	}
 }

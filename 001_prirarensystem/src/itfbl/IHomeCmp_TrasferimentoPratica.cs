@@ -33,5 +33,6 @@ namespace priraren.system.itfbl
 		ICmpEnum_TrasferimentoPratica EnumDeepCmp(int IdFindMode);
 
 		string RifName { get; }
+		CmpDalDbInfo_TrasferimentoPratica Db { get; }
 	}
 }

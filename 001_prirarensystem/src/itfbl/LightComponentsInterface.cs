@@ -7,7 +7,7 @@ namespace priraren.system.itfbl
     /// Light view of a privacy registry entry. GetCmp returns the full component and GetDeepCmp the
     /// component together with its dependent data.
     /// </summary>
-    public interface ILightCmp_RegistroPrivacy
+    public interface ILightCmp_RegistroPrivacy : DorroNor.CmpModel.ILightCmp
     {
         string ProtocolloConsenso { get; }
         int? AnnoRiferimento { get; }
@@ -60,7 +60,7 @@ namespace priraren.system.itfbl
         ICmp_EsitoPrecompilatiAgenzia GetDeepCmp();
     }
 
-    public interface ILightCmp_ImmaginePdf
+    public interface ILightCmp_ImmaginePdf : DorroNor.CmpModel.ILightCmp
     {
         string Chiave { get; }
 
@@ -68,7 +68,7 @@ namespace priraren.system.itfbl
         ICmp_ImmaginePdf GetDeepCmp();
     }
 
-    public interface ILightCmp_IncaricoDelegaUnica
+    public interface ILightCmp_IncaricoDelegaUnica : DorroNor.CmpModel.ILightCmp
     {
         string IDAnagrafica { get; }
         int? AnnoRiferimento { get; }
@@ -92,7 +92,7 @@ namespace priraren.system.itfbl
     /// Light view of a delegation registry entry. IDDelega and Progressivo are both nullable, so a
     /// view may carry either, both or neither.
     /// </summary>
-    public interface ILightCmp_RegistroDelega
+    public interface ILightCmp_RegistroDelega : DorroNor.CmpModel.ILightCmp
     {
         string IDAnagrafica { get; }
         int? AnnoReddito { get; }
@@ -120,7 +120,7 @@ namespace priraren.system.itfbl
     /// <summary>
     /// Like ILightCmp_RegistroDelega, but keyed by AnnoDelega and also carrying Servizio.
     /// </summary>
-    public interface ILightCmp_RegistroIncaricoDelega
+    public interface ILightCmp_RegistroIncaricoDelega : DorroNor.CmpModel.ILightCmp
     {
         string IDAnagrafica { get; }
         int? AnnoDelega { get; }

@@ -64,21 +64,21 @@ namespace priraren.system.itfbl
     public static ScrivaniaComunication.TipiServizioScrivania? GetServizio(this ICmp_PraticaPersonaAnno p )
     {
       if(p.Procedura=="730")
-        return  ScrivaniaComunication.TipiServizioScrivania._730;
+        return  ScrivaniaComunication.TipiServizioScrivania.Servizio730;
       if(p.Procedura=="UNICO")
-        return ScrivaniaComunication.TipiServizioScrivania.UNICO;
+        return ScrivaniaComunication.TipiServizioScrivania.ServizioUNICO;
       if(p.Procedura=="ICI")
-        return ScrivaniaComunication.TipiServizioScrivania.ICI;
+        return ScrivaniaComunication.TipiServizioScrivania.ServizioICI;
       // IMU maps to the same service as ICI.
       if(p.Procedura=="IMU")
-        return  ScrivaniaComunication.TipiServizioScrivania.ICI;
-      // DETRA maps to TRASFERIMENTI.
+        return  ScrivaniaComunication.TipiServizioScrivania.ServizioICI;
+      // DETRA maps to ServizioDetra.
       if(p.Procedura=="DETRA")
-        return  ScrivaniaComunication.TipiServizioScrivania.TRASFERIMENTI;
+        return  ScrivaniaComunication.TipiServizioScrivania.ServizioDetra;
       if(p.Procedura=="RED")
-        return  ScrivaniaComunication.TipiServizioScrivania.RED;
+        return  ScrivaniaComunication.TipiServizioScrivania.ServizioRed;
       if(p.Procedura=="ICRI")
-        return  ScrivaniaComunication.TipiServizioScrivania.ICRI;
+        return  ScrivaniaComunication.TipiServizioScrivania.ServizioIcri;
 
       return null;
     }

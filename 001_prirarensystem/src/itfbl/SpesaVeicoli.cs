@@ -32,9 +32,9 @@ namespace priraren.system.itfbl
 		    objDocumenti.cCodiceClasse = 7;
 		    objDocumenti.IDAnagrafica = p.IDAnagrafica;
 		    objDocumenti.GuidOggetto = p.GuidOggetto;
-		    // FindAll returns every match. Each result is cast to IDatiDocumentoBuffer, so a
-		    // result of another type throws here.
-		    return objDocumenti.FindCmp(DorroNor.Engine.FindModes.FindAll).Cast<IDatiDocumentoBuffer>().ToArray();
+		    // Find mode 2, as in the other document searches, returns every match. Each result is
+		    // cast to IDatiDocumentoBuffer, so a result of another type throws here.
+		    return objDocumenti.FindCmp(2).Cast<IDatiDocumentoBuffer>().ToArray();
 		}
 	}
 	public partial class DefsCmp_SpesaMedicaVeicoli

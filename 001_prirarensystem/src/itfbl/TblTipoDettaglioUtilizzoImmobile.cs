@@ -47,6 +47,11 @@ namespace priraren.system.itfbl
                 cTipoUtilizzoDettaglio = 2,
                 dTipoUtilizzoDettaglio = 3,
             }
+            // Field indexes of the properties, as the component reads and writes them.
+            public const int FIELD_INDEX_cTipoImmobile = (int)eProperties.cTipoImmobile;
+            public const int FIELD_INDEX_cTipoUtilizzo = (int)eProperties.cTipoUtilizzo;
+            public const int FIELD_INDEX_cTipoUtilizzoDettaglio = (int)eProperties.cTipoUtilizzoDettaglio;
+            public const int FIELD_INDEX_dTipoUtilizzoDettaglio = (int)eProperties.dTipoUtilizzoDettaglio;
     }
 
     /// <summary>

@@ -11,7 +11,7 @@ namespace priraren.system.itfbl {
         /// </summary>
         public static bool IsImmobileValido(this ICmp_TerrenoPersona p)
         {
-            ICmp_Terreno t = (ICmp_Terreno)p.GetImmobile();
+            ICmp_Terreno t = (ICmp_Terreno)((RenreFen.Immobili.IImmobilePersona)p).GetImmobile();
             // A parcel with a null or empty locality code never counts.
             if (String.IsNullOrEmpty(t.cLocalitaIrpef))
                 return false;

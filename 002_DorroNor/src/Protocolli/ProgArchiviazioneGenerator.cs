@@ -37,7 +37,7 @@ namespace DorroNor.Protocolli
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		public ProgArchiviazioneGenerator(FormatoPrefixArchiviazione formatoPrefisso, FormatoPrefixArchiviazione chiave, IObjectFactory fact, bool abilitaComprensorioSpeciale99999)
+		public ProgArchiviazioneGenerator(FormatoPrefixArchiviazione formatoPrefisso, FormatoPrefixArchiviazione chiave, IObjectFactory fact, bool abilitaComprensorioSpeciale99999 = false)
 		{
 			this.m_AbilitaComprensorioSpeciale99999 = abilitaComprensorioSpeciale99999;
 			this.objectFactory = fact;
@@ -69,6 +69,8 @@ namespace DorroNor.Protocolli
 					return zona + punto;
 				case FormatoPrefixArchiviazione.Punto:
 					return punto;
+				case FormatoPrefixArchiviazione.Comprensorio2Cifre:
+					return (comprensorio ?? "").Trim().PadLeft(2, '0');
 				default:
 					return comprensorio;				
 			}

@@ -31,7 +31,11 @@ namespace DorroNor.Services
         public enum Behaviour
         {
             WRITE = 1,
-            READ = 2
+            READ = 2,
+            /// <summary>
+            /// Joins the thread's transaction as WRITE does, so the read is made under its locks.
+            /// </summary>
+            LockTransaction = 3
         };
     }
 }

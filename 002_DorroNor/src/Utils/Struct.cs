@@ -88,7 +88,16 @@ namespace DorroNor.Utils
     /// </summary>
     public enum FormatoPrefixArchiviazione
     {
-        Standard, Comprensorio, Comprensorio_Zona, Comprensorio_Zona_Punto, Zona, Zona_Punto, Punto
+        Standard, Comprensorio, Comprensorio_Zona, Comprensorio_Zona_Punto, Zona, Zona_Punto, Punto,
+        /// <summary>
+        /// The district alone, padded to at least two digits (5 becomes "05").
+        /// </summary>
+        Comprensorio2Cifre,
+        /// <summary>
+        /// One counter for the whole year: comprensorio, zona and punto take no part in the counter
+        /// key; the prefix is the comprensorio.
+        /// </summary>
+        AnnoAperto
     }
 
     public interface IDatiLog

@@ -23,7 +23,7 @@ namespace DorroNor.Utils
         /// <summary>
         /// The member named str (the name, not the description); null when str names none.
         /// </summary>
-        public static TEnum? TryParse<TEnum>(string str) where TEnum : struct
+        public static TEnum? TryParse<TEnum>(this string str) where TEnum : struct
         {
             if (string.IsNullOrEmpty(str))
                 return null;

@@ -10,7 +10,7 @@ namespace DorroNor.Utils
         /// <summary>
         /// Yields the items of an untyped enumerator as T; an item that is no T fails with an invalid cast.
         /// </summary>
-        public static IEnumerator<T> Cast<T>(IEnumerator enumerator)
+        public static IEnumerator<T> Cast<T>(this IEnumerator enumerator)
         {
             while (enumerator.MoveNext())
                 yield return (T)enumerator.Current;

@@ -148,7 +148,7 @@ namespace DorroNor.Utils {
         /// </summary>
         /// <param name="len"></param>
         /// <returns></returns>
-        public static string FormattaDimensione(int len) {
+        public static string FormattaDimensione(this int len) {
             string dim;
             // Units are decimal, 1000 bytes per k. ToString uses the current culture, so the
             // separator may be ','. Zero and negative sizes take the last branch, and only there
@@ -623,7 +623,7 @@ namespace DorroNor.Utils {
         /// </summary>
         /// <param name="str"></param>
         /// <returns></returns>
-        public static string RemoveZeriIniziali(string str) {
+        public static string RemoveZeriIniziali(this string str) {
             string segno = "";
             if (!string.IsNullOrEmpty(str) && str.StartsWith("-")) {
                 str = str.Remove(0, 1);
@@ -1380,7 +1380,7 @@ namespace DorroNor.Utils {
         /// </summary>
         /// <param name="v"></param>
         /// <returns></returns>
-        public static bool IsGuid(string v) {
+        public static bool IsGuid(this string v) {
             string par = Guid.Empty.ToString();
 
             // Only the 36-character hyphenated form is accepted, so 32-digit or braced forms
@@ -1470,6 +1470,14 @@ namespace DorroNor.Utils {
         }
 
         /// <summary>
+        /// The value's text as a whole number, read as ParseDecimal reads it; null when the value is
+        /// null or no number.
+        /// </summary>
+        public static int? ParseInt32(object value) {
+            return (int?)ParseDecimal(value?.ToString(), null);
+        }
+
+        /// <summary>
         /// Combina una stringa separata da un separatore.
         /// </summary>
         /// <param name="string1"></param>
@@ -1515,7 +1523,7 @@ namespace DorroNor.Utils {
         /// <param name="str"></param>
         /// <param name="count"></param>
         /// <returns></returns>
-        public static string TrimStartStrLeft(string str, int count) {
+        public static string TrimStartStrLeft(this string str, int count) {
             if (string.IsNullOrEmpty(str))
                 return str;
             str = TrimStartStr(str);
@@ -1899,7 +1907,7 @@ namespace DorroNor.Utils {
         /// </summary>
         /// <param name="str"></param>
         /// <returns></returns>
-        public static int? ExtractNumber(string str) {
+        public static int? ExtractNumber(this string str) {
             if (string.IsNullOrEmpty(str))
                 return null;
 

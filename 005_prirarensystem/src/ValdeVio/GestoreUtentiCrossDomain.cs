@@ -137,7 +137,7 @@ namespace ValdeVio{
 
 		List<IUtentePratica> retValue = new List<IUtentePratica>();
 		foreach(ICmp_Utente item in tblcmpColl_sisTabelle){
-			retValue.Add(item);
+			retValue.Add((IUtentePratica)item);
 		}
 		return retValue;
 	}

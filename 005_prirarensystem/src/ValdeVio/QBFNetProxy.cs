@@ -32,11 +32,11 @@ namespace ValdeVio{
 
 
 		public override IQBQuery LoadQuery(string QueryName){
-			if (string.IsNullOrEmpty(QueryName)) throw new QBExc(QBExc.eExcCode.BadQueryName, "QBFNetProxy.LoadQuery parametro QueryName non valorizzato");
+			if (string.IsNullOrEmpty(QueryName)) throw new QBExc(QBExc.eExcCode.ParamsValidation, "QBFNetProxy.LoadQuery parametro QueryName non valorizzato");
 
 			IHomeCmp_Query homequery = Factory.GetObject<IHomeCmp_Query>();
 			// Each operation aligns the query table with the database before using it.
-			DorroNor.CmpModel.IHomeCmpExtension.AllineaComponenteConTabellaSuDatabaseSafe(homequery);
+			DorroNor.CmpModel.IHomeCmpExtension.AllineaComponenteConTabellaSuDatabaseSafe((DorroNor.CmpModel.IHomeCmp)homequery);
 			homequery.NomeConnessione = this.ConnSvcName;
 			homequery.NomeTabella = Table;
 			homequery.NomeQuery = QueryName;
@@ -58,11 +58,11 @@ namespace ValdeVio{
 		/// <param name="OverWrite">Serve per sapere se la query dovrà essere sovrascritta se esistente oppure no</param>
 		public override void SaveQuery(string QueryName, IQBQuery QBQuery, bool OverWrite)
 		{
-			if (string.IsNullOrEmpty(QueryName)) throw new QBExc(QBExc.eExcCode.BadQueryName, "QBFNetProxy.SaveQuery parametro QueryName non valorizzato");
-			if (QBQuery == null) throw new QBExc(QBExc.eExcCode.BadQueryName, "QBFNetProxy.SaveQuery parametro QBQuery non valorizzato");
+			if (string.IsNullOrEmpty(QueryName)) throw new QBExc(QBExc.eExcCode.ParamsValidation, "QBFNetProxy.SaveQuery parametro QueryName non valorizzato");
+			if (QBQuery == null) throw new QBExc(QBExc.eExcCode.ParamsValidation, "QBFNetProxy.SaveQuery parametro QBQuery non valorizzato");
             
             IHomeCmp_Query homequery = Factory.GetObject<IHomeCmp_Query>();
-            DorroNor.CmpModel.IHomeCmpExtension.AllineaComponenteConTabellaSuDatabaseSafe(homequery);
+            DorroNor.CmpModel.IHomeCmpExtension.AllineaComponenteConTabellaSuDatabaseSafe((DorroNor.CmpModel.IHomeCmp)homequery);
             homequery.NomeConnessione = this.ConnSvcName;
             homequery.NomeTabella = Table;
             homequery.NomeQuery = QueryName;
@@ -73,7 +73,7 @@ namespace ValdeVio{
 			// With no match, or with several matches, a new record is created instead of
 			// overwriting; an existing unique name is replaced only when OverWrite is true.
 			if (queries.Count == 1){
-				if (!OverWrite) throw new QBExc(QBExc.eExcCode.QueryAlreadyExists, QueryName);
+				if (!OverWrite) throw new QBExc(QBExc.eExcCode.CannotOverwrite, QueryName);
 				else query = queries[0];
 			}
 			else query = homequery.CreateCmp();
@@ -89,7 +89,7 @@ namespace ValdeVio{
 			get {
 				List<string> rt= new List<string>();
 				IHomeCmp_Query homequery = Factory.GetObject<IHomeCmp_Query>();
-				DorroNor.CmpModel.IHomeCmpExtension.AllineaComponenteConTabellaSuDatabaseSafe(homequery);
+				DorroNor.CmpModel.IHomeCmpExtension.AllineaComponenteConTabellaSuDatabaseSafe((DorroNor.CmpModel.IHomeCmp)homequery);
 				homequery.NomeConnessione = this.ConnSvcName;
 				homequery.NomeTabella = Table;
 				ICmpColl_Query queries = homequery.FindCmp();
@@ -102,7 +102,7 @@ namespace ValdeVio{
 		{
 			List<string> rt= new List<string>();
 			IHomeCmp_Query homequery = Factory.GetObject<IHomeCmp_Query>();
-			DorroNor.CmpModel.IHomeCmpExtension.AllineaComponenteConTabellaSuDatabaseSafe(homequery);
+			DorroNor.CmpModel.IHomeCmpExtension.AllineaComponenteConTabellaSuDatabaseSafe((DorroNor.CmpModel.IHomeCmp)homequery);
 			homequery.NomeConnessione = this.ConnSvcName;
 			homequery.NomeTabella = Table;
 			ICmpColl_Query queries = homequery.FindCmp();

@@ -95,7 +95,7 @@ namespace ValdeVio
                               homeDecodifica.Db.GetFieldMapped(campo),
                               valore.Replace("'", "''"));
 
-            return homeDecodifica.CountCmp();
+            return homeDecodifica.CountCmp(DefsHomeCmp_TblDecodificaLogin.idFM_QUERY_UTENTE);
         }
 
         public static ICmp_TblDecodificaLogin GetDecodificaLogin(IObjectFactory factory, string utente)
@@ -104,7 +104,7 @@ namespace ValdeVio
             {
 
                 var homeLogin = factory.GetObject<IHomeCmp_TblDecodificaLogin>();
-                homeLogin.AllineaComponenteConTabellaSuDatabaseSafe();
+                ((IHomeCmp)homeLogin).AllineaComponenteConTabellaSuDatabaseSafe();
                 homeLogin.cLogin = utente;
                 var cmpLogin = homeLogin.FindCmp().FirstOrDefault();
                 return cmpLogin;
@@ -158,7 +158,7 @@ namespace ValdeVio
                     try
                     {
                         var homeDec = fact.GetObject<IHomeCmp_TblDecodificaLogin>();
-                        homeDec.AllineaComponenteConTabellaSuDatabaseSafe();
+                        ((IHomeCmp)homeDec).AllineaComponenteConTabellaSuDatabaseSafe();
                         homeDec.cLogin = appSettings.UserNameLogIn;
                         var collDec = homeDec.FindCmp(0);
                         if (collDec.Count != 0)
@@ -209,7 +209,7 @@ namespace ValdeVio
                 if (decodifica == null)
                     return null;  // Situazione di Errore grave perchè per il primo login viene creata la Enza di decodofica
                 var home = factory.GetObject<IHomeCmp_DatiAccessoLogin>();
-                home.AllineaComponenteConTabellaSuDatabaseSafe();
+                ((IHomeCmp)home).AllineaComponenteConTabellaSuDatabaseSafe();
                 var newLog = home.CreateCmp();
                 var appSettings = factory.GetObject<AppUserSettings>();
 

@@ -66,7 +66,7 @@ namespace priraren.system.bl
 		/// </summary>
 		new public void CopyTo(ICmp_PraticaStatoVariazione5xMille[] array, int arrayIndex)
 		{
-			_col.CopyTo(array, arrayIndex);
+			CmpColl.CopyTo(array, arrayIndex);
 		}
 
 		new public bool Remove(ICmp_PraticaStatoVariazione5xMille item)

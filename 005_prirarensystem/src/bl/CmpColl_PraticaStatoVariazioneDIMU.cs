@@ -60,7 +60,7 @@ namespace priraren.system.bl
 		/// </summary>
 		new public void CopyTo(ICmp_PraticaStatoVariazioneDIMU[] array, int arrayIndex)
 		{
-			_col.CopyTo(array, arrayIndex);
+			CmpColl.CopyTo(array, arrayIndex);
 		}
 
 		new public bool Remove(ICmp_PraticaStatoVariazioneDIMU item)

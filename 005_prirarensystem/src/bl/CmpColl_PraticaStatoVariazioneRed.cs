@@ -61,7 +61,7 @@ namespace priraren.system.bl
 		/// </summary>
 		new public void CopyTo(ICmp_PraticaStatoVariazioneRed[] array, int arrayIndex)
 		{
-			_col.CopyTo(array, arrayIndex);
+			CmpColl.CopyTo(array, arrayIndex);
 		}
 
 		new public bool Remove(ICmp_PraticaStatoVariazioneRed item)

@@ -7,6 +7,7 @@ namespace priraren.system.bl
 	using DorroNor.CmpModel;
 	using DorroNor.Utils;
 	using priraren.system.itfbl;
+	using RenreFen.GestStampeConsensi;
 
 	// --------------------------------------------------------------------------
 
@@ -116,48 +117,48 @@ namespace priraren.system.bl
 				switch (Servizio)
 				{
 					case "730":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega._730;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.D730;
 						break;
 					case "ISEE":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.DatiAnagSitPatrim;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.IseeBonusCartaSIA;
 						break;
 					case "UNICO":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.UnicoPf;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.Unico;
 						break;
 					case "CU":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ConsensoCU;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.CU;
 						break;
 					case "ICRI":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ConsensoICRI;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.IcricInvciv;
 						break;
 					case "SICRI":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ConsensoSOLLECITOICRI;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.IcricInvcivSollecito;
 						r = "ICRI SOLLECITO";
 						break;
 					case "SUCC":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ConsensoSUCC;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.Successioni;
 						break;
 					case "CATAS":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ConsensoCatas;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.VisureEstrattiCatastali;
 						break;
 					case "RED":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ConsensoRED;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.Red;
 						break;
 					case "SRED":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ConsensoSOLLECITORED;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.RedSollecito;
 						r = "RED SOLLECITO";
 						break;
 					case "IMU":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ConsensoIMU;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ImuTasi;
 						break;
 					case "RAI":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ConsensoRegAssImm;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.Rai;
 						break;
 					case "CONT":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ConsensoCONTATTINPSDOMESTICI;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.Contenzioso;
 						break;
 					case "F24":
-						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.ConsensoF24Inps;
+						td = RenreFen.GestStampeConsensi.PaginaDelega.TipoDelega.F24;
 						break;
 				}
 				string descrizione = "";

@@ -91,7 +91,7 @@ namespace priraren.system.bl
             docbl.cCodiceClasse = me.Codice.ToString() == "2" ? 135 : 134 ;
             docbl.IDAnagrafica = me.IDAnagrafica;
             docbl.GuidOggetto = me.GuidOggetto;
-            return docbl.FindCmp().Cast<IDatiDocumentoBuffer>().ToArray();
+            return docbl.FindCmp(0).Cast<IDatiDocumentoBuffer>().ToArray();
         }
 
         public override void Annulla()

@@ -72,8 +72,8 @@ namespace priraren.system.bl
         protected override void OnPreSave(bool bNewRecord)
         {
             // Compares against the values as loaded, not the previous save.
-            var oldTipoPratica = this.GetInitialValue("cTipoPraticaOrigine") as string;
-            var oldData = this.GetInitialValue("dtInizio") as DateTime?;
+            var oldTipoPratica = this.GetInitialValue(DefsCmp_ConsensoUtente.eProperties.cTipoPraticaOrigine) as string;
+            var oldData = this.GetInitialValue(DefsCmp_ConsensoUtente.eProperties.dtInizio) as DateTime?;
 
             // A granted consent is restamped when its start date was edited, or when its source
             // changes to QUAVETIX.

@@ -84,7 +84,7 @@ namespace priraren.system.bl
             iHomeCmp_RifDocumento.IDAnagrafica = currentInstance.IDAnagrafica;
             iHomeCmp_RifDocumento.GuidOggetto = currentInstance.GuidOggetto;
 
-            return iHomeCmp_RifDocumento.FindCmp().Cast<IDatiDocumentoBuffer>().ToArray();
+            return iHomeCmp_RifDocumento.FindCmp(0).Cast<IDatiDocumentoBuffer>().ToArray();
 		}
 
 		

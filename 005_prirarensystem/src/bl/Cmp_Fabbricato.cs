@@ -359,7 +359,7 @@ namespace priraren.system.bl
         /// </summary>
         public override bool? IsAssociabileComePertinenza => CategoriaCatastale == "C/2" || CategoriaCatastale == "C/6" || CategoriaCatastale == "C/7";
 
-        public override bool? CanRurale => CategoriaCatastale.CanRurale(); //#23788
+        public override bool? CanRurale => ImmobiliExtensions.CanRurale(CategoriaCatastale); //#23788
         public override bool? CanRuraleStrumentale => true;
 
         /// <summary>

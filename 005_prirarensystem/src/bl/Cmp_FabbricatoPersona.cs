@@ -318,7 +318,7 @@ namespace priraren.system.bl
             }
         }
 
-        ScrivaniaSettings.Utenti.IUtentePratica IImmobilePersona.Utente { get { return this.Utente; } }
+        ScrivaniaSettings.Utenti.IUtentePratica IImmobilePersona.Utente { get { return (ScrivaniaSettings.Utenti.IUtentePratica)this.Utente; } }
 
         void IImmobilePersona.AddDettaglio(IImmobilePersonaDettaglio dettaglio)
         {

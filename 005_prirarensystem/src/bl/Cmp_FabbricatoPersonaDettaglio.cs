@@ -183,8 +183,8 @@ namespace priraren.system.bl
         {
             //Qui inseriamo i default, nel caso di nuovi.
 
-            this.cTipoUtilizzo = tblDefaults.QueryDefaults.GetDefaultFabbricatiTipiUtilizzo(this.ObjectFactory);
-            this.cTitolarita = tblDefaults.QueryDefaults.GetDefaultFabbricatiTitolarita(this.ObjectFactory);
+            this.cTipoUtilizzo = RenreFen.tblDefaults.QueryDefaults.GetDefaultFabbricatiTipiUtilizzo(this.ObjectFactory);
+            this.cTitolarita = RenreFen.tblDefaults.QueryDefaults.GetDefaultFabbricatiTitolarita(this.ObjectFactory);
         }
 
         protected override void OnPostLoad()
@@ -232,17 +232,17 @@ namespace priraren.system.bl
 
         public override bool IsProprietario()
         {
-            return this.cTitolarita.IsFabbricatoProprietario();
+            return ImmobiliExtensions.IsFabbricatoProprietario(this.cTitolarita);
         }
 
         public override bool IsDetentore()
         {
-            return this.cTitolarita.IsFabbricatoDetentore();
+            return ImmobiliExtensions.IsFabbricatoDetentore(this.cTitolarita);
         }
 
         public override bool IsTitolaritaDefinita()
         {
-            return this.cTitolarita.IsFabbricatoTitolaritaDefinita();
+            return ImmobiliExtensions.IsFabbricatoTitolaritaDefinita(this.cTitolarita);
         }
 
         /// <summary>
@@ -459,7 +459,7 @@ namespace priraren.system.bl
         protected override void OncTipoUtilizzoChanged()
         {
             //Invochiamo la DLL per calcolare automaticamente il dettaglio.
-            cTipoUtilizzoDettaglio = tblDefaults.QueryDefaults.GetDefaultFabbricatiDettaglioTipoUtilizzo(this.ObjectFactory, this.cTipoUtilizzo);
+            cTipoUtilizzoDettaglio = RenreFen.tblDefaults.QueryDefaults.GetDefaultFabbricatiDettaglioTipoUtilizzo(this.ObjectFactory, this.cTipoUtilizzo);
         }
 
         protected override void OnPercentualePossessoChanged()

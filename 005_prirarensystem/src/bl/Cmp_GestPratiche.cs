@@ -986,7 +986,7 @@ namespace priraren.system.bl
                 var query = "SELECT A.* FROM " + cDbName + ((IHomeCmp)sPratica).GetDb().MapOnTable + " as A, " + dFin + " as B WHERE A.CFPersona='" + idAnagrafica?.Replace("'", "''") + "' AND cTipoRelazione='C' AND A.Chiave = B." + pHome.Db.Fields.IDPratica;
                 query += queryExt;
                 sPratica.GetType().GetProperty("UserQuery").SetValue(sPratica, query, null);
-                return ((IHomeCmp)sPratica).CountCmp() > 0;
+                return ((IHomeCmp)sPratica).CountCmp(0) > 0;
             }
             return false;
         }

@@ -181,7 +181,7 @@ namespace priraren.system.bl
             get
             {
                 int? p = PraticaStampata;
-                int value = (int)priraren.system.itfbl.ICmp_Pratica.FlagPratica.C_CHECK_STAMPATA;
+                int value = (int)DefsCmp_Pratica.eStampa.Stampata;
 
                 // An exact match is needed; null or any other value gives false.
                 return (p == value) ? true : false;
@@ -189,8 +189,8 @@ namespace priraren.system.bl
             set
             {
                 PraticaStampata = (value == true) ?
-                        (int)priraren.system.itfbl.ICmp_Pratica.FlagPratica.C_CHECK_STAMPATA :
-                        (int)priraren.system.itfbl.ICmp_Pratica.FlagPratica.C_CHECK_STAMPATA_INACTIVE;
+                        (int)DefsCmp_Pratica.eStampa.Stampata :
+                        (int)DefsCmp_Pratica.eStampa.DaStampare;
             }
         }
         #region SI-11701
@@ -280,7 +280,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return this.CheckFlagStato((int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_CREATA);
+                return this.CheckFlagStato((int)DefsCmp_Pratica.eFasiPratica.FasePratica_Creata);
             }
         }
 
@@ -313,7 +313,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return FasePratica == (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_ANNULLATA;
+                return FasePratica == (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Annullata;
             }
         }
 
@@ -325,7 +325,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return this.CheckFlagStato((int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_VERIFICATA);
+                return this.CheckFlagStato((int)DefsCmp_Pratica.eFasiPratica.FasePratica_Verificata);
             }
         }
 
@@ -337,7 +337,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return this.CheckFlagStato((int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_ARCHIVIATA);
+                return this.CheckFlagStato((int)DefsCmp_Pratica.eFasiPratica.FasePratica_Archiviata);
             }
         }
 
@@ -351,7 +351,7 @@ namespace priraren.system.bl
             {
                 // IsStampata tests the flag bit. The interface getter above, by contrast, returns
                 // true only when PraticaStampata equals C_CHECK_STAMPATA exactly.
-                return this.PraticaStampata.HasValue && ((this.PraticaStampata.Value & (int)priraren.system.itfbl.ICmp_Pratica.FlagPratica.C_CHECK_STAMPATA) > 0);
+                return this.PraticaStampata.HasValue && ((this.PraticaStampata.Value & (int)DefsCmp_Pratica.eStampa.Stampata) > 0);
             }
         }
 
@@ -359,7 +359,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return this.CheckFaseOperativa((int)priraren.system.itfbl.ICmp_Pratica.FaseOperativaPratica.C_CHECK_MIGRATA);
+                return this.CheckFaseOperativa((int)DefsCmp_Pratica.eFasiOperativePratica.Migrata);
             }
         }
 						
@@ -367,7 +367,7 @@ namespace priraren.system.bl
         {
             get
             {
-                return this.CheckFaseOperativa((int)priraren.system.itfbl.ICmp_Pratica.FaseOperativaPratica.C_CHECK_ATTIVATA);
+                return this.CheckFaseOperativa((int)DefsCmp_Pratica.eFasiOperativePratica.Attivata);
             }
         }
 
@@ -578,10 +578,10 @@ namespace priraren.system.bl
         {
             // Only the four phase values are accepted. Anything else throws before any log or
             // field is touched.
-            if (cFasePratica != (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_CREATA
-                       && cFasePratica != (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_VERIFICATA
-                       && cFasePratica != (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_ARCHIVIATA
-                       && cFasePratica != (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_ANNULLATA)
+            if (cFasePratica != (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Creata
+                       && cFasePratica != (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Verificata
+                       && cFasePratica != (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Archiviata
+                       && cFasePratica != (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Annullata)
             {
                 throw new CmpMethodException((int)ECmpMethodException.exValueOutOfRange);
             }
@@ -601,7 +601,7 @@ namespace priraren.system.bl
             // This must be computed before the assignment below, since it reads the old phase. It
             // is true only when going from archived back to verified. In that case the
             // verification date, user and office are kept, not re-stamped.
-            bIsArchiviata = this.FasePratica == (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_ARCHIVIATA && cFasePratica == (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_VERIFICATA;
+            bIsArchiviata = this.FasePratica == (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Archiviata && cFasePratica == (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Verificata;
             this.FasePratica = cFasePratica;
 
             dtNow = DateTime.Now;
@@ -609,7 +609,7 @@ namespace priraren.system.bl
             switch (cFasePratica)
             {
 
-                case (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_CREATA:
+                case (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Creata:
                     // The creation date and user are stamped only the first time. Returning to
                     // "created" later keeps the original creator.
                     if (string.IsNullOrEmpty(this.UtenteCreazione))
@@ -623,12 +623,12 @@ namespace priraren.system.bl
                     this.UtenteVerifica = string.Empty;
                     // Back in "created", the print flag is set to inactive. This forces a new
                     // print after a new verification.
-                    this.PraticaStampata = (int)priraren.system.itfbl.ICmp_Pratica.FlagPratica.C_CHECK_STAMPATA_INACTIVE;
+                    this.PraticaStampata = (int)DefsCmp_Pratica.eStampa.DaStampare;
                     this.dtPraticaAnnullata = null;
                     this.UtenteAnnullamento = null;
                     break;
 
-                case (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_VERIFICATA:
+                case (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Verificata:
                     if (!bIsArchiviata)
                     {
                         this.dtFasePraticaVerificata = dtNow;
@@ -643,14 +643,14 @@ namespace priraren.system.bl
                     this.UtenteAnnullamento = null;
                     break;
 
-                case (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_ARCHIVIATA:
+                case (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Archiviata:
                     this.dtFasePraticaArchiviata = dtNow;
                     this.UtenteArchiviazione = uctx.UserId;
                     this.dtPraticaAnnullata = null;
                     this.UtenteAnnullamento = null;
                     break;
 
-                case (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_ANNULLATA:
+                case (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Annullata:
                     this.dtPraticaAnnullata = dtNow;
                     this.UtenteAnnullamento = uctx.UserId;
                     break;
@@ -664,9 +664,9 @@ namespace priraren.system.bl
 
         public override void ImpostaFaseOperativa(int cFaseOperativa, bool bValore)
         {
-            if (cFaseOperativa != (int)priraren.system.itfbl.ICmp_Pratica.FaseOperativaPratica.C_CHECK_MIGRATA
-                    && cFaseOperativa != (int)priraren.system.itfbl.ICmp_Pratica.FaseOperativaPratica.C_CHECK_ATTIVATA
-                    && cFaseOperativa != (int)priraren.system.itfbl.ICmp_Pratica.FaseOperativaPratica.C_CHECK_ARCHIVIATA_INVITI)
+            if (cFaseOperativa != (int)DefsCmp_Pratica.eFasiOperativePratica.Migrata
+                    && cFaseOperativa != (int)DefsCmp_Pratica.eFasiOperativePratica.Attivata
+                    && cFaseOperativa != (int)DefsCmp_Pratica.eFasiOperativePratica.ArchiviataInviti)
             {
                 throw new CmpMethodException((int)ECmpMethodException.exValueOutOfRange);
             }
@@ -683,19 +683,19 @@ namespace priraren.system.bl
                 this.FaseOperativa = f & ~cFaseOperativa;
 
             // The log is written even when the bit was already in the requested state. For
-            // C_CHECK_ARCHIVIATA_INVITI the logged code is "???", since only MIG and ATT are
+            // ArchiviataInviti the logged code is "???", since only MIG and ATT are
             // mapped.
             this.LoggaVariazioneFaseOperativa(cFaseOperativa, bValore);
 
             // Dates and users are stamped only when a bit is set. Clearing a bit leaves the
             // previous migration or activation stamp in place.
-            if (bValore && cFaseOperativa == (int)priraren.system.itfbl.ICmp_Pratica.FaseOperativaPratica.C_CHECK_MIGRATA)
+            if (bValore && cFaseOperativa == (int)DefsCmp_Pratica.eFasiOperativePratica.Migrata)
             {
                 this.dtFaseOperativaPraticaMigrata = dtNow;
                 this.UtenteMigrazione = uctx.UserId;
             }
 
-            if (bValore && cFaseOperativa == (int)priraren.system.itfbl.ICmp_Pratica.FaseOperativaPratica.C_CHECK_ATTIVATA)
+            if (bValore && cFaseOperativa == (int)DefsCmp_Pratica.eFasiOperativePratica.Attivata)
             {
                 this.dtFaseOperativaPraticaAttivata = dtNow;
                 this.UtenteAttivazione = uctx.UserId;
@@ -709,16 +709,16 @@ namespace priraren.system.bl
             string codice = "???";
             switch (cFasePratica)
             {
-                case (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_CREATA:
+                case (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Creata:
                     codice = "CRE";
                     break;
-                case (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_VERIFICATA:
+                case (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Verificata:
                     codice = "VER";
                     break;
-                case (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_ARCHIVIATA:
+                case (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Archiviata:
                     codice = "ARC";
                     break;
-                case (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_ANNULLATA:
+                case (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Annullata:
                     codice = "ANN";
                     break;
             }
@@ -728,11 +728,11 @@ namespace priraren.system.bl
         private void LoggaVariazioneFaseOperativa(int cFaseOperativa, bool bValore)
         {
             string codice = "???";
-            if (cFaseOperativa == (int)priraren.system.itfbl.ICmp_Pratica.FaseOperativaPratica.C_CHECK_MIGRATA)
+            if (cFaseOperativa == (int)DefsCmp_Pratica.eFasiOperativePratica.Migrata)
             {
                 codice = "MIG";
             }
-            else if (cFaseOperativa == (int)priraren.system.itfbl.ICmp_Pratica.FaseOperativaPratica.C_CHECK_ATTIVATA)
+            else if (cFaseOperativa == (int)DefsCmp_Pratica.eFasiOperativePratica.Attivata)
             {
                 codice = "ATT";
             }
@@ -812,8 +812,8 @@ namespace priraren.system.bl
                 // The old phase and the change flag are read before ImpostaFlagStato overwrites
                 // FasePratica.
                 int? faseOld = this.FasePratica;
-                bool cambiato = faseOld != (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_ANNULLATA;
-                ImpostaFlagStato((int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_ANNULLATA);
+                bool cambiato = faseOld != (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Annullata;
+                ImpostaFlagStato((int)DefsCmp_Pratica.eFasiPratica.FasePratica_Annullata);
                 // The previous phase and reason are saved only when the case was not already
                 // annulled. Annulling twice therefore does not replace the saved phase with the
                 // annulled one.
@@ -837,7 +837,7 @@ namespace priraren.system.bl
                     // it throws.
                     ImpostaFlagStato((this.FasePraticaAnnullamento != null)
                     ? (int)this.FasePraticaAnnullamento
-                    : (int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_CREATA);
+                    : (int)DefsCmp_Pratica.eFasiPratica.FasePratica_Creata);
                     // The reason and saved phase are cleared only after the restore succeeds.
                     this.MotivoAnnullamento = null;
                     this.FasePraticaAnnullamento = null;
@@ -984,7 +984,7 @@ namespace priraren.system.bl
         /// </summary>
         public override void AggiornaStatoStampato()
         {
-            this.PraticaStampata = (int)ICmp_Pratica.FlagPratica.C_CHECK_STAMPATA;
+            this.PraticaStampata = (int)DefsCmp_Pratica.eStampa.Stampata;
             this.dtPraticaStampata = DateTime.Now;
             this.UtenteStampa = uctx.UserId;
         }
@@ -1065,7 +1065,7 @@ namespace priraren.system.bl
             /// </summary>
             public override bool IsStampabile()
             {
-                return CheckFlagStato((int)priraren.system.itfbl.ICmp_Pratica.FasePratica.C_CHECK_VERIFICATA);
+                return CheckFlagStato((int)DefsCmp_Pratica.eFasiPratica.FasePratica_Verificata);
             }
 
 
@@ -1111,7 +1111,7 @@ namespace priraren.system.bl
                 {
                     var h = this.GetObject<IHomeCmp_Comprensorio>();
                     h.cComprensorio = "99999";
-                    if (h.CountCmp() > 0)
+                    if (h.CountCmp(DefsHomeCmp_Comprensorio.idFM_STD) > 0)
                     {
                         cmpr = "99999";
                     }
@@ -1217,7 +1217,7 @@ namespace priraren.system.bl
         public override void ImpostaPraticaMigrata(int IDPraticaMigrata, Guid globalID)
         {
             this.GlobalIDPraticaMigrata = globalID;
-            this.ImpostaFaseOperativa((int)priraren.system.itfbl.ICmp_Pratica.FaseOperativaPratica.C_CHECK_MIGRATA, true);
+            this.ImpostaFaseOperativa((int)DefsCmp_Pratica.eFasiOperativePratica.Migrata, true);
         }
 
 
@@ -1227,7 +1227,7 @@ namespace priraren.system.bl
         public override void CancellaPraticaMigrata()
         {
             this.GlobalIDPraticaMigrata = null;
-            this.ImpostaFaseOperativa((int)priraren.system.itfbl.ICmp_Pratica.FaseOperativaPratica.C_CHECK_MIGRATA, false);
+            this.ImpostaFaseOperativa((int)DefsCmp_Pratica.eFasiOperativePratica.Migrata, false);
         }
 
         private void LoggaVariazioneProprietario(string oldVal)
@@ -1260,7 +1260,7 @@ namespace priraren.system.bl
 
         IHomeCmp IPraticaCrossDomain.GetHomeCmp()
         {
-            return GetHomeCmp();
+            return (IHomeCmp)GetHomeCmp();
         }
 
         public override void ClearProprietario()
@@ -1506,7 +1506,7 @@ namespace priraren.system.bl
                     if (this.Stato.Count <= 0) return null;
                     var h = this.Stato[0] as BaseCmp<ICmp_PraticaStato>;
                     if (h == null) return null;
-                    return h.GetInitialValue((int)ICmp_PraticaStato.Properties.dtPraticaStampata) as DateTime?;
+                    return h.GetInitialValue((int)DefsCmp_PraticaStato.eProperties.dtPraticaStampata) as DateTime?;
                 }
                 catch (Exception e)
                 {

@@ -45,7 +45,7 @@ namespace priraren.system.bl
             }
             else
             {
-                this.GetAncestor().SaveCmp();
+                ((IDataCmp)this.GetAncestor()).SaveCmp();
             }
         }
 

@@ -63,12 +63,12 @@ namespace priraren.system.bl
                     + home.Db.Fields.AnnoReddito + "=" + AnnoReddito + " AND "
                     + home.Db.Fields.SceltaDelega + $"='{SceltaDelega?.Replace("'", "''")}'";
 
-                var svc = GetObject<IObjectFactory>().GetInjService(((CmpDalDbInfo)home.Db).SvcConnName) as IConnSvc;
-                for (var i = 0; i < svc.ConnectionsCount; i++)
+                var svc = ((INativeObjectFactory)GetObject<IObjectFactory>()).GetInjService(((CmpDalDbInfo)home.Db).SvcConnName) as IConnSvc;
+                for (var i = 0; i < svc.GetDataSource().ConnectionsCount; i++)
                 {
-                    using (var conn = svc.GetConnection(i))
+                    using (var conn = svc.GetDataSource().GetConnection(i))
                     {
-                        var res = UtilsDB.ExecuteScalarSafe(svc, sqlSelect, null);
+                        var res = UtilsDB.ExecuteScalarSafe(conn, sqlSelect, null);
                         // Only an int result is taken. Anything else, null included, moves on to
                         // the next connection, and the first value found ends the loop.
                         if (!(res is int))
@@ -102,10 +102,10 @@ namespace priraren.system.bl
                     + home.Db.Fields.AnnoReddito + "=" + AnnoReddito + " AND "
                     + home.Db.Fields.SceltaDelega + $"='{SceltaDelega?.Replace("'", "''")}'";
 
-                var svc = GetObject<IObjectFactory>().GetInjService(((CmpDalDbInfo)home.Db).SvcConnName) as IConnSvc;
-                for (var i = 0; i < svc.ConnectionsCount; i++)
+                var svc = ((INativeObjectFactory)GetObject<IObjectFactory>()).GetInjService(((CmpDalDbInfo)home.Db).SvcConnName) as IConnSvc;
+                for (var i = 0; i < svc.GetDataSource().ConnectionsCount; i++)
                 {
-                    using (var conn = svc.GetConnection(i))
+                    using (var conn = svc.GetDataSource().GetConnection(i))
                     {
                         var res = UtilsDB.ExecuteScalarSafe(conn, sqlSelect, null);
                         var val = res?.ToString();
@@ -158,7 +158,7 @@ namespace priraren.system.bl
         /// <summary>
         /// Restituisce l'utente a cui è associata la pratica
         /// </summary>
-        public IUtentePratica Utente => UtenteCD;
+        public IUtentePratica Utente => (IUtentePratica)UtenteCD;
 
         /// <summary>
         /// Restituisce la data di stampa desunta dal barcode
@@ -304,7 +304,7 @@ namespace priraren.system.bl
                     var coll = home.FindCmp();
                     _immagineDelega = coll.FirstOrDefault();
                 }
-                return _immagineDelega;
+                return (IDatiDocumentoImmagine)_immagineDelega;
             }
         }
         IDatiDocumentoImmagine IDatiRegistroDelega.DocumentoIdentita_Immagine
@@ -320,7 +320,7 @@ namespace priraren.system.bl
                     var coll = home.FindCmp();
                     _immagineDocumentoIdentita = coll.FirstOrDefault();
                 }
-                return _immagineDocumentoIdentita;
+                return (IDatiDocumentoImmagine)_immagineDocumentoIdentita;
             }
         }
 
@@ -420,22 +420,22 @@ namespace priraren.system.bl
         public override byte[] DocumentoIdentita_PDF
         {
             get { return GetBlob(() => DocumentoIdentita_ChiaveMD5, () => DocumentoIdentita_MD5, () => Old_DocumentoIdentita_PDF ); }
-            set { SetBlob((a) => DocumentoIdentita_ChiaveMD5 = a, value, DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_PDF, (b) => DocumentoIdentita_Dimensione = b, () => DocumentoIdentita_IDDocumento, "Documento"); }
+            set { SetBlob((a) => DocumentoIdentita_ChiaveMD5 = a, value, DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_MD5, (b) => DocumentoIdentita_Dimensione = b, () => DocumentoIdentita_IDDocumento, "Documento"); }
         }
         public override byte[] DocumentoIdentita_Dati_PDF
         {
             get { return GetBlob(() => DocumentoIdentita_Dati_ChiaveMD5, () => DocumentoIdentita_Dati_MD5, () => Old_DocumentoIdentita_Dati_PDF); }
-            set { SetBlob((a) => DocumentoIdentita_Dati_ChiaveMD5 = a, value, DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_Dati_PDF, (b) => DocumentoIdentita_Dati_Dimensione = b, () => DocumentoIdentita_GuidOggetto, "Dati Documento"); }
+            set { SetBlob((a) => DocumentoIdentita_Dati_ChiaveMD5 = a, value, DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentita_Dati_MD5, (b) => DocumentoIdentita_Dati_Dimensione = b, () => DocumentoIdentita_GuidOggetto, "Dati Documento"); }
         }
         public override byte[] DocumentoIdentitaTutore_PDF
         {
             get { return GetBlob(() => DocumentoIdentitaTutore_ChiaveMD5, () => DocumentoIdentitaTutore_MD5, () => Old_DocumentoIdentitaTutore_PDF ); }
-            set { SetBlob(a => DocumentoIdentitaTutore_ChiaveMD5 = a, value, DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_PDF, (b) => DocumentoIdentitaTutore_Dimensione = b, () => DocumentoIdentitaTutore_IDDocumento, "Documento"); }
+            set { SetBlob(a => DocumentoIdentitaTutore_ChiaveMD5 = a, value, DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_MD5, (b) => DocumentoIdentitaTutore_Dimensione = b, () => DocumentoIdentitaTutore_IDDocumento, "Documento"); }
         }
         public override byte[] DocumentoIdentitaTutore_Dati_PDF
         {
             get { return GetBlob(() => DocumentoIdentitaTutore_Dati_ChiaveMD5, () => DocumentoIdentitaTutore_Dati_MD5, () => Old_DocumentoIdentitaTutore_Dati_PDF); }
-            set { SetBlob(a => DocumentoIdentitaTutore_Dati_ChiaveMD5 = a, value, DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_Dati_PDF, (b) => DocumentoIdentitaTutore_Dati_Dimensione = b, () => DocumentoIdentitaTutore_GuidOggetto, "Dati Documento"); }
+            set { SetBlob(a => DocumentoIdentitaTutore_Dati_ChiaveMD5 = a, value, DefsCmp_RegistroDelega.eLookupsCmps.DocumentoIdentitaTutore_Dati_MD5, (b) => DocumentoIdentitaTutore_Dati_Dimensione = b, () => DocumentoIdentitaTutore_GuidOggetto, "Dati Documento"); }
         }
         public override byte[] IncaricoDelega_PDF
         {
@@ -443,7 +443,7 @@ namespace priraren.system.bl
             set {
                 SetBlob(a => {
                     IncaricoDelega_ChiaveMD5 = a;
-                }, value, DefsCmp_RegistroDelega.eLookupsCmps.IncaricoDelega_PDF, (b) => {
+                }, value, DefsCmp_RegistroDelega.eLookupsCmps.IncaricoDelega_MD5, (b) => {
                     IncaricoDelega_Dimensione = b;
                 }, () => IncaricoDelega_IDDocumento, "Incarico Delega");
             }
@@ -454,19 +454,19 @@ namespace priraren.system.bl
         {
             // The cache is keyed on the identity-document object guid. A null guid clears it
             // without querying.
-            get { if (_docPersona?.GuidOggetto != DocumentoIdentita_GuidOggetto) { var home = this.GetObject<IHomeCmp_DocumentoPersona>(); home.GuidOggetto = DocumentoIdentita_GuidOggetto; _docPersona = DocumentoIdentita_GuidOggetto == null ? null : home.FindCmp().FirstOrDefault(); }; return _docPersona; }
+            get { if (_docPersona?.GuidOggetto != DocumentoIdentita_GuidOggetto) { var home = this.GetObject<IHomeCmp_DocumentoPersona>(); home.GuidOggetto = DocumentoIdentita_GuidOggetto; _docPersona = DocumentoIdentita_GuidOggetto == null ? null : home.FindCmp().FirstOrDefault(); }; return (IDocumentoIdentita)_docPersona; }
         }
         ICmp_DocumentoPersona _docPersonaTutore = null;
         IDocumentoIdentita IDatiRegistroDelega.DocumentoIdentitaTutore_DatiDocumento
         {
-            get { if (_docPersonaTutore?.GuidOggetto != DocumentoIdentitaTutore_GuidOggetto) { var home = this.GetObject<IHomeCmp_DocumentoPersona>(); home.GuidOggetto = DocumentoIdentitaTutore_GuidOggetto; _docPersonaTutore = DocumentoIdentitaTutore_GuidOggetto == null ? null : home.FindCmp().FirstOrDefault(); }; return _docPersonaTutore; }
+            get { if (_docPersonaTutore?.GuidOggetto != DocumentoIdentitaTutore_GuidOggetto) { var home = this.GetObject<IHomeCmp_DocumentoPersona>(); home.GuidOggetto = DocumentoIdentitaTutore_GuidOggetto; _docPersonaTutore = DocumentoIdentitaTutore_GuidOggetto == null ? null : home.FindCmp().FirstOrDefault(); }; return (IDocumentoIdentita)_docPersonaTutore; }
         }
 
         public override void BonificaPdfConHashMD5(bool svuotaVecchiPdf)
         {
             DatiRegistroDelegaExtensions.BonificaPdfConHashMD5((IDatiRegistroDelega)this, svuotaVecchiPdf);
         }
-        IUtentePratica IDatiRegistroDelega.UtenteCD => UtenteCD;
+        IUtentePratica IDatiRegistroDelega.UtenteCD => (IUtentePratica)UtenteCD;
         public byte[] Old_DocumentoIdentitaTutore_PDF { get; set; }
         public byte[] Old_DocumentoIdentitaTutore_Dati_PDF { get; set; }
 
@@ -567,7 +567,7 @@ namespace priraren.system.bl
         /// <returns>messaggio contenente le non conformità</returns>
         public override string ValidaDelega(bool lanciaEccezione)
         {
-            var aggCheck = this.Valida();
+            var aggCheck = RenreFen.TipiDocumentiGestitiExtension.Valida(this);
             if (aggCheck.Length > 0)
                 aggCheck += "\n";
             try

@@ -74,7 +74,7 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return this.UtenteCD;
+				return (IUtentePratica)this.UtenteCD;
 			}
 		}
 
@@ -227,7 +227,7 @@ namespace priraren.system.bl
 				var f = this.GetObject<priraren.doc.itfbl.IHomeCmp_RifDocumento>();
 				f.IDAnagrafica = this.IDAnagrafica;
 				f.IDDocumento = this.IncaricoDelega_IDDocumento;
-				return f.FindCmp().FirstOrDefault();
+				return (IDatiDocumentoImmagine)f.FindCmp().FirstOrDefault();
 			}
 		}
 		private priraren.doc.itfbl.ICmp_RifDocumento _immagineDocumentoIdentita;
@@ -246,7 +246,7 @@ namespace priraren.system.bl
 					var documenti = f.FindCmp();
 					this._immagineDocumentoIdentita = documenti.FirstOrDefault();
 				}
-				return this._immagineDocumentoIdentita;
+				return (IDatiDocumentoImmagine)this._immagineDocumentoIdentita;
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace priraren.system.bl
 			get { return GetBlob(() => DocumentoIdentita_ChiaveMD5,
 				() => DocumentoIdentita_MD5,
 				() => Old_DocumentoIdentita_PDF); }
-			set { SetBlob(a => DocumentoIdentita_ChiaveMD5 = a,value,DefsCmp_RegistroIncaricoDelega.eLookupsCmps.DocumentoIdentita_PDF,b => DocumentoIdentita_Dimensione = b
+			set { SetBlob(a => DocumentoIdentita_ChiaveMD5 = a,value,DefsCmp_RegistroIncaricoDelega.eLookupsCmps.DocumentoIdentita_MD5,b => DocumentoIdentita_Dimensione = b
 				,()=>DocumentoIdentita_IDDocumento,"Documento"); }
 		}
 
@@ -313,7 +313,7 @@ namespace priraren.system.bl
 			get { return GetBlob(() => DocumentoIdentita_Dati_ChiaveMD5,
 				() => DocumentoIdentita_Dati_MD5,
 				() => Old_DocumentoIdentita_Dati_PDF); }
-			set { SetBlob(a => DocumentoIdentita_Dati_ChiaveMD5 = a,value,DefsCmp_RegistroIncaricoDelega.eLookupsCmps.DocumentoIdentita_Dati_PDF, b => DocumentoIdentita_Dati_Dimensione = b,
+			set { SetBlob(a => DocumentoIdentita_Dati_ChiaveMD5 = a,value,DefsCmp_RegistroIncaricoDelega.eLookupsCmps.DocumentoIdentita_Dati_MD5, b => DocumentoIdentita_Dati_Dimensione = b,
 				() => DocumentoIdentita_GuidOggetto , 
 				"Dati Documento"); }
 		}
@@ -323,7 +323,7 @@ namespace priraren.system.bl
 			get { return GetBlob(() => DocumentoIdentitaTutore_ChiaveMD5,
 				() => DocumentoIdentitaTutore_MD5,
 				() => Old_DocumentoIdentitaTutore_PDF); }
-			set { SetBlob(a => DocumentoIdentitaTutore_ChiaveMD5 = a,value,DefsCmp_RegistroIncaricoDelega.eLookupsCmps.DocumentoIdentitaTutore_PDF,b => DocumentoIdentitaTutore_Dimensione = b
+			set { SetBlob(a => DocumentoIdentitaTutore_ChiaveMD5 = a,value,DefsCmp_RegistroIncaricoDelega.eLookupsCmps.DocumentoIdentitaTutore_MD5,b => DocumentoIdentitaTutore_Dimensione = b
 				,()=>DocumentoIdentitaTutore_IDDocumento
 				,"Documento"); }
 		}
@@ -333,7 +333,7 @@ namespace priraren.system.bl
 			get { return GetBlob(() => DocumentoIdentitaTutore_Dati_ChiaveMD5,
 				() => DocumentoIdentitaTutore_Dati_MD5,
 				() => Old_DocumentoIdentitaTutore_Dati_PDF); }
-			set { SetBlob(a => DocumentoIdentitaTutore_Dati_ChiaveMD5 = a,value,DefsCmp_RegistroIncaricoDelega.eLookupsCmps.DocumentoIdentitaTutore_Dati_PDF, b => DocumentoIdentitaTutore_Dati_Dimensione = b
+			set { SetBlob(a => DocumentoIdentitaTutore_Dati_ChiaveMD5 = a,value,DefsCmp_RegistroIncaricoDelega.eLookupsCmps.DocumentoIdentitaTutore_Dati_MD5, b => DocumentoIdentitaTutore_Dati_Dimensione = b
 				,()=>DocumentoIdentitaTutore_GuidOggetto
 				,"Dati Documento"); }
 		}
@@ -343,7 +343,7 @@ namespace priraren.system.bl
 			get { return GetBlob(() => IncaricoDelega_ChiaveMD5,
 				() => IncaricoDelega_MD5,
 				() => Old_IncaricoDelega_PDF); }
-			set { SetBlob(a => IncaricoDelega_ChiaveMD5 = a, value, DefsCmp_RegistroIncaricoDelega.eLookupsCmps.IncaricoDelega_PDF, b => IncaricoDelega_Dimensione = b
+			set { SetBlob(a => IncaricoDelega_ChiaveMD5 = a, value, DefsCmp_RegistroIncaricoDelega.eLookupsCmps.IncaricoDelega_MD5, b => IncaricoDelega_Dimensione = b
 				,()=>this.IncaricoDelega_IDDocumento
 				,"Incarico Delega"); }
 		}
@@ -360,7 +360,7 @@ namespace priraren.system.bl
 					f.GuidOggetto = this.DocumentoIdentita_GuidOggetto;
 					this._docPersona = this.DocumentoIdentita_GuidOggetto != null ? f.FindCmp().FirstOrDefault() : null;
 				}
-				return this._docPersona;
+				return (IDocumentoIdentita)this._docPersona;
 			}
 		}
 
@@ -375,7 +375,7 @@ namespace priraren.system.bl
 					f.GuidOggetto = this.DocumentoIdentitaTutore_GuidOggetto;
 					this._docPersonaTutore = this.DocumentoIdentitaTutore_GuidOggetto != null ? f.FindCmp().FirstOrDefault() : null;
 				}
-				return this._docPersonaTutore;
+				return (IDocumentoIdentita)this._docPersonaTutore;
 			}
 		}
 
@@ -391,7 +391,7 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				return this.UtenteCD;
+				return (IUtentePratica)this.UtenteCD;
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace priraren.system.bl
 
 		public override string ValidaDelega(bool lanciaEccezione)
 		{
-			var errors = (this as IDatiRegistroDelega).Valida();
+			var errors = RenreFen.TipiDocumentiGestitiExtension.Valida(this);
 			if (lanciaEccezione && errors.Length > 0)
 				throw new Exception(errors);
 			return errors;

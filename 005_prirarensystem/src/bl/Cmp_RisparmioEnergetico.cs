@@ -117,7 +117,7 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				var child = (priraren.system.itfbl.ICmp_RisparmioEnergetico)GetLookupCmp((int)DefsCmp_RisparmioEnergetico.eProperties.IDRisparmioEnergeticoFiglio);
+				var child = (priraren.system.itfbl.ICmp_RisparmioEnergetico)GetLookupCmp((int)DefsCmp_RisparmioEnergetico.eLookupsCmps.RisparmioEnergeticoFiglio);
 				// A linked child is returned only when it is itself a continuation.
 				return (child != null && child.Continuazione == true) ? child : null;
 			}

@@ -291,7 +291,7 @@ namespace priraren.system.bl
                             foreach ( var p in arr )
                             {
                                 if ( hc[p] )
-                                    c.SetFieldValue( ( int )p, hn[p] );
+                                    ((Cmp_SpesaArredo)c).SetFieldValue( ( int )p, hn[p] );
                             }
                             c.SaveCmp();
                         }

@@ -89,7 +89,7 @@ namespace priraren.system.bl {
         }
 
         public ScrivaniaSettings.Utenti.IUtentePratica Utente {
-            get { return UtenteCD; }
+            get { return (ScrivaniaSettings.Utenti.IUtentePratica)UtenteCD; }
         }
 
         public void AddDettaglio(RenreFen.Immobili.IImmobilePersonaDettaglio dettaglio) {

@@ -329,7 +329,7 @@ namespace priraren.system.bl
 
         IUtentePratica IImmobilePersona.Utente
         {
-            get { return Utente;}
+            get { return (IUtentePratica)Utente;}
         }
 
         void IImmobilePersona.AddDettaglio(IImmobilePersonaDettaglio dettaglio)

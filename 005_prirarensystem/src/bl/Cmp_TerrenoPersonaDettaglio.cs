@@ -279,17 +279,17 @@ namespace priraren.system.bl
 
         public override bool IsProprietario()
         {
-            return cTitolarita.IsTerrenoProprietario();
+            return ImmobiliExtensions.IsTerrenoProprietario(cTitolarita);
         }
 
         public override bool IsDetentore()
         {
-            return cTitolarita.IsTerrenoDetentore();
+            return ImmobiliExtensions.IsTerrenoDetentore(cTitolarita);
         }
 
         public override bool IsTitolaritaDefinita()
         {
-            return cTitolarita.IsTerrenoTitolaritaDefinita();
+            return ImmobiliExtensions.IsTerrenoTitolaritaDefinita(cTitolarita);
         }
 
 

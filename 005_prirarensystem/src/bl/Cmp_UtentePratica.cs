@@ -1169,7 +1169,7 @@ namespace priraren.system.bl
             if (this.GetAncestor() == this)
                 base.SaveCmp();
             else
-                this.GetAncestor().SaveCmp();
+                ((IDataCmp)this.GetAncestor()).SaveCmp();
         }
 
 

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using DorroNor.CmpModel;
 using System.Data;
+using System.Reflection;
 using System.Security.Cryptography;
 using DorroNor.Utils;
 using priraren.system.itfbl;

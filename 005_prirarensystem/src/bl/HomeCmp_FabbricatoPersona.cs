@@ -34,7 +34,7 @@ namespace priraren.system.bl
         {
             // The component results are cast one by one, so every item must implement
             // IImmobilePersona.
-            return this.FindCmp(QFilterType.UserQuery).Cast<IImmobilePersona>().ToList();
+            return this.FindCmp(1).Cast<IImmobilePersona>().ToList();
         }
 
         #endregion

@@ -32,7 +32,7 @@ namespace priraren.system.bl
             // the same criteria. If the target lacks a property, that property is skipped.
             foreach (var p in GetType().GetProperties())
             {
-                if (AttributesReflector.GetCustomAttribute<global::DorroNor.CmpModel.CmpKey>(p) is null)
+                if (AttributesReflector.GetCustomAttribute<global::DorroNor.CmpModel.CmpKeyAttribute>(p) is null)
                     continue;
                 if (!p.CanRead)
                     continue;

@@ -35,12 +35,12 @@ namespace priraren.system.daldb
 			{
 				try
 				{
-					// The IDNumber key plus 1 selects the year, so 2022 gives database 2023. If
+					// The AnnoReddito key plus 1 selects the year, so 2022 gives database 2023. If
 					// the key does not parse, the year is null.
 					int? IndexDb =
 						GetIndexDatabaseByAnno(
 							(int?) UtilsString.ParseDecimal(
-								GatKeyValueByName( cd, DefsCmp_EsitoPrecompilatiAgenzia.eProperties.IDNumber.ToString() )?.ToString(),
+								GatKeyValueByName( cd, DefsCmp_EsitoPrecompilatiAgenzia.eProperties.AnnoReddito.ToString() )?.ToString(),
 								null ) + 1 );
 
 					if ( IndexDb.HasValue )

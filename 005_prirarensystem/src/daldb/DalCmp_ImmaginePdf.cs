@@ -20,7 +20,7 @@ namespace priraren.system.daldb
 		}
 
 		/// <summary>
-		/// On insert, the year is parsed from DataRegistrazione and picks the database. If that
+		/// On insert, the year is parsed from AnnoRiferimento and picks the database. If that
 		/// fails, the base connection is used.
 		/// </summary>
 		protected override int CheckConnectionPerPersistenzaDato( CmpState cd, bool insert )
@@ -36,7 +36,7 @@ namespace priraren.system.daldb
 							(int?) UtilsString.ParseDecimal(
 								GatValueByName(
 									cd,
-									DefsCmp_ImmaginePdf.eProperties.DataRegistrazione.ToString() )
+									DefsCmp_ImmaginePdf.eProperties.AnnoRiferimento.ToString() )
 									?.ToString(), null ) );
 
 					if ( IndexDb.HasValue )

@@ -26,7 +26,7 @@ namespace priraren.system.daldb
             {
                 try
                 {
-                    int? iAnno = GetIndexDatabaseByAnno((int?)UtilsString.ParseDecimal(GatKeyValueByName(cd, DefsCmp_IncaricoDelegaUtente.eProperties.AnnoDel.ToString())?.ToString(), null));
+                    int? iAnno = GetIndexDatabaseByAnno((int?)UtilsString.ParseDecimal(GatKeyValueByName(cd, DefsCmp_IncaricoDelegaUtente.eProperties.AnnoRiferimento.ToString())?.ToString(), null));
                     if (iAnno != null)
                         return iAnno.Value;
                 }

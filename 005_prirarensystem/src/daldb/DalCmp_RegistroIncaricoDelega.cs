@@ -39,7 +39,7 @@ namespace priraren.system.daldb
         {
             if (insert) {
                 try {
-                    int? dbCode = GetIndexDatabaseByAnno(UtilsString.ParseInt32(this.GatKeyValueByName(cd, ((int)DefsCmp_RegistroIncaricoDelega.eProperties.Anno).ToString())));
+                    int? dbCode = GetIndexDatabaseByAnno(UtilsString.ParseInt32(this.GatKeyValueByName(cd, DefsCmp_RegistroIncaricoDelega.eProperties.AnnoDelega.ToString())));
                     if (dbCode.HasValue)
                         return dbCode.Value;
                 }

@@ -15,7 +15,7 @@ namespace priraren.system.daldb
 		{
 			if (insert) {
 				try {
-					int? dbCode = GetIndexDatabaseByAnno(UtilsString.ParseInt32(this.GatKeyValueByName(cd, ((int)DefsCmp_RegistroPrivacy.eProperties.Anno).ToString())) + 1);
+					int? dbCode = GetIndexDatabaseByAnno(UtilsString.ParseInt32(this.GatKeyValueByName(cd, DefsCmp_RegistroPrivacy.eProperties.AnnoRiferimento.ToString())) + 1);
 					if (dbCode.HasValue)
 						return dbCode.Value;
 				}

@@ -277,7 +277,7 @@ namespace FnUtils.Interfaces
             // and clears all verification flags. It also clears the print data, so the case must
             // be printed again, and records who undid it and when.
             pratica.SetSolaLettura(false);
-            pratica.PraticaCrossDomain.ImpostaFlagStato(WrkCrossStati.Normale);
+            pratica.PraticaCrossDomain.ImpostaFlagStato((int)priraren.system.itfbl.DefsCmp_Pratica.eFasiPratica.FasePratica_Creata);
             pratica.lVerificaDocumenti = false;
             pratica.lVerificaOnorari = false;
             pratica.lVerificaPraticaCD = false;
@@ -494,11 +494,11 @@ namespace FnUtils.Interfaces
                 // cross-domain dTipoPratica. A new reference is created only when both searches
                 // find nothing. Existing references are rewritten with the formatted description,
                 // so later calls match on the second search.
-                var rif = h2.FindCmp().FirstOrDefault();
+                var rif = h2.FindCmp(0).FirstOrDefault();
                 if (rif == null)
                 {
                     h2.Descrizione = rifDescr;
-                    rif = h2.FindCmp().FirstOrDefault() ?? h2.CreateCmp();
+                    rif = h2.FindCmp(0).FirstOrDefault() ?? h2.CreateCmp();
                 }
 
 

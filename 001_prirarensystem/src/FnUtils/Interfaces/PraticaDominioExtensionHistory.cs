@@ -38,7 +38,7 @@ namespace FnUtils.Interfaces
                 var home = dom.GetObject<IHomeCmp_PraticaHistory>();
 
                 home.GlobalID = dom.GlobalID;
-                return home.FindCmp(HomeFind.TUTTI).OrderByDescending(c => c.DataVerifica).ToArray();
+                return home.FindCmp(DefsHomeCmp_PraticaHistory.idFM_STD).OrderByDescending(c => c.DataVerifica).ToArray();
             }
             catch (Exception ex)
             {
@@ -75,7 +75,7 @@ namespace FnUtils.Interfaces
                 // The search filter uses the verification date, falling back to the current time
                 // when the practice is not verified.
                 home.DataVerifica = dom.PraticaCrossDomain.dtFasePraticaVerificata ?? DateTime.Now;
-                var historyColl = home.FindCmp(HomeFind.TUTTI);
+                var historyColl = home.FindCmp(DefsHomeCmp_PraticaHistory.idFM_STD);
 
 
                 var history = (historyColl == null || historyColl.Count == 0) ? home.CreateCmp() : historyColl[0];

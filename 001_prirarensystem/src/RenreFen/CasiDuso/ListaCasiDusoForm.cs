@@ -20,7 +20,7 @@ namespace RenreFen.CasiDuso
         protected IObjectFactory _fact;
         bool _autoStart;
 
-        public String RisultatiInHtml { get { return UtilsClipboard.ListViewToHtml(lvCasi); } }
+        public String RisultatiInHtml { get { return UtilsClipboard.ListViewToHtml(lvCasi, 1, 0, 2); } }
 
         public Boolean Sincrono { get; set; }
         public bool AbilitaEsecuzioneCasiDuso { get; set; }

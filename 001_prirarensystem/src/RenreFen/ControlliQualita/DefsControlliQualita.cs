@@ -112,9 +112,9 @@ namespace RenreFen.ControlliQualita
         {
             switch (ruolo)
             {
-                case RuoliUtentiControlloQualita.OPERATORE:
+                case RuoliUtentiControlloQualita.Operatore:
                     return RUOLO_OPERATORE;
-                case RuoliUtentiControlloQualita.REFERENTE_TERRITORIALE:
+                case RuoliUtentiControlloQualita.ReferenteTerritoriale:
                     return RUOLO_REFERENTE_TERRITORIALE;
                 case RuoliUtentiControlloQualita.CAAF:
                     return RUOLO_CAAF;

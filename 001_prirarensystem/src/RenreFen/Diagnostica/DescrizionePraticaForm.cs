@@ -186,13 +186,13 @@ namespace RenreFen.Diagnostica
         {
             if (txtDescrizione.Text.Trim() == "")
             {
-                this.Show("Immettere una descrizione per l'invio della pratica.", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, "Immettere una descrizione per l'invio della pratica.", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
             if (this.txtIndirizzoServer.Text.Trim() == "")
             {
-                this.Show("Inserire un server valido.", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, "Inserire un server valido.", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -289,7 +289,7 @@ namespace RenreFen.Diagnostica
             }
             catch (Exception ex)
             {
-                this.Show($"Errore nell'invio della pratica: {ex.Message}", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this, $"Errore nell'invio della pratica: {ex.Message}", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             return false;

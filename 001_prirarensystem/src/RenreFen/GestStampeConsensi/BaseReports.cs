@@ -13,7 +13,7 @@ namespace RenreFen.GestStampeConsensi {
             // The first page of the named PDF is drawn as the background of every printed page, so
             // field positions depend on that exact PDF layout; replacing the PDF means rechecking
             // every coordinate.
-            BackgroundDef = new BackgroundAttribute(lPageNm, BackgroundDefinition.eWhen.AllPages, "${ApplicationDocsPath}ConsensoAccoglienza.pdf", 1);
+            BackgroundDef = new BackgroundAttribute(lPageNm, BackgroundDefinition.eWhen.Before, "${ApplicationDocsPath}ConsensoAccoglienza.pdf", 1);
             FontAttrsList = new List<FontAttribute>();
             // The name is the key fields use to pick this font; the entry marked Grassetto with
             // the true flag uses plain Courier, while FontCourier8Grassetto gets bold from the
@@ -86,7 +86,7 @@ namespace RenreFen.GestStampeConsensi {
         public ConsensoCAAF() {
             string lPageNm = "Consenso_CAAF";
             PageDef = new PageAttribute(lPageNm, PageSchema.ePageFormat.PrintRectangle, 2099, 2970, lPageNm);
-            BackgroundDef = new BackgroundAttribute(lPageNm, BackgroundDefinition.eWhen.AllPages, "${ApplicationDocsPath}Consenso_CAAF.pdf", 1);
+            BackgroundDef = new BackgroundAttribute(lPageNm, BackgroundDefinition.eWhen.Before, "${ApplicationDocsPath}Consenso_CAAF.pdf", 1);
             FontAttrsList = new List<FontAttribute>();
             FontAttrsList.Add(new FontAttribute("FontCourier10Grassetto", true, "Courier", 10));
             FontAttrsList.Add(new FontAttribute("FontCourier10", false, "Courier", 10));
@@ -160,7 +160,7 @@ namespace RenreFen.GestStampeConsensi {
         public ConsensoCustom() {
             string lPageNm = "ConsensoCustom";
             PageDef = new PageAttribute(lPageNm, PageSchema.ePageFormat.PrintRectangle, 2099, 2970, lPageNm);
-            BackgroundDef = new BackgroundAttribute(lPageNm, BackgroundDefinition.eWhen.AllPages, "${ApplicationDocsPath}Consenso_Custom.pdf", 1);
+            BackgroundDef = new BackgroundAttribute(lPageNm, BackgroundDefinition.eWhen.Before, "${ApplicationDocsPath}Consenso_Custom.pdf", 1);
             FontAttrsList = new List<FontAttribute>();
             FontAttrsList.Add(new FontAttribute("FontCourier10Grassetto", true, "Courier", 10));
             FontAttrsList.Add(new FontAttribute("FontCourier10", false, "Courier", 10));
@@ -235,7 +235,7 @@ namespace RenreFen.GestStampeConsensi {
         public ConsensoPerZALTALIN() {
             string lPageNm = "ConsensoPerZALTALIN";
             PageDef = new PageAttribute(lPageNm, PageSchema.ePageFormat.PrintRectangle, 2099, 2970, lPageNm);
-            BackgroundDef = new BackgroundAttribute(lPageNm, BackgroundDefinition.eWhen.AllPages, "${ApplicationDocsPath}ConsensoPrivacyPerZaltalin.pdf", 1);
+            BackgroundDef = new BackgroundAttribute(lPageNm, BackgroundDefinition.eWhen.Before, "${ApplicationDocsPath}ConsensoPrivacyPerZaltalin.pdf", 1);
             FontAttrsList = new List<FontAttribute>();
             FontAttrsList.Add(new FontAttribute("FontCourier10Grassetto", true, "Courier", 10));
             FontAttrsList.Add(new FontAttribute("FontCourier10", false, "Courier", 10));
@@ -344,7 +344,7 @@ namespace RenreFen.GestStampeConsensi {
         public ConsensoPluriannuale() {
             string lPageNm = "ConsensoPluriannuale";
             PageDef = new PageAttribute(lPageNm, PageSchema.ePageFormat.PrintRectangle, 2099, 2970, lPageNm);
-            BackgroundDef = new BackgroundAttribute(lPageNm, BackgroundDefinition.eWhen.AllPages, "${ApplicationDocsPath}ConsensoPlurannuale.pdf", 1);
+            BackgroundDef = new BackgroundAttribute(lPageNm, BackgroundDefinition.eWhen.Before, "${ApplicationDocsPath}ConsensoPlurannuale.pdf", 1);
             FontAttrsList = new List<FontAttribute>();
             // Only three fonts are declared here; every field on this form names one of them, so
             // adding a field with another font name needs a matching entry.

@@ -20,7 +20,7 @@ namespace RenreFen.GestStampeConsensi
         {
             string pageTitle = "ConferimentoIncarichi";
             PageDef = new PageAttribute(pageTitle, ePageFormat.A4, 2099, 2970, pageTitle);
-            BackgroundDef = new BackgroundAttribute(pageTitle, BackgroundDefinition.eWhen.Always, "${ApplicationDocsPath}ConferimentoIncarichi.pdf", 1);
+            BackgroundDef = new BackgroundAttribute(pageTitle, BackgroundDefinition.eWhen.Before, "${ApplicationDocsPath}ConferimentoIncarichi.pdf", 1);
 
             FontAttrsList = new List<FontAttribute>();
             FontAttrsList.Add(new FontAttribute("FontCourier10Grassetto", true, "Courier", 10));

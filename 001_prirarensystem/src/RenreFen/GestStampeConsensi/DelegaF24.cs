@@ -12,7 +12,7 @@ namespace RenreFen.GestStampeConsensi {
 			PageDef = new PageAttribute(strName, ePageFormat.A4Portrait, 2099, 2970, strName);
 			// The background is drawn on every print, and all text positions are set to line up
 			// with the boxes of this PDF.
-			BackgroundDef = new BackgroundAttribute(strName, BackgroundDefinition.eWhen.Always, @"${ApplicationDocsPath}DelegaF24.pdf", 1);
+			BackgroundDef = new BackgroundAttribute(strName, BackgroundDefinition.eWhen.Before, @"${ApplicationDocsPath}DelegaF24.pdf", 1);
 
 				// The field attributes below find their fonts by these names, so renaming an entry
 				// here means changing every field that uses it.

@@ -9,7 +9,7 @@ namespace RenreFen.GestStampeConsensi {
 			
 			// Uses the same A4 scale in tenths of a millimetre as the other layouts.
 			PageDef = new PageAttribute(strName, ePageFormat.A4Portrait, 2099, 2970, strName);
-			BackgroundDef = new BackgroundAttribute(strName, BackgroundDefinition.eWhen.Always, @"${ApplicationDocsPath}LIBERATORIA.pdf", 1);
+			BackgroundDef = new BackgroundAttribute(strName, BackgroundDefinition.eWhen.Before, @"${ApplicationDocsPath}LIBERATORIA.pdf", 1);
 
 				FontAttrsList = new List<FontAttribute>();
 				FontAttrsList.Add(new FontAttribute("FontCourier10Grassetto", true, "Courier", 10));

@@ -284,10 +284,10 @@ ALLA TELEVISIONE PER USO PRIVATO")]
             // This default background applies only until Popola or GeneraPaginaBiancaConBarCode
             // replace it.
             BackgroundDef = new BackgroundAttribute(
-                pageName: pageName,
-                when: BackgroundDefinition.eWhen.EvenPages,
-                filePath: "${ApplicationDocsPath}RevocaDelegaInpsCoba.pdf",
-                fitMode: 1
+                backgroundName: pageName,
+                when: BackgroundDefinition.eWhen.Before,
+                sourcePath: "${ApplicationDocsPath}RevocaDelegaInpsCoba.pdf",
+                pageIx: 1
             );
 
             FontAttrsList = new List<FontAttribute> {
@@ -1263,10 +1263,10 @@ ALLA TELEVISIONE PER USO PRIVATO")]
         {
             PaginaDelega p = this;
             BackgroundDef = new BackgroundAttribute(
-                pageName: pageName,
-                when: BackgroundDefinition.eWhen.EvenPages,
-                filePath: "${ApplicationDocsPath}vuota.pdf",
-                fitMode: 1
+                backgroundName: pageName,
+                when: BackgroundDefinition.eWhen.Before,
+                sourcePath: "${ApplicationDocsPath}vuota.pdf",
+                pageIx: 1
             );
             p.CodiceControllo = ((int)tipoDoc) + anno.ToString() + "S" + tipoDoc.GetServizioPerDelega();
         }
@@ -1312,10 +1312,10 @@ ALLA TELEVISIONE PER USO PRIVATO")]
             // on its own PDF. If tipo is null the file name is empty and the path points at the
             // docs folder itself.
             BackgroundDef = new BackgroundAttribute(
-                pageName: pageName,
-                when: BackgroundDefinition.eWhen.EvenPages,
-                filePath: "${ApplicationDocsPath}" + NomeFilePdf,
-                fitMode: 1
+                backgroundName: pageName,
+                when: BackgroundDefinition.eWhen.Before,
+                sourcePath: "${ApplicationDocsPath}" + NomeFilePdf,
+                pageIx: 1
             );
 
             // When a guardian exists, the guardian is the signer and fills the main block, and

@@ -17,7 +17,7 @@ namespace RenreFen.GestStampeConsensi
 		{
 			string nomePagina = "PaginaDelegaPrelievoPrecompilato";
 			PageDef = new PageAttribute(nomePagina, PageSchema.ePageFormat.A4, 2099, 2970, nomePagina);
-			BackgroundDef = new BackgroundAttribute(nomePagina, BackgroundDefinition.eWhen.Always, "${ApplicationDocsPath}PaginaDelegaPrelievoPrecompilato.pdf", 1);
+			BackgroundDef = new BackgroundAttribute(nomePagina, BackgroundDefinition.eWhen.Before, "${ApplicationDocsPath}PaginaDelegaPrelievoPrecompilato.pdf", 1);
 			FontAttrsList = new List<FontAttribute>();
 			FontAttrsList.Add(new FontAttribute("FontCourier8Grassetto", false, "Courier-Bold", 8));
 			FontAttrsList.Add(new FontAttribute("FontVerdana8", false, "Verdana", 8));

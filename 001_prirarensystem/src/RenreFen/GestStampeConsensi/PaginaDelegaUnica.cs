@@ -26,7 +26,7 @@ namespace RenreFen.GestStampeConsensi
                 pageName);
 
             BackgroundDef = new BackgroundAttribute(pageName,
-                BackgroundDefinition.eWhen.Normal,
+                BackgroundDefinition.eWhen.Before,
                 @"${ApplicationDocsPath}DelegaUnica.pdf",
                 1);
 

@@ -20,7 +20,7 @@ namespace RenreFen.GestStampeConsensi
             PageDef = new PageAttribute(pageName, PageSchema.ePageFormat.A4_P, 2099, 2970, pageName);
             // The blank PDF form is always laid beneath the fields. The fields only overlay text
             // on its page 1.
-            BackgroundDef = new BackgroundAttribute(pageName, BackgroundDefinition.eWhen.esempreAnteporre, "${ApplicationDocsPath}DelegaUnicaRevoca.pdf", 1);
+            BackgroundDef = new BackgroundAttribute(pageName, BackgroundDefinition.eWhen.Before, "${ApplicationDocsPath}DelegaUnicaRevoca.pdf", 1);
             FontAttrsList = new List<FontAttribute>();
             FontAttrsList.Add(new FontAttribute("FontArial6", false, false, false, false, false, "${FontsPath}arial.ttf", 6));
             FontAttrsList.Add(new FontAttribute("FontArial6b", true, false, false, false, false, "${FontsPath}arialbd.ttf", 6));

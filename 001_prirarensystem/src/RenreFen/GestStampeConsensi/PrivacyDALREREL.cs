@@ -100,7 +100,7 @@ namespace RenreFen.GestStampeConsensi
             string pageName = "PrivacyDALREREL";
 
             PageDef = new PageAttribute(pageName, PageSchema.ePageFormat.A4_P, 2099, 2970, pageName);
-            BackgroundDef = new BackgroundAttribute(pageName, BackgroundDefinition.eWhen.esempreAnteporre, "${ApplicationDocsPath}PrivacyDALREREL.pdf", 1);
+            BackgroundDef = new BackgroundAttribute(pageName, BackgroundDefinition.eWhen.Before, "${ApplicationDocsPath}PrivacyDALREREL.pdf", 1);
             FontAttrsList = new List<FontAttribute>();
             FontAttrsList.Add(new FontAttribute("FontCourier8Grassetto", false, "Courier-Bold", 8));
             FontAttrsList.Add(new FontAttribute("FontVerdana6", false, "Verdana", 6));

@@ -17,7 +17,7 @@ namespace RenreFen.GestStampeConsensi
 
             // The PDF form is drawn behind every page and the properties only overlay text, so
             // moving a field means matching the printed box on this background.
-            this.BackgroundDef = new BackgroundAttribute(appName, BackgroundDefinition.eWhen.EACH_PAGE, "${ApplicationDocsPath}Revoca.pdf", 1);
+            this.BackgroundDef = new BackgroundAttribute(appName, BackgroundDefinition.eWhen.Before, "${ApplicationDocsPath}Revoca.pdf", 1);
 
 
             // Only FontVerdana6 is referenced by the fields of this page, but the names in this

@@ -30,6 +30,8 @@ namespace RenreFen.Immobili
 
         IImmobile GetImmobile();
 
+        ICmp GetAncestor();
+
         /// <summary>
         /// La titolarita è proprietario?
         /// </summary>

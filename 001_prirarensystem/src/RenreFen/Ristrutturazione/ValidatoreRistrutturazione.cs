@@ -302,7 +302,7 @@ namespace RenreFen.Ristrutturazione
             // Work done by type 2 turns the possession-date message below into a blocking error.
             // Otherwise it stays forcible.
             bool lSoloWeb = (s?.TipoLavoriEseguitiDa == 2);
-            IPersonaSemplice lPAgiunta = (immobile == null) ? null : immobile.FindPersona(s.IDAnagrafica);
+            IImmobilePersona lPAgiunta = (immobile == null) ? null : immobile.FindPersona(s.IDAnagrafica);
             // A lifted null on either date makes the comparison false, so a missing possession or
             // start date raises nothing.
             if ((lPAgiunta?.DataInizioPossesso > s.DataInizioLavori) &&

@@ -309,7 +309,7 @@ namespace ScrivaniaSettings.Utenti
 				+ " AND exists(select 0 from " + nomeDb + per.Db.MapOnTable + " per where per." + per.Db.Fields.IDPratica + "=p." + per.Db.Fields.IDPratica + " and per." + per.Db.Fields.IDAnagrafica + "='" + (utente.IDAnagrafica ?? "").Replace("'", "''") + "') "
 				+ (!string.IsNullOrEmpty(tipo) ? " and p." + pratica.Db.Fields.cTipoPratica + "='" + tipo.Replace("'", "''") + "'" : "")
 				+ " order by p." + pratica.Db.Fields.FasePratica + " DESC, st." + fase.Db.Fields.dtFasePraticaVerificata + " DESC ";
-			using (IDataReader dr = UtilsDB.ExecuteReader(((INativeObjectFactory)utente.GetObject<IObjectFactory>())
+			using (IDataReader dr = UtilsDB.ExecuteReader((IConnSvc)((INativeObjectFactory)utente.GetObject<IObjectFactory>())
 				.GetInjService(settings.StrConnSvcAnagraficaGenerale.NomeServizioSlc), ret))
 			{
 				var lista = new List<string[]>();

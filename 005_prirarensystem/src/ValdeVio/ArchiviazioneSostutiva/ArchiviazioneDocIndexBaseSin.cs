@@ -81,9 +81,9 @@ namespace ValdeVio.ArchiviazioneSostutiva
         /// The cast assumes the practice record also implements IPraticaDominioUtenti; for joint
         /// practices a record without it throws InvalidCastException.
         /// </summary>
-        protected virtual IUtentePratica UtenteConiuge => IsCongiunta ? ((IPraticaDominioUtenti)PraticaDominio).GetUtente(TipiSoggettiAnagrafica.condebitoreSolidale) : null;
+        protected virtual IUtentePratica UtenteConiuge => IsCongiunta ? ((IPraticaDominioUtenti)PraticaDominio).GetUtente(TipiSoggettiAnagrafica.Coniuge) : null;
 
-        protected virtual IUtentePratica UtenteTutore => HaTutore ? ((IPraticaDominioUtenti)PraticaDominio).GetUtente(TipiSoggettiAnagrafica.tutelato) : null;
+        protected virtual IUtentePratica UtenteTutore => HaTutore ? ((IPraticaDominioUtenti)PraticaDominio).GetUtente(TipiSoggettiAnagrafica.Tutore) : null;
 
         protected virtual int AnnoRiferimento => _annoRiferimento.Value;
 

@@ -39,21 +39,21 @@ namespace ValdeVio.ControlliQualita
             // The responsible role and the operator role both limit the search to the user's
             // comprensorio, and also to the zona when the context is Sedi. Any other role adds no
             // territorial filter.
-            if (ruoloControlloQualita == DefsControlliQualita.RuoloControlloQualitaResponsabile)
+            if (ruoloControlloQualita == DefsControlliQualita.RUOLO_REFERENTE_TERRITORIALE)
             {
                 //Responsabile
                 finder.AttribcComprensorio = settings.Comprensorio;
-                if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Sedi)
+                if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona)
                 {
                     finder.AttribcZona = settings.Zona;
                 }
             }
 
-            if (ruoloControlloQualita == DefsControlliQualita.RuoloControlloQualitaOperatore)
+            if (ruoloControlloQualita == DefsControlliQualita.RUOLO_OPERATORE)
             {
                 //OPERATORE
                 finder.AttribcComprensorio = settings.Comprensorio;
-                if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Sedi)
+                if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona)
                 {
                     finder.AttribcZona = settings.Zona;
                 }
@@ -143,7 +143,7 @@ namespace ValdeVio.ControlliQualita
                     .Build())
                 .CustomWhere(string.Format("(P.{0}!='{1}') OR (P.{0}='{1}' AND P.{2}!='{3}')",
                     homeCmpPratica.Db.Fields.RuoloControlloQualita,
-                    DefsControlliQualita.RuoloControlloQualitaOperatore,
+                    DefsControlliQualita.RUOLO_OPERATORE,
                     homeCmpPratica.Db.Fields.UtenteControlloQualita,
                     settings.UserNameLogIn?.Replace("'", "''")));
 
@@ -158,7 +158,7 @@ namespace ValdeVio.ControlliQualita
                     .Build());
             }
 
-            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Sedi)
+            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona)
             {
                 qryBuilder.AddWhere(b => b.Column(h => h.Db.Fields.AttribcZona)
                     .Equal(settings.Zona)
@@ -209,8 +209,8 @@ namespace ValdeVio.ControlliQualita
                     .Build())
                 .CustomWhere(string.Format("P.{0} IN ('{1}','{2}')",
                     homeCmpPratica.Db.Fields.RuoloControlloQualita,
-                    DefsControlliQualita.RuoloControlloQualitaOperatore,
-                    DefsControlliQualita.RuoloControlloQualitaCaaf));
+                    DefsControlliQualita.RUOLO_OPERATORE,
+                    DefsControlliQualita.RUOLO_CAAF));
 
             var codiciFiscali = elencoCodiciFiscali as IList<string> ?? (elencoCodiciFiscali ?? Enumerable.Empty<string>()).ToList();
 
@@ -221,7 +221,7 @@ namespace ValdeVio.ControlliQualita
                     .Build());
             }
 
-            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Sedi)
+            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona)
             {
                 qryBuilder.AddWhere(b => b.Column(h => h.Db.Fields.AttribcZona)
                     .Equal(settings.Zona)
@@ -269,8 +269,8 @@ namespace ValdeVio.ControlliQualita
                     .Build())
                 .AddWhere(b => b.Column(h => h.Db.Fields.RuoloControlloQualita).In(new object[]
                 {
-                    DefsControlliQualita.RuoloControlloQualitaOperatore,
-                    DefsControlliQualita.RuoloControlloQualitaResponsabile
+                    DefsControlliQualita.RUOLO_OPERATORE,
+                    DefsControlliQualita.RUOLO_REFERENTE_TERRITORIALE
                 }).Build());
 
             var codiciFiscali = elencoCodiciFiscali as IList<string> ?? (elencoCodiciFiscali ?? Enumerable.Empty<string>()).ToList();
@@ -311,7 +311,7 @@ namespace ValdeVio.ControlliQualita
                     .Equal(settings.UserNameLogIn)
                     .Build());
 
-            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Sedi)
+            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona)
             {
                 qryBuilder.AddWhere(b => b.Column(h => h.Db.Fields.AttribcZona)
                     .Equal(settings.Zona)
@@ -320,7 +320,7 @@ namespace ValdeVio.ControlliQualita
 
             string qry = qryBuilder.Build().SQL;
             homeCmp.UserQuery = qry;
-            int count = homeCmp.CountCmp();
+            int count = homeCmp.CountCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
             return count;
         }
 
@@ -340,11 +340,11 @@ namespace ValdeVio.ControlliQualita
                 .AddWhere(b => b.Column(h => h.Db.Fields.StatoControlloQualita)
                     .NotEqual((byte)2).Build())
                 .AddWhere(b => b.Column(h => h.Db.Fields.RuoloControlloQualita)
-                    .Equal(DefsControlliQualita.RuoloControlloQualitaOperatore).Build())
+                    .Equal(DefsControlliQualita.RUOLO_OPERATORE).Build())
                 .AddWhere(b => b.Column(h => h.Db.Fields.UtenteControlloQualita)
                     .Equal(settings.UserNameLogIn).Build());
 
-            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Sedi)
+            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona)
             {
                 qryBuilder.AddWhere(b => b.Column(h => h.Db.Fields.AttribcZona)
                     .Equal(settings.Zona)
@@ -353,7 +353,7 @@ namespace ValdeVio.ControlliQualita
 
             var qry = qryBuilder.Build().SQL;
             homeCmp.UserQuery = qry;
-            int totalePraticheNonChiuse = homeCmp.CountCmp();
+            int totalePraticheNonChiuse = homeCmp.CountCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
 
             // Second count: files given to this user under a role other than the operator role,
             // whatever their state. These are added to the operator-role files counted above.
@@ -364,9 +364,9 @@ namespace ValdeVio.ControlliQualita
                 .AddWhere(b => b.Column(h => h.Db.Fields.StatoControlloQualita).IsNotNull().Build())
                 .AddWhere(b => b.Column(h => h.Db.Fields.RuoloControlloQualita).IsNotNull().Build())
                 .AddWhere(b => b.Column(h => h.Db.Fields.RuoloControlloQualita)
-                    .NotEqual(DefsControlliQualita.RuoloControlloQualitaOperatore).Build());
+                    .NotEqual(DefsControlliQualita.RUOLO_OPERATORE).Build());
 
-            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Sedi)
+            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona)
             {
                 qryBuilder.AddWhere(b => b.Column(h => h.Db.Fields.AttribcZona).Equal(settings.Zona).Build());
             }
@@ -376,7 +376,7 @@ namespace ValdeVio.ControlliQualita
 
             qry = qryBuilder.Build().SQL;
             homeCmp.UserQuery = qry;
-            int totaleAssegnateDaRespDelComprensorio = homeCmp.CountCmp();
+            int totaleAssegnateDaRespDelComprensorio = homeCmp.CountCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
             // The two counts never overlap: the first only takes files whose quality-check role is
             // the operator role, the second only files whose role is set and differs from it. For
             // example, 5 operator-role files still open plus 3 files assigned under another role
@@ -400,7 +400,7 @@ namespace ValdeVio.ControlliQualita
                 .AddWhere(b => b.Column(h => h.Db.Fields.UtenteControlloQualita)
                     .Equal(settings.UserNameLogIn).Build());
 
-            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Sedi)
+            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona)
             {
                 qryBuilder.AddWhere(b => b.Column(h => h.Db.Fields.AttribcZona)
                     .Equal(settings.Zona)
@@ -409,7 +409,7 @@ namespace ValdeVio.ControlliQualita
 
             var qry = qryBuilder.Build().SQL;
             homeCmp.UserQuery = qry;
-            return homeCmp.CountCmp();
+            return homeCmp.CountCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
         }
 
         /// <summary>
@@ -429,11 +429,11 @@ namespace ValdeVio.ControlliQualita
                 .AddWhere(b => b.Column(h => h.Db.Fields.StatoControlloQualita)
                     .NotEqual((byte)4).Build())
                 .AddWhere(b => b.Column(h => h.Db.Fields.RuoloControlloQualita)
-                    .Equal(DefsControlliQualita.RuoloControlloQualitaOperatore).Build())
+                    .Equal(DefsControlliQualita.RUOLO_OPERATORE).Build())
                 .AddWhere(b => b.Column(h => h.Db.Fields.UtenteControlloQualita)
                     .Equal(settings.UserNameLogIn).Build());
 
-            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Sedi)
+            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona)
             {
                 qryBuilder.AddWhere(b => b.Column(h => h.Db.Fields.AttribcZona)
                     .Equal(settings.Zona)
@@ -442,7 +442,7 @@ namespace ValdeVio.ControlliQualita
 
             var qry = qryBuilder.Build().SQL;
             homeCmp.UserQuery = qry;
-            return homeCmp.CountCmp();
+            return homeCmp.CountCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
         }
 
         /// <summary>
@@ -452,7 +452,7 @@ namespace ValdeVio.ControlliQualita
         {
             homeCmp.UserQuery = GetQueryPrimeXPraticheCasuali730CandidateAlControlloLavorateOperatoreCorrente(homeCmp,rowCount,settings);
             return
-                homeCmp.FindLightCmp();
+                homeCmp.FindLightCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
         }
 
         /// <summary>
@@ -483,7 +483,7 @@ namespace ValdeVio.ControlliQualita
                 .AddCustomColumn(null, "NEWID()", "X")
                 .AddOrderBy(qryBuilder.OrderByBuilder("X").Build());
 
-            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Sedi)
+            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona)
             {
                 qryBuilderSelect.AddWhere(b => b.Column(h => h.Db.Fields.AttribcZona)
                     .Equal(settings.Zona)
@@ -503,7 +503,7 @@ namespace ValdeVio.ControlliQualita
         {
             homeCmp.UserQuery = GetQueryPrimeXPraticheCasualiPratiche730CandidateAlControlloNonLavorateOperatoreCorrente(homeCmp,rowCount,settings);
             return
-                homeCmp.FindLightCmp();
+                homeCmp.FindLightCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
         }
 
         public static string GetQueryPrimeXPraticheCasualiPratiche730CandidateAlControlloNonLavorateOperatoreCorrente(this IHomeCmp_Pratica homeCmp, int rowCount,AppUserSettings settings)
@@ -530,7 +530,7 @@ namespace ValdeVio.ControlliQualita
                 .AddCustomColumn(null, "NEWID()", "X")
                 .AddOrderBy(qryBuilder.OrderByBuilder("X").Build());
 
-            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Sedi)
+            if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona)
             {
                 qryBuilderSelect.AddWhere(b => b.Column(h => h.Db.Fields.AttribcZona)
                     .Equal(settings.Zona)
@@ -592,7 +592,7 @@ namespace ValdeVio.ControlliQualita
             string qry = qryBuilder.Build().SQL;
             homeCmp.UserQuery = qry;
 
-            int count = homeCmp.CountCmp();
+            int count = homeCmp.CountCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
             return count;
         }
         #endregion
@@ -629,7 +629,7 @@ namespace ValdeVio.ControlliQualita
 
             switch (ruoloControlloQualita)
             {
-                case DefsControlliQualita.RuoloControlloQualitaOperatore:  //"O"
+                case DefsControlliQualita.RUOLO_OPERATORE:  //"O"
                     // ISNULL maps a missing state to 0, so files that have never entered quality
                     // control match together with those explicitly in state 0.
                     qryBuilder.CustomWhere(string.Format(@"ISNULL(P.{0},{1})={1}",
@@ -637,13 +637,13 @@ namespace ValdeVio.ControlliQualita
                         (byte)0));
                     break;
                 
-                case DefsControlliQualita.RuoloControlloQualitaCaaf:     //"C"
+                case DefsControlliQualita.RUOLO_CAAF:     //"C"
                      qryBuilder.CustomWhere(string.Format(@"ISNULL(P.{0},{1})={1}",
                         homeCmp.Db.Fields.StatoControlloQualita,
                         (byte)0));
                      break;
 
-                case DefsControlliQualita.RuoloControlloQualitaResponsabile:  //"R"
+                case DefsControlliQualita.RUOLO_REFERENTE_TERRITORIALE:  //"R"
                     // The responsible role sees everything the other roles see. It also sees files
                     // in state 3 or 4 whose current role is still the operator role, so they can
                     // be taken up again.
@@ -653,7 +653,7 @@ namespace ValdeVio.ControlliQualita
                         (byte)3,
                         (byte)4,
                         homeCmp.Db.Fields.RuoloControlloQualita,
-                        DefsControlliQualita.RuoloControlloQualitaOperatore));
+                        DefsControlliQualita.RUOLO_OPERATORE));
                     break;
                
                 // Any role outside the three known codes, including null or an empty string,
@@ -698,26 +698,26 @@ namespace ValdeVio.ControlliQualita
 
             switch (ruoloControlloQualita)
             {
-                case DefsControlliQualita.RuoloControlloQualitaOperatore: //"O"
+                case DefsControlliQualita.RUOLO_OPERATORE: //"O"
                     qryBuilder.CustomWhere(string.Format(@"ISNULL(P.{0},{1})={1}",
                         homeCmp.Db.Fields.StatoControlloQualita,
                         (byte)0));
                     break;
 
-                case DefsControlliQualita.RuoloControlloQualitaCaaf:     //"C"
+                case DefsControlliQualita.RUOLO_CAAF:     //"C"
                     qryBuilder.CustomWhere(string.Format(@"ISNULL(P.{0},{1})={1}",
                        homeCmp.Db.Fields.StatoControlloQualita,
                        (byte)0));
                     break;
 
-                case DefsControlliQualita.RuoloControlloQualitaResponsabile:  //"R"
+                case DefsControlliQualita.RUOLO_REFERENTE_TERRITORIALE:  //"R"
                     qryBuilder.CustomWhere(string.Format(@"((ISNULL(P.{0},{1})={1}) OR (ISNULL(P.{0},{1}) IN ({2},{3}) AND P.{4} = '{5}'))",
                         homeCmp.Db.Fields.StatoControlloQualita,
                         (byte)0,
                         (byte)3,
                         (byte)4,
                         homeCmp.Db.Fields.RuoloControlloQualita,
-                        DefsControlliQualita.RuoloControlloQualitaOperatore));
+                        DefsControlliQualita.RUOLO_OPERATORE));
                     break;
 
                 default:

@@ -83,7 +83,7 @@ namespace ValdeVio.ControlliQualita
 
 			var evento = RegistraNuovoEvento(praticaCrossDomain);
 
-			praticaCrossDomain.StatoControlloQualita = (byte)DefsControlliQualita.STATO_NON_VERIFICATA;
+			praticaCrossDomain.StatoControlloQualita = (byte)DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE;
 			praticaCrossDomain.RuoloControlloQualita = DefsControlliQualita.RUOLO_OPERATORE;
 			RegistraDatiEvento(praticaCrossDomain, evento, "C", settings);
 
@@ -103,7 +103,7 @@ namespace ValdeVio.ControlliQualita
 
 			// A null state counts as 0, meaning no review.
 			var bool1 = (praticaCrossDomain.StatoControlloQualita ?? 0) == 0;
-			var bool2 = (praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONFERMATA_CON_ERRORI || praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONFERMATA) && praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_OPERATORE;
+			var bool2 = (praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONTROLLO_CORRETTA || praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONTROLLO_CONFERMATA) && praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_OPERATORE;
 
 			if (!bool1 && !bool2)
 			{
@@ -112,7 +112,7 @@ namespace ValdeVio.ControlliQualita
 
 			var evento = RegistraNuovoEvento(praticaCrossDomain);
 
-			praticaCrossDomain.StatoControlloQualita = (byte)DefsControlliQualita.STATO_NON_VERIFICATA;
+			praticaCrossDomain.StatoControlloQualita = (byte)DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE;
 			praticaCrossDomain.RuoloControlloQualita = DefsControlliQualita.RUOLO_REFERENTE_TERRITORIALE;
 			RegistraDatiEvento(praticaCrossDomain, evento, "R", settings);
 
@@ -140,7 +140,7 @@ namespace ValdeVio.ControlliQualita
 
 			var evento = RegistraNuovoEvento(praticaCrossDomain);
 
-			praticaCrossDomain.StatoControlloQualita = (byte)DefsControlliQualita.STATO_NON_VERIFICATA;
+			praticaCrossDomain.StatoControlloQualita = (byte)DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE;
 			praticaCrossDomain.RuoloControlloQualita = DefsControlliQualita.RUOLO_CAAF;
 			RegistraDatiEvento(praticaCrossDomain, evento, "C", settings);
 
@@ -171,7 +171,7 @@ namespace ValdeVio.ControlliQualita
 
 			var evento = RegistraNuovoEvento(praticaCrossDomain);
 
-			praticaCrossDomain.StatoControlloQualita = DefsControlliQualita.STATO_CORRETTA;
+			praticaCrossDomain.StatoControlloQualita = DefsControlliQualita.STATO_CONTROLLO_CORREGGERE;
 			praticaCrossDomain.FasePraticaCorrezioneControlloQualita = fasePraticaOriginale;			
 			RegistraDatiEvento(praticaCrossDomain, evento, "S", settings);
 
@@ -197,7 +197,7 @@ namespace ValdeVio.ControlliQualita
 
 			var evento = RegistraNuovoEvento(praticaCrossDomain);
 
-			praticaCrossDomain.StatoControlloQualita = DefsControlliQualita.STATO_CORRETTA;
+			praticaCrossDomain.StatoControlloQualita = DefsControlliQualita.STATO_CONTROLLO_CORREGGERE;
 			praticaCrossDomain.FasePraticaCorrezioneControlloQualita = fasePraticaOriginale;
 			RegistraDatiEvento(praticaCrossDomain, evento, "N", settings);
 
@@ -223,7 +223,7 @@ namespace ValdeVio.ControlliQualita
 
 			var evento = RegistraNuovoEvento(praticaCrossDomain);
 
-			praticaCrossDomain.StatoControlloQualita = DefsControlliQualita.STATO_CONFERMATA;
+			praticaCrossDomain.StatoControlloQualita = DefsControlliQualita.STATO_CONTROLLO_CONFERMATA;
 			// Only operator reviews stamp the date of the last operator check. For other roles the
 			// event takes the current time.
 			if (praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_OPERATORE)
@@ -257,7 +257,7 @@ namespace ValdeVio.ControlliQualita
 
 			var evento = RegistraNuovoEvento(praticaCrossDomain);
 
-			praticaCrossDomain.StatoControlloQualita = DefsControlliQualita.STATO_CONFERMATA_CON_ERRORI;
+			praticaCrossDomain.StatoControlloQualita = DefsControlliQualita.STATO_CONTROLLO_CORRETTA;
 			if (praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_OPERATORE)
 			{
 				praticaCrossDomain.DataUltimoControlloOperatore = DateTime.Now;
@@ -280,7 +280,7 @@ namespace ValdeVio.ControlliQualita
 		{
 			var praticaCrossDomain = VerificaPreCondizioniCambioStatoControlliQualita(pratica);
 
-			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_NON_VERIFICATA)
+			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE)
 			{
 				throw new ControlliQualitaException("La pratica deve essere candidata al controllo qualità");
 			}
@@ -321,7 +321,7 @@ namespace ValdeVio.ControlliQualita
 			// while an operator or assistance-centre review is still unverified. A referent review
 			// keeps the date it already has, so it compares against the same baseline as the
 			// earlier review.
-			if (praticaCrossDomain.DataVerificaHistoryControlloQualita == null || (praticaCrossDomain.StatoControlloQualita == DefsControlliQualita.STATO_NON_VERIFICATA && praticaCrossDomain.RuoloControlloQualita != DefsControlliQualita.RUOLO_REFERENTE_TERRITORIALE))
+			if (praticaCrossDomain.DataVerificaHistoryControlloQualita == null || (praticaCrossDomain.StatoControlloQualita == DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE && praticaCrossDomain.RuoloControlloQualita != DefsControlliQualita.RUOLO_REFERENTE_TERRITORIALE))
 			{
 				praticaCrossDomain.DataVerificaHistoryControlloQualita = pratica.PraticaCrossDomain.dtFasePraticaVerificata;
 			}
@@ -339,7 +339,7 @@ namespace ValdeVio.ControlliQualita
 				}
 			}
 
-			return pratica.RestoreFromHistory(pratica.ExtractLastHistory(history), false);
+			return pratica.RestoreFromHistory(history.ExtractLastHistory(), false);
 		}
 
 		/// <summary>
@@ -363,7 +363,7 @@ namespace ValdeVio.ControlliQualita
 			}
 
 			// Only unverified or corrected files can be edited.
-			if (praticaCrossDomain.StatoControlloQualita.Value != (byte)DefsControlliQualita.STATO_NON_VERIFICATA && praticaCrossDomain.StatoControlloQualita.Value != (byte)DefsControlliQualita.STATO_CORRETTA)
+			if (praticaCrossDomain.StatoControlloQualita.Value != (byte)DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE && praticaCrossDomain.StatoControlloQualita.Value != (byte)DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
 			{
 				return false;
 			}
@@ -393,7 +393,7 @@ namespace ValdeVio.ControlliQualita
 					return false;
 				}
 
-				if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Ente && pratica.AttribcZona != settings.Zona)
+				if (settings.ImpostazioniControlliQualita.ContestoControlliQualita == ContestiControlliQualita.Zona && pratica.AttribcZona != settings.Zona)
 				{
 					return false;
 				}
@@ -424,7 +424,7 @@ namespace ValdeVio.ControlliQualita
 
 			var ruoloUtente = DefsControlliQualita.ToRuoloControlloQualita(settings.ImpostazioniControlliQualita.RuoloUtente);
 
-			if (praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_NON_VERIFICATA)
+			if (praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE)
 			{
 				if (praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_OPERATORE)
 				{
@@ -454,11 +454,11 @@ namespace ValdeVio.ControlliQualita
 					return true;
 				}
 			}
-			else if (praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CORRETTA)
+			else if (praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
 			{
 				return false;
 			}
-			else if (pratica.AnnoDichiarazione >= 2016 && praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONFERMATA_CON_ERRORI && praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_CAAF)
+			else if (pratica.AnnoDichiarazione >= 2016 && praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONTROLLO_CORRETTA && praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_CAAF)
 			{
 				return false;
 			}
@@ -476,7 +476,7 @@ namespace ValdeVio.ControlliQualita
 		{
 			// A missing interface gives a null state, which never equals the unverified state, so
 			// the result is false.
-			if ((Int32?)(pratica as IPraticaControlloQualita)?.StatoControlloQualita != DefsControlliQualita.STATO_NON_VERIFICATA)
+			if ((Int32?)(pratica as IPraticaControlloQualita)?.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE)
 			{
 				return false;
 			}
@@ -505,7 +505,7 @@ namespace ValdeVio.ControlliQualita
 				return false;
 			}
 
-			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_NON_VERIFICATA && (Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CORRETTA)
+			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE && (Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
 			{
 				return false;
 			}
@@ -534,7 +534,7 @@ namespace ValdeVio.ControlliQualita
 				return false;
 			}
 
-			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CORRETTA)
+			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
 			{
 				return false;
 			}
@@ -595,7 +595,7 @@ namespace ValdeVio.ControlliQualita
 				return false;
 			}
 
-			return (Int32?)praticaCrossDomain.StatoControlloQualita == DefsControlliQualita.STATO_CONFERMATA_CON_ERRORI;
+			return (Int32?)praticaCrossDomain.StatoControlloQualita == DefsControlliQualita.STATO_CONTROLLO_CORRETTA;
 		}
 
 		/// <summary>
@@ -697,17 +697,17 @@ namespace ValdeVio.ControlliQualita
 				// checks decide the type.
 				if (propOriginale != null && propCorrente != null)
 				{
-					segnalazione.TipoSegnalazione = object.Equals(segnalazione.ValoreOriginale, segnalazione.ValoreCorretto) ? DefsControlliQualita.TIPO_SEGNALAZIONE_CONFERMA : DefsControlliQualita.TIPO_SEGNALAZIONE_ERRORE;
+					segnalazione.TipoSegnalazione = object.Equals(segnalazione.ValoreOriginale, segnalazione.ValoreCorretto) ? DefsControlliQualita.TIPO_SEGNALAZIONE_CONFERMA : DefsControlliQualita.TIPO_SEGNALAZIONE_CORREZIONE;
 				}
 
 				if (propOriginale == null)
 				{
-					segnalazione.TipoSegnalazione = DefsControlliQualita.TIPO_SEGNALAZIONE_AGGIUNTA;
+					segnalazione.TipoSegnalazione = DefsControlliQualita.TIPO_SEGNALAZIONE_INSERIMENTO;
 				}
 
 				if (propCorrente == null)
 				{
-					segnalazione.TipoSegnalazione = DefsControlliQualita.TIPO_SEGNALAZIONE_ELIMINAZIONE;
+					segnalazione.TipoSegnalazione = DefsControlliQualita.TIPO_SEGNALAZIONE_CANCELLAZIONE;
 				}
 			}			
 
@@ -798,14 +798,14 @@ namespace ValdeVio.ControlliQualita
 
 					switch (segnalazione.TipoSegnalazione)
 					{
-						case DefsControlliQualita.TIPO_SEGNALAZIONE_ERRORE:
-							validationResponses.Add(new ValidationResponse(messagePrefisso + string.Format("Dato {0} corretto da [{1}] a [{2}] senza indicazione codice correzione", nomeCampo, strValoreOriginale, strValoreCorrente), nomeCampo));
+						case DefsControlliQualita.TIPO_SEGNALAZIONE_CORREZIONE:
+							validationResponses.Add(new ValidationResponse(nomeCampo, null, messagePrefisso + string.Format("Dato {0} corretto da [{1}] a [{2}] senza indicazione codice correzione", nomeCampo, strValoreOriginale, strValoreCorrente)));
 							break;
-						case DefsControlliQualita.TIPO_SEGNALAZIONE_ELIMINAZIONE:
-							validationResponses.Add(new ValidationResponse(messagePrefisso + string.Format("Dato {0} eliminato [{1}] senza indicazione codice correzione", nomeCampo, strValoreOriginale), nomeCampo));
+						case DefsControlliQualita.TIPO_SEGNALAZIONE_CANCELLAZIONE:
+							validationResponses.Add(new ValidationResponse(nomeCampo, null, messagePrefisso + string.Format("Dato {0} eliminato [{1}] senza indicazione codice correzione", nomeCampo, strValoreOriginale)));
 							break;
-						case DefsControlliQualita.TIPO_SEGNALAZIONE_AGGIUNTA:
-							validationResponses.Add(new ValidationResponse(messagePrefisso + string.Format("Dato {0} aggiunto [{1}] senza indicazione codice correzione", nomeCampo, strValoreCorrente), nomeCampo));
+						case DefsControlliQualita.TIPO_SEGNALAZIONE_INSERIMENTO:
+							validationResponses.Add(new ValidationResponse(nomeCampo, null, messagePrefisso + string.Format("Dato {0} aggiunto [{1}] senza indicazione codice correzione", nomeCampo, strValoreCorrente)));
 							break;
 						default:
 							continue;
@@ -858,7 +858,7 @@ namespace ValdeVio.ControlliQualita
 
 			// References may be single objects or collections. Collections are flattened and null
 			// items are dropped.
-			foreach (var componenteRiferimento in (validationContext.ComponentiRiferimento ?? Enumerable.Empty<Object>()).ToArray().SelectMany(c => c is IEnumerable ? ((IEnumerable)c).Cast<object>() : c.ToEnumerable()).Where(o => o != null).ToArray())
+			foreach (var componenteRiferimento in (validationContext.ComponentiRiferimento ?? Enumerable.Empty<Object>()).ToArray().SelectMany(c => c is IEnumerable ? ((IEnumerable)c).Cast<object>() : new[] { c }).Where(o => o != null).ToArray())
 			{
 				var proprietaCorrenti = elencoProprietaCorrentiPratica.EnumeraProprieta(componenteRiferimento).ToArray();
 				var proprietaOriginali = elencoVecchiePratiche.EnumeraProprietaCorrispondenti(proprietaCorrenti).ToArray();
@@ -958,7 +958,7 @@ namespace ValdeVio.ControlliQualita
 
 			// An unverified state is shown only to the role it was put forward for, and for
 			// operators only once it has been taken.
-			if (valStato.Value == DefsControlliQualita.STATO_NON_VERIFICATA)
+			if (valStato.Value == DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE)
 			{
 				var ruoloUtente = DefsControlliQualita.ToRuoloControlloQualita(settings.ImpostazioniControlliQualita.RuoloUtente);
 
@@ -1050,7 +1050,7 @@ namespace ValdeVio.ControlliQualita
 			return string.Format("{0} = {1}", valAzione.Value, valAzione.Description);			
 		}
 
-		public static string GetCodiceDescrizioneRuolo(string ruolo)
+		public static string GetCodiceDescrizioneRuolo(this string ruolo)
 		{
 			if (string.IsNullOrEmpty(ruolo))
 			{
@@ -1288,7 +1288,7 @@ namespace ValdeVio.ControlliQualita
 				return false;
 			}
 
-			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONFERMATA && (Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONFERMATA_CON_ERRORI)
+			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONFERMATA && (Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CORRETTA)
 			{
 				return false;
 			}

@@ -112,8 +112,8 @@ namespace ValdeVio.ControlliQualita
 				yield break;
 			}
 			var modalita = ((ImpostazioniControlliQualita)settings.ImpostazioniControlliQualita).ModalitaAssegnazioneOperatore;
-			if (modalita == ModalitaAssegnazioneOperatore.RandomizzaPraticheLavorateOperatore ||
-				modalita == ModalitaAssegnazioneOperatore.RandomizzaPraticheLavorateOperatoreERimanente)
+			if (modalita == ModalitaAssegnazioneOperatore.OperatoreCorrente ||
+				modalita == ModalitaAssegnazioneOperatore.Mista)
 			{
 				foreach (var x in homeCmp.GetPrimeXPraticheCasuali730CandidateAlControlloLavorateOperatoreCorrente(count, settings))
 				{
@@ -126,8 +126,8 @@ namespace ValdeVio.ControlliQualita
 			}
 			// Reached only when the first source ran out before count reached zero, so the second
 			// query asks only for what is left.
-			if (modalita == ModalitaAssegnazioneOperatore.RandomizzaPraticheNonLavorateOperatore ||
-				modalita == ModalitaAssegnazioneOperatore.RandomizzaPraticheLavorateOperatoreERimanente)
+			if (modalita == ModalitaAssegnazioneOperatore.AltriOperatori ||
+				modalita == ModalitaAssegnazioneOperatore.Mista)
 			{
 				foreach (var x in homeCmp.GetPrimeXPraticheCasualiPratiche730CandidateAlControlloNonLavorateOperatoreCorrente(count, settings))
 				{

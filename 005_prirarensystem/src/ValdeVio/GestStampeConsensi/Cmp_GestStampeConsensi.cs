@@ -173,13 +173,13 @@ namespace ValdeVio.GestStampeConsensi
             // one document after the consent pages.
             if (OpzioniStampa.IsConsensoDelega && ute != null) //UG_Consensi progetto OPENER
             {
-                var page = ConsensoPrintableDocument.StampaConsensoDelega(ute, OpzioniStampa.AnnoImposta, consensi, OpzioniStampa.DataStampa, OpzioniStampa.cTipoPratica, null);
+                var page = ConsensoPrintableDocument.StampaConsensoDelega((IUtentePratica)ute, OpzioniStampa.AnnoImposta, consensi, OpzioniStampa.DataStampa, OpzioniStampa.cTipoPratica, null);
                 Doc.AddPage(page);
             }
 
             if (OpzioniStampa.IsRevocaDelega && ute != null) //UG_Consensi progetto OPENER
             {
-                var page = ConsensoPrintableDocument.StampaRevocaDelega(ute, OpzioniStampa.AnnoImposta);
+                var page = ConsensoPrintableDocument.StampaRevocaDelega((IUtentePratica)ute, OpzioniStampa.AnnoImposta);
                 Doc.AddPage(page);
             }
 

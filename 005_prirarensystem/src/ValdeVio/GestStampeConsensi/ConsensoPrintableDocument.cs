@@ -93,10 +93,64 @@ namespace ValdeVio.GestStampeConsensi
 
             // Choices are serialized only when at least one record exists; the object factory is
             // taken from the first record.
-            string consensiExpression = consensoUtente.Count > 0 ? consensoUtente.GetStringaScelteConsenso(consensoUtente.First().GetObject<IObjectFactory>()) : "";
+            string consensiExpression = consensoUtente.Count > 0 ? consensoUtente.GetStringaScelteConsenso(consensoUtente.First().GetObject<IObjectFactory>(), null) : "";
             // A null tax year is passed because this form is not tied to a tax year.
             pagina.CodiceControllo = ConsensiExtensions.BuildCodiceControllo(codiceFiscale, cTipoPratica, null, consensiExpression, dtStampa);
 
+        }
+        /// <summary>
+        /// Fills the multi-year consent page. It takes no print date, so today's date is printed
+        /// and goes into the control code, built for "CONSENSI" as the other multi-year prints do.
+        /// societariCaaf may be null; then the company fields are left untouched.
+        /// </summary>
+        private static void Popola(ConsensoPluriannuale pagina, ICmp_TblDatiSocietari societariCaaf, ICmp_TblDatiSocietari societariCSF
+            , string cognomeNome, string codiceFiscale, ICmpColl_ConsensoUtente consensoUtente)
+        {
+            DateTime dtStampa = DateTime.Now;
+            pagina.CognomeNome = cognomeNome;
+            pagina.CognomeNomeConsensi = cognomeNome;
+            pagina.CodiceFiscale = codiceFiscale;
+            if (societariCaaf != null)
+            {
+                pagina.Titolare = societariCSF == null || societariCaaf.cPIva == societariCSF.cPIva ? societariCaaf.RagSocialeCognome : societariCSF.RagSocialeCognome + (societariCSF.RagSocialeCognome == societariCaaf.RagSocialeCognome ? "" : " convenzionato con " + societariCaaf.RagSocialeCognome);
+                pagina.Caaf = societariCaaf.RagSocialeCognome;
+                pagina.SedeCaaf = societariCaaf.ComuneSedeOperativa + " - " + societariCaaf.IndirizzoSedeOperativa;
+                pagina.MailResponsabile = societariCaaf.MailResponsabileTrattamentoDatiPersonali;
+            }
+            pagina.Data = dtStampa.ToString("dd-MM-yyyy");
+            pagina.Firma = cognomeNome;
+            pagina.cProtocolloStampa = consensoUtente.Count > 0 ? consensoUtente[0].cProtocolloStampa ?? "" : "";
+            foreach (ICmp_ConsensoUtente consensoU in consensoUtente)
+            {
+                if (consensoU.cConsenso == "DALREREL")
+                {
+                    pagina.ConsensoSi = consensoU.si;
+                    pagina.ConsensoNo = consensoU.no;
+                }
+                else if (consensoU.cConsenso == "SENS")
+                {
+                    pagina.ConsensoSENSSi = consensoU.si;
+                    pagina.ConsensoSENSNo = consensoU.no;
+                }
+                else if (consensoU.cConsenso == "ISCR")
+                {
+                    pagina.ConsensoISCRSi = consensoU.si;
+                    pagina.ConsensoISCRNo = consensoU.no;
+                }
+                else if (consensoU.cConsenso == "INVI")
+                {
+                    pagina.ConsensoINVISi = consensoU.si;
+                    pagina.ConsensoINVINo = consensoU.no;
+                }
+                else if (consensoU.cConsenso == "BIOM")
+                {
+                    pagina.ConsensoBioSi = consensoU.si;
+                    pagina.ConsensoBioNo = consensoU.no;
+                }
+            }
+
+            string consensiExpression = consensoUtente.Count > 0 ? consensoUtente.GetStringaScelteConsenso(consensoUtente.First().GetObject<IObjectFactory>(), null) : "";
+            pagina.CodiceControllo = ConsensiExtensions.BuildCodiceControllo(codiceFiscale, "CONSENSI", null, consensiExpression, dtStampa);
         }
         /// <summary>
         /// Fills the delegation page. When tutoreD is given, the tutor becomes the main subject and
@@ -303,7 +357,7 @@ namespace ValdeVio.GestStampeConsensi
                     pagina.AutorizzaNo = consensoU.no;
                 }
             }
-            string consensiExpression = consensoUtente.Count > 0 ? consensoUtente.GetStringaScelteConsenso(consensoUtente.First().GetObject<IObjectFactory>()) : "";
+            string consensiExpression = consensoUtente.Count > 0 ? consensoUtente.GetStringaScelteConsenso(consensoUtente.First().GetObject<IObjectFactory>(), null) : "";
             pagina.CodiceControllo = ConsensiExtensions.BuildCodiceControllo(codiceFiscale, cTipoPratica, null, consensiExpression, dtStampa);
         }
 
@@ -569,7 +623,7 @@ namespace ValdeVio.GestStampeConsensi
             return StampaConsensoAccoglienza(DatiSocietariCaaf, consensoUtente, cognomeNome, codFiscale, dtStampa, ridefinisciConsensi, nomeClasse, cTipoPratica);
         }
 
-        public void StampaConsensoDoc(ICmp_Utente utente, ICmp_TblDatiSocietari DatiSocietariCaaf, ICmp_TblDatiSocietari DatiSocietariCsf, ICmpColl_ConsensoUtente consensoUtente, string CognomeNome, string CodiceFiscale, DateTime dtStampa, bool applicaOffset, bool isPCL, bool ridefinisciConsensi, string nomeClasse,string cTipoPratica)
+        public void StampaConsensoDoc(ICmp_Utente utente, ICmp_TblDatiSocietari DatiSocietariCaaf, ICmp_TblDatiSocietari DatiSocietariCsf, ICmpColl_ConsensoUtente consensoUtente, string CognomeNome, string CodiceFiscale, DateTime dtStampa, bool applicaOffset = false, bool isPCL = false, bool ridefinisciConsensi = false, string nomeClasse = null, string cTipoPratica = null)
         {
             // The cast throws InvalidCastException if the utente object does not implement
             // IUtentePratica.

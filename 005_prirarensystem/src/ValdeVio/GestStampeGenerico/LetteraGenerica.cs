@@ -32,7 +32,7 @@ namespace ValdeVio.GestStampeGenerico
             PageDef = new PageAttribute(pageSchemaId, PageSchema.ePageFormat.A4P, 2099, 2970, pageSchemaId);
             // The background path is read here, once, so a Custom file added after construction is
             // not picked up by this instance.
-            BackgroundDef = new BackgroundAttribute(pageSchemaId, BackgroundDefinition.eWhen.FirstPage, PathLetteraCaaf, 1);
+            BackgroundDef = new BackgroundAttribute(pageSchemaId, BackgroundDefinition.eWhen.Before, PathLetteraCaaf, 1);
             FontAttrsList = new List<FontAttribute>();
             FontAttrsList.Add(new FontAttribute("FontCourier12", false, "Courier", 12));
             FontAttrsList.Add(new FontAttribute("FontCourier10", false, "Courier", 10));
@@ -131,7 +131,7 @@ namespace ValdeVio.GestStampeGenerico
         {
             string pageSchemaId = "PAGINA_GENERICA" + 1.ToString();
             PageDef = new PageAttribute(pageSchemaId, PageSchema.ePageFormat.A4P, 2099, 2970, pageSchemaId);
-            BackgroundDef = new BackgroundAttribute(pageSchemaId, BackgroundDefinition.eWhen.FirstPage, pathFilePdf, indicePagina);
+            BackgroundDef = new BackgroundAttribute(pageSchemaId, BackgroundDefinition.eWhen.Before, pathFilePdf, indicePagina);
 
             SourceCodeFileName = "${ApplicationDocsPath}Sorgenti\\PaginaGenerica.cs";
 

@@ -331,7 +331,7 @@ namespace FnUtils.Interfaces
 
             IPratica730 praticaC = pratica.cTipoPratica == "730" ? pratica as IPratica730 : null;
             IUtentePratica utDich = pratica.GetUtenteTitolare();
-            IUtentePratica utCon = pratica.GetUtente(TipiSoggettiAnagrafica.CONTITOLARE);
+            IUtentePratica utCon = pratica.GetUtente(TipiSoggettiAnagrafica.Coniuge);
             IObjectFactory fact = pratica.GetObject<IObjectFactory>();
 
             bool isPrecompilataAutocompilata = praticaC == null ? false : praticaC.IsPraticaAutoCompilata();

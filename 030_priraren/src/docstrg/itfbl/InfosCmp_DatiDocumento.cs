@@ -39,6 +39,20 @@ namespace priraren.docstrg.itfbl
         public const string EditMask = "";
     }
 
+    // Nomi delle proprieta' del modello del componente DatiDocumento.
+
+    public static class InfosCmp_DatiDocumento
+    {
+        public static class ModelPropertyNames
+        {
+            public const string IDDocumento = "IDDocumento";
+            public const string Blob = "Blob";
+            public const string NomeDocumento = "NomeDocumento";
+            public const string DatiApplicativo = "DatiApplicativo";
+            public const string lToDrop = "lToDrop";
+        }
+    }
+
     // Descrizioni delle proprieta' del componente DatiDocumento.
 
     public static class DescriptionsCmp_DatiDocumento_IDDocumento

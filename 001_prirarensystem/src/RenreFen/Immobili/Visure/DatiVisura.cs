@@ -69,7 +69,7 @@ namespace RenreFen.Immobili.Visure
                 for (int page = 1; page <= reader.NumberOfPages; page++) {
                     output.WriteLine(
                     PdfTextExtractor.GetTextFromPage(
-                     reader, page));
+                     reader, page, new LocationTextExtractionStrategy()));
                 }
 
                 // All pages are joined into one text first, so a property block that runs across a

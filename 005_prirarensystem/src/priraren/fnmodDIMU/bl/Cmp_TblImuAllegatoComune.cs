@@ -77,7 +77,7 @@ namespace priraren.fnmodDIMU.bl
 
 			DocumentoUfficiale		= true;
 			DataDocumento			= documentoImu.DataDocumento;
-			// Example: type ModelloF24 and number 123 give "FINANZE_IT_ModelloF24_123".
+			// Example: type Delibera and number 123 give "FINANZE_IT_Delibera_123".
 			Protocollo				= string.Format( "FINANZE_IT_{0}_{1}", documentoImu.Tipo, documentoImu.NumeroDocumento );
 			lTributoImu				= documentoImu.IsIMU;
 			lTributoTasi			= documentoImu.IsTASI;
@@ -86,9 +86,9 @@ namespace priraren.fnmodDIMU.bl
 			// Maps the downloaded document type to the table's type code.
 			switch ( documentoImu.Tipo )
 			{
-				case TipoDocumentoImu.ModelloF24: TipologiaDocumento = "R"; break;
-				case TipoDocumentoImu.BollettinoPostale: TipologiaDocumento = "D"; break;
-				case TipoDocumentoImu.DichiarazioneImuTasi: TipologiaDocumento = "DA"; break;
+				case TipoDocumentoImu.Regolamento: TipologiaDocumento = "R"; break;
+				case TipoDocumentoImu.Delibera: TipologiaDocumento = "D"; break;
+				case TipoDocumentoImu.DeliberaApprMod: TipologiaDocumento = "DA"; break;
 
 				// Any other type is stored as "A", with the enum name as the description that
 				// DescrizioneTipologia shows.

@@ -778,7 +778,7 @@ namespace priraren.doc.bl
             get
             {
                 if (m_dalDbInfo == null)
-                    m_dalDbInfo = new priraren.doc.itfbl.CmpDalDbInfo_IscrizioneFC(dal: GetDAL());
+                    m_dalDbInfo = new priraren.doc.itfbl.CmpDalDbInfo_IscrizioneFC(dalCmp: GetDAL());
                 return m_dalDbInfo;
             }
         }

@@ -526,14 +526,14 @@ namespace priraren.doc.bl // $CMP_BLNSPACE$
         {
             // The 'as' cast yields null when cmp is not an INativeCmp, so only component-model
             // implementations can be targets.
-            base.CopyTo(cmp as DorroNor.CmpModel.INativeCmp, false); 
+            ((DorroNor.CmpModel.INativeCmp)this).CopyTo(cmp as DorroNor.CmpModel.INativeCmp, false); 
         }
         /// <summary>
         /// Copia il contenuto del componente corrente nell'oggetto specificato come parametro
         /// </summary>
         public void CopyTo(  priraren.doc.itfbl.ICmp_TblCategoriaDocumenti cmp, bool includeChildren ) 
         {
-            base.CopyTo(cmp as DorroNor.CmpModel.INativeCmp, includeChildren); 
+            ((DorroNor.CmpModel.INativeCmp)this).CopyTo(cmp as DorroNor.CmpModel.INativeCmp, includeChildren); 
         }
 
         /// <summary>

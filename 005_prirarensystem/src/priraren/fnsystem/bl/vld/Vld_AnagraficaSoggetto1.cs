@@ -785,11 +785,11 @@ namespace priraren.fnsystem.bl.vld {
 
                 // ho un comune che ha come Cap uno che non sta nell'elenco dei comuni
                 IHomeCmp_TblComune hc2 = objectFactory.GetObject<priraren.system.itfbl.IHomeCmp_TblComune>();
-                hc2.NomeComune = indirizzo.Comune;
+                hc2.NomeComune = indirizzo.NomeComune;
                 ICmp_TblComune[] listacomuni;
                 // se l'utente vuole cambiare il nome del comune allora devo cercare tutte le occorrenze
                 // del nuovo comune sulla tbl_comune
-                if (indirizzo.Comune == comuneResidenza?.NomeComune) {
+                if (indirizzo.NomeComune == comuneResidenza?.NomeComune) {
                     listacomuni = new[] { comuneResidenza };
                 } else {
                     listacomuni = hc2.FindCmp().ToArray();
@@ -823,7 +823,7 @@ namespace priraren.fnsystem.bl.vld {
                         // The suggested postal code is the first matching municipality's, and the
                         // municipality name goes in Indirizzo.
                         ht.Add("CapTrovato", listacomuni[0].Cap);
-                        ht.Add("Indirizzo", indirizzo.Comune);
+                        ht.Add("Indirizzo", indirizzo.NomeComune);
                         return new DorroNor.Utils.ValidationResponse("Cap", ht);
                     }
                 }

@@ -1,0 +1,29 @@
+namespace RenreFen.Terreno
+{
+	/// <summary>
+	/// Codes of a land detail that the land checks compare, each cast to int. The values are those
+	/// of the code tables of DefsCmp_TerrenoPersonaDettaglio.
+	/// </summary>
+	public static class Terreni
+	{
+		/// <summary>
+		/// cAreaFabbricabile: the table starts at 1 (TIPO_AREAFABBRICABILE_*).
+		/// </summary>
+		public enum AreaFabbricabile
+		{
+			NO = 1,
+			SI = 2,
+			SI_TERMINE = 3,
+		}
+
+		/// <summary>
+		/// cTitolarita: 0 is not defined (TIPI_TITOLARITA_*).
+		/// </summary>
+		public enum Titolarita
+		{
+			NonDefinita = 0,
+			Proprieta = 1,
+			Conduttore = 2,
+		}
+	}
+}

@@ -1,0 +1,34 @@
+#if PENDING_P001
+using System;
+using RenreFen;
+using Xunit;
+
+namespace Tests.P001
+{
+    /// <summary>
+    /// The mandate types carry their service code in the TipiDoc attribute; the register and the
+    /// barcode of a printed mandate are chosen from it.
+    /// </summary>
+    public class TipiDocumentiDelegheTests
+    {
+        [Fact]
+        public void ServizioDsu_FindsTheIseeMandate()
+        {
+            Assert.Equal(TipiDocumentiGestiti.DocConsenso_IncaricoDelegaISEE, "DSU".GetTipoDelegaDaServizio());
+            Assert.Null("XYZ".GetTipoDelegaDaServizio());
+        }
+
+        [Fact]
+        public void CodiceControllo_JoinsTypeUserDateYearChoiceStateAndService()
+        {
+            var tipo = TipiDocumentiGestiti.DocConsenso_IncaricoDelegaRED;
+
+            var cod = tipo.BuildCodiceControlloIncaricoDelega("RSSMRA80A01H501U", 2023, "S", new DateTime(2024, 3, 5), 1);
+            var senzaData = tipo.BuildCodiceControlloIncaricoDelega("RSSMRA80A01H501U", 2023, "S", new DateTime(2024, 3, 5), null, false);
+
+            Assert.Equal(((int)tipo) + "RSSMRA80A01H501U" + "20240305" + "2023" + "S" + "1" + "RED", cod);
+            Assert.Equal(((int)tipo) + "RSSMRA80A01H501U" + "2023" + "S" + "RED", senzaData);
+        }
+    }
+}
+#endif
