@@ -799,6 +799,11 @@ using System.Collections.Generic;namespace priraren.system.itfbl {
 			/// </summary>
 			[System.ComponentModel.Description("Pratica attivata")] 			Attivata = 2,
 			/// <summary>
+			/// Archived for the invitations. Cmp_Pratica sets and tests this bit; no file gives its number, so it
+			/// takes the first free bit.
+			/// </summary>
+			ArchiviataInviti = 4,
+			/// <summary>
 			/// Pratica trasmessa al sostituto
 			/// </summary>
 			[System.ComponentModel.Description("Pratica trasmessa al sostituto")] 			TrasmSostituto = 16		}

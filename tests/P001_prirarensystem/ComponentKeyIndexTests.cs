@@ -1,4 +1,3 @@
-#if PENDING_P001
 using System;
 using System.Linq;
 using System.Reflection;
@@ -54,4 +53,3 @@ namespace Tests.P001
         }
     }
 }
-#endif

@@ -1,4 +1,3 @@
-#if PENDING_P001
 using System;
 using RenreFen;
 using Xunit;
@@ -31,4 +30,3 @@ namespace Tests.P001
         }
     }
 }
-#endif

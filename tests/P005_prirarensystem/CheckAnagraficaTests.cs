@@ -1,4 +1,3 @@
-#if PENDING_P005
 using priraren.system.bl.vld.Common;
 using Xunit;
 
@@ -23,4 +22,3 @@ namespace Tests.P005
         }
     }
 }
-#endif

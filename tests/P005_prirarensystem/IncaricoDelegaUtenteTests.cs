@@ -1,4 +1,3 @@
-#if PENDING_P005
 using System.Collections;
 using System.Collections.Generic;
 using DorroNor.CmpModel;
@@ -48,4 +47,3 @@ namespace Tests.P005
         }
     }
 }
-#endif

@@ -1,4 +1,3 @@
-#if PENDING_P005
 using DorroNor.Engine;
 using DorroNor.Utils;
 using ValdeVio;
@@ -21,4 +20,3 @@ namespace Tests.P005
         }
     }
 }
-#endif

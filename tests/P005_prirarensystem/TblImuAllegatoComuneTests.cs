@@ -1,4 +1,3 @@
-#if PENDING_P005
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -37,4 +36,3 @@ namespace Tests.P005
         }
     }
 }
-#endif

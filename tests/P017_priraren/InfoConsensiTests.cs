@@ -1,4 +1,3 @@
-#if PENDING_P017
 using priraren.doc.itfbl;
 using Xunit;
 
@@ -26,4 +25,3 @@ namespace Tests.P017
         }
     }
 }
-#endif

@@ -1,4 +1,3 @@
-#if PENDING_P020
 using System;
 using ScanningServiceProvider;
 using Xunit;
@@ -40,4 +39,3 @@ namespace Tests.P020
         }
     }
 }
-#endif

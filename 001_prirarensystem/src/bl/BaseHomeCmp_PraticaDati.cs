@@ -76,7 +76,7 @@ namespace priraren.system.bl
 		}
 
 		//--------------------------------------------------
-		[CmpKey((int)DefsCmp_PraticaDati.eProperties.GlobalID)]
+		[CmpKey((int)DefsHomeCmp_PraticaDati.eKeys.GlobalID)]
 		[CmpPrimaryKey]
 		[CmpKeyFormat(CmpDataFormat.String)]
 		[CmpKeyEditMask("")]
@@ -88,12 +88,12 @@ namespace priraren.system.bl
 			{ 
 				// The key is stored as a Guid but its declared length is 36, the length of a
 				// Guid's text form.
-				SetKeyValue((int)DefsCmp_PraticaDati.eProperties.GlobalID, value); }
+				SetKeyValue((int)DefsHomeCmp_PraticaDati.eKeys.GlobalID, value); }
 			get	
 			{ 
 				// A stored null unboxes to a null Guid?, so an unset key reads as null instead of
 				// throwing.
-				return (Guid?) GetKeyValue((int)DefsCmp_PraticaDati.eProperties.GlobalID); 
+				return (Guid?) GetKeyValue((int)DefsHomeCmp_PraticaDati.eKeys.GlobalID); 
 			}
 		}
 

@@ -96,7 +96,7 @@ namespace priraren.system.bl {
 				int annoApplicativo = this.GetObject<ScrivaniaSettings.AppUserSettings>().GetAnnoApplicativo();
 				string localita = this.cLocalitaIrpef;
 
-				if (this.cTipoComune == (int)DefsCmp_TblComune.TipoComune.Estinto && !String.IsNullOrEmpty(this.cLocalitaIrpefNuovo) && (this.DataFine ?? DateTime.Now) < new DateTime(annoApplicativo - 1, 12, 31) && (this.NuovoComune == null || this.NuovoComune.DataInizio == null || (this.NuovoComune.DataInizio != null && this.NuovoComune.DataInizio.Value.Year < annoApplicativo)))
+				if (this.cTipoComune == (int)DefsCmp_TblComune.eTIPOCOMUNE.ESTINTO && !String.IsNullOrEmpty(this.cLocalitaIrpefNuovo) && (this.DataFine ?? DateTime.Now) < new DateTime(annoApplicativo - 1, 12, 31) && (this.NuovoComune == null || this.NuovoComune.DataInizio == null || (this.NuovoComune.DataInizio != null && this.NuovoComune.DataInizio.Value.Year < annoApplicativo)))
 				{
 					localita = this.cLocalitaIrpefNuovo;
 				}

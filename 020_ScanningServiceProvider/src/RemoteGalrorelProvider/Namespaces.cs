@@ -12,4 +12,5 @@ namespace DorroNor.Str { }
 namespace DorroNor.Ipc { }
 namespace DorroNor.VisualTwain { }
 namespace DorroNor.Wrappers { }
+namespace DorroNor.Wrappers.GenericDraw { }
 namespace DorroNor.ImageProcessing { }

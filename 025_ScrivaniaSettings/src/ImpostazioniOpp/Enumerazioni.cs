@@ -36,6 +36,7 @@ namespace ScrivaniaSettings.ImpostazioniOpp
 	{
 		DaAnangraficaGenerale,
 		DaAnagraficaPratica,
+		DocFornite,
 	}
 
 	public enum ModiCertificazioneElsaren

@@ -37,7 +37,7 @@ namespace ValdeVio.ControlliQualita
             finder.RuoloControlloQualita = ruoloControlloQualita;
             finder.cTipoPratica = "730";
             // The responsible role and the operator role both limit the search to the user's
-            // comprensorio, and also to the zona when the context is Sedi. Any other role adds no
+            // comprensorio, and also to the zona when the context is Zona. Any other role adds no
             // territorial filter.
             if (ruoloControlloQualita == DefsControlliQualita.RUOLO_REFERENTE_TERRITORIALE)
             {
@@ -102,7 +102,7 @@ namespace ValdeVio.ControlliQualita
         /// <summary>
         /// Feedback for the operator: files in the chosen states whose first verification was done
         /// by the current user, in the user's comprensorio, and in the zona when the context is
-        /// Sedi.
+        /// Zona.
         /// </summary>
         public static IEnumerable<DorroNor.Utils.ILightPraticaCrossDomain>
             FindPraticheControlloQualitaFeedbackOperatore(

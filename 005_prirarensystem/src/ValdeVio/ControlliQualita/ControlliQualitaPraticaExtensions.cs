@@ -385,8 +385,8 @@ namespace ValdeVio.ControlliQualita
 					return false;
 				}
 
-				// Operator reviews are also limited by area, and by zone when the context is the
-				// entity. A user not flagged as a review operator may edit only files they took
+				// Operator reviews are also limited by area, and by zone when the context is
+				// Zona. A user not flagged as a review operator may edit only files they took
 				// themselves.
 				if (pratica.AttribcComprensorio != settings.Comprensorio)
 				{
