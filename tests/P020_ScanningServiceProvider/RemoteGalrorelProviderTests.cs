@@ -1,4 +1,3 @@
-#if PENDING_P020
 using System;
 using System.IO;
 using System.Linq;
@@ -42,4 +41,3 @@ namespace Tests.P020
 		}
 	}
 }
-#endif
