@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Net;
 using CudInps.Core.Eccezioni;
 
-namespace CudInps.Core
-{
+namespace CudInps.Core {
     /// <summary>
     /// Delegation given with the holder's personal data.
     /// </summary>
-    public class DatoDelegaAnagraficaTitolare : DatoDelega
-    {
-        public DatoDelegaAnagraficaTitolare(string cognome, string nome, DateTime? dataNascita, string comuneNascita, string sesso, DateTime dataScadenza)
-        {
+    public class DatoDelegaAnagraficaTitolare : DatoDelega {
+        public DatoDelegaAnagraficaTitolare(string cognome, string nome, DateTime? dataNascita, string comuneNascita, string sesso, DateTime dataScadenza) {
             Cognome = cognome;
             Nome = nome;
             DataNascita = dataNascita;
@@ -27,8 +24,7 @@ namespace CudInps.Core
         public string Sesso { get; private set; }
         public DateTime DataScadenza { get; private set; }
 
-        public override void ValidaDatoDelega()
-        {
+        public override void ValidaDatoDelega() {
             if (string.IsNullOrEmpty(Cognome))
                 throw new CudInpsException("Dato Cognome titolare nullo o non avvalorato");
             if (string.IsNullOrEmpty(Nome))
@@ -38,8 +34,7 @@ namespace CudInps.Core
         /// <summary>
         /// The same fields, in the same order, that the delegation insert form of the site takes.
         /// </summary>
-        public override void ProcessaRichiesta(CookieContainer cookies, List<KeyValuePair<string, string>> richiesta)
-        {
+        public override void ProcessaRichiesta(CookieContainer cookies, List<KeyValuePair<string, string>> richiesta) {
             richiesta.Add(new KeyValuePair<string, string>("overwrite", "N"));
             richiesta.Add(new KeyValuePair<string, string>("cognome", Cognome));
             richiesta.Add(new KeyValuePair<string, string>("nome", Nome));

@@ -20,13 +20,13 @@ namespace Tests.P001
         [Fact]
         public void CodiceControllo_JoinsTypeUserDateYearChoiceStateAndService()
         {
-            var tipo = TipiDocumentiGestiti.DocConsenso_IncaricoDelegaRED;
+            var tipo = TipiDocumentiGestiti.DocConsenso_PrelievoPreCompilato730;
 
             var cod = tipo.BuildCodiceControlloIncaricoDelega("RSSMRA80A01H501U", 2023, "S", new DateTime(2024, 3, 5), 1);
             var senzaData = tipo.BuildCodiceControlloIncaricoDelega("RSSMRA80A01H501U", 2023, "S", new DateTime(2024, 3, 5), null, false);
 
-            Assert.Equal(((int)tipo) + "RSSMRA80A01H501U" + "20240305" + "2023" + "S" + "1" + "RED", cod);
-            Assert.Equal(((int)tipo) + "RSSMRA80A01H501U" + "2023" + "S" + "RED", senzaData);
+            Assert.Equal("1033" + "RSSMRA80A01H501U" + "20240305" + "2023" + "S" + "1" + "730", cod);
+            Assert.Equal("1033" + "RSSMRA80A01H501U" + "2023" + "S" + "730", senzaData);
         }
     }
 }

@@ -18,7 +18,6 @@ namespace Tests.P005
             Assert.Equal("", CheckAnagrafica.IndirizzoErratoInMultiCap(senzaVia, null));
             Assert.Equal("", CheckAnagrafica.CapErratoInMultiCap_Cap(senzaTipo, null));
             Assert.Equal("", CheckAnagrafica.CapErratoInMultiCap_Indirizzo(senzaTipo, null));
-            CheckAnagrafica.CancellaIndirizzoDaCache(senzaVia, null);
         }
     }
 }

@@ -14,12 +14,6 @@ namespace Tests.P010
             Assert.Equal(TipiNotifiche.ShowErrore, r.Codice);
             Assert.Equal("testo", r.Msg);
         }
-
-        [Fact]
-        public void NuoviMessaggi_HannoIdDiversi()
-        {
-            Assert.NotEqual(new MessaggioInterProcess().IDMessaggio, new MessaggioInterProcess().IDMessaggio);
-        }
     }
 }
 

@@ -6,7 +6,7 @@ using BarcodeReader = BarcodeLib.BarcodeReader.BarcodeReader;
 
 namespace Tests.P012
 {
-    // Needs BarcodeLib/BarcodeReader/BarcodeReader.cs and the Scanning readers (ImageScanner, Code39Reader).
+    // BarcodeReader.read decodes a page through the Scanning readers (ImageScanner, Code39Reader).
     public class BarcodeReaderTests
     {
         private static Bitmap Code39(string text)

@@ -6,7 +6,7 @@ using ZXing.Common;
 
 namespace Tests.P017
 {
-    // Needs the ZXing.Net package in Library (Softek3Manager reads barcodes through it).
+    // Softek3Manager reads barcodes through the SoftekBarcodeLib3 stand-in, which decodes with ZXing.Net.
     public class Softek3ManagerTests
     {
         private static Bitmap Code128(string text)

@@ -6,6 +6,7 @@ using AutoUpdate;
 using LoginLib;
 using LoginServer;
 using ScrivaniaSettings;
+using ScrivaniaSettings.Login;
 using Xunit;
 
 namespace Tests.P023
@@ -44,12 +45,6 @@ namespace Tests.P023
             File.WriteAllText(Path.Combine(dir, FileTransferCache.strFileNameReleaseInfo), "IsAttiva = " + (attiva ? "1" : "0"));
         }
 
-        private class Portale : IndirizzoPortale
-        {
-            public Portale(string url) : base(url) { }
-            public ElencoStruttureUtente Fast(LoginRequest req) { return GetStruttureUtenteFast(req); }
-        }
-
         [Fact]
         public void AutoUpdateProxy_OffreSoloLeVersioniAttivePiuRecenti()
         {
@@ -62,19 +57,29 @@ namespace Tests.P023
             Assert.False(proxy.GetReleaseInfo("2021_03_06 01").IsAttiva);
         }
 
+        // Under Mono the portal's network probe (sensapi.dll) is missing, which reads as "no network";
+        // this portal is probed directly, as an offline address is.
+        private class Portale : IndirizzoPortale
+        {
+            public Portale(string url) : base(url) { }
+            public override bool IsOfflineUrl => true;
+        }
+
         [Fact]
-        public void IndirizzoPortale_StruttureSoloConLaPasswordGiusta()
+        public void Login_PasswordSbagliata_UserNameOPasswordErrati()
         {
             var sede = new AppUserSettings { OrgId = Guid.NewGuid(), OrgDesc = "Sede" };
             m_Server.AddUser("mario", "segreta", Guid.NewGuid(), sede);
             var portale = new Portale(m_Server.Prefix + "wsAutoUpdateSrv.asmx");
+            Func<string, LoginController> login = pwd => new LoginController("dom\\mario", pwd, "", TipoApplicazioni.RSP, portale)
+                { CheckGruppiLDAP = false, CheckUtenteLdap = false, SaveOffline = false };
 
-            ElencoStruttureUtente ok = portale.Fast(new LoginRequest("mario", "segreta", "", new string[0], "dom", null, "pc", TipoApplicazioni.RSP, DateTime.Now));
-            ElencoStruttureUtente ko = portale.Fast(new LoginRequest("mario", "sbagliata", "", new string[0], "dom", null, "pc", TipoApplicazioni.RSP, DateTime.Now));
+            var ok = login("segreta");
+            Assert.Equal(sede.OrgId, Assert.Single(ok.GetElencoStrutture()).OrgId);
 
-            Assert.Equal("Sede", Assert.Single(ok.Strutture).OrgDesc);
-            Assert.Equal(sede.OrgId, ok[0].OrgId);
-            Assert.Equal(0, ko.Count);
+            var ko = login("sbagliata");
+            Assert.Null(ko.GetElencoStrutture());
+            Assert.Equal("UserName o Password errati", ko.Errori);
         }
     }
 }

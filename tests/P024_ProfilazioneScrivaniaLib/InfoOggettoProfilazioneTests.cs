@@ -1,3 +1,4 @@
+using DorroNor.Serializzazione;
 using ProfilazioneScrivaniaLib.ImpExp;
 using Xunit;
 
@@ -5,13 +6,17 @@ namespace Tests.P024
 {
     public class InfoOggettoProfilazioneTests
     {
+        // The tree's copy puts the object on the clipboard as XML; paste reads it back and offers
+        // the targets that fit its kind.
         [Fact]
-        public void TipoOggetto_DagliArrayNonVuoti()
+        public void Appunti_IncollaRiconosceIlTipoDellOggettoCopiato()
         {
-            var info = new InfoOggettoProfilazione { ComputerAttributi = new[] { "<x/>" }, Nodi = new string[0] };
-            Assert.True(info.IsAttribute);
-            Assert.False(info.IsNodo);
-            Assert.False(info.IsStrUser);
+            var xml = new InfoOggettoProfilazione { ComputerAttributi = new[] { "<x/>" }, Nodi = new string[0] }.ToXml();
+            var letto = GenericSerializable<InfoOggettoProfilazione>.FromXml(xml);
+            Assert.Equal(new[] { "<x/>" }, letto.ComputerAttributi);
+            Assert.True(letto.IsAttribute);
+            Assert.False(letto.IsNodo);
+            Assert.Null(GenericSerializable<InfoOggettoProfilazione>.FromXml("testo qualsiasi"));
             // With no array filled nothing is read, so no factory is needed.
             Assert.Empty(new InfoOggettoProfilazione().Deserializza(null));
         }

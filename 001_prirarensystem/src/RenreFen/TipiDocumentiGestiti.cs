@@ -9,6 +9,7 @@ namespace RenreFen
     /// </summary>
     public enum TipiDocumentiGestiti
     {
+        // Numbered from 0 in the order listed: chosen, not known codes (only the three at the end are known).
         CARTA_IDENTITA,
         DocumentoIdentita,
         DocTessera,

@@ -19,8 +19,9 @@ namespace priraren.system.itfbl
 		/// </summary>
 		public enum eTipiDispositivi : short
 		{
-			PostazioneInformatica = 1,
-			Arredi = 2,
+			// Numbered from 0 in the order listed: chosen, not known codes (TIPI_UTILIZZO's 1 and 2 mean Adibito and Da adibire).
+			PostazioneInformatica = 0,
+			Arredi = 1,
 		}
 	}
 }

@@ -10,6 +10,6 @@ namespace priraren.system.itfbl
         /// <summary>
         /// The pre-filled return was downloaded through application cooperation.
         /// </summary>
-        ScaricoConCooperazioneEffettuato = 2,
+        ScaricoConCooperazioneEffettuato = 2, // chosen (the next after 0 and 1), not a known code
     }
 }

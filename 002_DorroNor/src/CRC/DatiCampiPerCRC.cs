@@ -3,8 +3,8 @@ using DorroNor.CmpModel;
 namespace DorroNor.CRC
 {
 	/// <summary>
-	/// I campi di un componente come li registra la verifica: il CRC dei campi della lista CRC, e
-	/// l'elenco di tutti i campi con il loro valore e con il segno di quelli che entrano nel CRC.
+	/// A component's fields as the check records them: the CRC of the fields of the CRC list, and
+	/// the list of all fields with their value, marking those that enter the CRC.
 	/// </summary>
 	public class DatiCampiPerCRC
 	{

@@ -6,9 +6,9 @@ using DorroNor.CmpModel;
 namespace DorroNor.StrutturaDB
 {
 	/// <summary>
-	/// Esito del confronto fra la struttura di un componente e la sua tabella su database: una
-	/// StatoColonnaVsComponente per colonna, nell'ordine in cui sono state aggiunte. I nomi delle
-	/// colonne sono confrontati senza distinzione fra maiuscole e minuscole.
+	/// Outcome of comparing a component's structure with its database table: one
+	/// StatoColonnaVsComponente per column, in the order they were added. Column names are
+	/// compared without regard to case.
 	/// </summary>
 	public class StatoTabellaVsComponente : IEnumerable<StatoColonnaVsComponente>
 	{
@@ -22,7 +22,7 @@ namespace DorroNor.StrutturaDB
 		public string NomeServizio { get; set; }
 
 		/// <summary>
-		/// Nome del componente; vuoto per una tabella che nessun componente mappa.
+		/// Name of the component; empty for a table that no component maps.
 		/// </summary>
 		public string NomeOggettoSlc { get; set; }
 
@@ -41,7 +41,7 @@ namespace DorroNor.StrutturaDB
 		public DalCmpDescriptor DalCmpDesc { get; set; }
 
 		/// <summary>
-		/// Stato della tabella del componente padre, se il componente è figlio di una collection.
+		/// State of the parent component's table, when the component is a child of a collection.
 		/// </summary>
 		public StatoTabellaVsComponente Parent { get; set; }
 
@@ -68,7 +68,7 @@ namespace DorroNor.StrutturaDB
 		}
 
 		/// <summary>
-		/// La colonna del nome dato; un nome che non è una colonna solleva KeyNotFoundException.
+		/// The column of the given name; a name that is not a column throws KeyNotFoundException.
 		/// </summary>
 		public StatoColonnaVsComponente this[string nomeField]
 		{
@@ -76,7 +76,7 @@ namespace DorroNor.StrutturaDB
 		}
 
 		/// <summary>
-		/// La colonna di posizione data, nell'ordine in cui sono state aggiunte.
+		/// The column at the given position, in the order the columns were added.
 		/// </summary>
 		public StatoColonnaVsComponente this[int indice]
 		{
@@ -89,7 +89,7 @@ namespace DorroNor.StrutturaDB
 		}
 
 		/// <summary>
-		/// Aggiunge la colonna, o restituisce quella già presente con lo stesso nome.
+		/// Adds the column, or returns the one already present with the same name.
 		/// </summary>
 		public StatoColonnaVsComponente AddColonna(string nomeField)
 		{
@@ -124,7 +124,7 @@ namespace DorroNor.StrutturaDB
 		}
 
 		/// <summary>
-		/// Vero se su database ci sono colonne che il componente non dichiara.
+		/// True when the database has columns that the component does not declare.
 		/// </summary>
 		public bool ColonneAggiuntiveSuDB
 		{
@@ -138,7 +138,7 @@ namespace DorroNor.StrutturaDB
 		}
 
 		/// <summary>
-		/// Confronta il solo tipo delle colonne presenti da entrambe le parti, non la lunghezza.
+		/// Compares only the type of the columns present on both sides, not the length.
 		/// </summary>
 		public bool TuttiTipiCoincidenti
 		{
@@ -166,8 +166,8 @@ namespace DorroNor.StrutturaDB
 		}
 
 		/// <summary>
-		/// La tabella è allineata quando esistono sia il componente sia la tabella e ogni colonna
-		/// del componente è su database con tipo, lunghezza, chiave e nullabilità uguali.
+		/// The table is aligned when both the component and the table exist and every column of
+		/// the component is on the database with the same type, length, key and nullability.
 		/// </summary>
 		public bool IsTabellaOk
 		{

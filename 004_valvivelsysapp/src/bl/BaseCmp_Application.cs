@@ -59,23 +59,6 @@ namespace valvivel.sysapp.bl
 		// -------------------------------------------------------------------
 		// ------------------------------ READONLY ------------------------------
 		// -------------------------------------------------------------------
-		// No runtime read-only condition is declared for this component (its descriptor never says
-		// Optional), so these hooks report no condition.
-		protected override bool IsCmpReadOnlyOnCondition()
-		{
-			return false;
-		}
-
-		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
-		{
-			return false;
-		}
-
-		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
-		{
-			return false;
-		}
-
 		protected override bool IsChangeAllowedOnCondition(string PropertyName)
 		{
 			// Property edits are never blocked by a runtime condition; only the

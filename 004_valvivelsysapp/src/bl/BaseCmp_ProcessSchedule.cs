@@ -282,23 +282,6 @@ namespace valvivel.sysapp.bl
 		/// <summary>
 		/// Any call for a property index reaching this override throws ArgumentOutOfRangeException.
 		/// </summary>
-		// No runtime read-only condition is declared for this component (its descriptor never says
-		// Optional), so these hooks report no condition.
-		protected override bool IsCmpReadOnlyOnCondition()
-		{
-			return false;
-		}
-
-		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
-		{
-			return false;
-		}
-
-		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
-		{
-			return false;
-		}
-
 		protected override void OnPropertyChanged(int idx) { throw new System.ArgumentOutOfRangeException(); }
 
 		/// <summary>

@@ -253,23 +253,6 @@ namespace valvivel.sysapp.bl
 
 		#region Metodi
 
-		// No runtime read-only condition is declared for this component (its descriptor never says
-		// Optional), so these hooks report no condition.
-		protected override bool IsCmpReadOnlyOnCondition()
-		{
-			return false;
-		}
-
-		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
-		{
-			return false;
-		}
-
-		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
-		{
-			return false;
-		}
-
 		protected override bool IsChangeAllowedOnCondition(string PropertyName)
 		{
 			// Every property marked ChgAllowed may always be changed; no condition is checked.

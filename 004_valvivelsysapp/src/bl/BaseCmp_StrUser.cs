@@ -359,23 +359,6 @@ namespace valvivel.sysapp.bl
         /// Every property may change whatever the component's state; the change-allowed attributes
         /// alone decide.
         /// </summary>
-        // No runtime read-only condition is declared for this component (its descriptor never says
-        // Optional), so these hooks report no condition.
-        protected override bool IsCmpReadOnlyOnCondition()
-        {
-        	return false;
-        }
-
-        protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
-        {
-        	return false;
-        }
-
-        protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
-        {
-        	return false;
-        }
-
         protected override bool IsChangeAllowedOnCondition(string PropertyName)
         {
             return true;

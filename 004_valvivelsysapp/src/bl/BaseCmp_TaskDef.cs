@@ -216,23 +216,6 @@ namespace valvivel.sysapp.bl {
     /// Restituisce true se la variazione di un campo e' ammessa
     /// </summary>
     /// <param name="PropertyName">Nome del campo</param>
-    // No runtime read-only condition is declared for this component (its descriptor never says
-    // Optional), so these hooks report no condition.
-    protected override bool IsCmpReadOnlyOnCondition()
-    {
-    	return false;
-    }
-
-    protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
-    {
-    	return false;
-    }
-
-    protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
-    {
-    	return false;
-    }
-
     protected override bool IsChangeAllowedOnCondition(string PropertyName) {
       // There is no condition here, so every field flagged as changeable can always be changed.
       return true;

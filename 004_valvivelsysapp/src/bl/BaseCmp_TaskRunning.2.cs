@@ -279,23 +279,6 @@ namespace valvivel.sysapp.bl
 
 		#region Validation			
 		/// <inheritdoc/>
-		// No runtime read-only condition is declared for this component (its descriptor never says
-		// Optional), so these hooks report no condition.
-		protected override bool IsCmpReadOnlyOnCondition()
-		{
-			return false;
-		}
-
-		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
-		{
-			return false;
-		}
-
-		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
-		{
-			return false;
-		}
-
 		protected override bool IsChangeAllowedOnCondition(string PropertyName)
 		{
 			// Every property may change under every condition. A concrete component overrides this

@@ -7,6 +7,7 @@ namespace FnSystemBL
     {
         public enum vCodErrGestServizi
         {
+            // Numbered from 1 in the order listed: chosen, not known codes.
             Servizio_Non_Trovato = 1,
             Utente_Non_Trovato = 2
         }

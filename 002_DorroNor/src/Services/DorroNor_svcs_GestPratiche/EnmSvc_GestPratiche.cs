@@ -5,6 +5,7 @@ namespace DorroNor.Services.DorroNor_svcs_GestPratiche
     /// </summary>
     public static class EnmSvc_GestPratiche
     {
+        // Numbered from 1 in the order listed: chosen, not known codes.
         public const int CreaPraticaPerContoDiAltriNonAbilitatoAccedendoDaCautelaAttestazioni = 1;
         public const int CodiceFiscaleNonTrovato = 2;
         public const int NonESPossibileCancellareLaProceduraDaMigrare = 3;

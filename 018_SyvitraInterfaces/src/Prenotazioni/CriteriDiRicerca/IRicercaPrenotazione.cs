@@ -2,10 +2,10 @@ using Syvitra.Interfaces.CriteriDiRicerca;
 
 namespace Syvitra.Interfaces.Prenotazioni.CriteriDiRicerca
 {
-    /// <summary>
-    /// Rappresenta un criterio per la ricerca di prenotazioni
-    /// </summary>
-    public interface IRicercaPrenotazione : ICriterioDiRicerca
-    {
-    }
+	/// <summary>
+	/// Rappresenta un criterio per la ricerca di prenotazioni
+	/// </summary>
+	public interface IRicercaPrenotazione : ICriterioDiRicerca
+	{
+	}
 }

@@ -2,10 +2,10 @@ using Syvitra.Interfaces.CriteriDiRicerca;
 
 namespace Syvitra.Interfaces.Prenotazioni.CriteriDiRicerca
 {
-    /// <summary>
-    /// Rappresenta un criterio per la ricerca dell'ultima prenotazione
-    /// </summary>
-    public interface IRicercaUltimaPrenotazione : ICriterioDiRicerca
-    {
-    }
+	/// <summary>
+	/// Rappresenta un criterio per la ricerca dell'ultima prenotazione
+	/// </summary>
+	public interface IRicercaUltimaPrenotazione : ICriterioDiRicerca
+	{
+	}
 }
