@@ -18,8 +18,8 @@ namespace RspInstaller
 		)]
 	internal static class Program
 	{
-		public const int NumFileRSP = 90;																		// numero di files appartenenti alla distribuzione RSP
-		public const int NumFileRabbit = 105;																	// numero di files appartenenti alla distribuzione rabbit
+		public const int NumFileRSP = 41;																		// numero di files appartenenti alla distribuzione RSP
+		public const int NumFileRabbit = 41;																	// numero di files appartenenti alla distribuzione rabbit
 
 		[STAThread]
 		private static void Main(params string[] args)

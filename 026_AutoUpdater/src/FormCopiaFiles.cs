@@ -25,9 +25,10 @@ namespace AutoUpdater
         {
             InitializeComponent();
 
-            // AutoUpdateManagerBase passes the two paths as source="..." and dest="...".
-            m_AwakeSourcePath = TogliPrefisso(awakeSourcePath, "source=");
-            m_AwakeDestinationPath = TogliPrefisso(awakeDestinationPath, "dest=");
+            // AutoUpdateManagerBase passes the two paths as source="..." and dest="...". Relative paths are
+            // made absolute here, since the executable is started with the destination as its working folder.
+            m_AwakeSourcePath = Path.GetFullPath(TogliPrefisso(awakeSourcePath, "source="));
+            m_AwakeDestinationPath = Path.GetFullPath(TogliPrefisso(awakeDestinationPath, "dest="));
             m_NomeApplicazione = nomeApplicazione;
             m_NomeEseguibile = nomeEseguibile;
 

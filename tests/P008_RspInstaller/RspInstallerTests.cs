@@ -37,11 +37,19 @@ namespace Tests.P008
 			Directory.Delete(_dir, true);
 		}
 
-		private void Distribuzione(string cartella, int numFiles)
+		/// <summary>copies a program's build output into the installer's folder, as the README makes the distributions</summary>
+		private string Distribuzione(string progetto, string cartella)
 		{
-			Directory.CreateDirectory(Path.Combine(_dir, "inst", cartella));
-			for (int i = 0; i < numFiles; i++)
-				File.WriteAllText(Path.Combine(_dir, "inst", cartella, "f" + i + ".dll"), "x");
+			var uscita = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);		// tests/bin/<configuration>/net48
+			string origine = Path.Combine(uscita.Parent.Parent.Parent.Parent.FullName, progetto, "bin", uscita.Parent.Name, uscita.Name);
+			string dest = Path.Combine(_dir, "inst", cartella);
+			foreach (string file in Directory.GetFiles(origine, "*", SearchOption.AllDirectories))
+			{
+				string f2 = Path.Combine(dest, file.Substring(origine.Length + 1));
+				Directory.CreateDirectory(Path.GetDirectoryName(f2));
+				File.Copy(file, f2);
+			}
+			return dest;
 		}
 
 		private void Main(params string[] args)
@@ -96,14 +104,16 @@ namespace Tests.P008
 		[Fact]
 		public void Silente_InstallsFilesAndLinks_SavedOptionsShownAtNextStart()
 		{
-			Distribuzione("RemoteGalrorelProvider", 90);
-			Distribuzione("RspRabbitServer", 105);
+			string rsp = Distribuzione("020_ScanningServiceProvider", "RemoteGalrorelProvider");
+			string rabbit = Distribuzione("014_RspRabbitServer", "RspRabbitServer");
 
 			Main("/silente", "webrsp=http://rsp.local/ws", "server1=rabbit1.local", "password=a=b", "autorun=1", "desktop=1");
 
 			string target = Path.Combine(_dir, "XDG_DATA_HOME", "RSP");
-			Assert.Equal(90, Directory.GetFiles(Path.Combine(target, "RemoteGalrorelProvider")).Length);
-			Assert.Equal(105, Directory.GetFiles(Path.Combine(target, "RspRabbitServer")).Length);
+			Func<string, int> numFiles = d => Directory.GetFiles(d, "*", SearchOption.AllDirectories).Length;
+			Assert.Equal(numFiles(rsp), numFiles(Path.Combine(target, "RemoteGalrorelProvider")));
+			Assert.Equal(numFiles(rabbit), numFiles(Path.Combine(target, "RspRabbitServer")));
+			Assert.True(File.Exists(Path.Combine(target, "RemoteGalrorelProvider", "RemoteGalrorelProvider.exe")));
 			Assert.True(File.Exists(Path.Combine(_dir, "XDG_DESKTOP_DIR", "RSP.desktop")));
 			string autostart = Path.Combine(_dir, "XDG_CONFIG_HOME", "autostart", "RSP.desktop");
 			Assert.True(File.Exists(autostart));
@@ -123,8 +133,8 @@ namespace Tests.P008
 		[Fact]
 		public void Silente_IncompleteDistribution_InstallsAndSavesNothing()
 		{
-			Distribuzione("RemoteGalrorelProvider", 90);
-			Distribuzione("RspRabbitServer", 104);
+			Distribuzione("020_ScanningServiceProvider", "RemoteGalrorelProvider");
+			File.Delete(Path.Combine(Distribuzione("014_RspRabbitServer", "RspRabbitServer"), "RspRabbitServer.exe"));
 
 			Main("/silente", "webrsp=http://rsp.local/ws");
 

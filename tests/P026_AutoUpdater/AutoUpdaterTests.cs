@@ -1,9 +1,10 @@
 using System;
-using System.Diagnostics;
+using System.CodeDom.Compiler;
 using System.IO;
 using System.Reflection;
 using System.Threading;
 using AutoUpdater;
+using Microsoft.CSharp;
 using Xunit;
 
 namespace Tests.P026
@@ -11,7 +12,7 @@ namespace Tests.P026
     /// <summary>
     /// Runs AutoUpdater's own entry point (Program.Main) on a background thread, so a message box
     /// that would wait for a person fails the test after a minute instead of hanging the run. The
-    /// executable to start is a shell script, which Mono starts like any executable file.
+    /// executable to start is a managed one, as PortaleOperatore.exe is: Mono runs it from its working folder.
     /// </summary>
     public class AutoUpdaterTests : IDisposable
     {
@@ -41,9 +42,9 @@ namespace Tests.P026
 
         private void ScriviEseguibile(string nome)
         {
-            string path = Path.Combine(m_Source, nome);
-            File.WriteAllText(path, "#!/bin/sh\necho avviato > avviato.txt\n");
-            Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
+            var opzioni = new CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(m_Source, nome) };
+            string codice = "class P { static void Main() { System.IO.File.WriteAllText(\"avviato.txt\", \"avviato\"); } }";
+            Assert.Empty(new CSharpCodeProvider().CompileAssemblyFromSource(opzioni, codice).Errors);
         }
 
         private static void EseguiMain(params string[] args)
@@ -71,11 +72,21 @@ namespace Tests.P026
         }
 
         [Fact]
-        public void DueParametri_CopiaAlberoEAvviaPortaleOperatore()
+        public void DueParametriRelativi_CopiaAlberoEAvviaPortaleOperatore()
         {
             ScriviEseguibile("PortaleOperatore.exe");
 
-            EseguiMain(m_Source, m_Dest);
+            // Relative folders, taken from the current folder.
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = m_Root;
+            try
+            {
+                EseguiMain("source", "dest");
+            }
+            finally
+            {
+                Environment.CurrentDirectory = cwd;
+            }
 
             VerificaCopiaEAvvio();
         }
