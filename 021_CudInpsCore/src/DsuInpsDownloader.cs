@@ -139,9 +139,7 @@ namespace CudInps.Core {
                 var uffici = new List<DorroNor.Utils.Tuple<string, string>>();
                 foreach (var node in nodes) {
                     var idUfficio = node.Attributes["value"] != null ? node.Attributes["value"].Value : null;
-                    // The office label is read from the text node after the option, not from the
-                    // option itself.
-                    var cUfficio = node.NextSibling != null ? node.NextSibling.InnerText : null;
+                    var cUfficio = node.InnerText;
                     if (!string.IsNullOrEmpty(cUfficio) && !string.IsNullOrEmpty(idUfficio)) {
                         uffici.Add(new DorroNor.Utils.Tuple<string, string>(idUfficio, cUfficio));
                     }

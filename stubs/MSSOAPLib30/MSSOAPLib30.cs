@@ -153,7 +153,7 @@ namespace MSSOAPLib30
                 Skip(reader, idLength);
                 Skip(reader, typeLength);
                 var data = reader.ReadBytes(dataLength);
-                Skip(reader, (4 - dataLength % 4) % 4);
+                reader.ReadBytes((4 - dataLength % 4) % 4);
                 chunk = chunk ?? new MemoryStream();
                 chunk.Write(data, 0, data.Length);
                 if ((flags & 0x01) == 0)

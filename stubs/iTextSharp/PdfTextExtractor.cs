@@ -1,9 +1,10 @@
 // Stand-in for the iTextSharp.text.pdf.parser namespace of iTextSharp 5, which the NuGet package
 // iTextSharp.LGPLv2.Core (iText 4.1.6) lacks. Only the members the project calls are here:
 // PdfTextExtractor.GetTextFromPage with a LocationTextExtractionStrategy. The text is read from the
-// page content stream with the package's PdfContentParser: the strings of the text-showing
-// operators (Tj, TJ, ', ") are decoded with PdfString.ToUnicodeString, and a line break is put
-// where the text moves to a new line. Fonts with a custom ToUnicode map are not decoded.
+// page content stream, and from the content of each form XObject it draws (Do), with the package's
+// PdfContentParser: the strings of the text-showing operators (Tj, TJ, ', ") are decoded with
+// PdfString.ToUnicodeString, and a line break is put where the text moves to a new line. Fonts
+// with a custom ToUnicode map are not decoded.
 using System.Collections.Generic;
 using System.Text;
 
@@ -57,9 +58,15 @@ namespace iTextSharp.text.pdf.parser
             if (content == null)
                 return strategy.GetResultantText();
 
+            bool newLine = false;
+            Parse(content, reader.GetPageN(pageNumber).GetAsDict(PdfName.Resources), strategy, ref newLine);
+            return strategy.GetResultantText();
+        }
+
+        private static void Parse(byte[] content, PdfDictionary resources, ITextExtractionStrategy strategy, ref bool newLine)
+        {
             var parser = new PdfContentParser(new PrTokeniser(content));
             var operands = new List<PdfObject>();
-            bool newLine = false;
             while (parser.Parse(operands).Count > 0)
             {
                 string op = operands[operands.Count - 1].ToString();
@@ -98,9 +105,15 @@ namespace iTextSharp.text.pdf.parser
                             foreach (PdfObject item in ((PdfArray)operands[0]).ArrayList)
                                 Render(strategy, item, ref newLine);
                         break;
+                    case "Do":
+                        // A form XObject's content is read with its own resources, else with those
+                        // of the content that draws it.
+                        var form = PdfReader.GetPdfObject(resources?.GetAsDict(PdfName.Xobject)?.Get((PdfName)operands[0])) as PrStream;
+                        if (form != null && PdfName.Form.Equals(form.GetAsName(PdfName.Subtype)))
+                            Parse(PdfReader.GetStreamBytes(form), form.GetAsDict(PdfName.Resources) ?? resources, strategy, ref newLine);
+                        break;
                 }
             }
-            return strategy.GetResultantText();
         }
 
         private static void Render(ITextExtractionStrategy strategy, PdfObject obj, ref bool newLine)

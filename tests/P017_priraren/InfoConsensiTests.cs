@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests.P017
 {
-    // Needs priraren/doc/itfbl/InfoConsensi.cs (and RenreFen.TipiDocumentiGestiti).
+    // Reads consent barcodes (class 1030) into choices, service and errors.
     public class InfoConsensiTests
     {
         [Fact]
@@ -22,6 +22,17 @@ namespace Tests.P017
         {
             Assert.Equal("BarCode non riconosciuto: 20472017SSSSCONSENSI", InfoConsensi.Parse("20472017SSSSCONSENSI").Errori);
             Assert.Equal("Nessun codice a barre trovato", InfoConsensi.Parse(null).Errori);
+        }
+
+        [Fact]
+        public void InvalidChoiceIsAnError()
+        {
+            var consensi = InfoConsensi.Parse("1030RSSMRA85T10A562S2017SXNZCONSENSI");
+            Assert.False(consensi.ControlloOK);
+            Assert.Equal("Scelta 2 non valida --> X", consensi.Errori);
+
+            var prelievo = InfoConsensi.ParseConsensoPrelievoPrecompilato("1033RSSMRA85T10A562S2017QCONSENSI");
+            Assert.Equal("Scelta 1 non valida --> Q", prelievo.Errori);
         }
     }
 }

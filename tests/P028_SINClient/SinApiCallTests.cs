@@ -5,17 +5,19 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using SIN.Client.Api;
+using SIN.Client.Model;
 using Xunit;
 
 namespace Tests.P028
 {
     /// <summary>
-    /// An API call against a listener on this machine, which answers as the service would.
+    /// API calls against a listener on this machine, which answers as the service would.
     /// </summary>
     public class SinApiCallTests
     {
-        [Fact]
-        public void Esito_PutsTheIdInTheRouteAndTheFlagsInTheQuery()
+        // Runs the call against a listener that answers one request with the JSON; gives the
+        // request's method and path.
+        static (string Method, string Url) Serve(string json, Action<string> call)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -32,23 +34,42 @@ namespace Tests.P028
                     var context = http.GetContext();
                     method = context.Request.HttpMethod;
                     url = context.Request.Url.PathAndQuery;
-                    var body = Encoding.UTF8.GetBytes("{\"Stato\":2,\"CodiceSiinca3\":\"X1\"}");
+                    var body = Encoding.UTF8.GetBytes(json);
                     context.Response.ContentType = "application/json; charset=utf-8";
                     context.Response.OutputStream.Write(body, 0, body.Length);
                     context.Response.Close();
                 });
 
-                var id = Guid.NewGuid();
-                var esito = new SinPraticaDsAgricolaApi("http://localhost:" + port + "/").Esito(id, true);
+                call("http://localhost:" + port + "/");
                 server.Wait(5000);
-
-                Assert.Equal("GET", method);
-                Assert.StartsWith("/api/Sin/PraticaDsAgricola/Esito/" + id + "?", url);
-                Assert.Contains("ricevutaConvenzione=true", url);
-                Assert.Equal(2, esito.Stato);
-                Assert.Equal("X1", esito.CodiceSiinca3);
+                return (method, url);
             }
+        }
+
+        [Fact]
+        public void Esito_PutsTheIdInTheRouteAndTheFlagsInTheQuery()
+        {
+            var id = Guid.NewGuid();
+            EsitoInvioPratica esito = null;
+            var (method, url) = Serve("{\"Stato\":2,\"CodiceSiinca3\":\"X1\"}", uri => esito = new SinPraticaDsAgricolaApi(uri).Esito(id, true));
+
+            Assert.Equal("GET", method);
+            Assert.StartsWith("/api/Sin/PraticaDsAgricola/Esito/" + id + "?", url);
+            Assert.Contains("ricevutaConvenzione=true", url);
+            Assert.Equal(2, esito.Stato);
+            Assert.Equal("X1", esito.CodiceSiinca3);
+        }
+
+        [Fact]
+        public void EsitoAsync_IsResolvedByItsOwnName()
+        {
+            var id = Guid.NewGuid();
+            EsitoInvioPratica esito = null;
+            var (method, url) = Serve("{\"Stato\":3}", uri => esito = new SinPraticaDsAgricolaApi(uri).EsitoAsync(id, true).Result);
+
+            Assert.Equal("GET", method);
+            Assert.StartsWith("/api/Sin/PraticaDsAgricola/Esito/" + id + "?", url);
+            Assert.Equal(3, esito.Stato);
         }
     }
 }
-

@@ -1,6 +1,7 @@
 using FnUtilsWinForms.Excel;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
 using Xunit;
 
 namespace Tests.P031
@@ -38,6 +39,18 @@ namespace Tests.P031
 
             ExcelPoi.SetCellValue(wb, "Totale", null);
             Assert.Equal("", ExcelPoi.GetCell(wb, "Totale").StringCellValue);
+        }
+
+        [Fact]
+        public void ToStream_GivesAStreamThatCanBeReadBack()
+        {
+            var wb = new XSSFWorkbook();
+            wb.CreateSheet("Foglio").CreateRow(0).CreateCell(0).SetCellValue("Totale");
+
+            var stream = ExcelPoi.ToStream(wb);
+            stream.Position = 0;
+
+            Assert.Equal("Totale", new XSSFWorkbook(stream).GetSheet("Foglio").GetRow(0).GetCell(0).StringCellValue);
         }
     }
 }

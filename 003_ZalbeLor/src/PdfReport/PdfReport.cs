@@ -15,6 +15,7 @@ namespace ZalbeLor.PdfReport
     public class PdfReport
     {
         readonly Document _document;
+        readonly FileStream _stream;
         string m_Filename;
         private readonly Font _defualtFont = FontFactory.GetFont(FontFactory.TIMES_ROMAN, 10);
         private const int DefaultAlignment = Element.ALIGN_LEFT;
@@ -24,8 +25,8 @@ namespace ZalbeLor.PdfReport
             m_Filename = filename;
             _document = new Document(pageSize);
             // FileMode.Create overwrites an existing file with the same name.
-            var fs = new FileStream(filename, FileMode.Create);
-            PdfWriter.GetInstance(_document, fs);
+            _stream = new FileStream(filename, FileMode.Create);
+            PdfWriter.GetInstance(_document, _stream);
             _document.Open();
         }
 
@@ -103,6 +104,7 @@ namespace ZalbeLor.PdfReport
         public void Close()
         {
             _document.Close();
+            _stream.Close();
             AddNumeriPagina();
         }
         private void AddNumeriPagina()

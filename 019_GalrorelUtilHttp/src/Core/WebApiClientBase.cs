@@ -287,7 +287,7 @@ namespace Galrorel.Util.Http.Core
 				if (method.DeclaringType == typeof(AsyncTaskMethodBuilder))
 					continue;
 
-				if (method.DeclaringType == typeof(AsyncTaskMethodBuilder<>))
+				if (method.DeclaringType.IsGenericType && method.DeclaringType.GetGenericTypeDefinition() == typeof(AsyncTaskMethodBuilder<>))
 					continue;
 
 				if (method.DeclaringType.Name == "AsyncMethodBuilderCore")

@@ -112,7 +112,7 @@ namespace FnUtilsWinForms.Excel {
     /// </summary>
     public static MemoryStream ToStream(IWorkbook workbook) {
       var result = new MemoryStream();
-      workbook.Write(result);
+      workbook.Write(result, true);
       return result;
     }
 

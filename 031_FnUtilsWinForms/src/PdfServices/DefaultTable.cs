@@ -27,12 +27,12 @@ namespace FnUtilsWinForms.PdfServices {
         /// </summary>
         public DefaultTable( string title , params string[] headerNames ) : this(headerNames.Length) {
             AddTitle(title);
-            CreateSimpleHeaders();
+            CreateSimpleHeaders(headerNames);
 
         }
 
         public DefaultTable( string[] headerNames ) : this(headerNames.Length) {
-            CreateSimpleHeaders();
+            CreateSimpleHeaders(headerNames);
         }
 
 

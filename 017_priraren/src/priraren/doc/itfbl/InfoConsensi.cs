@@ -236,7 +236,7 @@ namespace priraren.doc.itfbl {
                 }
 
                 // The checks run in this order and stop at the first failure, so Errori holds a
-                // single message.
+                // single message, or one line for each invalid choice.
                 if (!(new VarCodiceFiscale(consensi.CodiceFiscale).IsValido)) {
 					consensi.Errori = "Codice fiscale non valido: " + consensi.Barcode;
 					return consensi;
@@ -264,6 +264,8 @@ namespace priraren.doc.itfbl {
 						sErrori += "\n";
 					sErrori += "Scelta " + i + " non valida --> " + ic;
 				}
+				if (sErrori != "")
+					consensi.Errori = sErrori;
 
 				return consensi;
 			} catch (Exception e) {
@@ -379,6 +381,8 @@ namespace priraren.doc.itfbl {
 						sErrori += "\n";
 					sErrori += "Scelta " + i + " non valida --> " + ic;
 				}
+				if (sErrori != "")
+					consensi.Errori = sErrori;
 				return consensi;
 			} catch (Exception e) {
 				InfoConsensi consensi = new InfoConsensi() { CodiceClasse = 1033 };
@@ -567,6 +571,8 @@ namespace priraren.doc.itfbl {
 						sErrori += "\n";
 					sErrori += "Scelta " + i + " non valida --> " + ic;
 				}
+				if (sErrori != "")
+					resp.Errori = sErrori;
 				return resp;
 			} catch (Exception e) {
 				resp = new InfoConsensi { CodiceClasse = (int)tipo };
