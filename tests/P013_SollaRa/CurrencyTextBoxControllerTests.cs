@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using SollaRa.Currency;
 using Xunit;
@@ -31,6 +33,25 @@ namespace Tests.P013
             c.AcceptNegativeNumber = true;
             c.Value = -12.5m;
             Assert.Equal(-12.5m, c.Value);
+        }
+
+        [Fact]
+        public void TastoO_ApreLaCalcolatriceConLaSuaIcona()
+        {
+            var c = new CurrencyTextBoxController(new CurrencyTextBoxModel(), new Vista(), new TextPromptFormatter(), "000,000.00");
+            Icon icona = null;
+            EventHandler idle = (s, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is CalculatorForm && x.Visible);
+                if (f == null) return;
+                icona = f.Icon;
+                f.Close();
+            };
+            Application.Idle += idle;
+            try { Assert.True(c.OnControlKeyDown(Keys.O)); }
+            finally { Application.Idle -= idle; }
+
+            Assert.NotNull(icona);
         }
     }
 }

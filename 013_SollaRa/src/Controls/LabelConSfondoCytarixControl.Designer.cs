@@ -26,6 +26,7 @@ namespace SollaRa.Controls
             // 
             this.txtLabel.BackColor = System.Drawing.Color.Transparent;
             this.txtLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtLabel.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLabel.Location = new System.Drawing.Point(0, 0);
             this.txtLabel.Name = "txtLabel";
             this.txtLabel.Size = new System.Drawing.Size(150, 150);

@@ -248,6 +248,7 @@ namespace SollaRa.Controls
             this.MaskedTextBox1.AsciiOnly = true;
             this.MaskedTextBox1.BeepOnError = true;
             this.MaskedTextBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.MaskedTextBox1.ForeColor = System.Drawing.SystemColors.WindowText;
             this.MaskedTextBox1.Location = new System.Drawing.Point(0, 0);
             this.MaskedTextBox1.Mask = "00/00/0000";
             this.MaskedTextBox1.Name = "MaskedTextBox1";
