@@ -11,8 +11,9 @@ namespace Tests.P002
         {
             public override string strNomeTabella { get { return "UTENTI"; } }
 
-            [CampoDB, CampoChiave] public int Id { get; set; }
-            [CampoDB, CampoChiave] public string Codice { get; set; }
+            // Keys are marked as the project's records mark them: CampoChiave alone.
+            [CampoChiave] public int Id { get; set; }
+            [CampoChiave] public string Codice { get; set; }
             [CampoDB] public string Nome { get; set; }
             [CampoDB, CampoAutomatico] public int RECVER { get; set; }
             public string Calcolato { get; set; }
@@ -20,6 +21,7 @@ namespace Tests.P002
             public string Chiave() { return BuildChiave(); }
             public SqlCommand Insert() { return BuildInsertCmd(); }
             public SqlCommand Delete() { return BuildDeleteCmd(); }
+            public SqlCommand Select() { return BuildSelectCmd(); }
         }
 
         [Fact]
@@ -35,7 +37,7 @@ namespace Tests.P002
         }
 
         [Fact]
-        public void Delete_FiltersOnTheKeyColumnsAsParameters()
+        public void SelectAndDelete_FilterOnTheKeyColumnsAsParameters()
         {
             var r = new Record { Id = 5, Codice = "O'Neil", Nome = "Mario" };
 
@@ -43,6 +45,7 @@ namespace Tests.P002
 
             Assert.Equal("DELETE FROM UTENTI WHERE Id=@Id AND Codice=@Codice", cmd.CommandText);
             Assert.Equal("O'Neil", cmd.Parameters["@Codice"].Value);
+            Assert.Equal("SELECT Id, Codice, Nome, RECVER FROM UTENTI WHERE Id=@Id AND Codice=@Codice", r.Select().CommandText);
         }
 
         [Fact]

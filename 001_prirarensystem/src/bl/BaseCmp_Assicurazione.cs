@@ -538,7 +538,7 @@ namespace priraren.system.bl
     [CmpLookupCmpName("Utente")]
     [CmpLookupCardinalityOneToOne()]
     [CmpLookupCmpFindMode(CmpLookupFindCmpFindMode.Primary)]
-    [CmpLookupCmpKeys((int)itfbl.DefsCmp_Assicurazione.eProperties.OperatoreCreazione)]
+    [CmpLookupCmpKeys((int)itfbl.DefsCmp_Assicurazione.eProperties.OperatoreCreazione, 0, 0)]
     public virtual itfbl.ICmp_Utente UtenteCD
     {
       get { return (itfbl.ICmp_Utente)GetLookupCmp((int)itfbl.DefsCmp_Assicurazione.eLookupsCmps.UtenteCD); }

@@ -1138,7 +1138,7 @@ namespace priraren.system.bl
         /// propagates that key, so it must be called after the key changes.
         /// </summary>
         [CmpCollectionProperty((int)DefsCmp_ContrattoLocazione.eChildCmpColls.LocatariContratto)]
-        [CmpCollectionPropertyDepKeys(new object[] { DefsCmp_ContrattoLocazione.eProperties.ChiaveContratto })]
+        [CmpCollectionPropertyDepKeys(new object[] { (int)DefsCmp_ContrattoLocazione.eProperties.ChiaveContratto, 0, 0 })]
 		[CmpCollectionPropertyUpdAllowed()]
 		public virtual IChildCmpColl_ContrattoLocazione_LocatariContratto LocatariContratto
 		{
@@ -1154,7 +1154,7 @@ namespace priraren.system.bl
         /// Bound to the contract key in the same way as LocatariContratto.
         /// </summary>
         [CmpCollectionProperty((int)DefsCmp_ContrattoLocazione.eChildCmpColls.LocatoriContratto)]
-        [CmpCollectionPropertyDepKeys(new object[] { DefsCmp_ContrattoLocazione.eProperties.ChiaveContratto })]
+        [CmpCollectionPropertyDepKeys(new object[] { (int)DefsCmp_ContrattoLocazione.eProperties.ChiaveContratto, 0, 0 })]
 		[CmpCollectionPropertyUpdAllowed()]
 		public virtual IChildCmpColl_ContrattoLocazione_LocatoriContratto LocatoriContratto
 		{
@@ -1170,7 +1170,7 @@ namespace priraren.system.bl
         /// Bound to the contract key in the same way as LocatariContratto.
         /// </summary>
         [CmpCollectionProperty((int)DefsCmp_ContrattoLocazione.eChildCmpColls.ImmobiliContratto)]
-        [CmpCollectionPropertyDepKeys(new object[] { DefsCmp_ContrattoLocazione.eProperties.ChiaveContratto })]
+        [CmpCollectionPropertyDepKeys(new object[] { (int)DefsCmp_ContrattoLocazione.eProperties.ChiaveContratto, 0, 0 })]
 		[CmpCollectionPropertyUpdAllowed()]
 		public virtual IChildCmpColl_ContrattoLocazione_ImmobiliContratto ImmobiliContratto
 		{
@@ -1193,7 +1193,7 @@ namespace priraren.system.bl
         [CmpLookupCmpName("TblComune")]
         [CmpLookupCardinalityOneToOne()]
         [CmpLookupCmpFindMode(CmpLookupCmpFindMode.SearchBeforeRetrieveIfNotLoaded)]
-        [CmpLookupCmpKeys(new int[] { (int)DefsCmp_ContrattoLocazione.eProperties.cLocalitaIrpef })]
+        [CmpLookupCmpKeys(new int[] { (int)DefsCmp_ContrattoLocazione.eProperties.cLocalitaIrpef, 0, 0 })]
 		public virtual ICmp_TblComune LocalitaContratto
 		{
 			get

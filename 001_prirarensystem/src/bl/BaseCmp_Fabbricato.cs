@@ -1289,7 +1289,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     /// Persone
     /// </summary>
     [CmpModel.CmpCollectionProperty((int)DefsCmp_Fabbricato.eChildCmpColls.Persone)]
-    [CmpModel.CmpCollectionPropertyDepKeys(new int[] { (int)DefsCmp_Fabbricato.eProperties.Chiave })]
+    [CmpModel.CmpCollectionPropertyDepKeys((int)DefsCmp_Fabbricato.eProperties.Chiave, 0, 0)]
     [CmpModel.CmpCollectionPropertyUpdAllowed]
     public virtual IChildCmpColl_Fabbricato_Persone Persone
     {
@@ -1313,7 +1313,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     [CmpModel.CmpLookupCmpName("TblComune")]
     [CmpModel.CmpLookupCardinalityOneToOne]
     [CmpModel.CmpLookupCmpFindMode(CmpModel.CmpFindMode.StrictPkOrIndex)]
-    [CmpModel.CmpLookupCmpKeys(new int[] { (int)DefsCmp_Fabbricato.eProperties.cLocalitaIrpef })]
+    [CmpModel.CmpLookupCmpKeys(new int[] { (int)DefsCmp_Fabbricato.eProperties.cLocalitaIrpef, 0, 0 })]
     public virtual ICmp_TblComune Comune
     {
         get
@@ -1337,7 +1337,7 @@ public abstract class BaseCmp_Fabbricato : CmpModel.BaseCmp<ICmp_Fabbricato>, IC
     [CmpModel.CmpLookupCmpName("TblComune")]
     [CmpModel.CmpLookupCardinalityOneToOne]
     [CmpModel.CmpLookupCmpFindMode(CmpModel.CmpFindMode.StrictPkOrIndex)]
-    [CmpModel.CmpLookupCmpKeys(new int[] { (int)DefsCmp_Fabbricato.eProperties.cLocalitaIrpefDiProvenienza })]
+    [CmpModel.CmpLookupCmpKeys(new int[] { (int)DefsCmp_Fabbricato.eProperties.cLocalitaIrpefDiProvenienza, 0, 0 })]
     public virtual ICmp_TblComune ComuneEstinto
     {
         get

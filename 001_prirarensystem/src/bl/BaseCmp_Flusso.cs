@@ -450,11 +450,11 @@ namespace priraren.system.bl
 		#region Child properties read-write
 
 		/// <summary>
-		/// The child items are bound through the key, the file type and the filing type, so
-		/// changing cTipoPratica or cTipoFlusso changes which children match.
+		/// The child items are bound to the flow through IdFlusso, which is FlussoPratica's first
+		/// key and first property; FlussoPratica has no key for the file or filing type.
 		/// </summary>
 		[CmpCollectionProperty(0)]
-		[CmpCollectionPropertyDepKeys(DefsCmp_Flusso.eChildCmpColls.Pratiche, new int[] { (int)DefsCmp_Flusso.eProperties.IdFlusso, (int)DefsCmp_Flusso.eProperties.cTipoPratica, (int)DefsCmp_Flusso.eProperties.cTipoFlusso })]
+		[CmpCollectionPropertyDepKeys((int)DefsCmp_Flusso.eProperties.IdFlusso, 0, 0)]
 		[CmpCollectionPropertyUpdAllowed]
 		public virtual IChildCmpColl_Flusso_Pratiche Pratiche
 		{

@@ -29,9 +29,9 @@ namespace priraren.system.daldb
 
 	[DalCmpLogQueries(false)]
 	[DalCmpFindModeDescriptors(
-		 (int)eIdFindMode.sel,"COM_TipologieStrade","", false /* l'idfindmode mi permette di accedere alla tabella */
+		 (int)eIdFindMode.sel,"COM_TipologieStrade", false /* l'idfindmode mi permette di accedere alla tabella */
 		,"IdTipologia", false
-		,(int)eIdFindMode.selDescrizione,"COM_TipologieStrade","", false
+		,(int)eIdFindMode.selDescrizione,"COM_TipologieStrade", false
 		,"DescrizioneTipologia", false
 		)]
 	

@@ -27,7 +27,7 @@ namespace priraren.system.daldb
 
 	[DalCmpLogQueries(false)]
 	[DalCmpFindModeDescriptors(
-		 (int)eIdFindMode.sel,"COM_TblScadenzaVersamento","", false /* l'idfindmode mi permette di accedere alla tabella */
+		 (int)eIdFindMode.sel,"COM_TblScadenzaVersamento", false /* l'idfindmode mi permette di accedere alla tabella */
 		,"cTipoUtente", false
 		)]
 	[DalCmpChildCollDescriptor((int)eCmpChildCmpColls.Scadenza,"Scadenza","TblScadenzaVersamento")]

@@ -34,7 +34,7 @@ namespace priraren.system.daldb
 
 	[DalCmpLogQueries(false)]
 	[DalCmpFindModeDescriptors(
-		 (int)eIdFindMode.sel,"COM_TipoServizi","", false /* l'idfindmode mi permette di accedere alla tabella */
+		 (int)eIdFindMode.sel,"COM_TipoServizi", false /* l'idfindmode mi permette di accedere alla tabella */
 		,"cTipoServizio", false
 		)]
 	[DalCmpChildCollDescriptor((int)eCmpChildCmpColls.Tariffe,"Tariffe","tblTipoTariffaCD")]

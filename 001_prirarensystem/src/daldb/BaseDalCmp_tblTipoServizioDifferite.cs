@@ -26,7 +26,7 @@ namespace priraren.system.daldb
 
 	[DalCmpLogQueries(false)]
 	[DalCmpFindModeDescriptors(
-		 (int)eIdFindMode.sel,"COM_TipoServiziDifferite","", false /* l'idfindmode mi permette di accedere alla tabella */
+		 (int)eIdFindMode.sel,"COM_TipoServiziDifferite", false /* l'idfindmode mi permette di accedere alla tabella */
 		,"cTipoServizio", false
 		)]
 	

@@ -29,7 +29,7 @@ namespace priraren.system.daldb
 
 	[DalCmpLogQueries(false)]
 	[DalCmpFindModeDescriptors(
-		 (int)eIdFindMode.sel,"FAT_TipiTariffe","", false /* l'idfindmode mi permette di accedere alla tabella */
+		 (int)eIdFindMode.sel,"FAT_TipiTariffe", false /* l'idfindmode mi permette di accedere alla tabella */
 		,"cServizio,cTipoTariffa", false
 		)]
 	

@@ -99,9 +99,10 @@ namespace DorroNor.CmpModel
                 // Each value is cast with "as" so that a wrong type becomes null and is rejected
                 // below instead of throwing an InvalidCastException.
                 int? index = desAttr.Values[j] as int?;
-                string querySuffix = desAttr.Values[j+1] as string;
+                // A manual find mode may give its id in place of "MANUAL" for the table and order.
+                string querySuffix = desAttr.Values[j+1] is int ? "MANUAL" : desAttr.Values[j+1] as string;
                 bool? filtersAllowed = desAttr.Values[j+2] as bool?;
-                string sortField = desAttr.Values[j+3] as string;
+                string sortField = desAttr.Values[j+3] is int ? "MANUAL" : desAttr.Values[j+3] as string;
                 bool? sortDesc = desAttr.Values[j+4] as bool?;
 
                 if(!index.HasValue || querySuffix == null || !filtersAllowed.HasValue || sortField == null || !sortDesc.HasValue)
@@ -161,8 +162,9 @@ namespace DorroNor.CmpModel
                 throw new CmpReflectorException();
             for(int j = 0; j < propDesAttr.Values.Length; j += 8)
             {
-                string name = propDesAttr.Values[j] as string;
-                Type propertyType = propDesAttr.Values[j + 1] as Type;
+                // The name may be given as an enum member and the type by its name ("System.Int32").
+                string name = (propDesAttr.Values[j] as Enum)?.ToString() ?? propDesAttr.Values[j] as string;
+                Type propertyType = propDesAttr.Values[j + 1] is string typeName ? DalCmpDescriptorSlots.TypeFromName(typeName) : propDesAttr.Values[j + 1] as Type;
 
                 bool? storable = propDesAttr.Values[j + 2] as bool?;
                 bool? loadOnDemand = propDesAttr.Values[j + 3] as bool?;
@@ -204,7 +206,8 @@ namespace DorroNor.CmpModel
                 throw new CmpReflectorException();
             for(int j = 0; j < keyDesAttr.Values.Length; j += 9)
             {
-                string name = keyDesAttr.Values[j] as string;
+                // The name may be given as an enum member.
+                string name = (keyDesAttr.Values[j] as Enum)?.ToString() ?? keyDesAttr.Values[j] as string;
 
                 bool? primaryKey = keyDesAttr.Values[j + 1] as bool?;
                 bool? mapOnGen = keyDesAttr.Values[j + 2] as bool?;

@@ -11,10 +11,11 @@ namespace DorroNor.Utils
     }
 
     /// <summary>
-    /// Indica che la colonna fa parte della chiave primaria del record.
+    /// Indica che la colonna fa parte della chiave primaria del record; una chiave e' anche una
+    /// colonna (CampoDB).
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class CampoChiave : Attribute
+    public class CampoChiave : CampoDB
     {
     }
 

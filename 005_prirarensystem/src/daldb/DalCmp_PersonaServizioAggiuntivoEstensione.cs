@@ -5,7 +5,7 @@ namespace priraren.system.daldb
 {	
     [CmpComponentName("PersonaServizioAggiuntivoEstensione")]
     [CmpComponentMapOnTable("COM_PersoneServiziAggiuntiviEstensione")]
-    [DalCmpFindModeDescriptors(FmdIndex.NdxA, "COM_PersoneServiziAggiuntiviEstensione", false, "CFPersona, cComprensorio, cServizioAggiuntivo, ProgressivoScelta", false)]
+    [DalCmpFindModeDescriptors((int)FmdIndex.NdxA, "COM_PersoneServiziAggiuntiviEstensione", false, "CFPersona, cComprensorio, cServizioAggiuntivo, ProgressivoScelta", false)]
     public class DalCmp_PersonaServizioAggiuntivoEstensione : DalCmp_PersonaServizioAggiuntivo
 	{
 
