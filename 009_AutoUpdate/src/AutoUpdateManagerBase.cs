@@ -21,7 +21,7 @@ namespace AutoUpdate
 
 		protected AutoUpdateManagerBase(string titoloApplicazione, string[] eseguibiliCorrelati, string[] foldersDaEliminare)
 		{
-			m_NomeEseguibile = UtilsApplication.ApplicationName+".exe";
+			m_NomeEseguibile = (System.Reflection.Assembly.GetEntryAssembly()?.GetName().Name ?? UtilsApplication.ApplicationName)+".exe";
 			m_EseguibiliCorrelati = BuildLista(eseguibiliCorrelati);
 			m_FoldersDaEliminare = BuildLista(foldersDaEliminare);
 			m_TitoloApplicazione = titoloApplicazione;

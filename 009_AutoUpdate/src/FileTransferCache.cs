@@ -190,7 +190,7 @@ namespace AutoUpdate
 
 			foreach (var f in files)
 			{
-				if (!f.Substring(dirName.Length, f.Length - dirName.Length).StartsWith(@"_Cache\", StringComparison.OrdinalIgnoreCase))
+				if (!f.Substring(dirName.Length, f.Length - dirName.Length).StartsWith(strCacheDirName + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
 				{
 					lst.Add(f);
 				}
@@ -232,7 +232,7 @@ namespace AutoUpdate
 
 				// Aggiungo l'indice all'elenco
 				var blockPath = blFileName.Substring(this.m_VersionsPath.Length);
-				if (blockPath[0].ToString() == @"\") blockPath = blockPath.Substring(1);
+				if (blockPath[0] == '\\' || blockPath[0] == '/') blockPath = blockPath.Substring(1);
 				idx.Add(blockPath);
 
 				blNum++;
@@ -256,7 +256,7 @@ namespace AutoUpdate
 
 		private string GetIndexFileName(String version, String relativeFileName, Int32 maxBlocco)
 			=>
-			Path.Combine(Path.Combine(Path.Combine(Path.Combine(this.m_VersionsPath, version), strCacheDirName), maxBlocco.ToString()), (relativeFileName.Replace(@"\", m_DirectorySeparator))) + @"\" + m_FileIndexName;
+			Path.Combine(Path.Combine(Path.Combine(Path.Combine(Path.Combine(this.m_VersionsPath, version), strCacheDirName), maxBlocco.ToString()), (relativeFileName.Replace(@"\", m_DirectorySeparator))), m_FileIndexName);
 
 		/// <summary>
 		/// Ottiene l'elenco dei nomi di blocchi che rappresentano
