@@ -10,7 +10,8 @@ namespace Tests.P020
 {
 	/// <summary>
 	/// Runs RemoteGalrorelProvider's Main: no update service is configured, so the main window opens with the update
-	/// error pending; closing the window only hides it in the tray, the tray menu's "Chiudi" ends the program.
+	/// error pending; its menu opens the Rabbit window; closing the window only hides it in the tray, whose icon's menu
+	/// "Chiudi" ends the program.
 	/// </summary>
 	public class RemoteGalrorelProviderTests
 	{
@@ -19,18 +20,25 @@ namespace Tests.P020
 		[Fact]
 		public void Main_NoUpdateService_ShowsMainWindowAndEndsFromTrayMenu()
 		{
-			string titolo = null;
-			bool erroreAggiornamento = false;
+			string titolo = null, rabbit = null;
+			bool erroreAggiornamento = false, iconaNelVassoio = false;
 			int thread = Thread.CurrentThread.ManagedThreadId;
 			EventHandler idle = (s, e) =>
 			{
+				if (Thread.CurrentThread.ManagedThreadId != thread) return;
+				var stato = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "StatoRabbitForm");
+				if (stato != null) { rabbit = stato.Text; stato.Close(); return; }
 				var frm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "RspMainForm");
-				if (Thread.CurrentThread.ManagedThreadId != thread || frm == null || !frm.Visible || titolo != null) return;
+				if (frm == null || !frm.Visible || titolo != null) return;
 				titolo = frm.Text;
 				var t = frm.GetType();
 				erroreAggiornamento = (bool)t.GetField("m_notificaErroreAutoAggiornamento", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+				frm.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Stato Rabbit").PerformClick();
 				frm.Close();
-				((ToolStripMenuItem)t.GetField("m_contextMenuChiudi", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).PerformClick();
+				// The form's tray icon, found by its type.
+				var tray = t.GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(frm)).OfType<NotifyIcon>().Single();
+				iconaNelVassoio = tray.Visible && tray.Icon != null;
+				tray.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Chiudi").PerformClick();
 			};
 			Application.Idle += idle;
 			try { _asm.GetType("RemoteGalrorelProvider.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] }); }
@@ -38,6 +46,8 @@ namespace Tests.P020
 
 			Assert.StartsWith("Remote Galrorel Provider - Versione", titolo);
 			Assert.True(erroreAggiornamento);
+			Assert.Equal("Stato Rabbit", rabbit);
+			Assert.True(iconaNelVassoio);
 		}
 	}
 }

@@ -9,7 +9,8 @@ namespace DorroNor.Utils
     {
         /// <summary>
         /// Entries are compared exactly with DirectoryInfo.FullName, so a difference in case or a
-        /// trailing separator does not match. The last entry is the parent of the System folder.
+        /// trailing separator does not match. The last entry is the parent of the System folder (empty where
+        /// there is no System folder, as under Mono).
         /// </summary>
         private static string[] listaPathSystema = new[] 
                                                 {
@@ -19,7 +20,7 @@ namespace DorroNor.Utils
                                                     Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
                                                     Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData),
                                                     Environment.GetFolderPath(Environment.SpecialFolder.System),
-                                                    Path.GetDirectoryName(Environment.GetFolderPath(Environment.SpecialFolder.System))
+                                                    Environment.GetFolderPath(Environment.SpecialFolder.System) == "" ? "" : Path.GetDirectoryName(Environment.GetFolderPath(Environment.SpecialFolder.System))
                                                 };
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using ScanningServiceProvider;
@@ -7,8 +8,8 @@ using ScanningServiceProvider;
 namespace RemoteGalrorelProvider
 {
     /// <summary>
-    /// Acquisizione di un'immagine dalla camera: si sceglie la foto scattata, la si vede in
-    /// anteprima e con OK diventa la pagina acquisita (GetDatiScansione).
+    /// Acquires an image from the camera: the photo taken is picked, shown as a preview, and on
+    /// OK becomes the acquired page (GetDatiScansione).
     /// </summary>
     public class CameraForm : Form
     {
@@ -47,7 +48,7 @@ namespace RemoteGalrorelProvider
             }
         }
 
-        /// <summary>L'immagine scelta come unica pagina a colori.</summary>
+        /// <summary>The chosen image as the only colour page.</summary>
         public DatiScansione GetDatiScansione()
         {
             var ret = new DatiScansione();
@@ -55,7 +56,7 @@ namespace RemoteGalrorelProvider
                 return ret;
 
             ret.BitsPerPixel = 24;
-            ret.isJpeg = true;
+            ret.isJpeg = pbAnteprima.Image.RawFormat.Equals(ImageFormat.Jpeg);
             ret.MsTemp.Write(m_immagine, 0, m_immagine.Length);
             ret.NumPagine = 1;
             return ret;

@@ -24,6 +24,7 @@ namespace RemoteGalrorelProvider
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RspMainForm));
             this.tbcMain = new System.Windows.Forms.TabControl();
             this.tbpScannerServices = new System.Windows.Forms.TabPage();
             this.tbpFolderServices = new System.Windows.Forms.TabPage();
@@ -78,6 +79,7 @@ namespace RemoteGalrorelProvider
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.showLogsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.resetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.rabbitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuNotifyIcon = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.m_contextMenuRipristina = new System.Windows.Forms.ToolStripMenuItem();
             this.tsiCopiaIdentificativoRsp = new System.Windows.Forms.ToolStripMenuItem();
@@ -94,7 +96,8 @@ namespace RemoteGalrorelProvider
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.showLogsToolStripMenuItem,
-            this.resetToolStripMenuItem});
+            this.resetToolStripMenuItem,
+            this.rabbitToolStripMenuItem});
             this.menuStrip1.Name = "menuStrip1";
             // 
             // showLogsToolStripMenuItem
@@ -108,6 +111,12 @@ namespace RemoteGalrorelProvider
             this.resetToolStripMenuItem.Name = "resetToolStripMenuItem";
             this.resetToolStripMenuItem.Text = "Reset Url Web RSP";
             this.resetToolStripMenuItem.Click += new System.EventHandler(this.resetToolStripMenuItem_Click);
+            // 
+            // rabbitToolStripMenuItem
+            // 
+            this.rabbitToolStripMenuItem.Name = "rabbitToolStripMenuItem";
+            this.rabbitToolStripMenuItem.Text = "Stato Rabbit";
+            this.rabbitToolStripMenuItem.Click += new System.EventHandler(this.rabbitToolStripMenuItem_Click);
             // 
             // m_contextMenuRipristina
             // 
@@ -138,6 +147,7 @@ namespace RemoteGalrorelProvider
             // notifyIcon1
             // 
             this.notifyIcon1.ContextMenuStrip = this.contextMenuNotifyIcon;
+            this.notifyIcon1.Icon = ((System.Drawing.Icon)(resources.GetObject("notifyIcon1.Icon")));
             this.notifyIcon1.Text = "Remote Galrorel Provider";
             this.notifyIcon1.DoubleClick += new System.EventHandler(this.notifyIcon1_DoubleClick);
             // 
@@ -663,6 +673,7 @@ namespace RemoteGalrorelProvider
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem showLogsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem resetToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rabbitToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip contextMenuNotifyIcon;
         private System.Windows.Forms.ToolStripMenuItem m_contextMenuRipristina;
         private System.Windows.Forms.ToolStripMenuItem tsiCopiaIdentificativoRsp;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 using CudInps.Core.AgenziaEntrate;
@@ -38,6 +39,7 @@ namespace RemoteGalrorelProvider
         private RemoteGalrorelProvider.IE.InternetExplorerForm m_IEForm;
         private readonly Dictionary<string, string> m_BlocchiFiles = new Dictionary<string, string>();
         private readonly Dictionary<string, DatiElsaren> m_CertificazioniInCorso = new Dictionary<string, DatiElsaren>();
+        private readonly Dictionary<string, DatiPrecompilato> m_PrecompilatiInCorso = new Dictionary<string, DatiPrecompilato>();
 
         private bool m_forceClose;
         private bool m_notificaCambiamentoRete;
@@ -144,6 +146,13 @@ namespace RemoteGalrorelProvider
                 return;
 
             using (var f = new FormAnteprima(ds, false))
+                f.ShowDialog(this);
+        }
+
+        /// <summary>Stato di Rsp Rabbit Server: installazione, avvio, arresto e avvio automatico.</summary>
+        private void rabbitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var f = new StatoRabbitForm(this))
                 f.ShowDialog(this);
         }
 
@@ -488,20 +497,123 @@ namespace RemoteGalrorelProvider
             return esito;
         }
 
-        // No file says what these three commands carry or do: they answer as the command
-        // dispatcher answers a command that is not handled.
+        /// <summary>
+        /// Avvia lo scarico del 730 precompilato del contribuente comando.cFiscale per un client
+        /// remoto. comando.Parametri porta gli altri dati della richiesta, una riga nome=valore
+        /// ciascuno: tipoDichiarazione, redditoComplessivo e differenza (numeri con il punto
+        /// decimale), numeroDelega, dataDelega (gg/mm/aaaa), tipoDocumento e tipoFirmaDelega (nomi
+        /// dei valori di TipoDocumento e TipoFirmaDelega), numeroDocumento, hashDelega. La risposta
+        /// porta l'immagine del codice di sicurezza (png), che il client risolve con
+        /// ScaricaPrecompilatoDaCaptcha.
+        /// </summary>
         public DatiRispostaComandoGenerico ScaricaPrecompilatoConCaptcha(DatiRispostaComandoGenerico esito, DatiComandoGenerico comando)
         {
-            esito.Errori = "Comando non ancora gestito!";
+            var dati = new DatiPrecompilato { Sessione = new AgenziaEntrateSession() };
+            byte[] immagine = null;
+            bool immaginePronta = false;
+
+            dati.Sessione.SelettoreCaptcha = captcha =>
+            {
+                lock (dati)
+                {
+                    using (var ms = new MemoryStream())
+                    {
+                        captcha.Save(ms, ImageFormat.Png);
+                        immagine = ms.ToArray();
+                    }
+                    immaginePronta = true;
+                    Monitor.PulseAll(dati);
+                    // Waits for the code that ScaricaPrecompilatoDaCaptcha brings.
+                    while (dati.Captcha == null)
+                        Monitor.Wait(dati);
+                    return dati.Captcha;
+                }
+            };
+            dati.Th = new Thread(() =>
+            {
+                try
+                {
+                    var p = new Dictionary<string, string>();
+                    foreach (string riga in (comando.Parametri ?? "").Split('\n'))
+                    {
+                        int i = riga.IndexOf('=');
+                        if (i > 0 && riga.Substring(i + 1).Trim() != "")
+                            p[riga.Substring(0, i).Trim()] = riga.Substring(i + 1).Trim();
+                    }
+                    string v(string nome) => p.TryGetValue(nome, out string valore) ? valore : null;
+
+                    dati.XML = dati.Sessione.Richiesta730Precompilato(comando.cFiscale, v("tipoDichiarazione"),
+                        decimal.Parse(v("redditoComplessivo") ?? "0", CultureInfo.InvariantCulture),
+                        decimal.Parse(v("differenza") ?? "0", CultureInfo.InvariantCulture),
+                        v("numeroDelega"),
+                        v("dataDelega") == null ? (DateTime?)null : DateTime.ParseExact(v("dataDelega"), "dd/MM/yyyy", CultureInfo.InvariantCulture),
+                        v("tipoDocumento") == null ? (TipoDocumento?)null : (TipoDocumento)Enum.Parse(typeof(TipoDocumento), v("tipoDocumento")),
+                        v("numeroDocumento"),
+                        (TipoFirmaDelega)Enum.Parse(typeof(TipoFirmaDelega), v("tipoFirmaDelega") ?? ""),
+                        v("hashDelega"));
+                }
+                catch (Exception ex)
+                {
+                    UtilsLogs.LoggaEccezione(ex);
+                    dati.Esito = ex.Message;
+                }
+                finally
+                {
+                    dati.Sessione.Dispose();
+                    lock (dati)
+                    {
+                        immaginePronta = true;
+                        Monitor.PulseAll(dati);
+                    }
+                }
+            });
+
+            lock (m_PrecompilatiInCorso)
+                m_PrecompilatiInCorso[comando.cFiscale] = dati;
+            lock (dati)
+            {
+                dati.Th.Start();
+                while (!immaginePronta)
+                    Monitor.Wait(dati);
+            }
+
+            esito.Bin = immagine;
+            esito.Errori = dati.Esito;
+            esito.Tipo = TipiDato.Immagine;
             return esito;
         }
 
+        /// <summary>
+        /// Conclude lo scarico avviato da ScaricaPrecompilatoConCaptcha per comando.cFiscale con il
+        /// codice di sicurezza digitato dal client (comando.Parametri); esito.XML e' il documento.
+        /// </summary>
         public DatiRispostaComandoGenerico ScaricaPrecompilatoDaCaptcha(DatiRispostaComandoGenerico esito, DatiComandoGenerico comando)
         {
-            esito.Errori = "Comando non ancora gestito!";
+            DatiPrecompilato dati;
+            lock (m_PrecompilatiInCorso)
+            {
+                if (!m_PrecompilatiInCorso.TryGetValue(comando.cFiscale, out dati))
+                {
+                    esito.Errori = "Nessuno scarico del precompilato in corso per il codice fiscale " + comando.cFiscale;
+                    return esito;
+                }
+                m_PrecompilatiInCorso.Remove(comando.cFiscale);
+            }
+
+            lock (dati)
+            {
+                dati.Captcha = comando.Parametri ?? string.Empty;
+                Monitor.PulseAll(dati);
+            }
+            dati.Th.Join();
+
+            esito.XML = dati.XML;
+            esito.Errori = dati.Esito;
+            esito.SitoAgenziaEntrateOK = dati.Esito == null;
             return esito;
         }
 
+        /// <summary>Risponde come il dispatcher dei comandi risponde a un comando che non gestisce.</summary>
         public DatiRispostaComandoGenerico ConnettiRsp(DatiRispostaComandoGenerico esito, DatiComandoGenerico comando)
         {
             esito.Errori = "Comando non ancora gestito!";

@@ -157,6 +157,10 @@ namespace RemoteGalrorelProvider
             StopPrintingServiceProvider();
             StopPersonalFolderService();
             ExecuteLogoff();
+
+            // Mono's NotifyIcon does not join the components container, so the tray icon is
+            // removed here with the window rather than by a finalizer at exit.
+            notifyIcon1.Dispose();
         }
 
         /// <summary>

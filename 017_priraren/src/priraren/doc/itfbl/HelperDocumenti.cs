@@ -188,11 +188,11 @@ namespace priraren.doc.itfbl
 		}
 
 		/// <summary>
-		/// La bitmap acquisita come PDF di una pagina.
+		/// La bitmap acquisita come PDF, una pagina per fotogramma.
 		/// </summary>
 		public static byte[] ToPDF(this Bitmap bitmap)
 		{
-			return ImmaginiToPdf(new List<Bitmap> { bitmap });
+			return ImmaginiToPdf(GetPagine(bitmap));
 		}
 
 		#region helpers
@@ -228,16 +228,19 @@ namespace priraren.doc.itfbl
 		/// <summary>Ogni fotogramma dell'immagine come bitmap a sé.</summary>
 		private static List<Bitmap> GetPagine(byte[] bin)
 		{
-			var pagine = new List<Bitmap>();
 			using (var ms = new MemoryStream(bin))
 			using (var img = Image.FromStream(ms))
+				return GetPagine(img);
+		}
+
+		private static List<Bitmap> GetPagine(Image img)
+		{
+			var pagine = new List<Bitmap>();
+			int num = NumFotogrammi(img);
+			for (int i = 0; i < num; i++)
 			{
-				int num = NumFotogrammi(img);
-				for (int i = 0; i < num; i++)
-				{
-					if (num > 1) img.SelectActiveFrame(FrameDimension.Page, i);
-					pagine.Add(new Bitmap(img));
-				}
+				if (num > 1) img.SelectActiveFrame(FrameDimension.Page, i);
+				pagine.Add(new Bitmap(img));
 			}
 			return pagine;
 		}
