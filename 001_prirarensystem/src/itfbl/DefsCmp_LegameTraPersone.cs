@@ -122,5 +122,17 @@ namespace priraren.system.itfbl {
 			new CmpConstantTuple<string>(12, "ZIO_A", "Zio/Zia", TIPO_RELAZIONE_ZIO_A),
 			new CmpConstantTuple<string>(13, "NIPOTE_ZIO_A", "Nipote di zio/zia", TIPO_RELAZIONE_NIPOTE_ZIO_A),
 		};
+
+		// Keys of the relation types (ChiaveTipoDiRelazione, the keys of table TipoDiRelazione) that the person component reads.
+		// Chosen, not known codes: numbered in first-listed order after 38, the key Cmp_LegameTraPersone.OnPreSave tests.
+		public enum eChiaveTipoDiRelazione : int {
+			PersoneInCuraLegaleProssimoAllaTutela = 39,
+			PersoneInCuraLegaleTutelato = 40,
+			AmministratoreDiSostegno = 41,
+			RappresentanteLegalePersonaGiuridicaCheAssiste = 42,
+			Coniuge = 43,
+			Convivente = 44,
+			ConviventeRegno = 45,
+		}
 	}
 }

@@ -327,6 +327,10 @@ namespace priraren.system.itfbl
 			AgevolazioneCondizione1 = 58,
 			AgevolazioneCondizione2 = 59,
 			AgevolazioneCondizione3 = 60,
+			// Named by Cmp_Ristrutturazione.SaveCmp; the record has no such fields.
+			FlagAnnullataManualmente = 61,
+			HasFlagFineLavori = 62,
+			SuperBonus = 63,
 		}
 
 		/// <summary>

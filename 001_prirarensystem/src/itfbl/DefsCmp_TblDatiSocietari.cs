@@ -93,8 +93,8 @@ namespace priraren.system.itfbl
 
 		/// <summary>
 		/// The codes are neither contiguous nor in ascending declaration order. EmailRL (44) sits
-		/// between 4 and 5, and the largest code is DALREREL at 100. RAF and RAF_1 share a description,
-		/// so the text alone does not identify a code.
+		/// between 4 and 5, and the largest known code is DALREREL at 100 (Ente's 101 is chosen). RAF
+		/// and RAF_1 share a description, so the text alone does not identify a code.
 		/// </summary>
 		public enum eTIPOSOGGETTO
 		{
@@ -129,11 +129,21 @@ namespace priraren.system.itfbl
 			[Description("Dati del professionista che appone il visto di conformità")]
 			PROFESSIONISTA_VISTO_CONFORMITA = 10,
 			[Description("(facoltativo prima del 2) CSF utilizzato dal NE nel flusso 730")]
-			CSF_NE_XML = 22
+			CSF_NE_XML = 22,
+			[Description("Ente")]
+			Ente = TIPOSOGGETTO_ENTE
 		}
 
 		/// <summary>
-		/// The first argument is the position in this list (0 to 15), not the stored code; the code
+		/// The kind of company record whose provincial office code Cmp_TblDatiSocietari accepts.
+		/// </summary>
+		public enum TipoSoggetto
+		{
+			Ente = TIPOSOGGETTO_ENTE
+		}
+
+		/// <summary>
+		/// The first argument is the position in this list (0 to 16), not the stored code; the code
 		/// is the last argument. For example, CAAF is at position 0 but has code 1. When a type is
 		/// added, update this list, the enum above and the constants below together.
 		/// </summary>
@@ -154,7 +164,8 @@ namespace priraren.system.itfbl
 				new CmpConstantTuple<byte>(12, "CONV_INPS", "Firmatario Convenzioni INPS", TIPOSOGGETTO_CONV_INPS), 
 				new CmpConstantTuple<byte>(13, "PROFESSIONISTA_COBA", "Dati Commercialista per Fattura Coba", TIPOSOGGETTO_PROFESSIONISTA_COBA), 
 				new CmpConstantTuple<byte>(14, "PROFESSIONISTA_VISTO_CONFORMITA", "Dati del professionista che appone il visto di conformità", TIPOSOGGETTO_PROFESSIONISTA_VISTO_CONFORMITA), 
-				new CmpConstantTuple<byte>(15, "CSF_NE_XML", "(facoltativo prima del 2) CSF utilizzato dal NE nel flusso 730", TIPOSOGGETTO_CSF_NE_XML)
+				new CmpConstantTuple<byte>(15, "CSF_NE_XML", "(facoltativo prima del 2) CSF utilizzato dal NE nel flusso 730", TIPOSOGGETTO_CSF_NE_XML),
+				new CmpConstantTuple<byte>(16, "Ente", "Ente", TIPOSOGGETTO_ENTE)
 			};
 
 		/// <summary>
@@ -178,6 +189,7 @@ namespace priraren.system.itfbl
 		public const byte TIPOSOGGETTO_PROFESSIONISTA_COBA = 9;
 		public const byte TIPOSOGGETTO_PROFESSIONISTA_VISTO_CONFORMITA = 10;
 		public const byte TIPOSOGGETTO_CSF_NE_XML = 22;
+		public const byte TIPOSOGGETTO_ENTE = 101; // chosen, not a known code: the first after the table's 100
 	}
 
 	/// <summary>

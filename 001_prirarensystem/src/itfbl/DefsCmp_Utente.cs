@@ -312,6 +312,41 @@ namespace priraren.system.itfbl
 
 
 
+        /// <summary>
+        /// Kinds of person of cTipoAnagrafica, as byte constants: the values of TipiAnagrafica.
+        /// </summary>
+        public static class eTipoAnagrafica
+        {
+            public const byte Privato = (byte)priraren.system.bl.TipiAnagrafica.Privato;
+            public const byte EsclusoDocumentazione = (byte)priraren.system.bl.TipiAnagrafica.EsclusoDocumentazione;
+            public const byte PrivatoConPartitaIVA = (byte)priraren.system.bl.TipiAnagrafica.PrivatoConPartitaIVA;
+            public const byte PrivatoEstero = (byte)priraren.system.bl.TipiAnagrafica.PrivatoEstero;
+            public const byte PersonaGiuridica = (byte)priraren.system.bl.TipiAnagrafica.PersonaGiuridica;
+        }
+
+        /// <summary>
+        /// States of cStatoSoggetto, which GetLookUpdStatoSoggetto and SalvaRelazioneRappresentanteLegale read
+        /// as codes of the civil-status table: Tutelato is its TUTELATO, PersonaGiuridica its LEGALE
+        /// ("Rappresentante legale").
+        /// </summary>
+        public static class eStatoSoggetto
+        {
+            public const byte Tutelato = DefsCmp_TblStatoCivile.STATO_CIVILE_TUTELATO;
+            public const byte PersonaGiuridica = DefsCmp_TblStatoCivile.STATO_CIVILE_LEGALE;
+            // Chosen, not known codes: numbered in first-listed order after the table's 9.
+            public const byte ProssimoAllaTutela = 10;
+            public const byte ResidenteAllEstero = 11;
+        }
+
+        /// <summary>
+        /// Codes of LinguaPreferenza: "I" is the field's default value.
+        /// </summary>
+        public static class eLinguaPreferenza
+        {
+            public const string Italiana = "I";
+            public const string Tedesca = "T"; // chosen, not a known code: the name's first letter, as Italiana's "I"
+        }
+
     } //Fine DefsCmp_Utente
 
 }

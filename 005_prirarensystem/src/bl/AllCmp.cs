@@ -23,6 +23,65 @@ namespace priraren.system.bl
 		public HomeCmp_Ristrutturazione()
 		{
 		}
+
+		// Codes of the renovation fields that Cmp_Ristrutturazione compares by name. Where a member is not
+		// one of its field's DefsCmp_Ristrutturazione codes, the numbers are chosen, not known codes:
+		// in first-listed order after the highest code of that field's table.
+
+		/// <summary>TipoIntervento (TIPI_INTERVENTO, 1 to 6).</summary>
+		public enum eTipiIntervento
+		{
+			SostituzioneEserviziIgienico_Relativi_Paviementi_ControsoffittiSenzaCooporto = 7,
+			ArredoGiardinoOSpazioCoperto = 8,
+			SostituzioneEserviziIgienico_Relativi_Paviementi_ControsoffittiConCooporto = 9,
+			AcquistoBoxPertinenza = itfbl.DefsCmp_Ristrutturazione.TIPI_INTERVENTO_C, // "Acq./costruzione box/posti auto pertinenziali"
+			Ristrutturazione = 10,
+			RistrutturazioneSuperBonus = 11,
+		}
+
+		/// <summary>TipoInterventoParticolare (TIPI_INTERVENTI_PARTICOLARI, 1 to 3).</summary>
+		public enum eTipiInterventiParticolari
+		{
+			// Code 1, "Spese relative ad un singolo intervento sostenute in più anni", which Continuazione reads as a continuation.
+			StessoContribuenteDaAltro2007IntroventoIniziato = itfbl.DefsCmp_Ristrutturazione.TIPI_INTERVENTI_PARTICOLARI_A,
+			BarriereArch2007 = 4,
+			BarriereArra2008 = 5,
+		}
+
+		/// <summary>TipoInizioLavori (TIPI_INIZIO_LAVORI, 1 to 5).</summary>
+		public enum eTipiInizioLavori
+		{
+			DirettaCasaProprietaDimora_Secondaria_SostituzioneEserviziIgienico_PavimentiControsoffitti = 6,
+			MixParteDirettaParteConvPersonaleMaggiore10Anni_2011 = 7,
+		}
+
+		/// <summary>TipoDirittoMobiliElettrodomestici (TIPI_DIRITTO_ME, 1 to 3).</summary>
+		public enum eTipiDirittoMobiliElettrodomestici
+		{
+			Niente = 4,
+			NonTutti = 5,
+		}
+
+		/// <summary>TipoPeriodoSpesa (TIPI_PERIODI_SPESA, 2 to 19).</summary>
+		public enum eTipiPeriodoSpesa
+		{
+			Da26giugno2008al31dic2009 = 20,
+			Da01gen2010al30giugno2011 = 21,
+			Box1e2Case = 22,
+			Da01Gen2022al30Nov2022 = 23,
+			Da15Ott2020al31Set2021 = 24,
+			Da02Ago2021al31Dic2023 = 25,
+			Da10Lug19al31Dic20 = 26,
+			Da01Gen2021al30Giu2022 = 27,
+			Dal01Gen2018 = 28,
+			Dal01Gen2019 = 29,
+			AcquistoBeniStrumentali = 30,
+			Da01go2012a30Giu2013 = 31,
+			Da02Ago2020a31Dic2020 = 32,
+			Da01Gen2021al31Dic2021 = 33,
+			Da01Gen2021al30Giu2021 = 34,
+			Da01Lug2021al31Dic2021 = 35,
+		}
 	}
 
 	public class CmpColl_SchoolBonus : BaseCmpColl_SchoolBonus

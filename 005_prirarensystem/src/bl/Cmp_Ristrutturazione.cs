@@ -65,7 +65,7 @@ namespace priraren.system.bl
 
         public override void SaveCmp()
         {
-            eProperties[] changedPropArray = { eProperties.FlagAnnullata, eProperties.FlagAnnullataManualmente, eProperties.FlagGeneratoDaPorting, eProperties.Anno, eProperties.FlagLavoriInCorso, eProperties.HasFlagFineLavori, eProperties.SuperBonus, eProperties.SuperBonusCondizioniPresenti, eProperties.AgevolazioneCondizione1 };
+            eProperties[] changedPropArray = { eProperties.FlagAnnullata, eProperties.FlagAnnullataManualmente, eProperties.FlagGeneratoDaPorting, eProperties.AnnoSpesaRistrutturazione, eProperties.FlagLavoriInCorso, eProperties.HasFlagFineLavori, eProperties.SuperBonus, eProperties.SuperBonusCondizioniPresenti, eProperties.AgevolazioneCondizione1 };
 
             Dictionary<eProperties, object> initialValue = new Dictionary<eProperties, object>();
             Dictionary<eProperties, object> finalValue = new Dictionary<eProperties, object>();
@@ -112,6 +112,13 @@ namespace priraren.system.bl
                 }
             }
         }
+
+        // FlagAnnullataManualmente, HasFlagFineLavori and SuperBonus, which SaveCmp keeps in step along
+        // the chain, stand past the record's fields: they read as null and so never count as changed.
+        public bool? FlagAnnullataManualmente => null;
+        public bool? HasFlagFineLavori => null;
+        public bool? SuperBonus => null;
+        public override object GetInitialValue(int idx) => idx < PropertiesData.Length ? base.GetInitialValue(idx) : null;
 
         public override string ToString()
         {

@@ -1922,7 +1922,7 @@ namespace priraren.system.bl
                 return NomeComuneResidenza;
             if (pi.Name == DefsCmp_Utente.eProperties.cStatoCivile.ToString())
                 return dStatoCivile;
-            if (pi.Name == DefsCmp_Utente.eProperties.cNazioneNascita.ToString())
+            if (pi.Name == DefsCmp_Utente.eProperties.cNazioneIrpef.ToString())
                 return NomeNazioneNascita;
             if (pi.Name == DefsCmp_Utente.eProperties.NumeroCivico.ToString() && (n.ValToString() == "0" || n.ValToString() == "<NULL>"))
                 return "";

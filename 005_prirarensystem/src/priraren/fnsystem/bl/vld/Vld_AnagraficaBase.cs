@@ -6,6 +6,7 @@ using DorroNor.Engine;
 using DorroNor.CmpModel;
 using FnSystemCmpDAL;
 using priraren.system.DAL;
+using TipiAnagrafica = priraren.system.bl.TipiAnagrafica;
 
 namespace priraren.fnsystem.bl.vld
 {
@@ -17,8 +18,8 @@ namespace priraren.fnsystem.bl.vld
         protected bool IsUtenteConCodiceFiscale(ICmp_Utente cmpUtente)
             {
                 if(cmpUtente.cTipoAnagrafica.HasValue &&
-                    (cmpUtente.cTipoAnagrafica == (byte)TipoAnagrafica.Persona || cmpUtente.cTipoAnagrafica == (byte)TipoAnagrafica.Erede ||
-                    cmpUtente.cTipoAnagrafica == (byte)TipoAnagrafica.StabileOrganizzazione))
+                    (cmpUtente.cTipoAnagrafica == (byte)TipiAnagrafica.Persona || cmpUtente.cTipoAnagrafica == (byte)TipiAnagrafica.Erede ||
+                    cmpUtente.cTipoAnagrafica == (byte)TipiAnagrafica.StabileOrganizzazione))
                 return true;
 
                 return false;
@@ -31,9 +32,9 @@ namespace priraren.fnsystem.bl.vld
         protected bool IsUtenteConCodiceFiscaleNonValido(ICmp_Utente cmpUtente)
         {
             if (cmpUtente.cTipoAnagrafica.HasValue &&
-                (cmpUtente.cTipoAnagrafica == (byte)TipoAnagrafica.Erede ||
-                cmpUtente.cTipoAnagrafica == (byte)TipoAnagrafica.PersonaENonResidente ||
-                cmpUtente.cTipoAnagrafica == (byte)TipoAnagrafica.StabileOrganizzazione))
+                (cmpUtente.cTipoAnagrafica == (byte)TipiAnagrafica.Erede ||
+                cmpUtente.cTipoAnagrafica == (byte)TipiAnagrafica.PersonaENonResidente ||
+                cmpUtente.cTipoAnagrafica == (byte)TipiAnagrafica.StabileOrganizzazione))
                 return true;
 
             return false;
@@ -42,7 +43,7 @@ namespace priraren.fnsystem.bl.vld
         protected bool IsUtenteConCodiceFiscaleValido(ICmp_Utente cmpUtente)
         {
             // Only Persona counts as having a valid tax code.
-            if (cmpUtente.cTipoAnagrafica.HasValue && cmpUtente.cTipoAnagrafica == (byte)TipoAnagrafica.Persona)
+            if (cmpUtente.cTipoAnagrafica.HasValue && cmpUtente.cTipoAnagrafica == (byte)TipiAnagrafica.Persona)
                 return true;
 
             return false;
