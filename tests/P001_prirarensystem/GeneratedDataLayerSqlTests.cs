@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Data;
 using System.Linq;
 using DorroNor.CmpModel;
@@ -35,8 +34,8 @@ namespace Tests.P001
             Assert.EndsWith("FROM [COM_TipologieStrade] WHERE (IdTipologia = 7) ORDER BY IdTipologia", SqlRecorder.Sql[1]);
         }
 
-        // The building finds its municipality through cLocalitaIrpef and hands its Chiave to the
-        // persons it holds.
+        // The building finds its municipality through cLocalitaIrpef, hands its Chiave to the
+        // persons it holds, and keeps its IDAnagrafica key under its own name.
         [Fact]
         public void Fabbricato_LookupAndPersonsTakeItsKeys()
         {
@@ -49,24 +48,31 @@ namespace Tests.P001
             var c = (Cmp_Fabbricato)f.GetObject<IHomeCmp_Fabbricato>().CreateCmp();
             c.SetPrimaryKeys(5);
             c.cLocalitaIrpef = "H501";
+            c.IDAnagrafica = "RSSMRA80A01H501U";
 
             Assert.Null(c.Comune);
             Assert.Equal(5, c.Persone.AddNewCmp().Chiave);
             Assert.EndsWith("FROM [COM_Comuni] WHERE (cLocalitaIrpef = 'H501') ORDER BY cLocalitaIrpef", SqlRecorder.Sql.Single());
+            Assert.Contains("<Property Name=\"IDAnagrafica\" Type=\"string\" Value=\"RSSMRA80A01H501U\" />", c.SerializeCmpToXml());
         }
 
-        // The tax case's data layers take their keys and columns from the base layer of the
-        // case: a 730 case is found and removed on its key.
+        // A 730 case is found through its home on its key and kind; a case as the home builds it from
+        // a row it read is removed on its key (creating one reads the Windows session).
         [Fact]
         public void PraticaGenerica_FoundAndRemovedOnItsKey()
         {
-            IObjectFactory f = SqlRecorder.Start(typeof(DalCmp_PraticaGenerica730));
-            var dal = (BaseDalDbCmp)((INativeObjectFactory)f).GetObject("DalCmp_PraticaGenerica730");
-            var data = Enumerable.Range(0, dal.GetDalCmpDescriptor().PropertyDescriptors.Length).Select(i => new CmpPropertyData()).ToArray();
-            data[(int)DefsCmp_Pratica.eProperties.IDPratica].Value = 12;
+            // A loaded case builds its child collections, named after the case's kind: every business
+            // class and data layer is given.
+            IObjectFactory f = SqlRecorder.Start(typeof(Cmp_PraticaGenerica730).Assembly.GetTypes()
+                .Where(t => t.IsPublic && !t.IsAbstract && (t.Namespace == "priraren.system.bl" || t.Namespace == "priraren.system.daldb")).ToArray());
+            IHomeCmp_PraticaGenerica730 home = f.GetObject<IHomeCmp_PraticaGenerica730>();
+            home.IDPratica = 12;
+            Assert.Equal(0, home.FindCmp().Count);
 
-            dal.LoadCmpBuffer(0, new Hashtable { { "IDPratica", 12 }, { "cTipoPratica", "730" }, { "LazyLoadMode", true }, { "LightCmpLoadMode", false } });
-            dal.DeleteFromCmpBuffer(new CmpState { Data = data, RowState = DataRowState.Deleted, RecVer = 1, ChildCmpColls = new CmpStateCollection[0] }, false);
+            var data = Enumerable.Range(0, home.GetDalCmpDescriptor().PropertyDescriptors.Length).Select(i => new CmpPropertyData()).ToArray();
+            data[(int)DefsCmp_Pratica.eProperties.IDPratica].Value = 12;
+            var c = (Cmp_PraticaGenerica730)((INativeObjectFactory)f).GetObject("Cmp_PraticaGenerica730", new object[] { new CmpState { Data = data, RowState = DataRowState.Unchanged, RecVer = 1 }, LogicalDataSource.Default });
+            c.RemoveCmp();
 
             Assert.StartsWith("SELECT Chiave, CFPersona, ProprietaStruttura,", SqlRecorder.Sql[0]);
             Assert.EndsWith("FROM [COM_Pratiche] WHERE (Chiave = 12 AND Procedura = '730') ORDER BY Chiave", SqlRecorder.Sql[0]);

@@ -408,7 +408,7 @@ namespace priraren.system.bl
         }
 
         #region interfaccia unificata
-        public string IDAnagrafica => "";
+        string IOggettoPluriennale.IDAnagrafica => "";
         public string TipoOggetto => "Fabbricato";
         #endregion
 
