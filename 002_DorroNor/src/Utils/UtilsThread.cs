@@ -36,7 +36,7 @@ namespace DorroNor.Utils
             {
                 // Each addition first prunes threads in the Stopped or Aborted state, so the list
                 // does not grow with finished threads.
-                foreach (Thread el in UtilsThread.threadsAperti.Where(a=> a.ThreadState == System.Threading.ThreadState.Stopped || a.ThreadState == System.Threading.ThreadState.Aborted).ToArray())
+                foreach (Thread el in UtilsThread.threadsAperti.Where(a=> (a.ThreadState & (System.Threading.ThreadState.Stopped | System.Threading.ThreadState.Aborted)) != 0).ToArray())
                     UtilsThread.threadsAperti.Remove(el);
                 if (th != null)
                     UtilsThread.threadsAperti.Add(th);
