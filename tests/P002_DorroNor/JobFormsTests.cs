@@ -11,7 +11,7 @@ namespace Tests.P002
 {
     /// <summary>
     /// The captcha, message and log windows, opened the way the jobs open them: each builds from its
-    /// designer resources and shows with its icon; the Idle handler closes each dialog once shown.
+    /// designer resources and shows with its icon; the Idle handler closes each dialog of this thread once shown.
     /// </summary>
     public class JobFormsTests
     {
@@ -21,7 +21,7 @@ namespace Tests.P002
             var viste = new List<string>();
             EventHandler idle = (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && !f.InvokeRequired).ToList())
                 {
                     if (f.Icon != null) viste.Add(f.GetType().Name);
                     f.Close();
