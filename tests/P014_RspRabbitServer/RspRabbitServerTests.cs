@@ -41,8 +41,8 @@ namespace Tests.P014
 			{
 				var frm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Assembly == _asm);
 				if (Thread.CurrentThread.ManagedThreadId != thread || frm == null || !frm.Visible || mostrati.Count > 0) return;
-				// the splash window runs on a thread of its own: wait until it has closed, so that no other UI thread is left running
-				if (Application.OpenForms.OfType<LoginLib.ISplashForm>().Any()) return;
+				// the splash window runs on a thread of its own: wait (a posted message brings the next Idle) until it has closed
+				if (Application.OpenForms.OfType<LoginLib.ISplashForm>().Any()) { frm.BeginInvoke((Action)(() => { })); return; }
 				foreach (Control c in frm.Controls)
 					mostrati[c.Name] = c.Visible ? c.Text : null;
 				frm.Close();

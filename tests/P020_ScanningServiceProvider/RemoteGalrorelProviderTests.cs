@@ -30,8 +30,8 @@ namespace Tests.P020
 				if (stato != null) { rabbit = stato.Text; stato.Close(); return; }
 				var frm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "RspMainForm");
 				if (frm == null || !frm.Visible || titolo != null) return;
-				// the splash window runs on a thread of its own: wait until it has closed, so that no other UI thread is left running
-				if (Application.OpenForms.OfType<LoginLib.ISplashForm>().Any()) return;
+				// the splash window runs on a thread of its own: wait (a posted message brings the next Idle) until it has closed
+				if (Application.OpenForms.OfType<LoginLib.ISplashForm>().Any()) { frm.BeginInvoke((Action)(() => { })); return; }
 				titolo = frm.Text;
 				var t = frm.GetType();
 				erroreAggiornamento = (bool)t.GetField("m_notificaErroreAutoAggiornamento", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
