@@ -32,6 +32,14 @@ namespace Tests.P014
 			File.Delete(_config);
 		}
 
+		/// <summary>the open forms; the splash window's thread may change the list while it is read, and then it is read again</summary>
+		private static Form[] Aperti()
+		{
+			while (true)
+				try { return Application.OpenForms.Cast<Form>().ToArray(); }
+				catch (InvalidOperationException) { }
+		}
+
 		[Fact]
 		public void Main_UpdateServerUnreachable_ShowsRabbitSettingsAndUpdateError()
 		{
@@ -39,10 +47,10 @@ namespace Tests.P014
 			int thread = Thread.CurrentThread.ManagedThreadId;
 			EventHandler idle = (s, e) =>
 			{
-				var frm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Assembly == _asm);
+				var frm = Aperti().FirstOrDefault(f => f.GetType().Assembly == _asm);
 				if (Thread.CurrentThread.ManagedThreadId != thread || frm == null || !frm.Visible || mostrati.Count > 0) return;
 				// the splash window runs on a thread of its own: wait (a posted message brings the next Idle) until it has closed
-				if (Application.OpenForms.OfType<LoginLib.ISplashForm>().Any()) { frm.BeginInvoke((Action)(() => { })); return; }
+				if (Aperti().OfType<LoginLib.ISplashForm>().Any()) { frm.BeginInvoke((Action)(() => { })); return; }
 				foreach (Control c in frm.Controls)
 					mostrati[c.Name] = c.Visible ? c.Text : null;
 				frm.Close();

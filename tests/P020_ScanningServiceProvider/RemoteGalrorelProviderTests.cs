@@ -17,6 +17,14 @@ namespace Tests.P020
 	{
 		private readonly Assembly _asm = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RemoteGalrorelProvider.exe"));
 
+		/// <summary>the open forms; the splash window's thread may change the list while it is read, and then it is read again</summary>
+		private static Form[] Aperti()
+		{
+			while (true)
+				try { return Application.OpenForms.Cast<Form>().ToArray(); }
+				catch (InvalidOperationException) { }
+		}
+
 		[Fact]
 		public void Main_NoUpdateService_ShowsMainWindowAndEndsFromTrayMenu()
 		{
@@ -26,12 +34,12 @@ namespace Tests.P020
 			EventHandler idle = (s, e) =>
 			{
 				if (Thread.CurrentThread.ManagedThreadId != thread) return;
-				var stato = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "StatoRabbitForm");
+				var stato = Aperti().FirstOrDefault(f => f.GetType().Name == "StatoRabbitForm");
 				if (stato != null) { rabbit = stato.Text; stato.Close(); return; }
-				var frm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "RspMainForm");
+				var frm = Aperti().FirstOrDefault(f => f.GetType().Name == "RspMainForm");
 				if (frm == null || !frm.Visible || titolo != null) return;
 				// the splash window runs on a thread of its own: wait (a posted message brings the next Idle) until it has closed
-				if (Application.OpenForms.OfType<LoginLib.ISplashForm>().Any()) { frm.BeginInvoke((Action)(() => { })); return; }
+				if (Aperti().OfType<LoginLib.ISplashForm>().Any()) { frm.BeginInvoke((Action)(() => { })); return; }
 				titolo = frm.Text;
 				var t = frm.GetType();
 				erroreAggiornamento = (bool)t.GetField("m_notificaErroreAutoAggiornamento", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
