@@ -10,8 +10,9 @@ using Xunit;
 namespace Tests.P002
 {
     /// <summary>
-    /// The captcha, message and log windows, opened the way the jobs open them: each builds from its
-    /// designer resources and shows with its icon; the Idle handler closes each dialog of this thread once shown.
+    /// The captcha, message and log windows: each builds from its designer resources; the captcha and
+    /// message windows, opened the way the jobs open them, show with their icon, and the Idle handler
+    /// closes each dialog of this thread once shown.
     /// </summary>
     public class JobFormsTests
     {
@@ -32,12 +33,14 @@ namespace Tests.P002
             {
                 Assert.Null(CaptchaForm.SelettoreCaptcha(new Bitmap(60, 20), null));
                 Assert.Equal(DialogResult.Cancel, ShellExecute.Messaggio(null, "Operazione completata", null, "Avviso"));
-                using (var logs = new ElencoLogsForm())
-                    logs.ShowDialog();
             }
             finally { Application.Idle -= idle; }
+            // The log window is built, not shown: once shown it loads the logs on a worker thread,
+            // which must not outlive the window.
+            using (var logs = new ElencoLogsForm())
+                Assert.NotNull(logs.Icon);
 
-            Assert.Equal(new[] { "CaptchaForm", "MessaggioForm", "ElencoLogsForm" }, viste);
+            Assert.Equal(new[] { "CaptchaForm", "MessaggioForm" }, viste);
         }
     }
 }
