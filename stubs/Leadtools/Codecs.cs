@@ -61,6 +61,7 @@ namespace Leadtools.Codecs
                     {
                         if (count > 1) img.SelectActiveFrame(FrameDimension.Page, i);
                         pages.Add(new Bitmap(img));
+                        if (img.HorizontalResolution > 0 && img.VerticalResolution > 0) pages[pages.Count - 1].SetResolution(img.HorizontalResolution, img.VerticalResolution);
                     }
                 }
             }

@@ -1,10 +1,11 @@
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DorroNor.Ws;
+using Leadtools;
+using Leadtools.Codecs;
 using RemoteGalrorelProvider;
 using ScanningServiceProvider;
 using Xunit;
@@ -43,7 +44,10 @@ namespace Tests.P020
 				using (var b = new Bitmap(80, 60))
 				{
 					using (var g = Graphics.FromImage(b)) g.Clear(colore);
-					b.Save(Path.Combine(_dir, colore.Name + ".png"), ImageFormat.Png);
+					b.SetResolution(100, 100);
+					// Mono's System.Drawing saves no resolution; the stand-in codec's TIFF keeps it.
+					using (var fs = File.Create(Path.Combine(_dir, colore.Name + ".tif")))
+						new RasterCodecs().Save(new RasterImage(new[] { b }), fs, RasterImageFormat.Tif, 24, 1, 1, 1, CodecsSavePageMode.Overwrite);
 				}
 			Environment.SetEnvironmentVariable("SCANNER_STANDIN_PAGES", _dir);
 			try
@@ -53,7 +57,11 @@ namespace Tests.P020
 					var r = Esegui(new DatiComandoGenerico { Comando = DatiComandoGenerico.cmdScansionePDF, DatiScansione = new InfoScansione { PixelType = DefsCmp_TblProfiloScansione.PIXEL_TYPE_RGB } }, mgr);
 
 					Assert.Equal(3, r.NumPagine);
-					Assert.Equal(3, new iTextSharp.text.pdf.PdfReader(r.Bin).NumberOfPages);
+					var pdf = new iTextSharp.text.pdf.PdfReader(r.Bin);
+					Assert.Equal(3, pdf.NumberOfPages);
+					// 80x60 px at 100 dpi
+					Assert.Equal(57.6f, pdf.GetPageSize(1).Width, 1);
+					Assert.Equal(43.2f, pdf.GetPageSize(1).Height, 1);
 				}
 			}
 			finally { Environment.SetEnvironmentVariable("SCANNER_STANDIN_PAGES", null); }

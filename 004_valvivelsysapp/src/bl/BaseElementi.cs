@@ -353,23 +353,6 @@ namespace valvivel.sysapp.bl
 		#endregion
 		#region PRIVATE METHODS - ON-MODIFY CHECK ROUTINES
 
-		// No runtime read-only condition is declared for this component (its descriptor never says
-		// Optional), so these hooks report no condition.
-		protected override bool IsCmpReadOnlyOnCondition()
-		{
-			return false;
-		}
-
-		protected override bool IsChgAllowedPropertyCmpReadOnlyOnCondition(int idx)
-		{
-			return false;
-		}
-
-		protected override bool IsChgAllowedChildCmpCollCmpReadOnlyOnCondition(int idx)
-		{
-			return false;
-		}
-
 		protected override bool IsChangeAllowedOnCondition(string PropertyName)
 		{
 			// Every property flagged as changeable may be changed in any state; no extra condition

@@ -241,6 +241,7 @@ namespace priraren.doc.itfbl
 			{
 				if (num > 1) img.SelectActiveFrame(FrameDimension.Page, i);
 				pagine.Add(new Bitmap(img));
+				if (img.HorizontalResolution > 0 && img.VerticalResolution > 0) pagine[pagine.Count - 1].SetResolution(img.HorizontalResolution, img.VerticalResolution);
 			}
 			return pagine;
 		}
