@@ -420,10 +420,10 @@ namespace FnUtils.Interfaces
         {
             try
             {
-                // Filters use the case's reference year and type. Errors are logged and give null,
+                // Filters use the application year and the case type. Errors are logged and give null,
                 // as does no match.
                 var h = pratica.ObjectFactory.GetObject<IHomeCmp_PraticaDati>();
-                h.Anno = pratica.GetAnno().ToString();
+                h.Anno = pratica.ObjectFactory.GetObject<AppUserSettings>().GetAnnoApplicativo().ToString();
                 h.CFPersona = pratica.IDAnagraficaTitolare;
                 h.GlobalID = pratica.GlobalID;
                 h.Procedura = pratica.cTipoPratica;
