@@ -112,6 +112,8 @@ namespace RenreFen.CasiDuso
 
 
             ElencoProperties elencoProps = pratica.GetElencoProperties();
+            lvCampiDaControllare.Items.Clear();
+            m_Items.Clear();
 
             // Rows are numbered from 1, counting only the fields that MostraValore lets through.
             int i = 0;
@@ -148,6 +150,8 @@ namespace RenreFen.CasiDuso
                     }
                 }
             }
+            cmbTabelle.SelectedIndexChanged -= cmbTabelle_SelectedIndexChanged;
+            this.cmbTabelle.Items.Clear();
             this.cmbTabelle.Items.Add("*");
             foreach (string tabella in tabelle.Keys)
             {
