@@ -176,16 +176,16 @@ namespace RenreFen.CasiDuso {
 		public Dictionary<string, string> GetTestValori(ListaCasiDusoForm p) {
 			Dictionary<string, string> valori = new Dictionary<string, string>();
 
-			// Each step gets the result of its own EstraiPratica call instead of one shared
-			// instance.
-			TestRicalcolo(valori, p.EstraiPratica(this));
+			// All steps share the instance returned by a single EstraiPratica call.
+			var pratica = p.EstraiPratica(this);
+			TestRicalcolo(valori, pratica);
 
-			TestGenerazioneFlusso(valori, p.EstraiPratica(this));
-			TestValidazioneFlusso(valori, p.EstraiPratica(this));
+			TestGenerazioneFlusso(valori, pratica);
+			TestValidazioneFlusso(valori, pratica);
 
-			TestGenerazioneStampa(valori, p.EstraiPratica(this));
+			TestGenerazioneStampa(valori, pratica);
 
-			TestEliminazioneCreazione(valori, p.EstraiPratica(this));
+			TestEliminazioneCreazione(valori, pratica);
 
 			// Runs after delete/recreate and only in this overload, because it needs the form.
 			TestVerificaPratica(p, valori);
