@@ -160,9 +160,12 @@ namespace RenreFen.CasiDuso
                     if (sel != null && f == sel)
                         it.Selected = true;
                     // Items are keyed by creation time, so the list shows oldest first; a null
-                    // date falls back to now. Two files with the same DataCreazione make
-                    // SortedList.Add throw, which aborts the whole refresh.
-                    its.Add(d.DataCreazione != null ? (DateTime)d.DataCreazione : DateTime.Now, it);
+                    // date falls back to now. Two files with the same DataCreazione are kept
+                    // apart by moving the later key forward one tick at a time.
+                    DateTime chiave = d.DataCreazione != null ? (DateTime)d.DataCreazione : DateTime.Now;
+                    while (its.ContainsKey(chiave))
+                        chiave = chiave.AddTicks(1);
+                    its.Add(chiave, it);
                 }
 
                 // The type list is rebuilt only when its count changes. The event handler is
@@ -359,7 +362,14 @@ namespace RenreFen.CasiDuso
                     {
                         UpdateItem(nomeFile, ex.Message);
                     };
-                    this.Invoke(m);
+                    try
+                    {
+                        this.Invoke(m);
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        break;
+                    }
                 }
 
 
@@ -376,7 +386,13 @@ namespace RenreFen.CasiDuso
                 this.closeAfterTest = true;
 
             };
-            this.BeginInvoke(mm);
+            try
+            {
+                this.BeginInvoke(mm);
+            }
+            catch (InvalidOperationException)
+            {
+            }
 
 
         }
