@@ -56,7 +56,7 @@ namespace RenreFen
 
             // The name comes from a lookup that returns null when the tax code matches zero or
             // several users.
-            var doc = gestPratiche.StampaConsensoDoc(codiceFiscale, comprensorio, string.Format("{0} {1}", ut.Cognome, ut.Nome), codiceFiscale, opzioni);
+            var doc = gestPratiche.StampaConsensoDoc(codiceFiscale, comprensorio, string.Format("{0} {1}", ut?.Cognome, ut?.Nome), codiceFiscale, opzioni);
 
             return doc;
         }
