@@ -517,7 +517,7 @@ namespace RenreFen.Diagnostica
             Cursor = Cursors.WaitCursor;
 
             IPraticaDominioFinder finder = m_Portale.GetHomeCmpDominio(info.cTipoPratica);
-            finder.ChiavePratica = info.ChiavePratica;
+            finder.ChiavePratica = GetGlobalID(info);
             System.Collections.IList list = finder.FindCmp();
             if (list.Count > 1)
                 throw new Exception("Trovate piu' pratiche con ChiavePratica=" + info.ChiavePratica + " per la pratica di tipo " + info.cTipoPratica);
@@ -626,7 +626,7 @@ namespace RenreFen.Diagnostica
             try
             {
                 IPraticaDominioFinder finder = m_Portale.GetHomeCmpDominio(info.cTipoPratica);
-                finder.ChiavePratica = info.ChiavePratica;
+                finder.ChiavePratica = GetGlobalID(info);
                 foreach (IPraticaDominio pratica in finder.FindCmp())
                 {
                     m_Portale.OpenPraticaDominio(pratica, null, false);
