@@ -17,6 +17,7 @@ namespace RenreFen.GestStampeConsensi {
 				FontAttrsList.Add(new FontAttribute("FontCourier8", false, "Courier", 8));
 				FontAttrsList.Add(new FontAttribute("FontCourier8Grassetto", false, "Courier-Bold", 8));
 				FontAttrsList.Add(new FontAttribute("FontVerdana6", false, "Verdana", 6));
+				FontAttrsList.Add(new FontAttribute("FontVerdana8", false, "Verdana", 8));
 				FontAttrsList.Add(new FontAttribute("FontCourier6", false, "Courier", 6));
 				FontAttrsList.Add(new FontAttribute("FontCourier7", false, "Courier", 7));
 			
