@@ -322,6 +322,11 @@ namespace RenreFen.GestStampeConsensi
 
             var sceltaSuRegistro = paramSceltaSuRegistro;
 
+            if (sceltaSuRegistro == "SI")
+                page.DU_FlagConferisceDelega = "X";
+            else if (sceltaSuRegistro == "NO")
+                page.DU_FlagNonConferisceDelega = "X";
+
             // The result of this call is not kept here; it receives the same choice that is
             // printed and encoded below.
             utente?.GetIncaricoDelegaNelRegistro(tipoDoc, anno, sceltaSuRegistro);
