@@ -33,7 +33,15 @@ namespace RenreFen.Immobili
             // so no timestamp comparison can keep old data.
             if (iMode == ImportMode.ReplaceIfExistsAndIfArchiviata && dest != null)
             {
-                CancellaImmobile(dest.GuidOggetto, dest.GetHomeImmobile());
+                IHomeImmobile homeDest = dest.GetHomeImmobile();
+                CancellaImmobile(dest.GuidOggetto, homeDest);
+                // If the existing copy is still present, no second record with the same GUID is created.
+                if (dest.GuidOggetto != null)
+                {
+                    List<IImmobile> rimasti = homeDest.FindCmp();
+                    if (rimasti != null && rimasti.Count > 0)
+                        return false;
+                }
                 dest = null;
             }
 
