@@ -103,7 +103,7 @@ namespace RenreFen.Immobili
             }
 
             // A range inside a single day counts as one day.
-            if (span.Days == 0 && giorniPoss == 0)
+            if (span.Days == 0 && span.Ticks >= 0 && giorniPoss == 0)
             {
                 giorniPoss = 1;
             }
