@@ -451,8 +451,8 @@ namespace RenreFen.Immobili.Visure
                             ip = new InfoProprietario();
                             ip.cFiscale = s;
 
-                            // casaMadre is never reset, so once a company line has been seen,
-                            // every later owner in this block is given that name.
+                            // casaMadre is cleared when an individual's tax code starts a new
+                            // owner, so only the company owner is given that name.
                             casaMadre = line.Substring(0, line.IndexOf(s)).Replace(text[0], "");
                             break;
                         }
@@ -472,14 +472,18 @@ namespace RenreFen.Immobili.Visure
 
                     var s = p.Replace("*", "").Trim().ToUpper();
 
-                    // A valid 16-character tax code starts a new owner. If the line has none, the
-                    // owner from an earlier line is reused and added to the list again.
+                    // A valid 16-character tax code starts a new owner. If the line has none, an
+                    // owner already in the list is not changed or added again.
                     if (s.Length == 16 && new VarCodiceFiscale(s).IsValido) {
                         ip = new InfoProprietario();
                         ip.cFiscale = s;
+                        casaMadre = String.Empty;
                         break;
                     }
                 }
+
+                if (toRet.Contains(ip))
+                    continue;
 
                 PopolaPossesso(text, ip);
 
