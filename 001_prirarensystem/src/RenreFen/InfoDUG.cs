@@ -33,9 +33,11 @@ namespace RenreFen
                 return new InfoDUG(null, "", indirizzo);
             }
             string dug = "";
+            int fine = 0;
             for (int i = 0; i < split.Length - 1; i++)
             {
                 dug = (dug == "" ? split[i] : (dug.Trim() + " " + split[i].Trim()).Trim());
+                fine += split[i].Length + (i == 0 ? 0 : 1);
                 if (dug != "")
                 {
                     IHomeCmp_TblTipologiaStrada h = fact.GetObject<IHomeCmp_TblTipologiaStrada>();
@@ -48,7 +50,7 @@ namespace RenreFen
                         {
                             // The match is case-insensitive; the stored description is returned
                             // and the rest of the address is trimmed.
-                            return new InfoDUG(cmp.IdTipologia, cmp.DescrizioneTipologia, indirizzo.Substring(dug.Length).Trim());
+                            return new InfoDUG(cmp.IdTipologia, cmp.DescrizioneTipologia, indirizzo.Substring(fine).Trim());
                         }
                     }
                 }
