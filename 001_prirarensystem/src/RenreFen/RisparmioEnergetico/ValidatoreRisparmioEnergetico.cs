@@ -127,9 +127,9 @@ namespace RenreFen.RisparmioEnergetico
             if (doc.DataInvioENEA < doc.DataCollaudo)
                 lRis.Add(new ValidationError(lstrMsg + "La data di invio ENEA non puo' essere antecedente alla data di Collaudo!", true));
 
-            // Applies only to 2020 expenses with types 30 to 34. These need a start date, an end
+            // Applies only to 2020 expenses with types 30 to 33. These need a start date, an end
             // date between the start and now, and an explicit superbonus answer.
-            if (doc.AnnoSpesaRisparmioEnergetico == 2020 && doc.TipoIntervento >= 30 && doc.TipoIntervento <= 34)
+            if (doc.AnnoSpesaRisparmioEnergetico == 2020 && doc.TipoIntervento >= 30 && doc.TipoIntervento <= 33)
             {
                 if (doc.DataInizioLavori == null)
                 {
