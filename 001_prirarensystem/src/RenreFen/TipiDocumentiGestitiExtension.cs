@@ -335,7 +335,7 @@ namespace RenreFen
         public static TipiDocumentiGestiti? GetRevocaIncaricoDelega(this TipiDocumentiGestiti tipo)
         {
             var val = tipo.ToString().Replace("DocConsenso_", "DocRevoca_");
-            return ((TipiDocumentiGestiti[])Enum.GetValues(typeof(TipiDocumentiGestiti))).FirstOrDefault(a => a.ToString() == val);
+            return ((TipiDocumentiGestiti[])Enum.GetValues(typeof(TipiDocumentiGestiti))).Select(a => (TipiDocumentiGestiti?)a).FirstOrDefault(a => a.ToString() == val);
         }
 
         /// <summary>
