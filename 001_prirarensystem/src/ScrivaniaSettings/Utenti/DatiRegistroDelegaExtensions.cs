@@ -281,9 +281,6 @@ namespace ScrivaniaSettings.Utenti
                 {
                     setKey(hash);
                 }
-                catch (Exception)
-                {
-                }
 
             }
             finally
