@@ -172,7 +172,7 @@ namespace ScrivaniaSettings.Utenti
 
             List<IDatiDocumentoImmagine> m = h.FindCmp(2).Where(a => a.Length > 0).ToList();
 
-            if (TipiDocumentiGestitiExtension.IsServizioConDelegaUnica(tipo))
+            if (TipiDocumentiGestitiExtension.IsServizioConDelegaUnica(tipo) && scelta != "*")
             {
                 // nel caso dei servizi con delega unica, l'immagine recuperata con un certo tipoDocumento potrebbe in realtà trovarsi 
                 // archiviata con codiceClasse=DocConsenso_IncaricoDelegaUNICA, quindi aggiungo l'immagine alla lista, se presente, 
@@ -183,7 +183,7 @@ namespace ScrivaniaSettings.Utenti
                 m.AddRange(u.GetImmaginiIncaricoDelega(TipiDocumentiGestiti.DocConsenso_IncaricoDelegaRED, tipoDIncaricoDelega ? null : anno, "*"));
             }
             
-            if (tipo == TipiDocumentiGestiti.DocConsenso_DelegaInpsCOBA)
+            if (tipo == TipiDocumentiGestiti.DocConsenso_DelegaInpsCOBA && scelta != "*")
             {
                 // nel caso delle deleghe a INPS-COBA, l'immagine è un doc unico e quindi devo aggiungerlo alla lista delle possibilità
                 // in quanto in questo caso ho i servizi.
