@@ -194,11 +194,10 @@ namespace ValdeVio.EngineValidazione
         /// </summary>
         public IValidatore GetValidatore(IObjectFactory fact, IValidationClass clc, string rifPrt, string name)
         {
-            // The cache key is PercorsoLogico plus the check code only. rifPrt and cEsito also
-            // filter the database lookup but are not in the key, so the first rifPrt seen decides
-            // the override for every later one.
+            // The cache key holds PercorsoLogico, the check code, rifPrt and cEsito, the same
+            // values that filter the database lookup.
             string controllo = name.StartsWith("Ctl_") ? name.Substring(4) : name;
-            string chiaveValidatori = clc.PercorsoLogico + "." + controllo;
+            string chiaveValidatori = clc.PercorsoLogico + "." + controllo + "." + rifPrt + "." + ((IValidatore)this).cEsito;
             // m_Validatori is static and shared by every attribute instance and thread. Dictionary
             // is not thread-safe, and entries are never removed, so table edits are not picked up
             // until the process restarts.
@@ -212,9 +211,9 @@ namespace ValdeVio.EngineValidazione
                 var q = h.FindCmp(0);
                 // An override applies only when exactly one row matches. With zero or several
                 // rows, this attribute's own values are used.
-                m_Validatori[chiaveValidatori] = q.Count == 1 ? (IValidatore)q[0] : this;
+                m_Validatori[chiaveValidatori] = q.Count == 1 ? (IValidatore)q[0] : null;
             }
-            return m_Validatori[chiaveValidatori];
+            return m_Validatori[chiaveValidatori] ?? this;
         }
 
         private ValidationError Valida(Func<MethodInfo, ValidationResponse> metodoValidazione, MethodInfo mi,
