@@ -198,22 +198,25 @@ namespace ValdeVio.EngineValidazione
             // values that filter the database lookup.
             string controllo = name.StartsWith("Ctl_") ? name.Substring(4) : name;
             string chiaveValidatori = clc.PercorsoLogico + "." + controllo + "." + rifPrt + "." + ((IValidatore)this).cEsito;
-            // m_Validatori is static and shared by every attribute instance and thread. Dictionary
-            // is not thread-safe, and entries are never removed, so table edits are not picked up
+            // m_Validatori is static and shared by every attribute instance and thread. Access
+            // locks on it, and entries are never removed, so table edits are not picked up
             // until the process restarts.
-            if (!m_Validatori.ContainsKey(chiaveValidatori))
+            lock (m_Validatori)
             {
-                var h = fact.GetObject<priraren.system.itfbl.IHomeCmp_TblValidatore>();
-                h.PercorsoLogico = clc.PercorsoLogico;
-                h.cControllo = controllo;
-                h.cEsito = ((IValidatore)this).cEsito;
-                h.RifPrt = rifPrt;
-                var q = h.FindCmp(0);
-                // An override applies only when exactly one row matches. With zero or several
-                // rows, this attribute's own values are used.
-                m_Validatori[chiaveValidatori] = q.Count == 1 ? (IValidatore)q[0] : null;
+                if (!m_Validatori.ContainsKey(chiaveValidatori))
+                {
+                    var h = fact.GetObject<priraren.system.itfbl.IHomeCmp_TblValidatore>();
+                    h.PercorsoLogico = clc.PercorsoLogico;
+                    h.cControllo = controllo;
+                    h.cEsito = ((IValidatore)this).cEsito;
+                    h.RifPrt = rifPrt;
+                    var q = h.FindCmp(0);
+                    // An override applies only when exactly one row matches. With zero or several
+                    // rows, this attribute's own values are used.
+                    m_Validatori[chiaveValidatori] = q.Count == 1 ? (IValidatore)q[0] : null;
+                }
+                return m_Validatori[chiaveValidatori] ?? this;
             }
-            return m_Validatori[chiaveValidatori] ?? this;
         }
 
         private ValidationError Valida(Func<MethodInfo, ValidationResponse> metodoValidazione, MethodInfo mi,

@@ -17,8 +17,8 @@ namespace ValdeVio.EngineValidazione
     public class ErroreValidazioneMultiAttribute : Attribute, IValidatore
     {
         /// <summary>
-        /// This is shared by all attribute instances and keyed as "PercorsoLogico.cControllo". It
-        /// is never cleared, so stored settings are read once per process. Nothing here locks it.
+        /// This is shared by all attribute instances and keyed as "PercorsoLogico.cControllo.rifPrt". It
+        /// is never cleared, so stored settings are read once per process. Access locks on it.
         /// </summary>
         private static Dictionary<string, IValidatore> m_Validatori = new Dictionary<string, IValidatore>();
 
@@ -137,25 +137,28 @@ namespace ValdeVio.EngineValidazione
         /// <summary>
         /// The first call for a key queries the store. The stored row is used only when exactly one
         /// row matches; otherwise the attribute itself is used. Either result is cached, so a row
-        /// added later is not seen until restart. The key leaves out rifPrt, so the first dossier's
-        /// lookup serves every later dossier.
+        /// added later is not seen until restart. The key includes rifPrt, so each dossier has its
+        /// own lookup.
         /// </summary>
         public IValidatore GetValidatore(IObjectFactory fact, IValidationClass clc, string rifPrt, string name)
         {
             string cControllo = name.StartsWith("Ctl_") ? name.Substring(4) : name;
-            string chiave = clc.PercorsoLogico + "." + cControllo;
-            if (!m_Validatori.ContainsKey(chiave))
+            string chiave = clc.PercorsoLogico + "." + cControllo + "." + rifPrt;
+            lock (m_Validatori)
             {
-                var home = fact.GetObject<IHomeCmp_TblValidatore>();
-                home.PercorsoLogico = clc.PercorsoLogico;
-                home.cControllo = cControllo;
-                // This attribute's own outcome code is part of the search filter.
-                home.cEsito = ((IValidatore)this).cEsito;
-                home.RifPrt = rifPrt;
-                ICmpColl_TblValidatore trovati = home.FindCmp(0);
-                m_Validatori[chiave] = (trovati.Count != 1) ? (IValidatore)this : (IValidatore)trovati[0];
+                if (!m_Validatori.ContainsKey(chiave))
+                {
+                    var home = fact.GetObject<IHomeCmp_TblValidatore>();
+                    home.PercorsoLogico = clc.PercorsoLogico;
+                    home.cControllo = cControllo;
+                    // This attribute's own outcome code is part of the search filter.
+                    home.cEsito = ((IValidatore)this).cEsito;
+                    home.RifPrt = rifPrt;
+                    ICmpColl_TblValidatore trovati = home.FindCmp(0);
+                    m_Validatori[chiave] = (trovati.Count != 1) ? (IValidatore)this : (IValidatore)trovati[0];
+                }
+                return m_Validatori[chiave];
             }
-            return m_Validatori[chiave];
         }
 
         private List<ValidationError> Valida(Func<MethodInfo, List<ValidationResponse>> metodoValidazione, MethodInfo mi,
