@@ -58,8 +58,8 @@ namespace ValdeVio
             // the result entirely.
             q += " INNER JOIN " + u.Db.MapOnTable + " AS U ON U." + u.Db.Fields.IDPratica + " = P." + pratica.Db.Fields.IDPratica + " AND U." + u.Db.Fields.IDAnagrafica + " = P." + pratica.Db.Fields.IDAnagraficaTitolare;
             
-            // historyAllPratiche is a field, not a parameter. Once GetHistoryTempiLavorazione sets
-            // it, this instance keeps building the all-files filter for every later call.
+            // historyAllPratiche is a field, not a parameter. GetHistoryTempiLavorazione sets it
+            // while building its query and clears it again afterwards.
             if (!historyAllPratiche)
             {
                 // The GUID is concatenated into the SQL text as a quoted literal.
@@ -247,8 +247,8 @@ namespace ValdeVio
 
             var q = string.Empty;
 
-            // This flag is never reset, which also affects later GetTempiLavorazione calls on this
-            // instance.
+            // This flag is reset once the query is built, so later GetTempiLavorazione calls on this
+            // instance keep their file filter.
             historyAllPratiche = true;
             // Only 730 and UNICO support history. Any other type leaves q empty, so the method
             // returns null.
@@ -263,6 +263,7 @@ namespace ValdeVio
                     q = GetTempiLavUNICO();
                     break;
             }
+            historyAllPratiche = false;
 
             if (string.IsNullOrEmpty(q))
                 return null;
