@@ -52,7 +52,7 @@ namespace priraren.system.bl
 		[CmpPropertyFormat(CmpDataFormat.String)]
         [CmpPropertyEditMask("")]
 		[CmpPropertyDescription("Tipo operatore finanziario")]
-		[CmpPropertyRifLen(1)]
+		[CmpPropertyRifLen(2)]
 		[CmpPropertyMapOnField("Tipo")]
 		[CmpPropertyRequired()]
         [CmpPropertyPrimaryKey(0)]
@@ -63,7 +63,7 @@ namespace priraren.system.bl
 			// index, the attribute and the mapped column "Tipo" must stay in step.
 			get { return (string)GetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.Tipo); }
 			// Tipo is the first part of the primary key (position 0) and is required. Its
-			// reference length is 1, while the documented codes such as "49" have two characters.
+			// reference length is 2, matching the documented codes such as "49".
 			set { this.SetFieldValue(DefsCmp_TblIstitutoFinanziario.eProperties.Tipo, value); }
 		}
 		/// <summary>
