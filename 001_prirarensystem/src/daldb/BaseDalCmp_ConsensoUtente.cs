@@ -126,8 +126,8 @@ namespace priraren.system.daldb {
     }
 
     protected override string GetSelectFindQueryManual(int IdFindMode, Hashtable keys) {
-      // Modes 0 to 2 all go to the user query select.
-      if(IdFindMode >= 0 && IdFindMode <= idFM_QUERY_UTENTE)
+      // Only mode 2 goes to the user query select.
+      if(IdFindMode == idFM_QUERY_UTENTE)
         return GetSelectFindQuery_idFM_QUERY_UTENTE((string)keys["UserQuery"]);
       throw new ArgumentOutOfRangeException();
     }

@@ -124,9 +124,9 @@ namespace priraren.system.daldb {
     }
 
     protected override string GetSelectFindQueryManual(int IdFindMode, Hashtable keys) {
-      // Any mode from 0 to 3 goes to the user query select, not only mode 3, so the UserQuery key
-      // is read even for table-mapped modes.
-      if(IdFindMode >= 0 && IdFindMode <= idFM_QUERY_UTENTE)
+      // Only the user query mode goes to the user query select, so the UserQuery key is read only
+      // for that mode.
+      if(IdFindMode == idFM_QUERY_UTENTE)
         return GetSelectFindQuery_idFM_QUERY_UTENTE((string)keys["UserQuery"]);
       throw new ArgumentOutOfRangeException();
     }
