@@ -207,7 +207,6 @@ public abstract class BaseDalCmp_ContrattoLocatario : BaseDalDbCmp
 	// Unlisted modes throw.
 	protected override String GetSelectFindQueryManual(Int32 IdFindMode, Hashtable keys) {
  		switch (IdFindMode) {
- 			case 0:
  			case 1: // QUERY_UTENTE 
 				return GetSelectFindQuery_idFM_QUERY_UTENTE((System.String) keys["UserQuery"]);
 

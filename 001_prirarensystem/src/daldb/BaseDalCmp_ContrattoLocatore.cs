@@ -116,8 +116,6 @@ namespace priraren.system.daldb
 		{
 			switch(IdFindMode)
 			{
-			    // Mode 0 and mode 1 both fall through to the user-query select builder.
-			    case 0:
 			    case 1:
         			return GetSelectFindQuery_idFM_QUERY_UTENTE((string)keys["UserQuery"]);
    			    default:

@@ -191,8 +191,6 @@ namespace priraren.system.daldb
 		{
 			switch(IdFindMode)
 			{
-			    // Modes 0 and 1 share the same user-query select builder.
-			    case 0:
 			    case 1:
         			return GetSelectFindQuery_idFM_QUERY_UTENTE((string)keys["UserQuery"]);
    			    default:
