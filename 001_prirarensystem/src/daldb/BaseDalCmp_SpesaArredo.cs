@@ -62,7 +62,7 @@ namespace priraren.system.daldb
 		"DataNascitaAltroComponente", typeof(DateTime), false, true, "DataNascitaAltroComponente", false, false, true,
 		"FlagGeneratoDaPorting", typeof(bool), false, true, "FlagGeneratoDaPorting", false, false, true,
 		"TipoUtilizzo", typeof(short), false, true, "TipoUtilizzo", false, false, true,
-		"FlagGeneratoDaPortingNeS ", typeof(bool), false, true, "FlagGeneratoDaPortingNeS", false, false, true,
+		"FlagGeneratoDaPortingNeS", typeof(bool), false, true, "FlagGeneratoDaPortingNeS", false, false, true,
 		"DataAtto", typeof(DateTime), false, true, "DataAtto", false, false, true)]
 	public abstract class BaseDalCmp_SpesaArredo : BaseDalDbCmp
 	{
