@@ -80,10 +80,6 @@ namespace priraren.system.daldb
 		{
 			switch(IdFindMode)
 			{
-				// All three modes share the user-query select, so the derived class must handle a
-				// null UserQuery for modes 0 and 1.
-				case 0:
-				case 1:
 				case 2:
 					return GetSelectFindQuery_idFM_QUERY_UTENTE((System.String)keys["UserQuery"]);
 				default:

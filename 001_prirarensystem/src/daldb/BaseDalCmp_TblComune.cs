@@ -225,10 +225,9 @@ namespace priraren.system.daldb {
 		{
 			switch(IdFindMode)
 			{
-			// Find modes 0 and 1 also route here and use the UserQuery key, even though they are
-			// mapped on COM_Comuni rather than marked MANUAL; a derived query must therefore cope
-			// with UserQuery being null when it is called for those modes.
-			case 0 : case 1 : case 2 : return GetSelectFindQuery_idFM_QUERY_UTENTE((string)keys["UserQuery"]);
+			// Only find mode 2 is declared MANUAL, so any other mode reaching the manual select
+			// path is rejected with an out-of-range exception.
+			case 2 : return GetSelectFindQuery_idFM_QUERY_UTENTE((string)keys["UserQuery"]);
 			default : throw new ArgumentOutOfRangeException();
 			}
 		}

@@ -178,13 +178,11 @@ namespace priraren.system.daldb
 
         protected  override string GetSelectFindQueryManual (int IdFindMode, Hashtable keys)
         {
-    		// Case 0 falls through to case 1, so a manual select for mode 0 also uses the
-    		// user-query builder. A missing "UserQuery" entry reaches it as null.
+    		// A missing "UserQuery" entry reaches the user-query builder as null.
     		switch (IdFindMode) {
-				case 0:
 				case 1: return GetSelectFindQuery_idFM_QUERY_UTENTE((System.String)keys["UserQuery"]);
             }
-            // Find modes other than 0 and 1 throw.
+            // Find modes other than 1 throw.
             throw new System.ArgumentOutOfRangeException();
         }
 

@@ -85,11 +85,7 @@ namespace priraren.system.daldb {
     
     protected override string GetSelectFindQueryManual(int IdFindMode, Hashtable keys)
     { 
-      // All three modes return the same derived-class select. Modes 0 and 1 therefore also rely on
-      // GetSelectFindQuery_idFM_QUERY_UTENTE when routed here.
       switch(IdFindMode) { 
-        case 0: 
-        case 1: 
         case 2: { 
           return this.GetSelectFindQuery_idFM_QUERY_UTENTE();
         }
@@ -157,7 +153,7 @@ namespace priraren.system.daldb {
     
     // abstract methods
     protected abstract string GetCountFindQuery_idFM_QUERY_UTENTE();
-    // This select serves find modes 0, 1 and 2 through GetSelectFindQueryManual.
+    // This select serves find mode 2 through GetSelectFindQueryManual.
     protected abstract string GetSelectFindQuery_idFM_QUERY_UTENTE();
     // Derived classes decide how a NomeComune key becomes a condition, including the case where
     // the key is null.
