@@ -101,7 +101,7 @@ namespace priraren.system.daldb
     "DetrazioneRicevutaPerNellAnno", typeof(Int32), false, true, "DetrazioneRicevutaPerNellAnno", false, false, true,
     "AnnoSpesaRadice", typeof(Int32), false, false, "NOMAP", false, false, true,
     "FlagUsoPromiscuo", typeof(Boolean), false, true, "FlagUsoPromiscuo", false, false, true,
-    "FlagGeneratoDaPortingNeS ", typeof(Boolean), false, true, "FlagGeneratoDaPortingNeS", false, false, true,
+    "FlagGeneratoDaPortingNeS", typeof(Boolean), false, true, "FlagGeneratoDaPortingNeS", false, false, true,
     "DataFineLavori2", typeof(DateTime), false, true, "DataFineLavori2", false, false, true,
     "FlagLavoriInCorso", typeof(Boolean), false, true, "FlagLavoriInCorso", false, false, true,
     "FlagScontoCessioneCredito", typeof(Boolean), false, true, "FlagScontoCessioneCredito", false, false, true,
