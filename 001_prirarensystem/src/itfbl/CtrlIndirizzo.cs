@@ -62,7 +62,7 @@ namespace priraren.system.itfbl
 						}
 						// For multi-code municipalities the codes of the extinct municipalities
 						// linked to it are appended after the main one.
-						if (cmpListaComuni[0].MultiCap == true && cmpListaComuni[0].ComuniEstinti.Count > 0)
+						if (cmpListaComuni.Count > 0 && cmpListaComuni[0].MultiCap == true && cmpListaComuni[0].ComuniEstinti.Count > 0)
 						{
 							foreach (var v in cmpListaComuni[0].ComuniEstinti)
 							{
