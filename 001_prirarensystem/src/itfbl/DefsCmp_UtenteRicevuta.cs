@@ -81,9 +81,9 @@ namespace priraren.system.itfbl
     /// follow array order.
     /// </summary>
     public static readonly CmpConstantTuple<string>[] CONSEGNA_TIPO_VALUES = {      
-      new CmpConstantTuple<string>(0, "STAMPA", "Dichiarante", "STP"),
-      new CmpConstantTuple<string>(1, "EMAIL", "Coniuge", "EML"),
-      new CmpConstantTuple<string>(2, "SMS", "Tutore", "SMS"),
+      new CmpConstantTuple<string>(0, "STAMPA", "Stampa", "STP"),
+      new CmpConstantTuple<string>(1, "EMAIL", "Email", "EML"),
+      new CmpConstantTuple<string>(2, "SMS", "SMS", "SMS"),
     };
     
 
