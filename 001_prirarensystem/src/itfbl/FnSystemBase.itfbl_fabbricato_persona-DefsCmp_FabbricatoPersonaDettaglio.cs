@@ -212,7 +212,7 @@ namespace priraren.system.itfbl
 			new CmpConstantTuple<byte>(0, "NON_DEFINITA", "Non definita", (byte)eTIPI_TITOLARITA_730.NON_DEFINITA),
 			new CmpConstantTuple<byte>(1, "PROPRIETA", "Proprieta'", (byte)eTIPI_TITOLARITA_730.PROPRIETA),
 			new CmpConstantTuple<byte>(2, "USOFRUTTO", "Usofrutto", (byte)eTIPI_TITOLARITA_730.USOFRUTTO),
-			new CmpConstantTuple<byte>(3, "CONDOMINIO", "Parti comuni di condominio", (byte)eTIPI_TITOLARITA_730.CONDOMINIO),
+			new CmpConstantTuple<byte>(4, "CONDOMINIO", "Parti comuni di condominio", (byte)eTIPI_TITOLARITA_730.CONDOMINIO),
 			new CmpConstantTuple<byte>(8, "DIRITTO_USO", "Diritto d'uso", (byte)eTIPI_TITOLARITA_730.DIRITTO_USO),
 			new CmpConstantTuple<byte>(9, "DIRITTO_ABITAZIONE", "Diritto di abitazione", (byte)eTIPI_TITOLARITA_730.DIRITTO_ABITAZIONE),
 		}; // values of constants collection ...
