@@ -23,7 +23,7 @@ namespace priraren.system.itfbl
     /// Base contract for per-area database version records, keyed by Ambiente alone. Derived
     /// contracts narrow the copy and home types.
     /// </summary>
-    public interface ICmp_SistemaDb : DorroNor.CmpModel.IDataCmp, DorroNor.CmpModel.ICmp
+    public partial interface ICmp_SistemaDb : DorroNor.CmpModel.IDataCmp, DorroNor.CmpModel.ICmp
     {
         string Ambiente
         {
