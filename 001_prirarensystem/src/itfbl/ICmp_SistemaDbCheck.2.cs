@@ -22,7 +22,7 @@ namespace priraren.system.itfbl
     /// Base contract for database health-check records, keyed by Applicativo and
     /// VersioneApplicativo together. SQL and SQLInErrore hold text, so they can be large or null.
     /// </summary>
-    public interface ICmp_SistemaDbCheck : DorroNor.CmpModel.IDataCmp, DorroNor.CmpModel.ICmp
+    public partial interface ICmp_SistemaDbCheck : DorroNor.CmpModel.IDataCmp, DorroNor.CmpModel.ICmp
     {
         string Applicativo
         {
