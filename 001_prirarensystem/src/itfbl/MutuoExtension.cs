@@ -190,9 +190,10 @@ namespace priraren.system.itfbl
             if (m != null)
             {
                 var radice = m;
+                int nroGiri = 0;
                 // The loop follows the previous loans through database lookups until none is left.
-                // It has no limit on the number of steps.
-                while (radice != null)
+                // Like the root walk, it stops after 100 steps.
+                while (radice != null && nroGiri < 100)
                 {
                     var mutuoPrecedente = radice.GetMutuoPrecedente();
                     var acc = 1.0M;
@@ -233,6 +234,7 @@ namespace priraren.system.itfbl
                     quotaDet *= acc;
 
                     radice = mutuoPrecedente;// predispongo il giro successivo
+                    nroGiri++;
                 }
             }
 
