@@ -165,7 +165,7 @@ namespace priraren.system.itfbl
       }
 
       IUtentePratica user = _user;
-      // If the lookup finds no user, user becomes null and the call below throws.
+      // If the lookup finds no user, user becomes null and the income counts as 0.
       if (user == null || user.IDAnagrafica != cf)
       {
         var cmp = _user.GetObject<IHomeCmp_Utente>();
@@ -173,7 +173,7 @@ namespace priraren.system.itfbl
         user = (IUtentePratica)cmp.FindCmp().FirstOrDefault();
       }
 
-      var r = user.GetDatiDichiarazioneRedditiAP(Anno);
+      var r = user?.GetDatiDichiarazioneRedditiAP(Anno);
       return r?.RedditoComplessivo ?? 0;
     }
 
