@@ -405,7 +405,7 @@ namespace DorroNor.CRC
             string str = val.ToString();
             // Trimming is applied only when the type is double, float or decimal; the separator is
             // either ',' or '.'.
-            str = RemoveZeriFinali(ExtractTipoValore(tipo), str);
+            str = RemoveZeriFinali(ExtractTipoValore(tipo ?? val.GetType()), str);
             return str;
         }
 
