@@ -295,10 +295,13 @@ namespace DorroNor.CmpModel
 
                 if (!(value is ITF_COMPONENT)) throw new Exception("Tipo oggetto non conforme");
 
-                // Unlike Add, Insert does not take the child off ChildCmpCollRemoved or
-                // m_state.CollectionRemoved.
+                // Like Add, Insert takes a re-added child off ChildCmpCollRemoved and
+                // m_state.CollectionRemoved, so the save will not delete it.
                 this.ChildCmpColl.Insert(index, value);
-                this.m_state.Collection.Insert(index, ((INativeCmp) value).GetState());
+                if (this.ChildCmpCollRemoved.Contains(value)) this.ChildCmpCollRemoved.Remove(value);
+                CmpState state = ((INativeCmp) value).GetState();
+                this.m_state.Collection.Insert(index, state);
+                if (m_state.CollectionRemoved.Contains(state)) m_state.CollectionRemoved.Remove(state);
 
                 this.OnComponentAdded(value as ITF_COMPONENT);
                 this.OnCollectionChanged();
