@@ -1705,7 +1705,7 @@ namespace DorroNor.CmpModel
 
             // se il componente è innestato in un child component collection va chiesto 
             // al componente padre se la modifica e' permessa
-            if (DepFromChildCmpColl && !ParentCmp.IsChangeAllowed(descr.Name))
+            if (DepFromChildCmpColl && !ParentCmp.IsChangeAllowed(ParentPropertyName))
             {
                 return false;
             }
@@ -2676,9 +2676,8 @@ namespace DorroNor.CmpModel
         #region Codice nativo child cmp coll
 
         /// <summary>
-        /// Looks for this component inside the parent's collections. The loop is bounded by this
-        /// component's own descriptor count, not the parent's, and it relies on the two counts
-        /// lining up.
+        /// Looks for this component inside the parent's collections. The loop is bounded by the
+        /// parent's own collection count.
         /// </summary>
         private INativeChildCmpColl ParentChildColl
         {
@@ -2687,7 +2686,7 @@ namespace DorroNor.CmpModel
                 INativeCmp parent = this.ParentCmp as INativeCmp;
                 if (parent != null)
                 {
-                    for (int i = 0; i < this.ChildCollDescriptors.Length; i++)
+                    for (int i = 0; i < parent.ChildCollsData.Length; i++)
                     {
                         BaseAbstractChildCmpColl bcmp = parent.ChildCollsData[i];
                         if (bcmp != null)
@@ -3452,6 +3451,10 @@ namespace DorroNor.CmpModel
             }
             // se il componente è già caricato ed è stato modificato allora l'aggiornamento deve essere permesso
             if (!this.UpdAllowed && !this.IsNew())
+            {
+                throw new CmpOperationNotAllowedException();
+            }
+            if (!this.InsAllowed && this.IsNew())
             {
                 throw new CmpOperationNotAllowedException();
             }
