@@ -175,7 +175,7 @@ namespace DorroNor.CmpModel
         protected virtual void _Dispose()
         {
             if ( bWorkOnEnum ) {
-                ( (IDisposable)enm ).Dispose();
+                if ( enm is IDisposable ) { ( (IDisposable)enm ).Dispose(); }
             }
             else {
                 m_state = null;
