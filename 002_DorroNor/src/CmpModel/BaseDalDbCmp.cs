@@ -484,6 +484,7 @@ namespace DorroNor.CmpModel
       if (!keyDescriptor.FieldMapper)
       {
         AddSecurityWhereClauseManual(idx, cls);
+        return;
       }
 
       if (!keyDescriptor.IsBoolType)
@@ -817,7 +818,7 @@ namespace DorroNor.CmpModel
         case eModelType.type_short:
           return string.Format("{0} = {1}", keyDescriptor.FieldMapped, (short)flt[idx]);
         case eModelType.type_String:
-          return string.Format("{0} = {1}", keyDescriptor.FieldMapped, UtilsDB.NormalizeDBstr((string)flt[idx]));
+          return string.Format("{0} = '{1}'", keyDescriptor.FieldMapped, UtilsDB.NormalizeDBstr((string)flt[idx]));
         case eModelType.type_Guid:
           return string.Format("{0} = '{1}'", keyDescriptor.FieldMapped, ((Guid)flt[idx]).ToString("D"));
         case eModelType.type_byte:
@@ -1454,10 +1455,10 @@ namespace DorroNor.CmpModel
               newIdentityFromParent = cd.FeatureNewIdentity;
             }
 
-            depIdentityProperty = GetDepIdentityProperty(i, childCmpDal, depIdentityProperty);
+            int? childDepIdentityProperty = GetDepIdentityProperty(i, childCmpDal, depIdentityProperty);
             foreach (CmpState state in collState.Collection)
             {
-              childCmpDal.InsertFromCmpBuffer(state, bAddForExport, newIdentityFromParent, depIdentityProperty);
+              childCmpDal.InsertFromCmpBuffer(state, bAddForExport, newIdentityFromParent, childDepIdentityProperty);
             }
           }
         }
@@ -1847,7 +1848,7 @@ namespace DorroNor.CmpModel
 
         if (rowState == DataRowState.Modified)
         {
-          int iCn = _indexConnessione ?? (_indexConnessione = CheckConnectionPerPersistenzaDato(cd, false)).Value;
+          int iCn = (_indexConnessione = CheckConnectionPerPersistenzaDato(cd, false)).Value;
 
           cn = cnutils.GetConnection(CurrentDataSource, iCn, DefsTrxDefinition.Behaviour.WRITE);
 
@@ -2003,7 +2004,7 @@ namespace DorroNor.CmpModel
 
       if (includeRecVer && HasCmpRecVerField)
       {
-        sb.AppendFormat(" AND (RECVER = {0} or RECVER is NULL)", cd.RecVer);
+        sb.AppendFormat(" AND ({0} = {1} or {0} is NULL)", CmpRecVerField, cd.RecVer);
       }
 
       return sb.ToString();
@@ -2040,7 +2041,7 @@ namespace DorroNor.CmpModel
 
         if (rowState == DataRowState.Deleted)
         {
-          int iCn = _indexConnessione ?? (_indexConnessione = CheckConnectionPerPersistenzaDato(cd, false)).Value;
+          int iCn = (_indexConnessione = CheckConnectionPerPersistenzaDato(cd, false)).Value;
           cn = cnutils.GetConnection(CurrentDataSource, iCn, DefsTrxDefinition.Behaviour.WRITE);
 
           IDbCommand cmd = cn.CreateCommand();
