@@ -21,9 +21,8 @@ namespace DorroNor.CmpModel
 		{
 			lightCmpDescriptor = CmpReflectorLightCmp.Reflect(GetType());
 			m_state = state;
-			// This assigns the constructor parameter, not the field; the next line overwrites the
-			// field with the passed name.
-			rifName = CmpName;
+			// Without a passed name the component name is used.
+			rifName = rifName ?? CmpName;
 			this.rifName = rifName;
 		}
 
