@@ -143,6 +143,7 @@ namespace DorroNor.CmpModel
             }
             foreach (var cmp in arrCmpToInsert)
             {
+                if (root != null && cmp == obj) continue;
                 // Excluding a Cmp does not exclude its descendants; a descendant whose parent was
                 // skipped fails the mapping lookup below with a KeyNotFoundException.
                 if (cmpToExclude != null && cmpToExclude.Contains(cmp.CmpName)) continue;
@@ -182,9 +183,9 @@ namespace DorroNor.CmpModel
                 }
                 catch (Exception exc)
                 {
-                    // A failed save is only logged and the loop goes on; the unsaved object is
-                    // still recorded in the mapping under whatever key it has.
+                    // A failed save is logged and then rethrown, so the clone stops there.
                     UtilsLogs.LoggaEccezione(exc);
+                    throw;
                 }
                 var newCmpIdKey = newCmpActual.CmpName + "." + newCmpActual.GetPrimaryKeyValueTrimmed();
                 destCmps[newCmpIdKey] = newCmpActual;
