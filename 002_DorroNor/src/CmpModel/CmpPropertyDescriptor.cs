@@ -340,11 +340,10 @@ namespace DorroNor.CmpModel
         hashCode = ( hashCode * 397 ) ^ ( fieldMapped != null ? fieldMapped.GetHashCode() : 0 );
         hashCode = ( hashCode * 397 ) ^ fieldMapper.GetHashCode();
         hashCode = ( hashCode * 397 ) ^ idx;
-        // The array hashes come from GetHashCode on the array, which is per instance, while Equals
-        // compares the arrays through UtilsArray. Two descriptors that are equal but hold separate
-        // arrays can therefore hash differently.
-        hashCode = ( hashCode * 397 ) ^ ( idxsControlFields != null ? idxsControlFields.GetHashCode() : 0 );
-        hashCode = ( hashCode * 397 ) ^ ( idxsRelatedFields != null ? idxsRelatedFields.GetHashCode() : 0 );
+        // The array hashes are computed from the array elements, in line with Equals, which
+        // compares the arrays through UtilsArray rather than by reference.
+        hashCode = ( hashCode * 397 ) ^ ArrayHash( idxsControlFields );
+        hashCode = ( hashCode * 397 ) ^ ArrayHash( idxsRelatedFields );
         hashCode = ( hashCode * 397 ) ^ isPublic.GetHashCode();
         hashCode = ( hashCode * 397 ) ^ keyDep.GetHashCode();
         hashCode = ( hashCode * 397 ) ^ keyFiltered.GetHashCode();
@@ -362,6 +361,16 @@ namespace DorroNor.CmpModel
         hashCode = ( hashCode * 397 ) ^ ( m_editMask != null ? m_editMask.GetHashCode() : 0 );
         hashCode = ( hashCode * 397 ) ^ m_idxKey;
         return hashCode;
+      }
+    }
+
+    private static int ArrayHash( int[] values )
+    {
+      if ( values == null ) return 0;
+      unchecked {
+        int hash = 0;
+        foreach ( int value in values ) hash = ( hash * 397 ) ^ value;
+        return hash;
       }
     }
   }
