@@ -41,7 +41,7 @@ namespace DorroNor.CmpModel
 
         /// <summary>
         /// Builds a multi-line message: the SQL error if there is one, then the command text and
-        /// the connection string.
+        /// the database name.
         /// </summary>
         private static string FormatMessage(IDbCommand command, SqlException inner)
         {
@@ -57,8 +57,8 @@ namespace DorroNor.CmpModel
             // while the base constructor runs.
             b.AppendLine(command.CommandText);
             b.AppendLine("---------------------------------------------------------------");
-            // The full connection string, credentials included, goes into the exception message.
-            b.AppendFormat("Connessione: {0}", command.Connection.ConnectionString);
+            // Only the database name goes into the exception message.
+            b.AppendFormat("Connessione: {0}", command.Connection.Database);
             b.AppendLine();
             b.AppendLine("---------------------------------------------------------------");
             b.AppendLine();
