@@ -44,9 +44,15 @@ namespace DorroNor.CmpModel
 				IDbCommand cmd = conn.CreateCommand();
 				cmd.CommandText = String.Format("SELECT * FROM {0}", arrName[0]);
 				
-				conn.Open();
-				IDataReader rdr = cmd.ExecuteReader(CommandBehavior.SchemaOnly);
-				DataTable schemaTable = (DataTable)rdr.GetSchemaTable();
+				DataTable schemaTable;
+				try {
+					conn.Open();
+					using(IDataReader rdr = cmd.ExecuteReader(CommandBehavior.SchemaOnly)) {
+						schemaTable = (DataTable)rdr.GetSchemaTable();
+					}
+				} finally {
+					conn.Dispose();
+				}
 				foreach(DataRow schemaRow in schemaTable.Rows) {
 					String colName = (String)schemaRow["ColumnName"];
 					Type colType = (Type)schemaRow["DataType"];
@@ -124,26 +130,29 @@ namespace DorroNor.CmpModel
 			// Eseguo la query
 			IDbCommand cmd = conn.CreateCommand();
 			cmd.CommandText = sql;
-			conn.Open();
-			IDataReader rdr = cmd.ExecuteReader();            
 			// Ciclo sul datareader per eliminare i risultati distinct
 			List<String> itm = new List<String>();
-			while(rdr.Read()) {
-				switch(rdr.GetFieldType(0).Name) {
-					case "String":
-					case "Double":
-					case "Int16":
-					case "Int32":
-					case "Guid":
-						itm.Add(rdr.GetValue(0).ToString());
-						break;
-					case "DateTime":
-					case "Time Stamp":
-						itm.Add(rdr.GetDateTime(0).ToString("dd/MM/yyyy"));
-						break;
-					case "Boolean":
-						itm.Add(rdr.GetBoolean(0) ? "1" : "0");
-						break;
+			using(conn) {
+				conn.Open();
+				using(IDataReader rdr = cmd.ExecuteReader()) {
+					while(rdr.Read()) {
+						switch(rdr.GetFieldType(0).Name) {
+							case "String":
+							case "Double":
+							case "Int16":
+							case "Int32":
+							case "Guid":
+								itm.Add(rdr.GetValue(0).ToString());
+								break;
+							case "DateTime":
+							case "Time Stamp":
+								itm.Add(rdr.GetDateTime(0).ToString("dd/MM/yyyy"));
+								break;
+							case "Boolean":
+								itm.Add(rdr.GetBoolean(0) ? "1" : "0");
+								break;
+						}
+					}
 				}
 			}
 			return itm.ToArray();
@@ -163,6 +172,7 @@ namespace DorroNor.CmpModel
 			cmd.CommandType = CommandType.Text;
 			QBDBInfo result = new QBDBInfo();
 
+			using(conn)
 			using(IDataReader rdr = cmd.ExecuteReader()) {
 				while(rdr.Read()) {
 					// Nomi di tabelle e view restituiti dalla sp
@@ -192,8 +202,11 @@ namespace DorroNor.CmpModel
 			// Preparo la query
 			IDbCommand cmd = conn.CreateCommand();
 			cmd.CommandText = String.Format(Sql);
-			conn.Open();
-			Object o = cmd.ExecuteScalar();
+			Object o;
+			using(conn) {
+				conn.Open();
+				o = cmd.ExecuteScalar();
+			}
 			if(o==null)
 				return null;
 			return o.ToString();
