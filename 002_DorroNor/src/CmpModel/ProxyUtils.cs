@@ -54,7 +54,7 @@ namespace DorroNor.CmpModel {
             
             if (msg.IndexOf (nameof (CmpSystemBusyException)) >= 0)
             {
-                return new CmpValidationException ();
+                return new CmpSystemBusyException ();
             }
             
             if (msg.IndexOf(nameof(CmpValidationException)) >= 0)
