@@ -209,7 +209,10 @@ namespace DorroNor.CmpModel
       LastChange = FeatureLastChange ?? LastChange;
       NewIdentity = FeatureNewIdentity ?? NewIdentity;
 
-      Data.ToList().ForEach(prop => prop.Commit());
+      if(Data != null)
+      {
+        Data.ToList().ForEach(prop => prop.Commit());
+      }
 
       FeatureRecVer = null;
       FeatureLastChange = null;
