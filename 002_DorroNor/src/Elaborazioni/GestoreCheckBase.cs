@@ -387,7 +387,14 @@ namespace DorroNor.Elaborazioni {
                             // The flag is set before the loader thread starts so the loop below
                             // cannot see an empty, non-loading list and exit at once.
                             elementi.InPopolamento = true;
-                            m_ThFindCmp = UtilsThread.BuildThread(new ParameterizedThreadStart(SafeGetCollectionElementiDaElaborare));
+                            m_ThFindCmp = UtilsThread.BuildThread(new ParameterizedThreadStart(delegate (object p) {
+                                try {
+                                    SafeGetCollectionElementiDaElaborare(p);
+                                } catch (Exception exFind) {
+                                    UtilsLogs.LoggaEccezione(exFind);
+                                    PutLog(null, -1, exFind.Message, true);
+                                }
+                            }));
                             m_ThFindCmp.Name = "Find records: " + GetType().Name;
                             m_ThFindCmp.Start(new object[] { elementi, m_StartParams });
                             Thread.Sleep(1);
@@ -492,9 +499,12 @@ namespace DorroNor.Elaborazioni {
             // It is also set on the synchronous path. Once loading returns, InPopolamento is
             // false, so the loop ends after the last item.
             elementi.InPopolamento = true;
-            GetCollectionElementiDaElaborare(elementi, startParams);
-            m_ThFindCmp = null;
-            elementi.InPopolamento = false;
+            try {
+                GetCollectionElementiDaElaborare(elementi, startParams);
+            } finally {
+                m_ThFindCmp = null;
+                elementi.InPopolamento = false;
+            }
         }
         #endregion
         #endregion
