@@ -81,7 +81,7 @@ namespace DorroNor.Elaborazioni {
             Performance = 0;
             if (m_stopwatch != null) {
                 if (Start.HasValue) {
-                    var timeSpan = new TimeSpan(m_stopwatch.ElapsedTicks);
+                    var timeSpan = m_stopwatch.Elapsed;
                     End = Start + timeSpan;
                 }
                 // Performance is items per second, e.g. Current 500 after 2500 ms gives 200. Under
