@@ -275,7 +275,8 @@ namespace DorroNor.Engine
                     if (depInjector == null)
                     {                                                           
                         Hashtable specObjects = GetRtObjectsRefs();
-                        if (specObjects == null) specObjects = new Hashtable();
+                        specObjects = (specObjects == null) ? new Hashtable() : new Hashtable(specObjects);
+                        specObjects.Remove("ObjectFactory");
                         specObjects.Add("ObjectFactory", this);                        
                         depInjector = injFactory.GetDepInjector(null, specObjects);
                     }
@@ -396,7 +397,8 @@ namespace DorroNor.Engine
                 if (depInjector == null)
                 {                    
                     Hashtable specObjects = GetRtObjectsRefs();
-                    if (specObjects == null) specObjects = new Hashtable();
+                    specObjects = (specObjects == null) ? new Hashtable() : new Hashtable(specObjects);
+                    specObjects.Remove("ObjectFactory");
                     specObjects.Add("ObjectFactory", this);                    
                     depInjector = injFactory.GetDepInjector(null, specObjects);
                 }
