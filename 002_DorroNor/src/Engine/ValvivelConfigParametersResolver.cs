@@ -29,12 +29,12 @@ namespace DorroNor.Engine
                 // Config supplies a parameter only when the external source has none; a key
                 // present with a null value also counts as missing.
                 if (paramKey.StartsWith("prm.") && Params[paramKey.Substring(4)] == null)
-                        Params.Add(paramKey.Substring(4), config[paramKey]);
+                        Params[paramKey.Substring(4)] = config[paramKey];
             }
             foreach (var paramKey in config.Keys)
             {
                 if (paramKey.StartsWith("sys.") && Params[paramKey] == null)
-                    Params.Add(paramKey, config[paramKey]);
+                    Params[paramKey] = config[paramKey];
             }
             return Params;
         }
