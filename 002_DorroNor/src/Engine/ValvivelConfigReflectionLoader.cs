@@ -106,9 +106,19 @@ namespace DorroNor.Engine
                     listaAssemblies.Add(fulfile);
                     foreach (AssemblyName assname in ass.GetReferencedAssemblies())
                     {
-                        // Assembly.Load throws for a reference that cannot be resolved, which
-                        // aborts the whole scan.
-                        ExtractAllAssemblies( listaAssemblies, new[] {Assembly.Load(assname)});
+                        // Assembly.Load throws for a reference that cannot be resolved; it is
+                        // logged and skipped so the rest of the scan goes on.
+                        Assembly refAss;
+                        try
+                        {
+                            refAss = Assembly.Load(assname);
+                        }
+                        catch (Exception ex)
+                        {
+                            UtilsLogs.LoggaEccezione(ex, assname.FullName);
+                            continue;
+                        }
+                        ExtractAllAssemblies( listaAssemblies, new[] {refAss});
                     }
                 }
             }
