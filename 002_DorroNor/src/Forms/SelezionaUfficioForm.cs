@@ -15,9 +15,9 @@ namespace DorroNor.Forms
         /// </summary>
         public static string VisualizzaComboUffici(string cfUtente, string ente, Dictionary<string, string> listaUffici)
         {
-            // se ha abilitazione ad un solo ufficio salto la form e ritorno il campo value di listaUffici
+            // se ha abilitazione ad un solo ufficio salto la form e ritorno il campo key di listaUffici
             if (listaUffici.Count == 1)
-                return listaUffici.First().Value;
+                return listaUffici.First().Key;
 
             using (SelezionaUfficioForm form = new SelezionaUfficioForm(cfUtente, ente, listaUffici))
             {
