@@ -34,9 +34,9 @@ namespace DorroNor.Mail
                 msg.BodyFormat = MailFormat;
                 msg.Body = MailBody;
 
-                // Each attachment is copied to a file in the temp folder named after the
-                // attachment, because MailAttachment takes a path; the same name overwrites the
-                // earlier file, and the files are not deleted.
+                // Each attachment is copied to a file named after the attachment, in its own new
+                // folder under the temp folder, because MailAttachment takes a path; the files are
+                // not deleted.
                 foreach (System.Net.Mail.Attachment attach in mailAttachments)
                 {
                     using (var fileStream = new MemoryStream())
@@ -54,7 +54,9 @@ namespace DorroNor.Mail
                             fileStream.Write(dataBuffer, 0, bytesRead);
                         }
 
-                        string t = Path.Combine(Path.GetTempPath(), attach.Name);
+                        string d = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+                        Directory.CreateDirectory(d);
+                        string t = Path.Combine(d, attach.Name);
                         File.WriteAllBytes(t, fileStream.ToArray());
                         MailAttachment mailAttachment = new MailAttachment(t);                  
                         msg.Attachments.Add(mailAttachment);
