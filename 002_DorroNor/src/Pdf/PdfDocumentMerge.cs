@@ -159,7 +159,7 @@ namespace DorroNor.Pdf
         public void Merge(string outputFilename)
         {
             var basedir = Path.GetDirectoryName(outputFilename);
-            if (!Directory.Exists(basedir))
+            if (!string.IsNullOrEmpty(basedir) && !Directory.Exists(basedir))
                 Directory.CreateDirectory(basedir);
             // FileMode.Create overwrites an existing file.
             using (FileStream stream = new FileStream(outputFilename, FileMode.Create))
@@ -281,8 +281,12 @@ namespace DorroNor.Pdf
         public byte[] ConvertToPdfBarraA(byte[] pdfContents, Stream outputStream)
         {
             AddDocument(pdfContents);
-            Merge(outputStream);
-            return ReadFully(outputStream);
+            var merged = new MemoryStream();
+            Merge(merged);
+            var result = merged.ToArray();
+            outputStream.Write(result, 0, result.Length);
+            outputStream.Flush();
+            return result;
         }
 
         public static byte[] ReadFully(Stream input)
@@ -301,7 +305,7 @@ namespace DorroNor.Pdf
         }
         public byte[] ConvertToPdfBarraA(byte[] pdfContents, byte[] outputStream)
         {
-            var os = new MemoryStream(outputStream);
+            var os = new MemoryStream();
             return ConvertToPdfBarraA(pdfContents, os);
         }
 
@@ -361,7 +365,7 @@ namespace DorroNor.Pdf
 
                 if (rinominaAcroFields)
                 {
-                    foreach (var field in reader.AcroFields.Fields)
+                    foreach (var field in reader.AcroFields.Fields.ToList())
                     {
                         reader.AcroFields.RenameField(field.Key, "NameField" + suffissoCampi.ToString());
                         suffissoCampi++;
@@ -414,7 +418,7 @@ namespace DorroNor.Pdf
                         reader.ConsolidateNamedDestinations();
                         if (rinominaAcroFields)
                         {
-                            foreach (var field in reader.AcroFields.Fields)
+                            foreach (var field in reader.AcroFields.Fields.ToList())
                             {
                                 reader.AcroFields.RenameField(field.Key, "NameField" + suffissoCampi.ToString());
                                 suffissoCampi++;
@@ -487,6 +491,7 @@ namespace DorroNor.Pdf
             catch (Exception e)
             {
                 string err = e.Message;
+                throw;
             }
         }
 
@@ -522,7 +527,7 @@ namespace DorroNor.Pdf
                             reader.ConsolidateNamedDestinations();
                             if (rinominaAcroFields)
                             {
-                                foreach (var field in reader.AcroFields.Fields)
+                                foreach (var field in reader.AcroFields.Fields.ToList())
                                 {
                                     reader.AcroFields.RenameField(field.Key, "NameField" + suffissoCampi.ToString());
                                     suffissoCampi++;
