@@ -363,6 +363,7 @@ namespace DorroNor.Profilazione
                     DatabaseProfilazione ret = (DatabaseProfilazione)formatter.Deserialize(mem);
                     if (ret.StrUserAttributes == null || ret.StrComputerAttributes == null)
                         return null;
+                    return ret;
                 }
             }
             catch (System.Exception ex)
