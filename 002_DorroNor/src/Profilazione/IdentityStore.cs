@@ -233,9 +233,9 @@ namespace DorroNor.Profilazione
             public string ForzaHostRSP => _usr.UserApplicazione0;
 
             /// <summary>
-            /// Returns null when the merged attributes hold no group credential.
+            /// Returns null when the merged attributes hold no group credential defined on a structure node.
             /// </summary>
-            public RecordAttributi Credenziale => (RecordAttributi)(_attributi.ContainsKey("Credenziali Gruppo") ? _attributi["Credenziali Gruppo"] : null);
+            public RecordAttributi Credenziale => (_attributi.ContainsKey("Credenziali Gruppo") ? _attributi["Credenziali Gruppo"] : null) as RecordAttributi;
         #endregion
 
         #region Override base
