@@ -23,8 +23,8 @@ namespace DorroNor.Profiling
 
         public override string ToString()
         {
-            // Prints the login followed by USR_PWD in parentheses.
-            return this.USR_IDLOGIN + " (" + this.USR_PWD + ")";
+            // Prints the login.
+            return this.USR_IDLOGIN;
         }
     }
 }
