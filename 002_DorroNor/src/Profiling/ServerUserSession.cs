@@ -553,7 +553,7 @@ namespace DorroNor.Profiling {
 
                 if( !rdr.Read() ) {
                     rdr.Close();
-                    return;
+                    throw new UserSessionBadContextIdException();
                 }
 
                 int SEGMENTSIZE = 512;
@@ -582,6 +582,9 @@ namespace DorroNor.Profiling {
                 cmd.ExecuteNonQuery();
 
                 return;
+            }
+            catch( UserSessionBadContextIdException ) {
+                throw;
             }
             catch( Exception excp ) {
                 ExcpLogger.LogException( excp );
