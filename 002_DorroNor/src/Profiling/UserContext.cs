@@ -246,8 +246,8 @@ namespace DorroNor.Profiling
         {
             get
             {
-                // An empty cache is rebuilt on every read. A filled cache is never refreshed, so
-                // SetAttribute after the first read does not show here.
+                // An empty cache is rebuilt on every read. A filled cache is kept until
+                // SetAttribute clears it.
                 if (attributi == null || attributi.Length==0)
                 {
 
@@ -306,6 +306,7 @@ namespace DorroNor.Profiling
             // Attributes is the same table the constructor received or built, so a caller still
             // holding that table sees this write.
             this.Attributes[name] = val;
+            attributi = null;
         }
 
         public string ToXml()
