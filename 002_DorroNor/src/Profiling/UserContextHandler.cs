@@ -411,6 +411,9 @@ namespace DorroNor.Profiling
                                 osUsr = new OrgStruct( Id, OrgDesc, OrgEnabled, UsrEnabled, livUtente, voipIP,
                                     voipPref, voipNumInt, hostRSP );
 
+                        if ( osUsr != null && !OrgEnabled )
+                            disableFound = true;
+
                         if ( "R".Equals( (string)rdr[ "STR_NODETYPE" ] ) )
                         {
                             rdr.Close();
