@@ -310,15 +310,17 @@ namespace DorroNor.Profiling
                 ctx.Attributes.ContainsKey("offline") &&
                 ctx.Attributes["offline"] != null &&
                 ctx.Attributes["offline"].ToString() == "true";
+            IUserContext prevCtx = this.usrctx;
             try
             {
-                // The passed context is stored before the handler call, so if the handler throws,
-                // usrctx already holds it.
+                // The passed context is stored before the handler call; if the handler throws,
+                // the previous context is put back before the error goes to the caller.
                 usrctx = ctx;
                 this.usrctx = this.usrctxHandler.SignonWithUserCtx(ctx);
             }
             catch (UserSessionAuthException e_auth)
             {
+                this.usrctx = prevCtx;
                 throw e_auth;
             }
             catch (UserSessionException e_sess)
@@ -326,11 +328,15 @@ namespace DorroNor.Profiling
                 // For an offline context a session failure is tolerated and the passed context is
                 // used as is; online, the error goes to the caller.
                 if (!offline)
+                {
+                    this.usrctx = prevCtx;
                     throw e_sess;
+                }
                 this.usrctx = ctx;
             }
             catch (Exception e)
             {
+                this.usrctx = prevCtx;
                 this.ExcpLogger.LogException(e);
                 throw new UserSessionSystemErrorException(e);
             }
@@ -484,9 +490,18 @@ namespace DorroNor.Profiling
             {
                 this.usrctxHandler.ChangeCurrentUserPwd(this.usrctx.UserContextId, this.usrctx.UserId, PrevUserPwd, NewUserPwd);
             }
+            catch (UserSessionAuthException e_auth)
+            {
+                throw e_auth;
+            }
+            catch (UserSessionException e_sess)
+            {
+                throw e_sess;
+            }
             catch (Exception e)
             {
                 this.ExcpLogger.LogException(e);
+                throw new UserSessionSystemErrorException(e);
             }
         }
 
