@@ -24,11 +24,11 @@ namespace DorroNor.Serializzazione
 
         public virtual byte[] ToJson() {
             var content = JsonConvert.SerializeObject(this);
-            return System.Text.Encoding.ASCII.GetBytes(content);
+            return System.Text.Encoding.UTF8.GetBytes(content);
         }
         
         public static T FromJson(byte[] bin) {
-            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.ASCII.GetString(bin));
+            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(bin));
         }
 
         public static T FromJson(string s) {
@@ -37,7 +37,7 @@ namespace DorroNor.Serializzazione
 
         public virtual T _FromJson(byte[] bin)
         {
-            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.ASCII.GetString(bin));
+            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(bin));
         }
         
         public virtual T _FromJson(string s)
@@ -265,6 +265,7 @@ namespace DorroNor.Serializzazione
             {
 
                 Serializzatore.Serializza(mStream, this);
+                mStream.Seek(0, SeekOrigin.Begin);
                 byte[] res = new byte[mStream.Length];
                 mStream.Read(res, 0, (int)mStream.Length);
                 return res;
@@ -630,10 +631,16 @@ namespace DorroNor.Serializzazione
                                 bufferAttuale.Add(buffer[i]);
                             }
                             else {
-                                pos = 0;
                                 tempBin.AddRange(bufferAttuale);
-                                tempBin.Add(buffer[i]);
                                 bufferAttuale.Clear();
+                                if (buffer[i] == BinaryUtils.SeparatoreDati[0]) {
+                                    pos = 1;
+                                    bufferAttuale.Add(buffer[i]);
+                                }
+                                else {
+                                    pos = 0;
+                                    tempBin.Add(buffer[i]);
+                                }
                             }
 
                         }
@@ -692,10 +699,15 @@ namespace DorroNor.Serializzazione
                                 pos++;
                                 bufferAttuale.Add(buffer[i]);
                             } else {
-                                pos = 0;
                                 tempBin.AddRange(bufferAttuale);
-                                tempBin.Add(buffer[i]);
                                 bufferAttuale.Clear();
+                                if (buffer[i] == BinaryUtils.SeparatoreDati[0]) {
+                                    pos = 1;
+                                    bufferAttuale.Add(buffer[i]);
+                                } else {
+                                    pos = 0;
+                                    tempBin.Add(buffer[i]);
+                                }
                             }
 
                         }
@@ -755,10 +767,15 @@ namespace DorroNor.Serializzazione
                                 pos++;
                                 bufferAttuale.Add(buffer[i]);
                             } else {
-                                pos = 0;
                                 tempBin.AddRange(bufferAttuale);
-                                tempBin.Add(buffer[i]);
                                 bufferAttuale.Clear();
+                                if (buffer[i] == BinaryUtils.SeparatoreDati[0]) {
+                                    pos = 1;
+                                    bufferAttuale.Add(buffer[i]);
+                                } else {
+                                    pos = 0;
+                                    tempBin.Add(buffer[i]);
+                                }
                             }
 
                         }
