@@ -268,9 +268,8 @@ namespace DorroNor.Serializzazione
 
 			else if (t == typeof(byte?))
 			{
-				// The size here is 2 (a short) while only one byte follows, so the stated length
-				// and the actual payload disagree for byte?.
-				Serializza(stm, BitConverter.GetBytes((short)(byte)val).Length);
+				// The size is 1, matching the single byte that follows.
+				Serializza(stm, 1);
 				Serializza(stm, (byte)val);
 			}
 
@@ -567,15 +566,14 @@ namespace DorroNor.Serializzazione
 
 		public static void Deserializza(MemoryStream mem, ref DateTime? d)
 		{
-			DateTime d1 = DeserializzaData(mem);
-			// DateTime.MinValue is the agreed null marker in this format, so a real MinValue also
-			// reads back as null.
-			if (d1 == DateTime.MinValue)
+			byte[] b = DeserializzaBlob(mem);
+			// An empty blob is what the matching writer emits for a null value.
+			if (b == null || b.Length == 0)
 			{
 				d = null;
 				return;
 			}
-			d = d1;
+			d = DateTime.FromBinary(BitConverter.ToInt64(b, 0));
 		}
 		public static void Deserializza(MemoryStream mem, ref string d)
 		{
