@@ -261,7 +261,7 @@ namespace DorroNor.Services
 			{
 				// A handler that sets Cancel lets execution go on with whatever operations were
 				// loaded before the error.
-				if( false == InvokeCancelEventHandler( OnMacroLoadedWithError, null, ex ) )
+				if( true == InvokeCancelEventHandler( OnMacroLoadedWithError, null, ex ) )
 				{
 					throw ex;
 				}
@@ -272,9 +272,8 @@ namespace DorroNor.Services
 		{
 			if( this.TrxIsolation )
 			{
-				// The service is fetched only when trxmgr is already non-null, so on the first run
-				// with a null trxmgr the macro runs without a transaction.
-				if( this.trxmgr != null )
+				// The service is fetched when trxmgr is still null and then kept for later runs.
+				if( this.trxmgr == null )
 				{
 					try
 					{
@@ -370,7 +369,7 @@ namespace DorroNor.Services
 				{
 					// Without a handler, or with one that leaves Cancel false, the error stops the
 					// loop and propagates.
-					if( false == InvokeCancelEventHandler( OnOperationExecutedWithError, operation, ex ) )
+					if( true == InvokeCancelEventHandler( OnOperationExecutedWithError, operation, ex ) )
 					{
 						throw ex;
 					}
