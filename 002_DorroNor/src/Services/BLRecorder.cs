@@ -399,9 +399,9 @@ namespace DorroNor.Services
 			// Objects already registered always pass, whatever their type name.
 			if( !ObjectDict.ContainsKey( Obj ) )
 			{
-				string typeName = Obj.GetType().Name;
-				// Compares the plain type name with a prefix that itself contains "ref#", so only
-				// a type name that really starts with those characters is excluded.
+				string typeName = cStrRef + Obj.GetType().Name;
+				// Compares the type name, marked with "ref#" like a reference name, with the
+				// excluded prefix, which itself contains "ref#".
 				if( typeName.Length >= cStrCmpPrefix.Length && typeName.Substring( 0, cStrCmpPrefix.Length ) == cStrCmpPrefix )
 				{
 					return false;
