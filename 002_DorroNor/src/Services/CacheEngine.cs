@@ -52,7 +52,12 @@ namespace DorroNor.Services
             }
             else
             {
-                // Overwriting an existing key adds the new size without subtracting the old one.
+                // Overwriting an existing key subtracts the old size before adding the new one.
+                if (cache.ContainsKey(key))
+                {
+                    totalSize -= cache[key].Size;
+                }
+
                 cacheObject(obj, key);
                 totalSize += cache[key].Size;
             }
