@@ -206,15 +206,10 @@ namespace DorroNor.Services
                 return new TableSchema(tableName, columns, cmpDescriptor);
 
             }
-            catch (Exception e)
-            {
-                UtilsLogs.LoggaEccezione(e);
-            }
             finally
             {
                 conn.Close();
             }
-            return null;
         }
 
         // GetConnectionInfo
