@@ -130,6 +130,7 @@ namespace DorroNor.Services
         {
             // GetPlugin returns null for an unknown class name.
             IPlugin p = GetPlugin<IPlugin>(classType);
+            if (p == null) return null;
             return p.ExecuteConfiguration(objectFactory, currentConfig);
         }
 
@@ -169,6 +170,7 @@ namespace DorroNor.Services
 
 		private void UnloadPlugins()
 		{
+			if (plugins == null) return;
 			// The list holds descriptors, not plugin instances.
 			foreach (object plugin in plugins)
 			{
