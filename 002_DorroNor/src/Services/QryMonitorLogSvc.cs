@@ -140,6 +140,8 @@ namespace DorroNor.Services
             {
                 // m_data is kept after Stop, so the statistics stay readable. Because m_started is
                 // false, LogQuery ignores new entries.
+                if (this.m_sw != null)
+                    this.m_monitorTicks += this.m_sw.Elapsed.Ticks;
                 this.m_sw = (Stopwatch) null;
                 this.m_started = false;
                 this.m_paused = false;
@@ -251,7 +253,9 @@ namespace DorroNor.Services
             // Returns a snapshot copy, so callers can enumerate it while the worker keeps adding
             // entries.
             lock (this)
-                return (IEnumerable<MonitorMemoryQryItem>) this.m_data.ToList<MonitorMemoryQryItem>();
+                return this.m_data == null
+                    ? QryMonitorLogSvc.NullResults
+                    : (IEnumerable<MonitorMemoryQryItem>) this.m_data.ToList<MonitorMemoryQryItem>();
         }
 
         public int NumeroQuery
