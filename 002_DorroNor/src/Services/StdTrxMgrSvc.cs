@@ -75,7 +75,9 @@ namespace DorroNor.Services {
                 // A connection that is not a DbConnection is looked up as index 0.
                 var index = (conn as DbConnection)?.Index ?? 0;
                 var trxconnrif = GetTransactionConnectionRif(txrif, ds, index);
-                if (trxconnrif == null) {
+                if (trxconnrif == null || !ReferenceEquals(trxconnrif.Connection, conn)) {
+                    // Not enlisted in the transaction: a plain connection, closed right away.
+                    conn.Close();
                     return;
                 }
                 trxconnrif.RemoveUser();
