@@ -83,9 +83,17 @@ namespace DorroNor.Services
             {
                 return;
             }
-            // Puts the tag in front of the command text on each call, so running the same command
-            // again stacks another tag.
-            cmd.CommandText = $"/*{TagSQL} {rifName}*/" + cmd.CommandText;
+            // Puts the tag in front of the command text, replacing a tag left there by an earlier run.
+            var testo = cmd.CommandText;
+            if (testo != null && testo.StartsWith($"/*{TagSQL} ", StringComparison.Ordinal))
+            {
+                var nPosFine = testo.IndexOf("*/", StringComparison.Ordinal);
+                if (nPosFine > 0)
+                {
+                    testo = testo.Substring(nPosFine + 2);
+                }
+            }
+            cmd.CommandText = $"/*{TagSQL} {rifName}*/" + testo;
         }
 
         private static void LoggaLongQuery(IDbCommand cmd, DateTime inizio, DateTime fine, string rifName)
