@@ -56,13 +56,15 @@ namespace DorroNor.Sincronizzazione
         }
 
         /// <summary>
-        /// These two constructors mark the run one-way, which the whole-record confirm row is told
-        /// about in PopolaProperties.
+        /// These two constructors mark the run one-way and then tell the whole-record confirm row,
+        /// which PopolaProperties has already built.
         /// </summary>
         public SincronizzazioneOggettiForm(Control parent, IOggettoSincronizzabile obj1, IOggettoSincronizzabile obj2) : this(Find(parent), obj1, obj2,false)
         {
             m_Parent = parent;
             unidirezionale = true;
+            if (conferme != null)
+                conferme.SetUnidirezionale();
         }
 
         /// <summary>
@@ -73,6 +75,8 @@ namespace DorroNor.Sincronizzazione
         {
             m_Parent = parent;
             unidirezionale = true;
+            if (conferme != null)
+                conferme.SetUnidirezionale();
         }
 
         public SincronizzazioneOggettiForm(Control parent, IOggettoSincronizzabile obj1, IOggettoSincronizzabile obj2, bool ignoreStringNullOrEmpty) : this(Find(parent), obj1, obj2, ignoreStringNullOrEmpty)
@@ -464,6 +468,7 @@ namespace DorroNor.Sincronizzazione
             {
                 _obj1.RestoreFromSavePoint();
                 _obj2.RestoreFromSavePoint();
+                isChanged = false;
             }
             this.DialogResult = DialogResult.Cancel;
             this.Close();
