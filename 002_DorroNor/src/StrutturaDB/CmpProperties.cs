@@ -77,7 +77,7 @@ namespace DorroNor.StrutturaDB
                 {
                     var l = length.ElementAt(i);
                     var name = rfc.FieldGetName(i);
-                    var val = rfc.FieldGetValue(i);
+                    var val = System.Security.SecurityElement.Escape(Convert.ToString(rfc.FieldGetValue(i)));
                     int valLen = val != null ? val.ToString().Length : 0;
                     int fillLength = l.Value - valLen;
                     fillLength = fillLength > 0 ? fillLength : 0;
