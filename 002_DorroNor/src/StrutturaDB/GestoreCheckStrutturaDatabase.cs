@@ -263,6 +263,8 @@ namespace DorroNor.StrutturaDB
         /// </summary>
         void UpdateStato(StatoTabellaVsComponente stato, IHomeCmp cmp)
         {
+            lock (this)
+            {
             if (stato == null)
                 return;
 
@@ -381,6 +383,7 @@ namespace DorroNor.StrutturaDB
                     m_Stato += "Tabella " + stato.NomeTabella + " CAMPI DIFFERENTI CON COMPONENTE: " + campiMancanti;
                     _mCmpConColonneDifferenti.Add(cmp);
                 }
+            }
             }
         }
 
