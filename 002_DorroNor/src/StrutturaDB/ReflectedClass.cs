@@ -40,8 +40,8 @@ namespace DorroNor.StrutturaDB
                 }
             }
 
-            // A missing field gives 0, the same as the first field's index.
-            return Convert.ToInt32(null);
+            // A missing field gives -1, which throws if used as an index.
+            return -1;
         }
         public string FieldGetName(int _fieldIndex)
         {
