@@ -41,7 +41,7 @@ namespace DorroNor.StrutturaDB
 			get
 			{
 				// The nullability test is true exactly when both flags are equal; the second part
-				// adds nothing. KeyInfo comparison treats null keys as unequal.
+				// adds nothing. KeyInfo comparison treats two null keys as equal.
 				return IsLunghezzaCompatibile && IsTipoCoincidente && KeyInfoCmp == KeyInfoDB && (IsNullabileCmp == IsNullabileDB || (!IsNullabileCmp && !IsNullabileDB));
 			}
 		}
@@ -148,11 +148,15 @@ namespace DorroNor.StrutturaDB
 		}
 
 		/// <summary>
-		/// Compares both nullable flags and the type. A null operand throws inside the try and
-		/// yields false, so even two nulls compare unequal.
+		/// Compares both nullable flags and the type. Two nulls compare equal; a single null
+		/// operand yields false.
 		/// </summary>
 		public static bool operator ==(KeyInfo d1, KeyInfo d2)
 		{
+			if (ReferenceEquals(d1, d2))
+				return true;
+			if (ReferenceEquals(d1, null) || ReferenceEquals(d2, null))
+				return false;
 			try
 			{
 				if (d1.IsKey == null && d2.IsKey != null)
