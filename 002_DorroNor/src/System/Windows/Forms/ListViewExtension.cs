@@ -66,12 +66,12 @@ namespace System.Windows.Forms
                 TipoColonna t = GetTipoColonna(lista, index);
                 if (query == null)
                     query = col.Direzione
-                        ? lista.OrderBy(a => ConvertiTipo(a.SubItems[index].Text, t))
-                        : lista.OrderByDescending(a => ConvertiTipo(a.SubItems[index].Text, t));
+                        ? lista.OrderBy(a => ConvertiTipo(TestoCella(a, index), t))
+                        : lista.OrderByDescending(a => ConvertiTipo(TestoCella(a, index), t));
                 else
                     query = col.Direzione
-                        ? query.ThenBy(a => ConvertiTipo(a.SubItems[index].Text, t))
-                        : query.ThenByDescending(a => ConvertiTipo(a.SubItems[index].Text, t));
+                        ? query.ThenBy(a => ConvertiTipo(TestoCella(a, index), t))
+                        : query.ThenByDescending(a => ConvertiTipo(TestoCella(a, index), t));
             }
             // Reached when even the first setting matched no column; the rows are left as they
             // are.
@@ -121,12 +121,17 @@ namespace System.Windows.Forms
 
         #endregion
 
+        private static string TestoCella(ListViewItem lvi, int index)
+        {
+            return index < lvi.SubItems.Count ? lvi.SubItems[index].Text : "";
+        }
+
         private static TipoColonna GetTipoColonna(List<ListViewItem> lista, int index)
         {
             bool tutteNumeri = true;
             foreach (ListViewItem lvi in lista)
             {
-                string text = lvi.SubItems[index].Text;
+                string text = TestoCella(lvi, index);
                 if (text != "")
                 {
                     // A cell counts as numeric if IsNumber accepts it or ParseDecimal yields a
@@ -146,7 +151,7 @@ namespace System.Windows.Forms
             {
                 foreach (ListViewItem lvi in lista)
                 {
-                    string text = lvi.SubItems[index].Text;
+                    string text = TestoCella(lvi, index);
                     if (text != "")
                     {
                         if (!text.ParseData().HasValue)
@@ -189,33 +194,33 @@ namespace System.Windows.Forms
                 switch (tipoColonna)
                 {
                     case TipoColonna.Data:
-                        items = lista.OrderBy(c => c.SubItems[index].Text.ParseData()).ToArray();
+                        items = lista.OrderBy(c => TestoCella(c, index).ParseData()).ToArray();
                         break;
 
                     case TipoColonna.Numero:
                         // Empty cells map to decimal.MinValue so they sort first ascending and
                         // last descending; any non-empty text that decimal.Parse rejects throws
                         // here.
-                        items = lista.OrderBy(c => c.SubItems[index].Text != "" ? decimal.Parse(c.SubItems[index].Text) : decimal.MinValue).ToArray();
+                        items = lista.OrderBy(c => TestoCella(c, index) != "" ? decimal.Parse(TestoCella(c, index)) : decimal.MinValue).ToArray();
                         break;
 
                     default:
-                        items = lista.OrderBy(c => c.SubItems[index].Text).ToArray();
+                        items = lista.OrderBy(c => TestoCella(c, index)).ToArray();
                         break;
                 }
             else
                 switch (tipoColonna)
                 {
                     case TipoColonna.Data:
-                        items = lista.OrderByDescending(c => c.SubItems[index].Text.ParseData()).ToArray();
+                        items = lista.OrderByDescending(c => TestoCella(c, index).ParseData()).ToArray();
                         break;
 
                     case TipoColonna.Numero:
-                        items = lista.OrderByDescending(c => c.SubItems[index].Text != "" ? decimal.Parse(c.SubItems[index].Text) : decimal.MinValue).ToArray();
+                        items = lista.OrderByDescending(c => TestoCella(c, index) != "" ? decimal.Parse(TestoCella(c, index)) : decimal.MinValue).ToArray();
                         break;
 
                     default:
-                        items = lista.OrderByDescending(c => c.SubItems[index].Text).ToArray();
+                        items = lista.OrderByDescending(c => TestoCella(c, index)).ToArray();
                         break;
                 }
             list.BeginUpdate();
