@@ -20,6 +20,7 @@ namespace DorroNor.Utils
             {
                 try
                 {
+                    if (String.IsNullOrEmpty(sPwd)) return false;
                     // Tenta di usare i dati di autenticazione forniti
                     // Non importa quale valore viene effettivamente utilizzato
                     string x = deEntry.Name;
@@ -41,7 +42,7 @@ namespace DorroNor.Utils
         private string strDomain = "";     // Il percorso di root da cui partire per effettuare l'autenticazione
         private string strUser = "";     // Il nome dell'utente da autenticare
         private string strPass = "";    // La password dell'utente da autenticare
-        private AuthenticationTypes atAuthentType;  // Il tipo di autenticazione da utilizzare
+        private AuthenticationTypes atAuthentType = AuthenticationTypes.Secure;  // Il tipo di autenticazione da utilizzare
 
         /// <summary>
         /// Imposta il dominio su cui effettuare l'autenticazione
@@ -120,9 +121,10 @@ namespace DorroNor.Utils
             {
                 try
                 {
+                    if (String.IsNullOrEmpty(strPass)) return false;
                     // Tenta di usare i dati di autenticazione forniti
                     string strName = deEntry.Name;    // Non importa quale valore viene effettivamente utilizzato
-                    Guid ObjectGUID = new Guid((byte[])deEntry.Properties["objectGUID"][0]);
+                    Guid ObjectGUID = deEntry.Guid;
                     return true;	// Legame riuscito
                 }
                 catch (Exception)
