@@ -27,6 +27,8 @@ namespace DorroNor.Utils
                 form.Show(parent);
                 Application.DoEvents();
             }
+            else
+                _parent = parent;
         }
 
         private void SetIcona(Control parent)
@@ -221,7 +223,7 @@ namespace DorroNor.Utils
             {
                 _lastMsg = msg;
                 if (_t == null)
-                    CreaTimer();
+                    form.Invoke(new MethodInvoker(() => CreaTimer()));
                 if (_t.Enabled == false)
                 {
                     _t.Enabled = true;
