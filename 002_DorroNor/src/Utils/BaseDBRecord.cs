@@ -109,7 +109,7 @@ namespace DorroNor.Utils
 			{
 				object lValore = lProp.GetValue(this, null);
 				// se ho il valori lo aggiungo
-				if (this.FormattaValore(lValore) != null)
+				if (lValore is byte[] || this.FormattaValore(lValore) != null)
 				{
 					object[] lAttrs = lProp.GetCustomAttributes(typeof(CampoChiave), true);
 					// se ho la chiave la considero
