@@ -224,6 +224,7 @@ namespace DorroNor.Utils
 
         public void RestoreFromSavePoint()
         {
+            m_list.AddRange(m_listRmv.Where(cmp => !m_list.Contains(cmp)));
             m_list.Where(cmp => cmp.IsNew()).ToList().ForEach(cmp => m_list.Remove(cmp));
             m_list.ForEach(cmp => cmp.RestoreFromSavePoint());
             m_listRmv.Clear();
