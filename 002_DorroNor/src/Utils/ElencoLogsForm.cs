@@ -393,16 +393,16 @@ namespace DorroNor.Utils
             {
                 tipiLogs[tipoLog.ToString()] = "";
             }
-            // SortedList keys cannot be null. Of the fields used as keys, only VersioneSoftware is
-            // coalesced to an empty string. Repeated values collapse into one entry.
+            // SortedList keys cannot be null. Of the fields used as keys, all but AppName and
+            // NomeOggetto are coalesced to an empty string. Repeated values collapse into one entry.
             foreach (IDatiLog log in logs)
             {
-                nodiSlc[log.NodoSlc] = "";
-                userSlc[log.UserSlc] = "";
+                nodiSlc[log.NodoSlc ?? ""] = "";
+                userSlc[log.UserSlc ?? ""] = "";
                 applicativi[log.AppName] = "";
-                computer[log.ComputerWindows] = "";
-                utenti[log.UserNameWindows] = "";
-                domini[log.DominioWindows] = "";
+                computer[log.ComputerWindows ?? ""] = "";
+                utenti[log.UserNameWindows ?? ""] = "";
+                domini[log.DominioWindows ?? ""] = "";
                 oggetti[log.NomeOggetto] = "";
                 // This key format must match the comparison in the istanza filter of PopolaLogs,
                 // or no entry would ever match the selected instance.
@@ -516,14 +516,22 @@ namespace DorroNor.Utils
         /// </summary>
         private async void PopolaLogs()
         {
-            await Task.Run(() =>
+            try
             {
-                MethodInvoker methodInvoker = delegate { this.panel1.Enabled = false; };
-                this.Invoke(methodInvoker);
-                IDatiLog[] logs = FireOnGetLogs();
-                MethodInvoker methodInvoker2 = delegate { PopolaLogs(logs); this.panel1.Enabled = true; };
-                this.Invoke(methodInvoker2);
-            });
+                await Task.Run(() =>
+                {
+                    MethodInvoker methodInvoker = delegate { this.panel1.Enabled = false; };
+                    this.Invoke(methodInvoker);
+                    IDatiLog[] logs = FireOnGetLogs();
+                    MethodInvoker methodInvoker2 = delegate { PopolaLogs(logs); this.panel1.Enabled = true; };
+                    this.Invoke(methodInvoker2);
+                });
+            }
+            catch (Exception ex)
+            {
+                UtilsLogs.LoggaEccezione(ex);
+                this.panel1.Enabled = true;
+            }
         }
 
         /// <summary>
@@ -1038,7 +1046,12 @@ namespace DorroNor.Utils
             {
                 return;
             }
-            ListaLogs lista = GenericSerializable<ListaLogs>.FromHex(clip.GetData(typeof(string)).ToString());
+            string hex = clip.GetData(typeof(string)) as string;
+            if (hex == null)
+            {
+                return;
+            }
+            ListaLogs lista = GenericSerializable<ListaLogs>.FromHex(hex);
             if (lista == null)
             {
                 return;
