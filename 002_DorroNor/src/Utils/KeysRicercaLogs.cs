@@ -135,8 +135,9 @@ namespace DorroNor.Utils
 
             if (!String.IsNullOrEmpty(Istanza) && (Istanza != "*"))
             {
-                string[] lst = Istanza.Split('-');
-                DateTime? dt = UtilsString.ParseData(lst[1]);
+                int sep = Istanza.LastIndexOf('-');
+                string[] lst = sep < 0 ? new string[0] : new[] { Istanza.Substring(0, sep), Istanza.Substring(sep + 1) };
+                DateTime? dt = lst.Length < 2 ? (DateTime?)null : UtilsString.ParseData(lst[1]);
                 if (dt != null)
                 {
                     if (where != "") where += " AND ";
