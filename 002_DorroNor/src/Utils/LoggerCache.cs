@@ -30,7 +30,7 @@ namespace DorroNor.Utils
             if (!m_Cache.ContainsKey(chiave))
             {
                 ListaLogs lstInizioOggi = null;
-                string path = Path.Combine(Path.Combine(UtilsApplication.ApplicationPath, "Cache"), chiave + ".bin");
+                string path = Path.Combine(Path.Combine(UtilsApplication.ApplicationPath, "CacheLogsViewer"), (chiave + ".bin").Replace(":", "_"));
                 lstInizioOggi = GenericSerializable<ListaLogs>.FromBinaryFile(path);
                 if (lstInizioOggi == null)
                 {
