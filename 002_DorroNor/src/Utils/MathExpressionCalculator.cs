@@ -63,7 +63,7 @@ namespace DorroNor.Utils
                 }
             }
 
-            object res = EvalCSharp(macro.Substring(3, macro.Length - 3 - 8));
+            object res = EvalCSharp(macro.Substring(3, macro.Length - 3 - 4));
             if (res is bool) res = (bool)res ? "true" : "false";
             return res == null ? macro : res.ToString();
         }
@@ -87,7 +87,7 @@ namespace DorroNor.Utils
                 int ixend = ix + 1;
                 while (true)
                 {
-                    if (IsTokenEnd(macro, ixend)) break;
+                    if (ixend >= macro.Length || IsTokenEnd(macro, ixend)) break;
                     ixend++;
                 }
                 string tik = macro.Substring(ix, ixend - ix);
@@ -111,6 +111,7 @@ namespace DorroNor.Utils
             {
                 case '!':
                 case '"':
+                case '#':
                 case '&':
                 case '(':
                 case ')':
