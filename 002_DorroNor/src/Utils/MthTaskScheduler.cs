@@ -53,7 +53,7 @@ namespace DorroNor.Utils
 		/// <param name="taskTimeout">Timeout per singolo task in [ms] (solo se > 0).</param>
 		public MthTaskScheduler(int taskConcurrency, int taskTimeout)
 		{
-			this.m_taskTimeout = taskTimeout;
+			this.m_taskTimeout = (taskTimeout > 0) ? taskTimeout : -1;
 			this.tasksVector = new MthTask[taskConcurrency];			
 		}
 		
