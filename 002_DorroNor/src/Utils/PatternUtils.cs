@@ -10,7 +10,7 @@ namespace DorroNor.Utils
         /// </summary>
         public const string DatoAN_Type = @"([0-9A-Z\-]|&quot;){1}([ 0-9A-Z&amp;]|'|\-|\.|,|/|°|\^|\(|\)|À|È|É|Ì|Ò|Ù|Ü|&quot;|\\|\||\+)*";
         public const string DatoNU_Type = @"(\-[1-9]|[1-9])[0-9]*";
-        public const string DatoPC_Type = @"[0-9]?[0-9](,\d{1,3})?|100(,0{1,3})?";
+        public const string DatoPC_Type = @"100(,0{1,3})?|[0-9]?[0-9](,\d{1,3})?";
         public const string DatoQU_Type = @"[0-9]+(,[0-9]{1,5})?";
         /// <summary>
         /// A comma decimal with exactly two places, for example 12,50.
@@ -41,7 +41,7 @@ namespace DorroNor.Utils
         /// <summary>
         /// Day of the year, from 1 to 365.
         /// </summary>
-        public const string DatoGA_Type = @"[1-9]|([1-9][0-9])|([12][0-9][0-9])|(3[0-5][0-9])|(36[0-5])";
+        public const string DatoGA_Type = @"(36[0-5])|(3[0-5][0-9])|([12][0-9][0-9])|([1-9][0-9])|[1-9]";
         public const string DatoTL_Type = @"[0-9]*";
         public const string DatoCP_Type = @"[0-9]{5}";
 
@@ -109,7 +109,7 @@ namespace DorroNor.Utils
                     return false;
                 }
             }
-            return true;
+            return matches.Count > 0 && matches[0].Value == txt;
         }
     }
 }
