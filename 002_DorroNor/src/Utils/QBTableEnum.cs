@@ -53,7 +53,7 @@ namespace DorroNor.Utils
     }
 
     /// <summary>
-    /// Runs the query again from the start, and the row count is recounted on next access.
+    /// Runs the query again from the start, and the row count is recounted before the reader opens.
     /// </summary>
     public void Reset()
     {
@@ -72,7 +72,7 @@ namespace DorroNor.Utils
     }
 
     /// <summary>
-    /// Computed lazily and cached until the reader is disposed or reset.
+    /// Computed on first access or before the reader opens, and cached until the reader is disposed or reset.
     /// </summary>
     public int RowCount
     {
@@ -101,6 +101,8 @@ namespace DorroNor.Utils
 
     private void QueryDataReader()
     {
+      if (!rowCount.HasValue)
+        rowCount = GetRowCount();
       IDbCommand command = dbConnection.CreateCommand();
       command.CommandText = query;
       dataReader = command.ExecuteReader();
