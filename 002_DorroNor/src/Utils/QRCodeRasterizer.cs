@@ -15,17 +15,16 @@ namespace DorroNor.Utils
         {
             try
             {
-                string Origine = $"http://chart.apis.google.com/chart?cht=qr&chs={w}x{h}&chl={codice}";
+                string Origine = $"http://chart.apis.google.com/chart?cht=qr&chs={w}x{h}&chl={Uri.EscapeDataString(codice)}";
                 WebResponse Risposta = WebRequest.Create(Origine).GetResponse();
                 Stream Flusso = Risposta.GetResponseStream();
                 StreamReader Lettore = new StreamReader(Flusso);
                 Image Img = Image.FromStream(Flusso);
+                Bitmap Bmp = new Bitmap(Img);
+                Img.Dispose();
                 Risposta.Close();
                 Flusso.Close();
                 Lettore.Close();
-                Bitmap Bmp = Img as Bitmap ?? new Bitmap(Img);
-                if (Bmp != Img)
-                    Img.Dispose();
                 return Bmp;
             }
             catch (Exception Ex)
