@@ -113,7 +113,11 @@ namespace DorroNor.Utils.Qry
             else if (m_operatorType == OperatorTypes.In)
             {
                 str.Append("(");
-                m_values.ToList().ForEach(value => AppendValue(str, value, value != m_values.Last()));
+                var valueList = m_values.ToList();
+                for (int i = 0; i < valueList.Count; i++)
+                {
+                    AppendValue(str, valueList[i], i < valueList.Count - 1);
+                }
                 str.Append(")");
             }
             else
