@@ -6,8 +6,8 @@ using DorroNor.CmpModel;
 
 namespace DorroNor.Utils.Qry {
     /// <summary>
-    /// Builds a single column condition for T. Each operator method replaces the operator and,
-    /// except LessOrEqual, the values as well.
+    /// Builds a single column condition for T. Each operator method replaces the operator and
+    /// the values as well.
     /// </summary>
     public class SqlQryBuilderWhere<T> {
         private readonly string m_tableAlias;
@@ -69,8 +69,7 @@ namespace DorroNor.Utils.Qry {
 
         public SqlQryBuilderWhere<T> LessOrEqual(object value) {
             m_operatorTypes = SqlQryWhereColumn.OperatorTypes.LessOrEqual;
-            // This operator does not clear m_values, so values from earlier operator calls stay in
-            // the list.
+            m_values.Clear();
             m_values.Add(value);
             return this;
         }
