@@ -256,8 +256,8 @@ namespace DorroNor.Utils
 		}
 
 		/// <summary>
-		/// Runs the script only when the first bracketed table name after CREATE TABLE cannot be
-		/// read. A schema-only SELECT that succeeds is taken to mean the table exists.
+		/// Runs the script only when the bracketed table name after CREATE TABLE, past any bracketed
+		/// schema, cannot be read. A schema-only SELECT that succeeds is taken to mean the table exists.
 		/// </summary>
 		private static void VerificaEsistenzaTabella(string sql, SqlConnection conn)
 		{
@@ -268,6 +268,12 @@ namespace DorroNor.Utils
 			if (iPosNomeTabella == -1) return;
 			int iPosNomeTabellaFine = sql.IndexOf(']', iPosNomeTabella + 1);
 			if (iPosNomeTabellaFine == -1) return;
+			if (iPosNomeTabellaFine + 2 < sql.Length && sql[iPosNomeTabellaFine + 1] == '.' && sql[iPosNomeTabellaFine + 2] == '[')
+			{
+				iPosNomeTabella = iPosNomeTabellaFine + 2;
+				iPosNomeTabellaFine = sql.IndexOf(']', iPosNomeTabella + 1);
+				if (iPosNomeTabellaFine == -1) return;
+			}
             try
             {
                 string nomeTabella = sql.Substring(iPosNomeTabella, iPosNomeTabellaFine - iPosNomeTabella + 1).Replace("[", "").Replace("]", "");
@@ -302,6 +308,13 @@ namespace DorroNor.Utils
 			int iPosNomeTabellaFine = sql.IndexOf(']', iPosNomeTabella + 1);
 			if (iPosNomeTabellaFine == -1)
 				return;
+			if (iPosNomeTabellaFine + 2 < sql.Length && sql[iPosNomeTabellaFine + 1] == '.' && sql[iPosNomeTabellaFine + 2] == '[')
+			{
+				iPosNomeTabella = iPosNomeTabellaFine + 2;
+				iPosNomeTabellaFine = sql.IndexOf(']', iPosNomeTabella + 1);
+				if (iPosNomeTabellaFine == -1)
+					return;
+			}
 			int iBracket1Pos = sql.IndexOf('(', iPosNomeTabellaFine + 1);
 			if (iBracket1Pos == -1)
 				return;
@@ -358,7 +371,7 @@ namespace DorroNor.Utils
 						sqlCol += " ALTER COLUMN ";
 					else
 						sqlCol += " ADD ";
-					sqlCol += nomeColonna + " " + tipo + " NULL";
+					sqlCol += "[" + QuoteIdentifier(nomeColonna) + "] " + tipo + " NULL";
 					var microsoftNeedsYou = true;
 					// A new numeric or bit column gets DEFAULT 0 inline. Otherwise a named default
 					// constraint is added after the ALTER, and only for those same types.
