@@ -70,7 +70,8 @@ namespace DorroNor.Utils
                     return m_CacheIdUtenti[key];
 
                 Guid? risultato = ImplAutenticaID(dominio, user, password);
-                m_CacheIdUtenti[key] = risultato;
+                if (risultato != null)
+                    m_CacheIdUtenti[key] = risultato;
                 return risultato;
             }
         }
@@ -235,7 +236,7 @@ namespace DorroNor.Utils
         }
 
         [DebuggerStepThrough]
-        public static string[] ExtractGroups(DirectoryEntry entry, string windowsUser)
+        public static string[] ExtractGroups(DirectoryEntry entry, string windowsUser, bool rilancia = false)
         {
             List<string> lst = new List<string>();
             try
@@ -271,6 +272,10 @@ namespace DorroNor.Utils
             {
                 UtilsLogs.LoggaEccezione(ex);
                 UtilsLogs.LoggaEccezione(new Exception("Utente non valido: " + windowsUser));
+                // ImplGetUserGroups asks for the error, so that an empty list is not taken for the
+                // user's groups and its retry on the other domain runs.
+                if (rilancia)
+                    throw;
             }
             return lst.ToArray();
         }
@@ -309,7 +314,8 @@ namespace DorroNor.Utils
                     lstGroups = ImplGetUserGroups(dominio, user.Substring(0, 19), password);
 
                 //salva per dopo
-                m_CacheGruppi[key] = lstGroups;
+                if (lstGroups.Length > 0)
+                    m_CacheGruppi[key] = lstGroups;
 
                 //risultato...
                 return lstGroups;
@@ -324,7 +330,7 @@ namespace DorroNor.Utils
                 return new string[0];
             try
             {
-                string[] grp = ExtractGroups(new DirectoryEntry(!String.IsNullOrEmpty(ServerLDAP) ? ServerLDAP : ("LDAP://" + dominio), user, password), user);
+                string[] grp = ExtractGroups(new DirectoryEntry(!String.IsNullOrEmpty(ServerLDAP) ? ServerLDAP : ("LDAP://" + dominio), user, password), user, true);
                 if (grp.Length > 0)
                     return grp;
                 //se non lo trova nel dominio, prova col dominio corrente..
@@ -334,7 +340,7 @@ namespace DorroNor.Utils
                 {
                     if (nameCurr.ToLower() != dominio.ToLower())
                     {
-                        grp = ExtractGroups(new DirectoryEntry("LDAP://" + domainCurr.Name, user, password), user);
+                        grp = ExtractGroups(new DirectoryEntry("LDAP://" + domainCurr.Name, user, password), user, true);
                         return grp;
                     }
                 }
