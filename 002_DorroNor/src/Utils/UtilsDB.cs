@@ -707,7 +707,7 @@ namespace DorroNor.Utils
             var res = "";
             // Splitting on " AND " is case-sensitive and ignores parentheses, so an OR group
             // holding AND is split apart.
-            foreach (var elem in filtroSql.Split(new[] { " AND " }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (var elem in filtroSql.Replace("\r", "").Split(new[] { " AND " }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var isFiltro = true;
                 try
@@ -1000,8 +1000,8 @@ namespace DorroNor.Utils
 
         /// <summary>
         /// A boxed nullable arrives as its underlying type or as null, so the nullable checks match
-        /// the same values as the plain ones. Types not listed, decimal among them, use ToString
-        /// with the current culture.
+        /// the same values as the plain ones. Decimal uses the invariant culture; other types not
+        /// listed use ToString with the current culture.
         /// </summary>
         public static string ValoreToSQL(object val)
         {
@@ -1025,6 +1025,7 @@ namespace DorroNor.Utils
             {
                 return "'" + DateTime2DBstr((DateTime)val) + "'";
             }
+            if (val is decimal) { return Decimal2DBstr((decimal)val); }
             return val.ToString();
         }
 
@@ -1265,9 +1266,10 @@ namespace DorroNor.Utils
         public static IDataReader ExecuteReader(IConnSvc connSvc, string sql)
         {
             var ss = "";
+            IDbConnection cn = null;
             try
             {
-                var cn = connSvc.GetDataSource().GetConnection();
+                cn = connSvc.GetDataSource().GetConnection();
                 ss = cn.ConnectionString;
                 {
                     cn.Open();
@@ -1278,6 +1280,7 @@ namespace DorroNor.Utils
             }
             catch (Exception ex)
             {
+                cn?.Dispose();
                 // The wrapping exception includes the connection string with the password masked,
                 // plus the SQL. An empty ss means the connection could not even be created.
                 throw new Exception("Connection:\n" + HidePassword(ss) + "\nErrore:\n" + sql + "\n" + ex.Message, ex);
