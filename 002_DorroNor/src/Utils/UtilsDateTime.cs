@@ -105,8 +105,8 @@ namespace DorroNor.Utils {
                 "11/02/2018",
                 "19/03/2018",
                 "19/03/2018",
-                "21/04/2018",
-                "22/04/2018",
+                "01/04/2018",
+                "02/04/2018",
                 "25/04/2018",
                 "01/05/2018",
                 "02/06/2018",
@@ -411,6 +411,8 @@ namespace DorroNor.Utils {
                 if (lastDayOfWeek < firstDayOfWeek)
                     lastDayOfWeek += 7;
                 if (firstDayOfWeek <= 6) {
+                    if (firstDayOfWeek == 0)// The range opens on a Sunday
+                        businessDays -= 1;
                     if (lastDayOfWeek >= 7)// Both Saturday and Sunday are in the range
                         businessDays -= 2;
                     else if (lastDayOfWeek >= 6)// Only Saturday is in the range
@@ -424,10 +426,11 @@ namespace DorroNor.Utils {
             // Jan bring it to 6.
             businessDays -= fullWeekCount + fullWeekCount;
 
-            foreach (DateTime bankHoliday in bankHolidays) {
+            foreach (DateTime bankHoliday in bankHolidays.Select((d) => d.Date).Distinct()) {
                 // Time of day is dropped on both sides, so a holiday entry matches the whole day.
                 DateTime bh = bankHoliday.Date;
-                if (firstDay <= bh && bh <= lastDay)
+                if (firstDay <= bh && bh <= lastDay
+                    && bh.DayOfWeek != DayOfWeek.Saturday && bh.DayOfWeek != DayOfWeek.Sunday)
                     --businessDays;
             }
             return businessDays;
