@@ -101,9 +101,10 @@ namespace DorroNor.Utils
                 // The WMI query runs on its own thread so that the wait for it can be bounded.
                 tWrkUsata = UtilsThread.BuildThread(() => { memoriaUsataPrivata = ImplGetMemoriaUsata(s); });
                 tWrkUsata.Start();
-                // The wait is at most 5000 ms. ImplGetMemoriaUsata sets s in its finally block on
-                // every path.
-                s.WaitOne(5000);
+                // The wait for s is at most 5000 ms. ImplGetMemoriaUsata sets s in its finally block on
+                // every path; once s is set the worker only has to store the value, so it is joined.
+                if (s.WaitOne(5000))
+                    tWrkUsata.Join();
 
                 // A zero result covers a timeout, a failure and a missing row alike; the worker is
                 // aborted only in that case.
