@@ -95,7 +95,7 @@ namespace DorroNor.Utils
             int pos = path.Trim().LastIndexOf('.');
 
             // se l'estensione e' vuota restituisco un ""
-            if (pos == -1)
+            if (pos == -1 || pos < path.Trim().LastIndexOfAny(new[] { '\\', '/' }))
                 return string.Empty;
 
             // restituisco l'estensione
@@ -129,7 +129,7 @@ namespace DorroNor.Utils
             int pos = path.LastIndexOf('.');
 
             // Se il file non ha l'estensione la assegno e esco
-            if (pos == -1)
+            if (pos == -1 || pos < path.LastIndexOfAny(new[] { '\\', '/' }))
                 return path + newExt;
 
             // restituisco il nuovo path 
@@ -150,7 +150,7 @@ namespace DorroNor.Utils
             int pos = path.LastIndexOf('.');
 
             // restituisco il path senz'esensione
-            if (pos == -1)
+            if (pos == -1 || pos < path.LastIndexOfAny(new[] { '\\', '/' }))
                 return path;
 
             // Everything from the last '.' onward is removed, for example "a.tar.gz" becomes
