@@ -175,6 +175,8 @@ namespace DorroNor.Utils {
 				return t.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(obj, parameters);
 			}
 			catch (AmbiguousMatchException) {
+				if (parameters != null && parameters.Contains(null))
+					return t.InvokeMember(methodName, BindingFlags.InvokeMethod | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, obj, parameters);
 				List<Type> parameterTypes = new List<Type>();
 				foreach (object o in parameters)
 					parameterTypes.Add(o.GetType());
@@ -203,9 +205,8 @@ namespace DorroNor.Utils {
 					arg += GetTypeDeclaration(genericType);
 				}
 				name += arg + ">";
-				// Only the arity suffix "`1" is removed, so types with two or more type arguments
-				// keep theirs, for example "`2".
-				return name.Replace("`1", "");
+				// The arity suffix, for example "`1" or "`2", is removed.
+				return System.Text.RegularExpressions.Regex.Replace(name, "`\\d+", "");
 			}
 
 			if (type.IsGenericParameter) {
@@ -311,9 +312,9 @@ namespace DorroNor.Utils {
 		}
 
 		public static PropertyInfo GetCallingProperty() {
-			// Frame 3 skips this method, the private helper and the property accessor that called
-			// in here.
-			MethodBase method = GetCallingMethod(3); //  la stack è il metodo corrente, e due più in alto il corrente
+			// Frame 2 skips the private helper and this method, giving the property accessor that
+			// called in here.
+			MethodBase method = GetCallingMethod(2); //  la stack è il metodo corrente, e due più in alto il corrente
 			if (method == null) return null;
 
 			return GetPropFromMethod(method.DeclaringType, method);
