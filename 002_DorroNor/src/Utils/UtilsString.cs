@@ -705,31 +705,27 @@ namespace DorroNor.Utils {
             StringBuilder sb = new StringBuilder();
 
             int pos = 0;
-            int prevPos = 0;
             do {
                 // Find the last space character in the string from pos up to pos+lineLength
                 int innerPos = pos + (int)lineLength;
                 int lastSpacePos = text.LastIndexOf(' ', innerPos);
-                // When no space was found past the previous cut, LastIndexOf returns the previous
-                // cut again. A hard cut of lineLength characters is then forced, so the loop
-                // always advances.
-                if (lastSpacePos == prevPos) {
-                    lastSpacePos = prevPos + (int)lineLength;
-                    if (lastSpacePos >= text.Length)
-                        lastSpacePos = text.Length - 1;
-                }
-
-                prevPos = lastSpacePos;
                 // A text with no spaces at all on the first pass is appended whole, without being
                 // wrapped.
                 if (lastSpacePos == -1 && sb.Length == 0){
                     sb.Append(text);
-                } else{
-                    sb.AppendLine(text.Substring(pos, lastSpacePos - pos));
+                    return sb.ToString();
                 }
 
-                // Move to next position handling space character where found
-                pos = lastSpacePos + 1;
+                // When no space was found past the current position, a hard cut of lineLength
+                // characters is forced, so the loop always advances.
+                if (lastSpacePos < pos) {
+                    sb.AppendLine(text.Substring(pos, (int)lineLength));
+                    pos = innerPos;
+                } else{
+                    sb.AppendLine(text.Substring(pos, lastSpacePos - pos));
+                    // Move to next position handling space character where found
+                    pos = lastSpacePos + 1;
+                }
             }while (pos + lineLength < text.Length);
 
             if (pos < text.Length)
@@ -847,7 +843,10 @@ namespace DorroNor.Utils {
                     //Non ci sono spazi, mette tutta la riga
                     if (iPosWk == -1) {
                         lista.Add(testo);
-                        break;
+                        return lista;
+                    } else if (iPosWk < pos) {
+                        lista.Add(testo.Substring(pos, lunghezza));
+                        pos += lunghezza;
                     } else {
 
                         lista.Add(testo.Substring(pos, iPosWk - pos));
@@ -997,11 +996,17 @@ namespace DorroNor.Utils {
 
             // This length-23 slicing runs even when the '/' split already gave three parts.
             // "05/07/2019 19:23:51.000" splits into three, and the third part holds the time,
-            // which would fail to parse as a year. Fixed positions read dd?MM?yyyy hh?mm?ss?fff.
+            // which would fail to parse as a year. Fixed positions read dd?MM?yyyy hh?mm?ss?fff,
+            // or yyyy-MM-dd for the date when the fifth character is '-'.
             if (str.Length == 23) {
                 string d = str.Substring(0, 2);
                 string m = str.Substring(3, 2);
                 string y = str.Substring(6, 4);
+                if (str[4] == '-') {
+                    y = str.Substring(0, 4);
+                    m = str.Substring(5, 2);
+                    d = str.Substring(8, 2);
+                }
                 string h = str.Substring(11, 2);
                 string min = str.Substring(14, 2);
                 string s = str.Substring(17, 2);
@@ -1279,7 +1284,7 @@ namespace DorroNor.Utils {
             // '*' and '?' are left out of the escape list so they can be turned into character
             // classes below. The '?' replacement contains neither wildcard, so the '*' pass does
             // not touch it.
-            string escape = @"[\^$.|+(){}";
+            string escape = @"\[^$.|+(){}";
             for (int i = 0; i < escape.Length; i++) {
                 char c = escape[i];
                 wkWildCard = wkWildCard.Replace(string.Empty + c, @"\" + c);
@@ -1566,12 +1571,16 @@ namespace DorroNor.Utils {
                 int maxLength = 0;
                 var parts1 = new List<string>();
                 var parts2 = new List<string>();
+                var indici = new List<int>();
+                int k = -1;
                 foreach (string r in morphRighe) {
+                    k++;
                     if (r.Trim() == "") continue;
                     var r2 = r.Split(new[] { sep }, StringSplitOptions.None);
                     if (r2.Length == 2) {
                         parts1.Add(r2[0].Trim());
                         parts2.Add(r2[1].Trim());
+                        indici.Add(k);
                         maxLength = Math.Max(maxLength, parts1.Last().Length);
                     }
                 }
@@ -1579,9 +1588,9 @@ namespace DorroNor.Utils {
                 for(int i = 0; i < parts1.Count; i++) {
                     // Only lines that split into exactly two parts on sep are realigned. The left
                     // part is padded to the longest left part, with one space on each side of sep.
-                    // The results are written back by position among those lines.
+                    // The results are written back to the lines they came from.
                     var str = parts1[i] + new string(' ',maxLength - parts1[i].Length) + " " + sep + " " + parts2[i];
-                    morphRighe[i] = str;
+                    morphRighe[indici[i]] = str;
                 }
 
             }
@@ -2004,6 +2013,7 @@ namespace DorroNor.Utils {
         /// <returns></returns>
         public static string EscapeJsonString(string str) {
             return str.Replace("\\", "\\\\")
+                .Replace("\"", "\\\"")
                 .Replace("\b","\\b")
                 .Replace("\f", "\\f")
                 .Replace("\n", "\\n")
