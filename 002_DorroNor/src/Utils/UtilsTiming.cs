@@ -10,7 +10,7 @@ namespace DorroNor.Utils
 
         /// <summary>
         /// Every group is optional, so this pattern always matches, possibly with an empty match;
-        /// the fallback parse below is reached only if Match reports failure.
+        /// the fallback parse below is reached when none of the duration groups is matched.
         /// </summary>
         private static readonly Regex m_Dutata = new Regex("([\\s]*(?<giorni>[0-9]+)[\\s]*giorn[oi]){0,1}[\\s]*[,]*([\\s]*(?<ore>[0-9]+)[\\s]*or[ae]){0,1}[\\s]*[,]*([\\s]*(?<minuti>[0-9]+)[\\s]*minut[oi]){0,1}[\\s]*[,]*([\\s]*(?<secondi>[0-9]+)[\\s]*second[oi]){0,1}");
 
@@ -26,11 +26,13 @@ namespace DorroNor.Utils
                 log = log.Substring(pos + "Durata=".Length);
 
             Match m = m_Dutata.Match(log);
-            if(!m.Success)
+            if(!m.Success || (!m.Groups["giorni"].Success && !m.Groups["ore"].Success && !m.Groups["minuti"].Success && !m.Groups["secondi"].Success))
             {
                 // The fallback takes the first line after tipo and drops every "s", so "12.5s"
                 // becomes 12.5.
-                decimal? durata = (log.Substring(pos + tipo.Length).Trim().Replace("\r", "").Split('\n')[0].Trim().Replace("s", "")).Trim().ParseDecimal();
+                int posTipo = log.IndexOf(tipo);
+                string testo = posTipo >= 0 ? log.Substring(posTipo + tipo.Length) : log;
+                decimal? durata = (testo.Trim().Replace("\r", "").Split('\n')[0].Trim().Replace("s", "")).Trim().ParseDecimal();
                 if (!durata.HasValue) return null;
                 return (double)durata.Value;
             }
