@@ -220,7 +220,7 @@ namespace DorroNor.Utils
 				}
 				else if (i < 12 || i > 14)
 				{
-					if (c < '0' || c > '9')
+					if ((c < '0' || c > '9') && omocodici.IndexOf(c) == -1)
 						return false;
 				}
 			}
@@ -247,7 +247,7 @@ namespace DorroNor.Utils
 				}
 				else if (i < 12 || i > 14)
 				{
-					if (c < '0' || c > '9')
+					if ((c < '0' || c > '9') && omocodici.IndexOf(c) == -1)
 						return false;
 				}
 			}
@@ -272,7 +272,7 @@ namespace DorroNor.Utils
 				}
 				else if ((i < 12) || (i > 14))
 				{
-					if ((c < '0') || (c > '9'))
+					if (((c < '0') || (c > '9')) && omocodici.IndexOf(c) == -1)
 						return false;
 				}
 			}
@@ -409,6 +409,8 @@ namespace DorroNor.Utils
 			StringBuilder result = new StringBuilder();
 			for (int i = 0; i < arrCF.Length; i++)
 			{
+				if (arrCF[i] == 0)
+					break;
 				result.Append(Convert.ToChar(arrCF[i]));
 			}
 
