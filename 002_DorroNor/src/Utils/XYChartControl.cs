@@ -259,8 +259,8 @@ namespace DorroNor.Utils
 				float x = offsetX + (i + 1) * dx;
 				y = o - y * dy;
 
-				Pen green = this.GetGreenPen(this.m_StartIndex + i, greenPen, lightGreenPen, orangePen, yellowPen);
-				Pen red = this.GetRedPen(this.m_StartIndex + i, redPen, lightRedPen, orangePen, yellowPen);
+				Pen green = this.GetGreenPen(this.m_StartIndex + i, lightGreenPen, greenPen, orangePen, yellowPen);
+				Pen red = this.GetRedPen(this.m_StartIndex + i, lightRedPen, redPen, orangePen, yellowPen);
 				// Screen Y grows downward, so y at or above the axis means a value of zero or
 				// more.
 				if (y <= o)
@@ -567,9 +567,9 @@ namespace DorroNor.Utils
 					this.OnZoomMin();
 					return;
 				}
-				int start = 0;
+				int start = m_StartIndex;
 				// Finds the first plotted step that holds the left edge; if none does, the start
-				// falls back to index 0 of the data, not of the window.
+				// falls back to the first point of the window.
 				for (int i = 0; i < m_Count; i++)
 				{
 					PointInfo pi = this.m_PlottedPoints[i] as PointInfo;
