@@ -474,7 +474,7 @@ namespace DorroNor.Ws
 
         DatiRispostaComandoGenerico OpenFile(DatiRispostaComandoGenerico t)
         {
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString() + "_" + this.NomeFile);
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString() + "_" + Path.GetFileName(this.NomeFile));
             File.WriteAllBytes(file, this.Dati ?? new byte[] { });
             DorroNor.Utils.ShellExecute.OpenFile(file);
             return t;
@@ -525,7 +525,7 @@ namespace DorroNor.Ws
                 var key = "SAVE " + fileKey + "." + this.NumBlocco + "." + this.NumBlocchi;
                 var f = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString() + ".bin");
                 File.WriteAllBytes(f, this.Bin);
-                blocciFiles[key] = f;
+                lock (blocciFiles) blocciFiles[key] = f;
                 if (this.NumBlocco == this.NumBlocchi)
                 {
                     using (var fs = new FileStream(fileDest, FileMode.Create))
@@ -533,12 +533,14 @@ namespace DorroNor.Ws
                         for (int i = 0; i < this.NumBlocchi; i++)
                         {
                             var key1 = "SAVE " + fileKey + "." + (i + 1) + "." + this.NumBlocchi;
-                            if (!blocciFiles.ContainsKey(key1) || !File.Exists(blocciFiles[key1]))
+                            string f1;
+                            lock (blocciFiles) blocciFiles.TryGetValue(key1, out f1);
+                            if (f1 == null || !File.Exists(f1))
                             {
                                 t.Risultato = "blocco " + (i + 1) + " non trovato!";
                                 return t;
                             }
-                            byte[] bytes1 = File.ReadAllBytes(blocciFiles[key1]);
+                            byte[] bytes1 = File.ReadAllBytes(f1);
                             fs.Write(bytes1, 0, bytes1.Length);
                         }
                     }
