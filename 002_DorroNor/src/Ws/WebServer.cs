@@ -98,7 +98,15 @@ namespace DorroNor.Ws
                 ctx.Response.ContentLength64 = buf.Length;
                 ctx.Response.OutputStream.Write(buf, 0, buf.Length);
             }
-            catch {  }
+            catch (Exception ex)
+            {
+                UtilsLogs.LoggaEccezione(ex);
+                try
+                {
+                    ctx.Response.StatusCode = (int)HttpStatusCode.InternalServerError;
+                }
+                catch { }
+            }
             finally
             {
                 try
