@@ -90,16 +90,15 @@ namespace ZalbeLor.Core
         }
 
         /// <summary>
-        /// Values are written without XML escaping, so a name or path holding "&lt;" or "&amp;"
-        /// gives invalid XML that FromXml cannot load.
+        /// Name and path are written with XML escaping, so that FromXml can load them back.
         /// </summary>
         public string ToXml()
         {
             var sb = new StringBuilder();
             sb.Append("<Background>\n");
-            sb.Append(string.Format("  <{0}>{1}</{0}>\n", "Name", _pageBackground.Name));
+            sb.Append(string.Format("  <{0}>{1}</{0}>\n", "Name", System.Security.SecurityElement.Escape(_pageBackground.Name)));
             sb.Append(string.Format("  <{0}>{1}</{0}>\n", "When", _pageBackground.When));
-            sb.Append(string.Format("  <{0}>{1}</{0}>\n", "Source", _pageBackground.Source));
+            sb.Append(string.Format("  <{0}>{1}</{0}>\n", "Source", System.Security.SecurityElement.Escape(_pageBackground.Source)));
             sb.Append(string.Format("  <{0}>{1}</{0}>\n", "Width", _pageBackground.Width));
             sb.Append(string.Format("  <{0}>{1}</{0}>\n", "Height", _pageBackground.Height));
             sb.Append(string.Format("  <{0}>{1}</{0}>\n", "OffsetX", _pageBackground.OffsetX));

@@ -60,13 +60,13 @@ namespace ZalbeLor.Core
         {
             var sb = new StringBuilder();
             sb.Append("<PageDef>\n");
-            sb.Append(string.Format("  <{0}>{1}</{0}>\n", "Name", _pageSchema.Name));
+            sb.Append(string.Format("  <{0}>{1}</{0}>\n", "Name", System.Security.SecurityElement.Escape(_pageSchema.Name)));
             sb.Append(string.Format("  <{0}>{1}</{0}>\n", "PageFormat", _pageSchema.PageFormat));
             sb.Append(string.Format("  <{0}>{1}</{0}>\n", "Width", _pageSchema.Width));
             sb.Append(string.Format("  <{0}>{1}</{0}>\n", "Height", _pageSchema.Height));
             sb.Append(string.Format("  <{0}>{1}</{0}>\n", "OffsetX", _pageSchema.OffsetX));
             sb.Append(string.Format("  <{0}>{1}</{0}>\n", "OffsetY", _pageSchema.OffsetY));
-            sb.Append(string.Format("  <{0}>{1}</{0}>\n", "BackgroundName", _pageSchema.BackgroundName));
+            sb.Append(string.Format("  <{0}>{1}</{0}>\n", "BackgroundName", System.Security.SecurityElement.Escape(_pageSchema.BackgroundName)));
             sb.Append("</PageDef>\n");
             return sb.ToString();
         }
