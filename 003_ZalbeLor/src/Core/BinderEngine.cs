@@ -213,7 +213,7 @@ namespace ZalbeLor.Core
 
 
 				XslCompiledTransform xsl = new XslCompiledTransform();
-				xsl.Load(new XmlTextReader(SourceXSLT));
+				xsl.Load(new XmlTextReader(new StringReader(SourceXSLT)));
 
 				StringBuilder sb = new StringBuilder();
 				xsl.Transform(new XmlTextReader(new StringReader(SourceXML)), new XmlTextWriter(new StringWriter(sb)));
