@@ -260,13 +260,18 @@ namespace ZalbeLor.Core
 			Marshal.Copy(bytes, 0, pBytes, dwCount);
 
 			//Invio i dati alla stampante
-			bool retVal = SendBytesToPrinter(NomeProcesso, szPrinterName, pBytes, dwCount);
+			bool retVal;
+			try
+			{
+				retVal = SendBytesToPrinter(NomeProcesso, szPrinterName, pBytes, dwCount);
+			}
+			finally
+			{
+				//Free the unmanaged memory
+				Marshal.FreeCoTaskMem(pBytes);
+			}
 
-			//Free the unmanaged memory
-			Marshal.FreeCoTaskMem(pBytes);
-
-			// SendBytesToPrinter throws on failure, so this only ever returns true. The
-			// FreeCoTaskMem call is skipped when it throws.
+			// SendBytesToPrinter throws on failure, so this only ever returns true.
 			return retVal;
 		}
 
@@ -281,7 +286,7 @@ namespace ZalbeLor.Core
 		public static bool SendFileToPrinter(string NomeProcesso, string szPrinterName, string szFileName)
 		{
 			// open the file 
-			FileStream fs = new FileStream(szFileName, FileMode.Open);
+			FileStream fs = new FileStream(szFileName, FileMode.Open, FileAccess.Read);
 			
 			// Create a BinaryReader on the file 
 			BinaryReader br = new BinaryReader(fs);
@@ -306,10 +311,16 @@ namespace ZalbeLor.Core
 			Marshal.Copy(bytes, 0, pBytes, dwCount);
 			
 			//Invio i dati alla stampante
-			bool retVal = SendBytesToPrinter(NomeProcesso, szPrinterName, pBytes, dwCount);
-			
-			//Free the unmanaged memory
-			Marshal.FreeCoTaskMem(pBytes);
+			bool retVal;
+			try
+			{
+				retVal = SendBytesToPrinter(NomeProcesso, szPrinterName, pBytes, dwCount);
+			}
+			finally
+			{
+				//Free the unmanaged memory
+				Marshal.FreeCoTaskMem(pBytes);
+			}
 
 			return retVal;
 		}
@@ -334,10 +345,16 @@ namespace ZalbeLor.Core
 			Marshal.Copy(bytes, 0, pBytes, dwCount);
 			
 			//Invio i dati alla stampante
-			bool retVal = SendBytesToPrinter(NomeProcesso, szPrinterName, pBytes, dwCount);
-			
-			//Free the unmanaged memory
-			Marshal.FreeCoTaskMem(pBytes);
+			bool retVal;
+			try
+			{
+				retVal = SendBytesToPrinter(NomeProcesso, szPrinterName, pBytes, dwCount);
+			}
+			finally
+			{
+				//Free the unmanaged memory
+				Marshal.FreeCoTaskMem(pBytes);
+			}
 
 			// Always true when it returns, because a failed send throws.
 			return retVal;
@@ -365,10 +382,16 @@ namespace ZalbeLor.Core
             Marshal.Copy(bytes, 0, pBytes, dwCount);
 
             //Invio i dati alla stampante
-            bool retVal = SendBytesToPrinter(NomeProcesso, szPrinterName, pBytes, dwCount, impostazioniStampante);
-
-            //Free the unmanaged memory
-            Marshal.FreeCoTaskMem(pBytes);
+            bool retVal;
+            try
+            {
+                retVal = SendBytesToPrinter(NomeProcesso, szPrinterName, pBytes, dwCount, impostazioniStampante);
+            }
+            finally
+            {
+                //Free the unmanaged memory
+                Marshal.FreeCoTaskMem(pBytes);
+            }
 
             // Always true when it returns, because a failed send throws.
             return retVal;
