@@ -84,11 +84,18 @@ namespace ZalbeLor.Core
         public bool Bold;
 
         /// <summary>
-        /// BaseColor is not a simple type, so XmlSerializer may not be able to handle it as an
-        /// attribute.
+        /// BaseColor is not a simple type, so XML carries it as its ARGB value through ColorXml.
         /// </summary>
-        [XmlAttribute("Color")]
+        [XmlIgnore]
         public iTextSharp.text.BaseColor Color { get; set; } = iTextSharp.text.BaseColor.BLACK;
+
+        [XmlAttribute("Color")]
+        public int ColorXml
+        {
+            get { return Color.ToArgb(); }
+            set { Color = new iTextSharp.text.BaseColor(value); }
+        }
+
         /// <summary>Carattere italico</summary>
         [XmlAttribute("Italic", typeof(bool))]
         public bool Italic;
