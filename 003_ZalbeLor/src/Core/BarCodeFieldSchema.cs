@@ -183,8 +183,22 @@ namespace ZalbeLor.Core
             set { _OutText = value; }
         }
 
-        [XmlAttribute("Tipo")]
+        [XmlIgnore]
         public TipoBinding? Tipo { get; set; }
+
+        [XmlAttribute("Tipo")]
+        public TipoBinding TipoXml
+        {
+            get { return Tipo.GetValueOrDefault(); }
+            set { Tipo = value; }
+        }
+
+        [XmlIgnore]
+        public bool TipoXmlSpecified
+        {
+            get { return Tipo.HasValue; }
+            set { if (!value) Tipo = null; }
+        }
 
         [XmlAttribute("TipoValore")]
         public string TipoValore { get; set; }

@@ -39,8 +39,15 @@ namespace ZalbeLor.Core
         [XmlAttribute("FontName")]
         public string FontName = string.Empty;
 
-        [XmlAttribute("Color")]
+        [XmlIgnore]
         public iTextSharp.text.BaseColor Color = iTextSharp.text.BaseColor.BLACK;
+
+        [XmlAttribute("Color")]
+        public int ColorXml
+        {
+            get { return Color.ToArgb(); }
+            set { Color = new iTextSharp.text.BaseColor(value); }
+        }
 
         protected int _Alignment = (int)eAlignment.Default;
         protected bool _OutText = true;
@@ -49,8 +56,22 @@ namespace ZalbeLor.Core
         /// <summary>
         /// Indica il tipo di campo (ICAN, SSCC, ...)
         /// </summary>
-        [XmlAttribute("Tipo")]
+        [XmlIgnore]
         public TipoBinding? Tipo { get; set; }
+
+        [XmlAttribute("Tipo")]
+        public TipoBinding TipoXml
+        {
+            get { return Tipo.GetValueOrDefault(); }
+            set { Tipo = value; }
+        }
+
+        [XmlIgnore]
+        public bool TipoXmlSpecified
+        {
+            get { return Tipo.HasValue; }
+            set { if (!value) Tipo = null; }
+        }
 
         /// <summary>
         /// Indica cosa va nel campo, a seconda di tipo (ICAN, ETICHETTA, ...)
