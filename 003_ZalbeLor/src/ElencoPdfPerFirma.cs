@@ -336,9 +336,11 @@ namespace ZalbeLor
                     prc.StartInfo = info;
 
                     prc.Start();
-                    // Polls until the program exits. This blocks the calling thread, and with
-                    // output redirected but never read, a program that fills its output buffer can
-                    // stall here.
+                    prc.BeginOutputReadLine();
+                    prc.BeginErrorReadLine();
+                    // Polls until the program exits. This blocks the calling thread. The
+                    // redirected output is drained asynchronously so the program cannot stall on
+                    // a full buffer.
                     while (!prc.HasExited)
                     {
                         Thread.Sleep(25);
