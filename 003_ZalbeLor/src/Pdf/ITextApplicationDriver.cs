@@ -61,7 +61,7 @@ namespace ZalbeLor.Pdf
 
 		/// <summary>
 		/// Extra PDFs queued by AddPdf. They are appended only when Buffer is read from memory,
-		/// never to a file output, and the list is not cleared by StopEngine.
+		/// never to a file output, and the list is cleared by StopEngine.
 		/// </summary>
 		private List<byte[]> _pdfAggiunti = new List<byte[]>();
 
@@ -320,6 +320,7 @@ namespace ZalbeLor.Pdf
 			_pdfFileStream = null;
 			_pdfImportedDocs.Clear();
 			_pdfImportedPages.Clear();
+			_pdfAggiunti.Clear();
 		}
 
 		public void SetDuplexMode(bool Duplex)
@@ -527,8 +528,8 @@ namespace ZalbeLor.Pdf
 				float fvert = y;
 				float minHeight = fullHeight;
 
-				// value must not be null here, since ToString is called on it.
-				string valSt = value.ToString();
+				// A null value is printed as an empty string.
+				string valSt = value != null ? value.ToString() : string.Empty;
 
 				//per supportare l'indentazione, se vengono trovati \n li divido e incremento di 1 riga
 				//l'altezza di ogni modulo, altrimenti considero i \n come NULL-
@@ -588,7 +589,7 @@ namespace ZalbeLor.Pdf
 						float fNewY = 0;
 						//normalmente stampo su 1 sola riga quindi inizializzo a un array di 1 elemento
 						//il valore da stampare
-						if (zz == null)
+						if (valSt.IndexOf("\n") < 0)
 							zz = new string[] { valSt };
 						else
 						{
