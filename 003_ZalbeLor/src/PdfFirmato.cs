@@ -376,6 +376,8 @@ namespace ZalbeLor
                     prc.StartInfo = info;
 
                     prc.Start();
+                    prc.BeginOutputReadLine();
+                    prc.BeginErrorReadLine();
                     while (!prc.HasExited)
                     {
                         Thread.Sleep(25);
