@@ -84,9 +84,8 @@ namespace ZalbeLor
 
             IRspProxy aux;
 
-            // rsp_normale is dereferenced without a null check, so it must be set before this
-            // method runs.
-            if (rsp_normale.IsAlive(500) == "OK")
+            // rsp_normale may be unset, in which case the queue and web proxies are tried.
+            if (rsp_normale?.IsAlive(500) == "OK")
                 return rsp_normale;
 
             if (rsp_rabbit == null)
@@ -117,8 +116,8 @@ namespace ZalbeLor
 
         /// <summary>
         /// Prefers the current proxy when it is already a web proxy for this host, then the cached
-        /// web proxy, and otherwise derives a new host from the cached one. rsp_web is not
-        /// null-checked here, unlike the queue and direct variants.
+        /// web proxy, and otherwise derives a new host from the cached one, or returns null when
+        /// no web proxy is cached, like the queue and direct variants.
         /// </summary>
         static IRspProxy CheckWebRSP(string hostName)
         {
@@ -129,10 +128,10 @@ namespace ZalbeLor
                     return rsp;
             
             rsp = rsp_web;
-            if ((rsp.HostName ?? "").ToLower() == (hostName ?? "").ToLower())
+            if ((rsp?.HostName ?? "").ToLower() == (hostName ?? "").ToLower())
                 return rsp;
 
-            return rsp.BuildNewHost(hostName);
+            return rsp?.BuildNewHost(hostName);
         }
 
         static IRspProxy CheckRabbitRSP(string hostName)
