@@ -83,6 +83,9 @@ namespace ZalbeLor.Rsp.RspFilesManager
         [DllImport("shell32.dll", EntryPoint = "ExtractIconA", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
         private static extern IntPtr ExtractIcon(int hInst, string lpszExeFileName, int nIconIndex);
 
+        [DllImport("user32.dll", SetLastError = true)]
+        private static extern bool DestroyIcon(IntPtr hIcon);
+
         /// <summary>
         /// Estrae l'icona dal file eseguibile, o dall'eseguibile associato all'estensione del fil, ad esempio .exe .doc .pdf ecc
         /// </summary>
@@ -101,7 +104,17 @@ namespace ZalbeLor.Rsp.RspFilesManager
                 IntPtr hIcon = ExtractIcon(0, embeddedIconInfo.FileName, embeddedIconInfo.IconIndex);
                 if (hIcon != IntPtr.Zero)
                 {
-                    return Icon.FromHandle(hIcon);
+                    try
+                    {
+                        using (Icon tmp = Icon.FromHandle(hIcon))
+                        {
+                            return (Icon)tmp.Clone();
+                        }
+                    }
+                    finally
+                    {
+                        DestroyIcon(hIcon);
+                    }
                 }
                 return null;
             }
