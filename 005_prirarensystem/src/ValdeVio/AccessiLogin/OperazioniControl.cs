@@ -351,6 +351,11 @@ namespace ValdeVio.AccessiLogin
         {
             RefreshDati();
         }
+
+        private void txtOperazione_Leave(object sender, EventArgs e)
+        {
+            RefreshDati();
+        }
         #region Metodi di lettura e scrittura su File della larghezza delle colonne
         /// <summary>
         /// Column widths are read back through the list's own extension, so call this after the
@@ -527,6 +532,7 @@ namespace ValdeVio.AccessiLogin
             this.txtOperazione.Name = "txtOperazione";
             this.txtOperazione.Size = new System.Drawing.Size(305, 20);
             this.txtOperazione.TabIndex = 22;
+            this.txtOperazione.Leave += new System.EventHandler(this.txtOperazione_Leave);
             // 
             // label10
             // 
