@@ -87,7 +87,7 @@ namespace ValdeVio.ControlliQualita
 
             // The input is reused when it is already a list, so it is not enumerated again for
             // every file checked.
-            var codiciFiscali = elencoCodiciFiscali as IList<string> ?? elencoCodiciFiscali.ToList();
+            var codiciFiscali = elencoCodiciFiscali as IList<string> ?? (elencoCodiciFiscali ?? Enumerable.Empty<string>()).ToList();
 
             // An empty list of tax codes means no filter. Otherwise only files whose holder is in
             // the list are kept, and this filter is applied in memory after the queries.
