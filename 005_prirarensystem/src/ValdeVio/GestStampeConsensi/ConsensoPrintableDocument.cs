@@ -193,7 +193,7 @@ namespace ValdeVio.GestStampeConsensi
             if (delegante != null)
             {
                 pagina.Tutore = "X";
-                pagina.CodiceFiscaleTutore = delegante.IDAnagrafica;
+                pagina.CodiceFiscaleTutore = delegante.cFiscale;
                 pagina.CognomeNomeTutore = delegante.CognomeNome;
                 pagina.LuogoNascitaTutore = delegante.NomeComuneNascita;
                 if (delegante.dtNascita != null)
