@@ -40,6 +40,7 @@ namespace ValdeVio.GestStampeGenerico
             var documentoGenerico = new DocumentoGenerico();
             var pgreader = new iTextSharp.text.pdf.PdfReader(pathDocumentoPdf);
             int nPages = pgreader.NumberOfPages;
+            pgreader.Close();
             for (int i = 1; i <= nPages; i++)
             {
                 documentoGenerico.PrintPagina(pathDocumentoPdf, i);
