@@ -143,14 +143,14 @@ namespace ValdeVio
 			if (finePeriodo == null && chkFinePeriodo == null) { return true; }
 			// Only the time of day is dropped from the comparison, and a period ending on the same
 			// day the other begins does not overlap.
-			if (finePeriodo != null && chkInizioPeriodo != null && finePeriodo.Value.Date > chkInizioPeriodo.Value.Date) { return true; }
-			if (chkFinePeriodo != null && inizioPeriodo != null && chkFinePeriodo.Value.Date > inizioPeriodo.Value.Date) { return true; }
+			if ((finePeriodo == null || chkInizioPeriodo == null || finePeriodo.Value.Date > chkInizioPeriodo.Value.Date)
+				&& (chkFinePeriodo == null || inizioPeriodo == null || chkFinePeriodo.Value.Date > inizioPeriodo.Value.Date)) { return true; }
 			return false;
 		}
 
 		/// <summary>
-		/// Overlap check within one year, after clipping both periods to that year. Identical
-		/// periods return false, because every comparison is strict.
+		/// Overlap check within one year, after clipping both periods to that year. Shared start
+		/// or end dates count as overlapping; a period ending on the day the other begins does not.
 		/// </summary>
 		public static bool IsPeriodoSovrapposto(this IDettaglioImmobile dettaglio, IDettaglioImmobile dettaglioChk, int annoRiferimento)
 		{
@@ -169,9 +169,9 @@ namespace ValdeVio
 			if (finePeriodo > finePeriodo730) { finePeriodo = finePeriodo730; }
 			if (chkFinePeriodo > finePeriodo730) { chkFinePeriodo = finePeriodo730; }
 
-			if (chkInizioPeriodo < finePeriodo && chkInizioPeriodo > inizioPeriodo) { return true; }
-			if (chkFinePeriodo < finePeriodo && chkFinePeriodo > inizioPeriodo) { return true; }
-			if (inizioPeriodo > chkInizioPeriodo && finePeriodo < chkFinePeriodo) { return true; }
+			if (chkInizioPeriodo < finePeriodo && chkInizioPeriodo >= inizioPeriodo) { return true; }
+			if (chkFinePeriodo <= finePeriodo && chkFinePeriodo > inizioPeriodo) { return true; }
+			if (inizioPeriodo >= chkInizioPeriodo && finePeriodo <= chkFinePeriodo) { return true; }
 
 			return false;
 		}
@@ -299,9 +299,10 @@ namespace ValdeVio
 				//Se il periodo inizia prima che il precedente sia finito, li sommo
 				if (current != null && dettaglio.DataInizioRiferimento != null && current.DataFineRiferimento.Value.AddDays(1) >= dettaglio.DataInizioRiferimento)
 				{
-					// The merged period takes the later record's end as it stands, including null,
-					// which makes the run open-ended.
-					current = new DettaglioImmobileStub(current.DataInizioRiferimento, dettaglio.DataFineRiferimento);
+					// The merged period keeps the later of the two ends; a null end on the record
+					// makes the run open-ended.
+					current = new DettaglioImmobileStub(current.DataInizioRiferimento,
+						dettaglio.DataFineRiferimento == null || dettaglio.DataFineRiferimento > current.DataFineRiferimento ? dettaglio.DataFineRiferimento : current.DataFineRiferimento);
 					continue;
 				}
 
