@@ -159,9 +159,9 @@ namespace priraren.system.bl
         // keeps its current value.
         if (ValueBefore == null && ValueAfter == null) return;
         // A change between null and a value always counts as a change. Two values are compared
-        // with Equals, so a reassignment that yields the same province clears the flag.
+        // with Equals, so a reassignment that yields the same province leaves the flag as it is.
         if (ValueBefore == null || ValueAfter == null) cProvinciaComuneResidenzaChangedFromLastSavePoint = true;
-        else cProvinciaComuneResidenzaChangedFromLastSavePoint = !ValueBefore.Equals(ValueAfter);
+        else if (!ValueBefore.Equals(ValueAfter)) cProvinciaComuneResidenzaChangedFromLastSavePoint = true;
       }
     }
 
@@ -243,6 +243,7 @@ namespace priraren.system.bl
     {
       // Hamlet and postcode are cleared before the lookup. They end up empty whenever the locality
       // is empty or the lookup throws.
+      cLocalitaIrpefResidenzaChangedFromLastSavePoint = true;
       cFrazione = null;
       Cap = null;
 
