@@ -186,10 +186,15 @@ namespace priraren.system.bl
 				switch (ScelteEffettuate)
 				{
 					case "R":
+					case "RS":
+					case "RN":
+					case "RZ":
 						return "REVOCA";
 					case "S":
+					case "SS":
 						return "SI";
 					case "N":
+					case "SN":
 						return "NO";
 					default:
 						return null;
