@@ -52,8 +52,9 @@ namespace priraren.system.bl
 			if (bNewRecord || !DataModifica.HasValue || IsChangedWithoutChildren())
 			{
 				DataModifica = DateTime.Now;
+				OperatoreModifica = this.GetObject<AppUserSettings>().UserNameLogIn;
             }
-			// Fills the modifying user only when empty; a user already set is kept on later saves.
+			// Fills the modifying user when still empty.
 			if (string.IsNullOrEmpty(OperatoreModifica))
 			{
 				OperatoreModifica = this.GetObject<AppUserSettings>().UserNameLogIn;
