@@ -60,6 +60,7 @@ namespace priraren.system.bl{
 				} catch (DorroNor.CmpModel.CmpDataAlreadyExistException) {
 					if (IsNew()) {
 						Thread.Sleep(new System.Random().Next(100, 1000));
+						continue;
 					} else {
 						throw;
 					}
