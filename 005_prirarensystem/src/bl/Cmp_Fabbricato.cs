@@ -55,9 +55,12 @@ namespace priraren.system.bl
                 }
                 catch (CmpDataUniqueIndexViolationException) //il sistema del forzatura esplicita è stato implementato (per il quale viene sollevata CmpDataAlreadyExistException), ma anche prima dell'intervento del db si verificano violazioni dell'indice unico sulle chiave (dovute a race-condition), che restituiscono CmpDataUniqueIndexViolationException
                 {
-                    // A unique index violation is turned into CmpDataAlreadyExistException, which
-                    // this loop does not catch, so it is not retried here.
-                    throw new CmpDataAlreadyExistException();
+                    // For an existing record a unique index violation is turned into
+                    // CmpDataAlreadyExistException; for a new record it is retried with a fresh key.
+                    if (!IsNew())
+                        throw new CmpDataAlreadyExistException();
+                    Thread.Sleep(new Random().Next(100, 1000));
+                    continue;
                 }
 
                 break; //il break esce dal loop quando l'operatore non ha lanciato eccezioni durante il rpimo while

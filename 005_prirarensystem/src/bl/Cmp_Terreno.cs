@@ -67,9 +67,11 @@ namespace priraren.system.bl
                 }
                 catch (CmpDataUniqueIndexViolationException)
                 {
-                    // A unique index violation is reported as already-existing data. It is thrown
-                    // from inside the catch, so it is not retried by this loop.
-                    throw new CmpDataAlreadyExistException();
+                    // For an existing parcel a unique index violation is reported as
+                    // already-existing data; for a new parcel it is retried with a fresh key.
+                    if (!IsNew())
+                        throw new CmpDataAlreadyExistException();
+                    System.Threading.Thread.Sleep(new Random().Next(100, 1000));
                 }
             }
         }
