@@ -239,7 +239,7 @@ namespace priraren.system.bl
             if (t == typeof(IHomeCmp_PraticaGenericaRed) || t == typeof(HomeCmp_PraticaGenericaRed) ||
                 t == typeof(IHomeCmp_UtenteRed) || t == typeof(HomeCmp_UtenteRed) ||
                 t == typeof(ICmp_PraticaGenericaRed) || t == typeof(Cmp_PraticaGenericaRed) ||
-                t == typeof(ICmp_PraticaStatoVariazioneRed) || t == typeof(ICmp_PraticaStatoVariazioneRed) ||
+                t == typeof(ICmp_PraticaStatoVariazioneRed) || t == typeof(Cmp_PraticaStatoVariazioneRed) ||
                 t == typeof(ICmp_UtenteRed) || t == typeof(Cmp_UtenteRed) ||
                 t.Name.EndsWith("Cmp_PraticaRed"))
             {
