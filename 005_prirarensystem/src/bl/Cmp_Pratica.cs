@@ -125,7 +125,11 @@ namespace priraren.system.bl
 
         private string GetTipoPraticaUnico()
         {
-            if (cTipologia.Value == 1)
+            if (!cTipologia.HasValue)
+            {
+                return "";
+            }
+            else if (cTipologia.Value == 1)
             {
                 return "Correttiva";
             }
