@@ -162,8 +162,8 @@ namespace priraren.system.bl
 		{
 			get
 			{
-				if (!TipoIntervento.HasValue) return "";
-				var x = DefsCmp_RisparmioEnergetico.TIPI_LAVORI_ESEGUIDI_DA_VALUES.FirstOrDefault(a => a.Value == TipoIntervento);
+				if (!TipoLavoriEseguitiDa.HasValue) return "";
+				var x = DefsCmp_RisparmioEnergetico.TIPI_LAVORI_ESEGUIDI_DA_VALUES.FirstOrDefault(a => a.Value == TipoLavoriEseguitiDa);
 				return x is null ? "???" : x.Description;
 			}
 		}
