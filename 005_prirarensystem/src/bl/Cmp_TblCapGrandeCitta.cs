@@ -61,10 +61,14 @@ namespace priraren.system.bl
             // Street type and address are upper-cased for the key but the locality code is not,
             // e.g. "X.via.roma" and "X.VIA.ROMA" share one entry.
             var chiave = cLocalitaIrpefResidenza + "." + (tipologiaStrada ?? "").ToUpper() + "." + (indirizzo ?? "").ToUpper();
-            if (m_CacheCaps.ContainsKey(chiave))
-                return m_CacheCaps[chiave];
+            lock (m_CacheCaps)
+            {
+                if (m_CacheCaps.ContainsKey(chiave))
+                    return m_CacheCaps[chiave];
+            }
 
             var res = new List<ICmp_TblCapGrandeCitta>();
+            bool bOk = false;
             try
             {
                 var home = fact.GetObject<IHomeCmp_TblCapGrandeCitta>();
@@ -82,6 +86,7 @@ namespace priraren.system.bl
                         res.Add(t);
                 }
                 
+                bOk = true;
                 return res;
             }
             catch (Exception ex)
@@ -91,9 +96,14 @@ namespace priraren.system.bl
             }
             finally
             {   
-                // Runs on success and on failure, so the empty list left by an exception is cached
-                // as well and later calls with the same key will not retry.
-                m_CacheCaps[chiave] = res;
+                // Caches only on success, so later calls with the same key retry after an exception.
+                if (bOk)
+                {
+                    lock (m_CacheCaps)
+                    {
+                        m_CacheCaps[chiave] = res;
+                    }
+                }
             }
         }
         /// <summary>
