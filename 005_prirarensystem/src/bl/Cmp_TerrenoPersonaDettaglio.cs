@@ -501,7 +501,7 @@ namespace priraren.system.bl
         /// </summary>
         public IImmobilePersona GetImmobilePersona()
         {
-            if (ParentCmp is itfbl.ICmp_FabbricatoPersona)
+            if (ParentCmp is itfbl.ICmp_TerrenoPersona)
             {
                 return (IImmobilePersona)ParentCmp;
             }
@@ -509,7 +509,7 @@ namespace priraren.system.bl
             // marker.
             if (m_immobilePersona == null)
             {
-                var homeTerrenoPersona = this.GetObject<itfbl.IHomeCmp_FabbricatoPersona>();
+                var homeTerrenoPersona = this.GetObject<itfbl.IHomeCmp_TerrenoPersona>();
                 homeTerrenoPersona.Chiave = Chiave;
                 homeTerrenoPersona.IDAnagrafica = IDAnagrafica;
                 var col = homeTerrenoPersona.FindCmp();
