@@ -774,7 +774,7 @@ namespace priraren.system.bl
             oHomeStatoCivile.IncludiDeceduto = true;
             ICmp_TblStatoCivile oStatoCivile = oHomeStatoCivile.GetCmp();
 
-            SetdStatoCivile(oStatoCivile.dStatoCivile);
+            SetdStatoSoggetto(oStatoCivile.dStatoCivile);
         }
 
         #endregion

@@ -525,7 +525,7 @@ namespace priraren.system.bl
             homeStatoCivileFinder.IncludiDeceduto = true;
             priraren.system.itfbl.ICmp_TblStatoCivile statoCivile = homeStatoCivileFinder.GetCmp();
 
-            SetdStatoCivile(statoCivile.dStatoCivile);
+            SetdStatoSoggetto(statoCivile.dStatoCivile);
         }
 
         public override string dStatoSoggetto
