@@ -76,11 +76,11 @@ namespace priraren.system.bl
 		public CmpColl_PraticaSegnalazioneControlliQualitaUnico(LogicalDataSource ldsrc) : base(ldsrc) { }
 
 		/// <summary>
-		/// Enumerates through IList&lt;ICmp_ProtocolliPratica&gt; and then casts each item. The
+		/// Enumerates through IList&lt;ICmp_PraticaSegnalazioneControlliQualita730&gt; and then casts each item. The
 		/// collection must support that view, and every element must implement the Unico interface,
 		/// or enumeration throws.
 		/// </summary>
-		public new IEnumerator<ICmp_PraticaSegnalazioneControlliQualitaUnico> GetEnumerator() { return (from item in (IList<ICmp_ProtocolliPratica>) this select (ICmp_PraticaSegnalazioneControlliQualitaUnico) item).GetEnumerator(); }
+		public new IEnumerator<ICmp_PraticaSegnalazioneControlliQualitaUnico> GetEnumerator() { return (from item in (IList<ICmp_PraticaSegnalazioneControlliQualita730>) this select (ICmp_PraticaSegnalazioneControlliQualitaUnico) item).GetEnumerator(); }
 
 		public new void Add(ICmp_PraticaSegnalazioneControlliQualitaUnico item) { base.Add(item); }
 
