@@ -91,7 +91,7 @@ namespace priraren.system.bl {
         /// it.
         /// </summary>
         public IEnumerator<priraren.system.itfbl.ICmp_PraticaEventoControlliQualitaUnico> GetEnumerator() {
-            return ((IList<priraren.system.itfbl.ICmp_ProtocolliPratica>)((object)(this))).Select(item => ((priraren.system.itfbl.ICmp_PraticaEventoControlliQualitaUnico)(item))).GetEnumerator();
+            return ((IList<priraren.system.itfbl.ICmp_PraticaEventoControlliQualita730>)((object)(this))).Select(item => ((priraren.system.itfbl.ICmp_PraticaEventoControlliQualitaUnico)(item))).GetEnumerator();
         }
         public void Add(priraren.system.itfbl.ICmp_PraticaEventoControlliQualitaUnico item) {
             base.Add(item);
