@@ -74,21 +74,23 @@ namespace priraren.system.bl.vld.Common
             // nothing after the last dot.
             var indKey = (indirizzo.cLocalitaIrpef + "." + indirizzo.Indirizzo + "." + indirizzo.TipoStrada).ToLower();
 
-            // Only the address lock is taken here, while m_Indirizzi is also written under its own
-            // lock elsewhere.
+            // The address lock is taken first, then m_Indirizzi's own lock for the street lists.
             lock (m_IndirizziPerIndirizzi)
             {
                 if (m_IndirizziPerIndirizzi.ContainsKey(indKey))
                 {
                     m_IndirizziPerIndirizzi.Remove(indKey);
 
-                    if (m_Indirizzi.ContainsKey(indirizzo.cLocalitaIrpef))
-                        m_Indirizzi.Remove(indirizzo.cLocalitaIrpef);
+                    lock (m_Indirizzi)
+                    {
+                        if (m_Indirizzi.ContainsKey(indirizzo.cLocalitaIrpef))
+                            m_Indirizzi.Remove(indirizzo.cLocalitaIrpef);
 
-                    var allIndKey = (indirizzo.cLocalitaIrpef + "." + indirizzo.TipoStrada).ToLower();
+                        var allIndKey = (indirizzo.cLocalitaIrpef + "." + indirizzo.TipoStrada).ToLower();
 
-                    if (m_Indirizzi.ContainsKey(allIndKey))
-                        m_Indirizzi.Remove(allIndKey);
+                        if (m_Indirizzi.ContainsKey(allIndKey))
+                            m_Indirizzi.Remove(allIndKey);
+                    }
                 }
             }
         }
