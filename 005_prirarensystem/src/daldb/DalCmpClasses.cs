@@ -597,8 +597,8 @@ namespace priraren.system.daldb
         {
             if (kProtocollo != null)
             {
-                String dataProtocollo = kProtocollo.Substring(0, 17);
-                String numeroProtocollo = kProtocollo.Substring(kProtocollo.Length - 6, 6);
+                String dataProtocollo = kProtocollo.Substring(0, Math.Min(17, kProtocollo.Length));
+                String numeroProtocollo = kProtocollo.Substring(Math.Max(0, kProtocollo.Length - 6));
                 String ClauseProtocollo = "Protocollo LIKE '" + UtilsDB.NormalizeDBstr(dataProtocollo) + "%" + UtilsDB.NormalizeDBstr(numeroProtocollo) + "'";
 
                 cls.Add(ClauseProtocollo);
