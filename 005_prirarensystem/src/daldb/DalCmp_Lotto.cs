@@ -29,7 +29,7 @@ namespace priraren.system.daldb
             if (!kRicercaChiave.HasValue)
                 return;
 
-            string s = string.Format("({0} LIKE '%%({1}%%,' OR {0} LIKE '%%,{1},%%' OR {0} LIKE '%%,{1})%%' OR {0} LIKE '%%({1})%%')", this.Db.Fields.SQL, kRicercaChiave);
+            string s = string.Format("({0} LIKE '%%({1},%%' OR {0} LIKE '%%,{1},%%' OR {0} LIKE '%%,{1})%%' OR {0} LIKE '%%({1})%%')", this.Db.Fields.SQL, kRicercaChiave);
             cls.Add(s);
 
         }
