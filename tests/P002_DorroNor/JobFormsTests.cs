@@ -42,5 +42,12 @@ namespace Tests.P002
 
             Assert.Equal(new[] { "CaptchaForm", "MessaggioForm" }, viste);
         }
+
+        [Fact]
+        public void VisualizzaComboUffici_WithOneOfficeGivesItsCode()
+        {
+            var uffici = new Dictionary<string, string> { { "0123", "Ufficio Roma" } };
+            Assert.Equal("0123", SelezionaUfficioForm.VisualizzaComboUffici("RSSMRA80A01H501U", "CAAF", uffici));
+        }
     }
 }
