@@ -24,6 +24,16 @@ namespace Tests.P002
             public SqlCommand Select() { return BuildSelectCmd(); }
         }
 
+        public class RecordConImmagine : BaseDBRecord<RecordConImmagine>
+        {
+            public override string strNomeTabella { get { return "FOTO"; } }
+
+            [CampoChiave] public int Id { get; set; }
+            [CampoDB] public byte[] Immagine { get; set; }
+
+            public SqlCommand Delete() { return BuildDeleteCmd(); }
+        }
+
         [Fact]
         public void Insert_TakesOnlyValuedDbColumnsThatAreNotAutomatic()
         {
@@ -46,6 +56,14 @@ namespace Tests.P002
             Assert.Equal("DELETE FROM UTENTI WHERE Id=@Id AND Codice=@Codice", cmd.CommandText);
             Assert.Equal("O'Neil", cmd.Parameters["@Codice"].Value);
             Assert.Equal("SELECT Id, Codice, Nome, RECVER FROM UTENTI WHERE Id=@Id AND Codice=@Codice", r.Select().CommandText);
+        }
+
+        [Fact]
+        public void Delete_BuildsTheKeyOfARecordWithAnImage()
+        {
+            var r = new RecordConImmagine { Id = 3, Immagine = new byte[] { 1, 2 } };
+
+            Assert.Equal("DELETE FROM FOTO WHERE Id=@Id", r.Delete().CommandText);
         }
 
         [Fact]
