@@ -33,5 +33,15 @@ namespace Tests.P002
             Assert.True(vcf.IsCoerenteSesso("F"));
             Assert.False(vcf.IsCoerenteSesso("M"));
         }
+
+        [Fact]
+        public void CodiceFiscale_OmocodicDigitsAreValid()
+        {
+            // RSSMRA80C52H501I with the day's 2 written as N, and its control letter.
+            var vcf = new VarCodiceFiscale("RSSMRA80C5NH501X");
+
+            Assert.True(vcf.IsValido);
+            Assert.Equal(new DateTime(1980, 3, 12), vcf.DataNascita);
+        }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using DorroNor.Engine;
 using DorroNor.Utils;
 using Xunit;
@@ -20,6 +22,26 @@ namespace Tests.P002
         public void ParseDecimal_GivesTheDefaultForText()
         {
             Assert.Equal(7m, UtilsString.ParseDecimal("abc", 7m));
+        }
+
+        [Fact]
+        public void SplitLineAndSplitToList_CutLongWordsOnceEach()
+        {
+            Assert.Equal("abcdefghij", UtilsString.SplitLine("abcdefghij", 4));
+            Assert.Equal(new[] { "abcdefghij" }, UtilsString.SplitToList("abcdefghij", 4));
+            Assert.Equal(new[] { "ab", "cdef", "ghij", "kl" }, UtilsString.SplitToList("ab cdefghijkl", 4));
+        }
+
+        [Theory]
+        [InlineData("13/01/2019", "14/01/2019", 1)] // from a Sunday
+        [InlineData("19/03/2018", "20/03/2018", 1)] // a holiday listed twice
+        [InlineData("02/04/2018", "03/04/2018", 1)] // Easter Monday 2018
+        [InlineData("20/04/2019", "22/04/2019", 0)] // Easter Sunday is a Sunday anyway
+        public void CalcoloGiorniLavorativi_CountsEachDayOffOnce(string inizio, string fine, int expected)
+        {
+            Assert.Equal(expected, UtilsDateTime.CalcoloGiorniLavorativi(
+                DateTime.ParseExact(inizio, "dd/MM/yyyy", CultureInfo.InvariantCulture),
+                DateTime.ParseExact(fine, "dd/MM/yyyy", CultureInfo.InvariantCulture)));
         }
 
         [Fact]
