@@ -53,6 +53,17 @@ namespace Tests.P003
         }
 
         [Fact]
+        public void ToXml_KeepsABackgroundNameAndPathWithAnAmpersand()
+        {
+            string path = @"Moduli\Rossi & Figli\modulo.pdf";
+            var background = new BackgroundAttribute("Rossi & Figli", BackgroundDefinition.eWhen.Before, path, 1);
+            var pageDef = new PageAttribute("Rossi & Figli", PageSchema.ePageFormat.A4, 2099, 2970, "Rossi & Figli");
+
+            Assert.Equal(path, BackgroundAttribute.FromXml(background.ToXml()).PageBackground.Source);
+            Assert.Equal("Rossi & Figli", PageAttribute.FromXml(pageDef.ToXml()).PageSchema.BackgroundName);
+        }
+
+        [Fact]
         public void PrintPdf_DrawsTheFieldValuesOverTheBackground()
         {
             var doc = new PrintableDocumentBase();
