@@ -78,5 +78,22 @@ namespace Tests.P001
             Assert.EndsWith("FROM [COM_Pratiche] WHERE (Chiave = 12 AND Procedura = '730') ORDER BY Chiave", SqlRecorder.Sql[0]);
             Assert.Equal("DELETE FROM [COM_Pratiche] WHERE Chiave = 12 AND (RECVER = 1 or RECVER is NULL)", SqlRecorder.Sql[1]);
         }
+
+        // A financial institution's type is one of the two-character operator codes, such as "49".
+        [Fact]
+        public void IstitutoFinanziario_TwoCharacterTypeIsSaved()
+        {
+            IObjectFactory f = SqlRecorder.Start(typeof(HomeCmp_TblIstitutoFinanziario), typeof(Cmp_TblIstitutoFinanziario), typeof(DalCmp_TblIstitutoFinanziario),
+                typeof(CmpColl_TblIstitutoFinanziario), typeof(CmpEnum_TblIstitutoFinanziario));
+            ICmp_TblIstitutoFinanziario c = f.GetObject<IHomeCmp_TblIstitutoFinanziario>().CreateCmp();
+            c.Tipo = "49";
+            c.ABI = "03069";
+            c.CAB = "09606";
+
+            c.SaveCmp();
+
+            Assert.StartsWith("INSERT INTO [COM_IstitutiFinanziari] (Tipo, ABI, CAB,", SqlRecorder.Sql.Single());
+            Assert.Contains("values ( '49', '03069', '09606',", SqlRecorder.Sql.Single());
+        }
     }
 }
