@@ -16,6 +16,7 @@ namespace priraren.system.daldb
 				System.Text.StringBuilder _sb = new System.Text.StringBuilder();
 				foreach (DorroNor.CmpModel.CmpConstantTuple<string> t in DefsCmp_Query.NOMI_CONNESSIONE_RISERVATI_VALUES)
 				{
+					if (_sb.Length > 0) _sb.Append(" AND ");
 					_sb.AppendFormat("NOT ({0}='{1}')", this.Db.Fields.NomeConnessione, t.Value);
 				}
 				if (_sb.Length > 0)
