@@ -23,7 +23,7 @@ namespace priraren.system.daldb
 		protected override void AddWhereClauseDataScadenzaA(ArrayList cls, DateTime? kDataScadenzaA)
 		{
 			if (kDataScadenzaA == null) return;
-			cls.Add(Db.Fields.DataScadenza + " <= " + UtilsDB.ValoreToSQL(kDataScadenzaA.Value.AddDays(1).Date));
+			cls.Add(Db.Fields.DataScadenza + " < " + UtilsDB.ValoreToSQL(kDataScadenzaA.Value.AddDays(1).Date));
 		}
 		
 		protected override void AddWhereClauseProrogato(ArrayList cls, bool? kProrogato)
