@@ -84,7 +84,7 @@ namespace priraren.system.daldb
 			cls.Add($" ({GetFieldMapped(DefsCmp_Utente.eProperties.cTipoAnagrafica)}=0 or {GetFieldMapped(DefsCmp_Utente.eProperties.cTipoAnagrafica)}=100 or {GetFieldMapped(DefsCmp_Utente.eProperties.cTipoAnagrafica)} is null) ");
 		else
 			if (kcTipoAnagrafica.HasValue && !"".Equals(kcTipoAnagrafica) )
-				cls.Add($"{GetFieldMapped(DefsCmp_Utente.eProperties.cTipoAnagrafica)} like '{UtilsDB.NormalizeDBstr(kcTipoAnagrafica.ToString())}%'");
+				cls.Add($"{GetFieldMapped(DefsCmp_Utente.eProperties.cTipoAnagrafica)} = {kcTipoAnagrafica.Value}");
 		}
 		protected override string GetCountFindQuery_idFM_QUERY_UTENTE(string UserQuery)
 		{
