@@ -201,6 +201,9 @@ namespace priraren.fnsystem.bl.vld {
                     cast1.cFiscale = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.cFiscale);
 
                     string cf = cast1.cFiscale;
+                    if (cf == null) {
+                        return null;
+                    }
                     for (int i = 0; i < cf.Length; i++) {
                         if (!DorroNor.Utils.ControlUtils.isNumber((cf[i]))) {
                             return new DorroNor.Utils.ValidationResponse("cFiscale");
@@ -694,9 +697,8 @@ namespace priraren.fnsystem.bl.vld {
 
             priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            // The type is read from the constructor's record, not from the utente argument, while
-            // the house number is read from the argument.
-            if (m_utente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA) {
+            // The type and the house number are both read from the utente argument.
+            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA) {
                 return null;
             }
 
