@@ -41,9 +41,10 @@ namespace priraren.mod730.bl
 
 			idCmp.cLocalitaIrpef = cComuneIrpef;
 
-			// If no municipality matches, comuneCmp may be null, and the next two lines would then
-			// throw.
+			// If no municipality matches, comuneCmp may be null, and the record is then left as it is.
 			ICmp_TblComune comuneCmp = idCmp.GetCmp();
+			if ( comuneCmp == null )
+				return;
 			
 			SetNomeComuneIrpef( comuneCmp.NomeComune );
 			SetcProvinciaComuneIrpef( comuneCmp.cProvincia );
