@@ -148,11 +148,11 @@ namespace PrintingServiceProvider
             }
 
             ConnectionItem ci = CreateConnectionItem();
-            ci.Start(connectedSocket);
             lock (m_connectionListAccessObject)
             {
                 m_connections.Add(ci);
             }
+            ci.Start(connectedSocket);
         }
 
         private void CloseConnections()
@@ -172,6 +172,10 @@ namespace PrintingServiceProvider
                 if (ci != null)
                 {
                     ci.Stop();
+                    lock (m_connectionListAccessObject)
+                    {
+                        m_connections.Remove(ci);
+                    }
                 }
 
                 connCount = m_connections.Count;
