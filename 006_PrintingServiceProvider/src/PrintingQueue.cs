@@ -158,7 +158,14 @@ namespace PrintingServiceProvider
                     job = m_queue.Dequeue();
                 }
 
-                PrintJob(job);
+                try
+                {
+                    PrintJob(job);
+                }
+                catch (Exception ex)
+                {
+                    PrintingUtils.LogMsg("Queue " + m_name + " failed to print job, " + ex.Message);
+                }
             }
         }
 
@@ -171,30 +178,40 @@ namespace PrintingServiceProvider
 
             LocalPrintServer defaultPs = new LocalPrintServer();
             PrintQueue printerQueue = null;
+            PrintSystemJobInfo pji = null;
 
             try
             {
-                printerQueue = defaultPs.GetPrintQueue(m_name);
+                try
+                {
+                    printerQueue = defaultPs.GetPrintQueue(m_name);
+                }
+                catch (Exception ex)
+                {
+                    PrintingUtils.LogMsg("PrintQueue " + m_name + " failed to find printer " + m_name + ", " + ex.Message);
+                }
+
+                if (printerQueue == null)
+                {
+                    printerQueue = LocalPrintServer.GetDefaultPrintQueue();
+                    PrintingUtils.LogMsg("PrintQueue " + m_name + " using default printer " + printerQueue.Name);
+                }
+
+                // PrintSystemJobInfo is the printing job 
+                pji = printerQueue.AddJob();
+                // Prepare the job. 
+                pji.JobStream.Write(fileBytes, 0, fileBytes.Length);
+
+                pji.JobStream.Close();
+
+                printerQueue.Commit();
             }
-            catch (Exception ex)
+            finally
             {
-                PrintingUtils.LogMsg("PrintQueue " + m_name + " failed to find printer " + m_name + ", " + ex.Message);
+                if (pji != null) pji.Dispose();
+                if (printerQueue != null) printerQueue.Dispose();
+                defaultPs.Dispose();
             }
-
-            if (printerQueue == null)
-            {
-                printerQueue = LocalPrintServer.GetDefaultPrintQueue();
-                PrintingUtils.LogMsg("PrintQueue " + m_name + " using default printer " + printerQueue.Name);
-            }
-
-            // PrintSystemJobInfo is the printing job 
-            PrintSystemJobInfo pji = printerQueue.AddJob();
-            // Prepare the job. 
-            pji.JobStream.Write(fileBytes, 0, fileBytes.Length);
-
-            pji.JobStream.Close();
-
-            printerQueue.Commit();
         }
     }
 }
