@@ -36,13 +36,12 @@ namespace ImuDownloader.Core
                 // body is not limited by it.
                 req.Timeout = 20000;// 20 secondi
 
-                WebResponse resp = req.GetResponse();
+                using (WebResponse resp = req.GetResponse())
+                {
+                    Image image = Image.FromStream(resp.GetResponseStream());
 
-                Image image = Image.FromStream(resp.GetResponseStream());
-
-                resp.Close();
-
-                return image;
+                    return image;
+                }
             }
             catch (Exception ex)
             {
