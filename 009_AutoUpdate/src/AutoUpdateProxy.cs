@@ -33,7 +33,7 @@ namespace AutoUpdate
 		{
 			get
 			{
-				if (m_Url != null && !m_Url.ToLower().StartsWith("http://")) 
+				if (m_Url != null && !m_Url.ToLower().StartsWith("http://") && !m_Url.ToLower().StartsWith("https://")) 
 				{
 					return null;
 				}
