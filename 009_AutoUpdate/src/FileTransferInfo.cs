@@ -106,7 +106,7 @@ namespace AutoUpdate
 			{
 				try
 				{
-					Assembly assem = CaricaAssembly(f);
+					AssemblyName assem = CaricaAssembly(f);
 
 					//Divido la stringa nelle varie informazioni
 					string[] dat = assem != null ? assem.FullName.Split(new char[] { ',' }) : new string[] { };
@@ -132,12 +132,12 @@ namespace AutoUpdate
 		}
 
 		[System.Diagnostics.DebuggerStepThrough]
-		private static Assembly CaricaAssembly(string f)
+		private static AssemblyName CaricaAssembly(string f)
 		{
-			Assembly a = null;
+			AssemblyName a = null;
 			try
 			{
-				a = Assembly.LoadFile(f);
+				a = AssemblyName.GetAssemblyName(f);
 			}
 			catch
 			{ }
