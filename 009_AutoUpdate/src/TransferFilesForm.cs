@@ -203,11 +203,11 @@ namespace AutoUpdate
                 byte[] dest = new byte[stream.Length];
                 int readed = stream.Read(dest, 0, dest.Length);
                 stream.Close();
-                encodeddest.AddRange(dest);
-
                 // Only complete blocks count as reused, e.g. 2,500 bytes with a 1,000-byte block
-                // skips 2 blocks. The 500 leftover bytes stay at the front of the buffer.
+                // skips 2 blocks. The 500 leftover bytes are dropped and their block is fetched again.
                 blocchiRipetuti = dest.Length / m_FilesToTransfer.MaxBlocco;
+                Array.Resize(ref dest, blocchiRipetuti * m_FilesToTransfer.MaxBlocco);
+                encodeddest.AddRange(dest);
 
                 prgBarBlocchi.Increment(blocchiRipetuti);
                 prgBarSingoloFile.Increment(blocchiRipetuti);
