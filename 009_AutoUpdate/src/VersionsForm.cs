@@ -179,6 +179,11 @@ namespace AutoUpdate
       var server = versioneSelezionata.Server;
       var versione = versioneSelezionata.Versione;
 
+      if (server == null)
+      {
+        return;
+      }
+
       // The cache is generated only when the server lacks a transfer list for this version and
       // block size.
       if (server.IsFileTransferListPresent(versione, this.m_DimBlocco))
