@@ -336,9 +336,9 @@ namespace ScrivaniaComunication.Avvisi
 
             // Characters per line come from the measured single-line width: if the text is 200
             // characters measuring 1000 px and the parent is 320 wide, each line holds (300 * 200
-            // / 1000) = 60 characters. An empty message measures zero width and makes this a
-            // division by zero.
-            int maxlenght = (int)((Parent.Width - 20) * TestoMessaggio.Length / altezzaTot);
+            // / 1000) = 60 characters. An empty message measures zero width, so one character per
+            // line is used instead.
+            int maxlenght = altezzaTot > 0 ? (int)((Parent.Width - 20) * TestoMessaggio.Length / altezzaTot) : 1;
             int mstrings = UtilsString.SplitToList(TestoMessaggio, maxlenght).Count;
             float altezzaRighe = graphics.MeasureString(TestoMessaggio, familyfont).Height * mstrings;
             float spazio = graphics.MeasureString(TestoMessaggio, familyfont).Width;
@@ -359,7 +359,7 @@ namespace ScrivaniaComunication.Avvisi
 
             Point Titolo = new Point(YMessaggio, YTitolo);
 
-            Rectangle retitolo = new Rectangle(Titolo.X, Titolo.Y, 20, (int)spazio - 80);
+            Rectangle retitolo = new Rectangle(Titolo.X, Titolo.Y, 20, Math.Max(1, (int)spazio - 80));
             Brush ChiaroTesto2 = new System.Drawing.Drawing2D.LinearGradientBrush
             (retitolo, stile.ColoreTitolo, Color.FromArgb(0, Color.Red), System.Drawing.Drawing2D.LinearGradientMode.Vertical);
             Brush ScuroTesto2 = new System.Drawing.Drawing2D.LinearGradientBrush
@@ -401,9 +401,8 @@ namespace ScrivaniaComunication.Avvisi
             BottoneChiudi.Disegna(pevent, BottoneChiudi.Location);
 
             #endregion
-            // This Graphics object belongs to the paint event. It is disposed here even though
-            // base.OnPaint runs after it.
-            graphics.Dispose();
+            // This Graphics object belongs to the paint event, so it is left for the framework to
+            // dispose after base.OnPaint.
 
             base.OnPaint(pevent);
         }
