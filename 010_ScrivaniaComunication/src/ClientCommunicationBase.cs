@@ -197,7 +197,9 @@ namespace ScrivaniaComunication
                     {
                         break;
                     }
-                    MessaggioInterProcess msg = GenericSerializable<MessaggioInterProcess>.FromBinary(byRead);
+                    byte[] data = new byte[read];
+                    Array.Copy(byRead, data, read);
+                    MessaggioInterProcess msg = GenericSerializable<MessaggioInterProcess>.FromBinary(data);
                     if (msg != null)
                     {
                         OnMessageReceived(msg);
@@ -209,10 +211,7 @@ namespace ScrivaniaComunication
             {
                 if (this.ExitWhenNoDataRead == false && m_ExitPipeRead == false)
                 {
-                    if (thCreaNamedPipe == null)
-                    {
-                        thCreaNamedPipe = UtilsThread.BuildThread(CreateNamedPipe);
-                    }
+                    thCreaNamedPipe = UtilsThread.BuildThread(CreateNamedPipe);
                     thCreaNamedPipe.Start();
                 }
             }
