@@ -98,7 +98,7 @@ namespace ScrivaniaComunication
             {
                 try
                 {
-                    string[] str = s.Replace("\r\n", "").Replace("\n", "").Trim().Split('=');
+                    string[] str = s.Replace("\r\n", "").Replace("\n", "").Trim().Split(new char[] { '=' }, 2);
                     string value = str.Length == 2 ? str[1] : "";
                     switch (str[0])
                     {
