@@ -26,6 +26,7 @@ namespace ScrivaniaComunication
 
 		bool							m_InClosing;
 		bool? m_ExternalAppStarted;
+		private volatile bool		m_ExternalProcessExited;
 		#endregion
 
 		#region IPortaleOperatoreSC Members
@@ -115,6 +116,7 @@ namespace ScrivaniaComunication
 		private void process_Exited(object sender, EventArgs e)
 		{
 			// Once the helper has exited, closing the form no longer asks it for consent.
+			m_ExternalProcessExited = true;
 			m_ExternalProcess = null;
 		}
 
@@ -307,8 +309,8 @@ namespace ScrivaniaComunication
 		public virtual bool WaitUntilClientIsLoaded()
 		{
 			// Pumps messages so the filter can receive the loaded or closed message. The loop ends
-			// only when one of the two arrives.
-			while (m_ExternalAppHandle == IntPtr.Zero && !m_ExternalAppClosed)
+			// when one of the two arrives, or the helper process exits or fails to start.
+			while (m_ExternalAppHandle == IntPtr.Zero && !m_ExternalAppClosed && !m_ExternalProcessExited && m_ExternalAppStarted != false)
 			{
 				Application.DoEvents();
 				System.Threading.Thread.Sleep(200);
