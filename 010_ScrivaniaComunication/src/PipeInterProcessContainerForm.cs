@@ -204,10 +204,10 @@ namespace ScrivaniaComunication
 
       
 
-            // Left and Top are in the parent's coordinates; the form's own PointToScreen is then
+            // Left and Top are in the parent's coordinates; the parent's PointToScreen is then
             // applied to them, and the result is passed to the child as its screen position.
             Point pos = new Point(this.Left, this.Top);
-            pos=this.PointToScreen(pos);
+            pos = this.Parent != null ? this.Parent.PointToScreen(pos) : pos;
 
             //1
             buf += "\"" + "Slave" + "\" ";
