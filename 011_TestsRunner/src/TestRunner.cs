@@ -182,29 +182,37 @@ namespace TestsRunner
                 DateTime inizioTest = DateTime.Now;
                 try
                 {
-                    if (testSetup != null)
-                        testSetup.Invoke(obj, null);
-
                     try
                     {
-                        info.Invoke(obj, null);
-                    }
-                    catch (Exception ex)
-                    {
-                        //Se è atteso un errore, ignoro
-                        Type e = ExpectedException(info);
-                        // Only an exact type match is tolerated; a subclass of the expected
-                        // exception, or a test without the attribute (where e is null), is
-                        // rethrown.
-                        if (!(ex is TargetInvocationException) || ex.InnerException == null || ex.InnerException.GetType() != e)
+                        if (testSetup != null)
+                            testSetup.Invoke(obj, null);
+
+                        try
                         {
-                            throw;
+                            info.Invoke(obj, null);
+                            Type atteso = ExpectedException(info);
+                            if (atteso != null)
+                                throw new InvalidOperationException("Expected exception " + atteso.Name + " was not thrown");
+                        }
+                        catch (Exception ex)
+                        {
+                            //Se è atteso un errore, ignoro
+                            Type e = ExpectedException(info);
+                            // Only an exact type match is tolerated; a subclass of the expected
+                            // exception, or a test without the attribute (where e is null), is
+                            // rethrown.
+                            if (!(ex is TargetInvocationException) || ex.InnerException == null || ex.InnerException.GetType() != e)
+                            {
+                                throw;
+                            }
                         }
                     }
-                    // Teardown runs only if the test passed; after a failure it is skipped for
-                    // that test.
-                    if (testTearDown != null)
-                        testTearDown.Invoke(obj, null);
+                    finally
+                    {
+                        // Teardown runs whether the test passed or failed.
+                        if (testTearDown != null)
+                            testTearDown.Invoke(obj, null);
+                    }
 
                     string s = strTestOk + m_Tipo.Name + "." + info.Name;
                     m_ListaRisultati.Add(s);
