@@ -64,9 +64,9 @@ namespace App.Checksum
             {
                 throw new ArgumentOutOfRangeException("count", "cannot be negative");
             }
-            // Passing offset == buffer.Length with count 0 still throws, even though nothing would
+            // Passing offset == buffer.Length with count 0 is accepted, since nothing would
             // be read.
-            if (offset >= buffer.Length)
+            if (offset > buffer.Length)
             {
                 throw new ArgumentOutOfRangeException("offset", "not a valid index into buffer");
             }
