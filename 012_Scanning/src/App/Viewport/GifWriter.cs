@@ -235,7 +235,6 @@ namespace App.Viewport {
 			short prefix = (short) (pixels[offset++] & 0xff);
 			while (rowIndex < rowCount)
 			{
-				short current = (short) (pixels[offset++] & 0xff);
 				// At the end of a row, the next row is unpacked before continuing.
 				if (offset == rowLength)
 				{
@@ -249,7 +248,7 @@ namespace App.Viewport {
 					}
 					else
 					{
-						rowIndex++;
+						break;
 					}
 					if (info.BitCount == 4)
 					{
@@ -298,6 +297,7 @@ namespace App.Viewport {
 					}
 					offset = 0;
 				}
+				short current = (short) (pixels[offset++] & 0xff);
 				// A negative result means the string is not in the table. Its magnitude gives the
 				// last sibling to link from.
 				found = FindTableEntry(prefix, current, table);
@@ -348,13 +348,10 @@ namespace App.Viewport {
 					prefix = found;
 				}
 			}
-			if (prefix == found)
+			result = WriteCode(block, (short) prefix, state, writer, reverseTable);
+			if (result < 0)
 			{
-				result = WriteCode(block, (short) prefix, state, writer, reverseTable);
-				if (result < 0)
-				{
-					return -9;
-				}
+				return -9;
 			}
 			result = WriteCode(block, endCode, state, writer, reverseTable);
 			if (result < 0)
@@ -403,6 +400,7 @@ namespace App.Viewport {
 					block[j] = 0;
 				}
 				block[0] = (byte) (block[count] & (0xff00 >> (state.Compression & 7)));
+				block[count] = 0;
 				state.Compression = (short) (state.Compression & 7);
 			}
 
