@@ -106,7 +106,7 @@ namespace Bitmaps
 			}
 			int index;
 			// test all for r==g==b
-			for (index = 0; index != 1 << image.Header.aqk; index++)
+			for (index = 0; index != 1 << image.Header.aqk && index < image.ColorTable.Length; index++)
 			{
 				if (image.ColorTable[index].Blue != image.ColorTable[index].Green)
 				{
@@ -208,11 +208,11 @@ namespace Bitmaps
 				image.ColorTable = new PaletteEntry[source.ColorTable.Length];
 				System.Array.Copy((System.Array) source.ColorTable, 0, (System.Array) image.ColorTable, 0, image.ColorTable.Length);
 			}
-			if (source.Header.n == 0)
+			int lineLength = BmpUtil.apx((int) image.Header.L, (int) image.Header.aqk);
+			if (source.Header.n < image.Header.m * (uint)lineLength)
 			{
 				// data size from line length and height
-				int lineLength = BmpUtil.apx((int) image.Header.L, (int) image.Header.aqk);
-				// Writes the computed size back into the source header when it was zero.
+				// Writes the computed size back into the source header when it was too small.
 				source.Header.n = image.Header.m * (uint)lineLength;
 			}
 			// Only the buffer is allocated. Pixel data is filled in later through WriteRow.
