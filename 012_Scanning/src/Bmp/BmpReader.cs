@@ -14,6 +14,8 @@ namespace Bmp
             input.apq(0);
             RecordHeader fileHeader = new RecordHeader();
             fileHeader.Signature = input.bvy();
+            if (fileHeader.Signature != BmpSignature)
+                return -1;
             fileHeader.Offset = input.bwc(false);
             fileHeader.Length = input.apq(false);
             fileHeader.Flags = input.apq(false);
@@ -93,8 +95,10 @@ namespace Bmp
                 BmpUtil.apy(bitmap);
             }
             input.apq(fileHeader.Checksum);
-            image.CopyFrom(bitmap);
-            ReadPixelRows(bitmap, input, image, topDown);
+            if (image.CopyFrom(bitmap) != 0)
+                return -1;
+            if (ReadPixelRows(bitmap, input, image, topDown) != 0)
+                return -1;
             return 0;
         }
         private static int ReadPixelRows(GifImage bitmap, BinaryOutput input, BmpImage image, bool topDown)
