@@ -81,7 +81,7 @@ namespace Buffers
             int rowHoldingOffset = 0;
             for (int incY = 0; incY < nRows; incY++, rowHoldingOffset += bitMapWidthInBytes)
             {
-                Array.Copy(tempImage, rowHoldingOffset, imageOut, 0, inputRowInBytes);
+                Array.Copy(rowHoldingBuf, rowHoldingOffset, imageOut, 0, inputRowInBytes);
                 if (nDestBitsPerPixel == 1)
                 {
                     for (int i = 0; i < inputRowInBytes; i++)
