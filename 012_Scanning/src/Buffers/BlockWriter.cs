@@ -93,6 +93,12 @@ namespace Buffers
             while (true)
             {
                 code = ReadCode(source, inputBuffer, state);
+                if (code < 0)
+                {
+                    while (row - startRow < rowCount)
+                        PageListLoader.avo(output, row++, 0, image, table);
+                    return code;
+                }
                 if (code == endCode)
                 {
                     // On the end code, every remaining row is still emitted so the caller gets
@@ -181,6 +187,12 @@ namespace Buffers
                         state.Height = (1 << state.ColorDepth) - 1;
                         limit <<= 1;
                     }
+                }
+                else
+                {
+                    while (row - startRow < rowCount)
+                        PageListLoader.avo(output, row++, 0, image, table);
+                    return -3;
                 }
                 while (outputLength >= rowLength)
                 {
