@@ -62,7 +62,7 @@ namespace Scanning {
 			
 			// This slides an eight-run window two runs at a time. The sum is kept incrementally
 			// rather than re-added each step.
-			while (pos + 8 <= runCount)
+			while (pos + 10 <= runCount)
 			{
 				int quarter = sum / 4;
 				// A start candidate needs the window to be narrower than twice the run before it,
@@ -502,7 +502,7 @@ namespace Scanning {
 		
         /// <summary>
         /// Turns ten 13-bit words into the digit text, or returns null. Each word must have 2 or 5
-        /// set bits, or 8 set bits, which is inverted to 5. Inverted words are recorded in a
+        /// set bits, or 8 or 11 set bits, which are inverted to 5 or 2. Inverted words are recorded in a
         /// bitmask that the checksum test uses.
         /// </summary>
         private string DecodeCodewords(int[] bars)
@@ -523,12 +523,12 @@ namespace Scanning {
 					}
 					mask <<= 1;
 				}
-				if (bitCount == 8)
+				if ((bitCount == 8) || (bitCount == 11))
 				{
-					// 8191 is 13 ones, so XOR flips every bit. 8 set bits become 5.
+					// 8191 is 13 ones, so XOR flips every bit. 8 set bits become 5, 11 become 2.
 					bars[i] ^= 8191;
 					inverted |= flag;
-					bitCount = 5;
+					bitCount = 13 - bitCount;
 				}
 				else
 				{
