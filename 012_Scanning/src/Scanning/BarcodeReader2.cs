@@ -70,7 +70,7 @@ namespace Scanning
                 // as a quiet zone; start 1 is exempt.
                 if ((start == 1) || (total < (counters[start - 1] * quietFactor)))
                 {
-                    if ((start == (width - 8)) || (counters[start + 7] > (total / 2)))
+                    if ((start >= (width - 8)) || (counters[start + 7] > (total / 2)))
                     {
                         int match = this.MatchPattern(counters, start, 7, 12);
                         if (match != -1)
