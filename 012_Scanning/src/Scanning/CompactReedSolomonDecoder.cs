@@ -265,13 +265,17 @@ namespace Scanning
             int[] logs = new int[this.matrixStride];
             for (int index = 0; index < size; index++)
             {
-                logs[index] = this.logTable[this.errorValues[size - 1 - index]];
+                logs[index] = this.errorValues[size - 1 - index] != 0 ? this.logTable[this.errorValues[size - 1 - index]] : this.fieldMax;
             }
             for (int position = 1; position <= this.codewordCount; position++)
             {
                 int sum = 1;
                 for (int index = 0; index < size; index++)
                 {
+                    if (logs[index] == this.fieldMax)
+                    {
+                        continue;
+                    }
                     logs[index] -= index + 1;
                     if (logs[index] < 0)
                     {
