@@ -342,11 +342,11 @@ namespace Scanning
         /// </summary>
         internal int GetPageCount()
         {
-            if( this.pages == null || this.pages.Count == 0 )
+            if( this.images == null || this.images.Count == 0 )
             {
                 throw new System.Exception( "Target file does not contain renderable page!" );
             }
-            return this.pages.Count;
+            return this.images.Count;
         }
 
         internal Bitmaps.BmpFactory CoreDocument
