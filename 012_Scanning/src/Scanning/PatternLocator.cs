@@ -151,7 +151,7 @@ namespace Scanning {
                 double dx = 0.0;
                 double dy = 0.0;
                 Position pt = null;
-                int num28 = -1;
+                int num28 = int.MinValue;
                 int num26;
                 // Spiral search in half-module steps. The run length num23 grows after every
                 // second turn. The search stops on a perfect score of 25 or once num23 reaches 7.
