@@ -73,7 +73,7 @@ namespace Scanning {
                     int guardCount = CheckGuard(currentRun, start);
                     if (guardCount > 0) {
                         AddCandidate(rowNumber, page, currentRun, start, 8, threshold, guardCount, true, minArenaSize);
-                        if (currSum < minWidth)
+                        if (currSum / 8 < minWidth)
                             minWidth = currSum / 8;
                     }
                 }
