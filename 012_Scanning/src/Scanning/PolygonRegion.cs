@@ -20,7 +20,7 @@ namespace Scanning
         {
 			// The bounding box is a quick reject before any point tests.
 			Rectangle bounds = ComputeBounds();
-			if (!bounds.Intersects(rect))
+			if (bounds == null || !bounds.Intersects(rect))
 			{
 				return false;
 			}
