@@ -365,7 +365,7 @@ namespace Scanning
                     {
                         logs[index] += 255;
                     }
-                    sum ^= this.expTable[logs[index]];
+                    sum ^= this.errorValues[size - 1 - index] != 0 ? this.expTable[logs[index]] : 0;
                 }
                 if (sum == 0)
                 {
