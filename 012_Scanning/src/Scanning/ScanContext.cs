@@ -381,6 +381,7 @@ namespace Scanning
                                     else
                                     {
                                         segments[i] = null;
+                                        break;
                                     }
                                 }
                             }
