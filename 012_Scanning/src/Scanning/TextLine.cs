@@ -724,6 +724,7 @@ namespace Scanning
         // thickness, and vice versa
         internal int GetLength()
         {
+            if (boxes == null) return fixedLength;
             if (boxes.Count == 0) return 0;
             // Until FixLength is called the thickness is the mean box thickness; integer division
             // truncates, so 25 over 2 boxes gives 12.
