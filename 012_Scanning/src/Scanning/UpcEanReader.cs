@@ -158,7 +158,7 @@ namespace Scanning{
 				{
 					brCodeN = DecodeValue(TF1_499bck, mrow, 4, 7, 0, 9, false);
 					if (brCodeN < 0 || brCodeN >= 10)
-						break;
+						return ;
 					kartPiCode.Add((Int32) brCodeN);
 					mrow += 4;
                     ++doneCs;
@@ -167,7 +167,7 @@ namespace Scanning{
 				{
 					brCodeN = DecodeValue(TF1_499bck, mrow, 5, 5, 30, 30, false);
 					if (brCodeN != 30)
-						break;
+						return ;
 					mrow += 5;
 					doneCs = 5;
 				}
