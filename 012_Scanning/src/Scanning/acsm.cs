@@ -68,7 +68,7 @@ namespace Scanning
             {
                 return 2;
             }
-            if (fileName.EndsWith(".jpg"))
+            if (fileName.EndsWith(".jpg") || fileName.EndsWith(".jpeg"))
             {
                 return 3;
             }
@@ -76,7 +76,7 @@ namespace Scanning
             {
                 return 4;
             }
-            if (fileName.EndsWith(".tif"))
+            if (fileName.EndsWith(".tif") || fileName.EndsWith(".tiff"))
             {
                 return 5;
             }
