@@ -658,7 +658,7 @@ namespace SollaRa.Calcolatrice
             // typed.
             if (!_visRimb && (e.KeyChar == '+' || (e.KeyChar == '-' && txtImporto.Value.GetValueOrDefault() != 0) || e.KeyChar == 13))
             {
-                SommaImporto();
+                if (!SommaImporto()) return;
             }
 
             // With the refund field shown, an entry is added only when both the amount and the
@@ -666,7 +666,7 @@ namespace SollaRa.Calcolatrice
             if (_visRimb && (e.KeyChar == '+' || e.KeyChar == 13) && txtImporto.Value.GetValueOrDefault() != 0 &&
                 txtImportoRimb.Value.GetValueOrDefault() != 0)
             {
-                SommaImporto();
+                if (!SommaImporto()) return;
             }
 
             // With the refund field shown, amounts may not be negative, so the key is swallowed
