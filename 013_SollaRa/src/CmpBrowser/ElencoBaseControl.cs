@@ -1050,7 +1050,7 @@ namespace SollaRa.CmpBrowser
             #region "Controllo ridimensionamento"
             // Room for one large icon plus 50 px for caption and margins. With 32 px icons the
             // minimum is 82. The details view is exempt because its rows are short.
-            int altezzaMinima = 50 + LargeImageList.ImageSize.Height;
+            int altezzaMinima = 50 + (LargeImageList?.ImageSize.Height ?? 0);
             if (GetClientHeight() < altezzaMinima && cb.Text != strIconeDettagli)
             {
                 //Riallineo la razionalizzazioe
@@ -1288,7 +1288,7 @@ namespace SollaRa.CmpBrowser
                 popup = new PopupForm();
                 lv.Controls.Add(popup);
             }
-            var p = lv.Location;
+            var p = Point.Empty;
             popup.Width = lv.Width - 30;
             popup.Height = lv.Height / 4;
             popup.Left = p.X + 5;
