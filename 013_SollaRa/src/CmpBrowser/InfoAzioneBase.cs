@@ -391,7 +391,7 @@ namespace SollaRa.CmpBrowser
             // On the window's own thread it is closed directly. Otherwise the flag asks its thread
             // to close it, and this thread polls every 100 ms until it reports closed, with no
             // timeout.
-            if (!form.InvokeRequired)
+            if (form.IsHandleCreated && !form.InvokeRequired)
             {
                 form.Close();
                 WaitForm = null;
