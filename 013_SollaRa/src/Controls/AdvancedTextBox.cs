@@ -48,7 +48,9 @@ namespace SollaRa.Controls
             foreach (ToolTip item in listaTooltip)
             {
                 item.Hide(this);
+                item.Dispose();
             }
+            listaTooltip.Clear();
             ToolTip _toolTip = new ToolTip();
             _toolTip.ToolTipTitle = _tooltipTitle;
             _toolTip.ToolTipIcon = _toolTipIcon;
@@ -64,7 +66,9 @@ namespace SollaRa.Controls
             foreach (ToolTip item in listaTooltip)
             {
                 item.Hide(this);
+                item.Dispose();
             }
+            listaTooltip.Clear();
             // Impostazioni Tooltip
             ToolTip _toolTip = new ToolTip();
             _toolTip.ToolTipTitle = "Attenzione";
