@@ -18,11 +18,12 @@ namespace SollaRa.Controls
 
         public void Add(CytarixControl r)
         {
-            // The control is added before LastX is read, so LastX gives the left of the control
-            // being placed; it stays in the current column.
+            // LastX is read before the control is added, so it gives the left of the last control
+            // placed; the new control stays in the current column.
+            int x = LastX;
             Controls.Add(r);
             r.Top = m_MaxBottom;
-            r.Left = LastX;
+            r.Left = x;
             // When the control would overflow the panel height it starts a new column at the top,
             // right of the widest control so far.
             if (r.Bottom > Height)
@@ -32,7 +33,7 @@ namespace SollaRa.Controls
             }
             r.Visible = true;
             m_MaxRight = Math.Max(m_MaxRight, r.Right);
-            m_MaxBottom = Math.Max(m_MaxBottom, r.Bottom);
+            m_MaxBottom = r.Bottom;
         }
 
         private int LastX => Controls.Count > 0 ? Controls[Controls.Count - 1].Left : 0;
