@@ -560,10 +560,18 @@ namespace SollaRa.Controls
                             buffer += e.KeyCode.ToString().Remove(0, 1);
                         }
                     }
-                    else
+                    else if (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9)
+                    {
+                        buffer += (e.KeyCode - Keys.NumPad0).ToString();
+                    }
+                    else if (e.KeyCode >= Keys.A && e.KeyCode <= Keys.Z)
                     {
                         //Concat pressed character on buffer
                         buffer += e.KeyCode.ToString();
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
                 buffer = buffer.ToUpper();
