@@ -218,11 +218,15 @@ namespace SollaRa.Controls
         {
             // Paste handling runs first, so the flag it sets is already in force for the check
             // below.
-            if (this.txtCurrency.ValuePasted)
+            bool oldCopyDataToCmpOnTextChanged = this.CopyDataToCmpOnTextChanged;
+            bool pasted = this.txtCurrency.ValuePasted;
+            if (pasted)
                 txtCurrency_Pasted(sender, e);
            
             if (this.CopyDataToCmpOnTextChanged)
                 FireOnLeave();
+            if (pasted)
+                this.CopyDataToCmpOnTextChanged = oldCopyDataToCmpOnTextChanged;
             if (OnCurrencyTextChanged != null)
                 OnCurrencyTextChanged();
         }
