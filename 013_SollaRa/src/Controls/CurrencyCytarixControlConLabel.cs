@@ -60,7 +60,7 @@ namespace SollaRa.Controls
                         // occurrence of et1 and of the marker, so if the same text as line one
                         // appears again later, it is dropped from line two as well.
                         var et1 = Etichetta.Substring(0, Etichetta.IndexOf(@"\r\n"));
-                        var et2 = Etichetta.Replace(et1, "").Replace(@"\r\n", "");
+                        var et2 = (et1.Length > 0 ? Etichetta.Replace(et1, "") : Etichetta).Replace(@"\r\n", "");
 
                         graphic.DrawString(et1, UtilsWindow.BuildFont("Arial", 7), brush, 0, 0);
                         graphic.DrawString(et2, UtilsWindow.BuildFont("Arial", 7), brush, 0, 9);
