@@ -145,7 +145,7 @@ namespace SollaRa.Controls
         private void txtCurrency_Pasted(object sender, EventArgs e)
         {
             // Forces CopyDataToCmpOnTextChanged so the assignment below raises FireOnLeave through
-            // TextChanged. The previous value is put back only when conversion fails.
+            // TextChanged. The previous value is put back afterwards, whether or not conversion fails.
             bool before = CopyDataToCmpOnTextChanged;
             try
             {
@@ -159,6 +159,8 @@ namespace SollaRa.Controls
                 txtCurrency.Value = num;
             }
             catch (Exception) {
+            }
+            finally {
                 CopyDataToCmpOnTextChanged = before;
             }
         }
