@@ -279,7 +279,7 @@ namespace SollaRa.Controls
                         if (this.Etichetta?.Contains("\\r\\n") ?? false)
                         {
                             var t1 = this.Etichetta.Substring(0, this.Etichetta.IndexOf("\\r\\n"));
-                            var t2 = this.Etichetta.Replace(t1, "").Replace("\\r\\n", "");
+                            var t2 = this.Etichetta.Substring(t1.Length).Replace("\\r\\n", "");
                             e.Graphics.DrawString(t1, fnt, b, r2.X + offx, r2.Y + offy);
                             e.Graphics.DrawString(t2, fnt, b, r2.X + offx, r2.Y + offy + 9);
                         }
@@ -475,18 +475,18 @@ namespace SollaRa.Controls
             {
                 // Decimals are dropped, not rounded. 1234,99 shows its integer part 1234, grouped
                 // in thousands with any comma turned into a dot, followed by ",00". Null counts as
-                // 0, and the (int) cast throws OverflowException outside the int range.
-                return DorroNor.Utils.UtilsString.FormattaNumeroConMigliaia((long)(_value == null ? 0 : (int)Convert.ToDecimal(_value))).Replace(",", ".").Trim() + ",00";
+                // 0, and the cast throws OverflowException outside the long range.
+                return DorroNor.Utils.UtilsString.FormattaNumeroConMigliaia((long)(_value == null ? 0 : (long)Convert.ToDecimal(_value))).Replace(",", ".").Trim() + ",00";
             }
             else if (Dato_Tipo == TipiDato.NumeroDecimaleConDueDecimali)
             {
-                // Null counts as 0. For 12,345 the integer part is 12 and the fraction 0,345
-                // formats as "0.35" (or "0,35"). Substring(2) then keeps "35" after the leading
-                // zero and separator, giving "12,35".
-                decimal n = (_value == null ? 0 : Convert.ToDecimal(_value));
-                var a = (int)n;
+                // Null counts as 0. 12,345 is first rounded to 12,35; the integer part is 12 and
+                // the fraction formats as "0.35" (or "0,35"). Substring(2) then keeps "35" after
+                // the leading zero and separator, giving "12,35".
+                decimal n = (_value == null ? 0 : Math.Round(Convert.ToDecimal(_value), 2, MidpointRounding.AwayFromZero));
+                var a = (long)n;
                 var v = n - a;
-                return DorroNor.Utils.UtilsString.FormattaNumeroConMigliaia(a).Replace(",", ".").Trim() + "," + v.ToString("0.00").Substring(2);
+                return (n < 0 && a == 0 ? "-" : "") + DorroNor.Utils.UtilsString.FormattaNumeroConMigliaia(a).Replace(",", ".").Trim() + "," + Math.Abs(v).ToString("0.00").Substring(2);
             }
             else if (Dato_Tipo == TipiDato.Data || _value is DateTime)
             {
