@@ -97,9 +97,9 @@ namespace SollaRa.Controls
 
         public override void SetValue(object val)
         {
-            // Writes the inner label only. m_Text, and so Text, TextLabel and Value, keep their
-            // previous content.
-            txtLabel.Text = val != null ? val.ToString() : "";
+            // Writes the inner label and m_Text, so Text, TextLabel and Value return the new
+            // content.
+            Text = val != null ? val.ToString() : "";
             base.SetValue(val);
         }
 
