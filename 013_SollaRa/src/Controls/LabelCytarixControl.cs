@@ -85,7 +85,8 @@ namespace SollaRa.Controls
         public override void SetValue(object val)
         {
             // Null shows as empty text; the label is updated before base.SetValue runs.
-            txtLabel.Text = val != null ? val.ToString() : "";
+            m_Text = val != null ? val.ToString() : "";
+            txtLabel.Text = m_Text;
             base.SetValue(val);
         }
 
