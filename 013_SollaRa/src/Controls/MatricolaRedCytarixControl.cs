@@ -94,7 +94,7 @@ namespace SollaRa.Controls
             // The background is only changed while the field is read-only or disabled. With
             // ForzaColoreBiancoReadOnly this forces white.
             if (   this.txt.BackColor != _backColor & vDoSolarReadOnly )   {   
-               this.BackColor = _backColor;            
+               this.txt.BackColor = _backColor;            
             }
 
             CheckConDatiForeColor(this.txt, null);
@@ -338,7 +338,7 @@ namespace SollaRa.Controls
 
             bool vDoSolarReadOnly = ( (this.ReadOnly || (!this.Abilitato) ));
             if (  this.txt.BackColor != _backColor & vDoSolarReadOnly  )   {   
-               this.BackColor = _backColor;            
+               this.txt.BackColor = _backColor;            
             }
 
             CheckConDatiForeColor(this.txt, null);
