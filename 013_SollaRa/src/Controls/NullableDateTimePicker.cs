@@ -381,9 +381,8 @@ namespace SollaRa.Controls
 
             private void MonthCalendar1_DateSelected(object? sender, DateRangeEventArgs e)
             {
-                // The short date format follows the current culture, so this text only fits the
-                // 00/00/0000 mask when that format is day/month/year.
-                string vValore = e.Start.ToShortDateString  ();
+                // The date is written as dd/MM/yyyy so that it fits the 00/00/0000 mask.
+                string vValore = e.Start.ToString("dd/MM/yyyy");
                 if (MyPicker.BackColor != System.Drawing.Color.Yellow )
                 {
                     MyPicker.Text = vValore;
