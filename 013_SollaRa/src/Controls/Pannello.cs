@@ -66,7 +66,7 @@ namespace SollaRa.Controls
 
         protected override void OnPaint(PaintEventArgs pevent)
         {
-            using (var graphics = pevent.Graphics)
+            var graphics = pevent.Graphics;
             {
                 graphics.SmoothingMode = SmoothingMode.AntiAlias;
                 graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
