@@ -25,7 +25,7 @@ namespace SollaRa.Controls
 		#endregion
 		#region Proprieta
 		/// <summary>
-		/// Reads the visibility of the "yes" picture, so the getter never returns null even though
+		/// Reads the tick state last applied to the pictures, so the getter never returns null even though
 		/// the type is nullable.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -34,7 +34,7 @@ namespace SollaRa.Controls
 		{
 			get
 			{
-				return this.pcbSiSpunta.Visible;
+				return this.spuntatoCorrente;
 			}
 			set
 			{
@@ -67,6 +67,7 @@ namespace SollaRa.Controls
 
 		private void SetSpuntato(bool spuntato)
 		{
+			spuntatoCorrente = spuntato;
 			pcbSiSpunta.Visible = spuntato;
 			pcbNoSpunta.Visible = !spuntato;
 		}
@@ -155,6 +156,7 @@ namespace SollaRa.Controls
         #region Campi privati
         private PictureBox pcbSiSpunta;
         private PictureBox pcbNoSpunta;
+        private bool spuntatoCorrente;
 
         #endregion
     }
