@@ -275,10 +275,10 @@ namespace SollaRa.Controls
             }
             var valtxt = val.ToString().Trim();
             // Extra characters beyond the number of boxes are dropped, and boxes past the value's
-            // length keep their old text.
-            for (int i = 0; i < valtxt.Length && i < griglia.Length; i++)
+            // length are cleared.
+            for (int i = 0; i < griglia.Length; i++)
             {
-                griglia[i].Text = valtxt[i] + "";
+                griglia[i].Text = i < valtxt.Length ? valtxt[i] + "" : "";
             }
         }
 
