@@ -358,7 +358,8 @@ namespace SollaRa.Controls
 			// Only user changes made with focus are filtered and raise OnTestoVariato.
 			if (!HasFocus) return;
 			// Reapplies the character filter to pasted text.
-			Text = BonificaStringaDaCaratteriSpecialiAlfabetici(Text);
+			var pulito = BonificaStringaDaCaratteriSpecialiAlfabetici(txtValore.Text);
+			if (pulito != txtValore.Text) { txtValore.Text = pulito; return; }
 			FireSlcEvent(OnTestoVariato, false);
 		}
 		private string BonificaStringaDaCaratteriSpecialiAlfabetici(string str)
