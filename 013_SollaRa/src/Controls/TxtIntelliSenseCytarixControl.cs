@@ -220,8 +220,10 @@ namespace SollaRa.Controls
         {
             HideIntellisenseMenu();
             // The drop-down is a separate top-level form and does not belong to this control's
-            // Controls. It is disposed here together with the handle.
-            m_dropDownForm.Dispose();
+            // Controls. It is disposed here together with the handle, unless the handle is only
+            // being recreated.
+            if (RecreatingHandle == false)
+                m_dropDownForm.Dispose();
         }
         #endregion
 
@@ -304,10 +306,15 @@ namespace SollaRa.Controls
             public TxtIntelliSenseCytarixControlToken? GetCurrentToken(string str, int position)
             {
                 // prevToken is the token ending at the caret and nextToken the one starting there.
-                // If either side is missing, null is returned, so a caret with a separator or the
-                // text end on one side yields no current token.
+                // Without a token ending at the caret, null is returned, so a caret after a
+                // separator yields no current token. A nextToken that does not start at the caret,
+                // or is missing at the text end, is left out.
                 TxtIntelliSenseCytarixControlToken? prevToken = GetBackwardTokens(str.Substring(0, position)).FirstOrDefault();
                 TxtIntelliSenseCytarixControlToken? nextToken = GetForwardTokens(str.Substring(position)).FirstOrDefault();
+                if (prevToken.GetValueOrDefault().Length == 0 || prevToken.GetValueOrDefault().EndPosition != 0)
+                    return null;
+                if (nextToken.GetValueOrDefault().Length == 0 || nextToken.GetValueOrDefault().StartPosition != 0)
+                    return prevToken;
                 // Backward positions are negative and forward ones are zero or more, so the merged
                 // token's positions stay relative to the caret. For "abc|de" the chars are -3..-1
                 // plus 0..1, giving StartPosition -3 and Length 5.
