@@ -19,6 +19,7 @@ namespace SollaRa.Currency
     private readonly ICalculatorView m_view;
     private readonly bool m_isReadonly;
     private readonly int m_maxDecimalDigitCount;
+    private bool m_operandTyped;
     /// <summary>
     /// Counts only presses of the addition key. ClearHistoryPressed resets it to zero.
     /// </summary>
@@ -64,6 +65,7 @@ namespace SollaRa.Currency
     public void DigitPressed(int digit)
     {
       m_model.AppendDigit(digit);
+      m_operandTyped = true;
       m_model.CopyCurrentValueToDisplayValue();
     }
 
@@ -120,7 +122,7 @@ namespace SollaRa.Currency
       //Se non è stato immesso niente in currentValue, sostituisci l'ultima operazione con la equal
       //(che indica semplicemente che l'operazione è finita)
       //E appendi total
-      if (m_model.CurrentValue == decimal.Zero)
+      if (m_model.CurrentValue == decimal.Zero && !m_operandTyped)
       {
         // No new operand was typed, so the pending operator line is turned into Equal and the
         // running total is written out as the Total.
@@ -230,6 +232,7 @@ namespace SollaRa.Currency
        * si assegna a CurrentValue il valore 0
        */
       m_model.CurrentValue = decimal.Zero;
+      m_operandTyped = false;
     }
 
     public void ClearHistoryPressed()
@@ -247,6 +250,7 @@ namespace SollaRa.Currency
     public void DeletePressed()
     {
       m_model.CurrentValue = decimal.Zero;
+      m_operandTyped = false;
       m_model.CopyCurrentValueToDisplayValue();
     }
 
