@@ -339,7 +339,12 @@ namespace SollaRa.Currency
         protected virtual void OnCalcolatriceKeyDown(KeyEventArgs e)
         {
             // KeyValue 48 to 57 are the top-row digit keys, the same codes as Keys.D0 to Keys.D9.
-            // The NumPad test covers the keypad.
+            // The NumPad test covers the keypad. A shifted top-row key types its symbol instead,
+            // which KeyPress handles.
+            if (e.Shift && e.KeyValue >= 48 && e.KeyValue <= 57)
+            {
+                return;
+            }
             if (e.KeyCode == Keys.NumPad0 || e.KeyValue == 48)
             {
                 ZeroButton_Click(this, EventArgs.Empty);
