@@ -186,6 +186,12 @@ namespace SollaRa.Currency
 		/// </summary>
 		public void RemoveLastDigitFromCurrentValue()
 		{
+			if (m_appendDecimalSeparator)
+			{
+				m_appendDecimalSeparator = false;
+				return;
+			}
+
 			string s = FormatCurrentValue();
 			// A single character such as "7" becomes zero instead of an empty string, which would
 			// not parse.
