@@ -48,9 +48,13 @@ namespace SollaRa.Currency
                     }
                     else
                     {
-                        // Non-string values are read as booleans and buttonValue is ignored.
-                        // Values Convert.ToBoolean cannot handle throw.
-                        return Convert.ToBoolean(isChecked);
+                        // Bool values are read as booleans; other values are compared with
+                        // buttonValue parsed by the value type's static Parse.
+                        if (isChecked is bool)
+                        {
+                            return Convert.ToBoolean(isChecked);
+                        }
+                        return isChecked.Equals(isChecked.GetType().InvokeMember("Parse", BindingFlags.Static | BindingFlags.Public | BindingFlags.InvokeMethod, null, null, new string[] { buttonValue }));
                     }
                 }
                 else
@@ -73,6 +77,10 @@ namespace SollaRa.Currency
                 else
                 {
                     reference = obj;
+                }
+                if (reference == null)
+                {
+                    return;
                 }
                 PropertyInfo pInfo = reference.GetType().GetProperty(property);
                 if (pInfo.PropertyType != typeof(String))
