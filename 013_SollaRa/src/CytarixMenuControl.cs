@@ -48,7 +48,7 @@ namespace SollaRa
         {
             tsMain.Items.Remove(btn);
             var indx = tsMain.Items.IndexOf(after);
-            tsMain.Items.Insert(indx, btn);
+            tsMain.Items.Insert(indx + 1, btn);
         }
         
         /// <summary>
@@ -314,6 +314,7 @@ namespace SollaRa
             btnVerifica.ForeColor = CmdManager != null ? CmdManager.GetColorMenuVerifica() : Color.Black;
 
             btnStampa.Enabled = CmdManager != null && CmdManager.IsMenuStampaEnabled;
+            stampaToolStripMenuItem.Enabled = CmdManager != null && CmdManager.IsMenuStampaEnabled;
 
             btnArchivia.Enabled = CmdManager != null && CmdManager.IsMenuArchiviaEnabled;
             btnArchivia.Text = CmdManager != null ? CmdManager.GetDescrizioneMenuArchivia() : "";
