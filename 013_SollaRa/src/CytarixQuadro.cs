@@ -1239,6 +1239,7 @@ namespace SollaRa
 							return TipiValidazionePagina.ConErrori;
 						}
 						(this.CurrentPage as GridPageControl)?.CheckSverificaRigo();
+						Save();
 						return TipiValidazionePagina.OK;
 					}
 					else if (!ris.RimaniNelquadro)
@@ -1940,7 +1941,10 @@ namespace SollaRa
 					this.ImpostaPaginaComeSingola(pagina);
 					foreach (var entry in this.m_PagineFastLookup)
 					{
-						entry.Value.Visible = entry.Value == pagina;
+						if (entry.Value != null)
+						{
+							entry.Value.Visible = entry.Value == pagina;
+						}
 					}
 					TCMain.Visible = false;
 				}
@@ -1949,7 +1953,7 @@ namespace SollaRa
 			{
 				foreach (var entry in this.m_PagineFastLookup)
 				{
-					if (!entry.Key.Controls.Contains(entry.Value))
+					if (entry.Value != null && !entry.Key.Controls.Contains(entry.Value))
 					{
 						TCMain.Parent.Controls.Remove(entry.Value);
 						entry.Key.Controls.Add(entry.Value);
