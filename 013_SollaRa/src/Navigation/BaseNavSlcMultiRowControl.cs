@@ -97,12 +97,10 @@ namespace SollaRa.Navigation
 		}
 
 		/// <summary>
-		/// This chains to the two-argument constructor, which already calls InitializeComponent, so
-		/// the Load handler is attached twice and the load binding runs twice.
+		/// This chains to the two-argument constructor, which already calls InitializeComponent.
 		/// </summary>
 		public BaseNavSlcMultiRowControl(NavigationManager navigationManager) : this(null, navigationManager)
 		{
-			this.InitializeComponent();
 		}
 
 		public BaseNavSlcMultiRowControl(IExtUserSession ses, NavigationManager navigationManager) : base(ses, navigationManager)
@@ -541,12 +539,9 @@ namespace SollaRa.Navigation
 				this.NavManager.DoCommand(cmdForceBinding, null, ref ret, NavigationManager.eCommandCastingMethod.CmdCMCastToAll, NavigationManager.eCommandConsumingMethod.CmdCMStopOnFirst);
 				if (this.bindingSrc.Current != null)
 				{
-					// The lock is released only on failure or when there is no current row; after
-					// a successful save it stays set until another code path clears it.
-					if (this.OperationSave(this.verificaRigo).Ris != StatoRisultatiValidazione.RisForm.ValidationSucceeded)
-					{
-						this.RowValidatingLock = false;
-					}
+					// The lock is released once the save has run, whatever its outcome.
+					this.OperationSave(this.verificaRigo);
+					this.RowValidatingLock = false;
 				}
 				else
 				{
