@@ -65,7 +65,7 @@ namespace SollaRa.Navigation
                     ImpostaMask("0");
                 }
             }
-            else if ((int)e.KeyCode >= 65 && (int)e.KeyCode <= 90) // tasti da A...Z
+            else if (!e.Control && (int)e.KeyCode >= 65 && (int)e.KeyCode <= 90) // tasti da A...Z
             {
                 if (val == "")
                 {
@@ -84,6 +84,8 @@ namespace SollaRa.Navigation
                 // text.
                 if (iData.GetDataPresent(DataFormats.Text))
                 {
+                    if (val == "")
+                        ImpostaMask((string)iData.GetData(DataFormats.Text));
                     SelectedText = (string)iData.GetData(DataFormats.Text);
                 }
             }
