@@ -146,6 +146,8 @@ namespace SollaRa.Navigation
       UnRegisterAllCommands();
       _CommandCollections.Clear();
       _ObjDict.Clear();
+      _ObjRegisteredNames.Clear();
+      m_ListaQuadri.Clear();
       NextObjectSelected = null;
       _RootObject = null;
       lastSelectedObject = null;
@@ -366,6 +368,7 @@ namespace SollaRa.Navigation
       // devono poter essere di nuovo agganciati al navigation manager
       _ObjDict.Remove(NOW.Name);
       _ObjRegisteredNames.Remove(NOW.Name);
+      m_ListaQuadri.Remove(NOW.InsideObject as BaseNavSlcControl);
       foreach (NavigableObjectWrapper NOW1 in NOW.NavigableObjectWrappers)
         RemoveRefName(NOW1);
     }
