@@ -407,11 +407,10 @@ namespace SollaRa.Navigation
                 throw new BaseException("The custom state is alredy registerd.", new ArgumentException("The custom state code is alredy defined."));
             if (GroupCode < (int) eStandardControlGroup.eCtrlGroupCustom)
                 throw new BaseException("Invalid custom state code.", new ArgumentException("The custom state code must be equal or greater eStandardControlGroup.eCtrlGroupCustom (100)."));
-            // The length must be exactly 4, while RecalculateCtrlStatus indexes this array by
-            // (int)FormState. With FormState eStateRead (4), the index falls outside a 4-element
-            // array.
-            if (CtrlStates.Length != 4)
-                throw new BaseException("Invalid control states array.", new ArgumentException("The control state array must contain the definition for the 4 standard state."));
+            // The length must match the state columns of the matrix, because RecalculateCtrlStatus
+            // indexes this array by (int)FormState.
+            if (CtrlStates.Length != _MatrixCtrlGroupState.GetLength(1))
+                throw new BaseException("Invalid control states array.", new ArgumentException("The control state array must contain the definition for the 5 standard state."));
 
             this._DictCustomGroup[GroupCode] = CtrlStates;
         }
@@ -475,7 +474,7 @@ namespace SollaRa.Navigation
 
             foreach (KeyValuePair<object, eStandardControlState> Elem in _DictCtrls)
             {
-                if (Elem.Value != eStandardControlState.eControlStateNull)
+                if ((Elem.Value != eStandardControlState.eControlStateNull) && (this._StateFormObject != null))
                     this._StateFormObject.NotifyControlState(Elem.Key, Elem.Value);
             }
             if (OnEnableControls != null)
