@@ -140,7 +140,11 @@ namespace SollaRa
                             // The old image is disposed only after the new one is assigned, so the
                             // PictureBox never holds a disposed image.
                             var oldImm = pbImmagine.Image;
-                            Image imm = Image.FromStream(mentm);
+                            Image imm;
+                            using (Image tmp = Image.FromStream(mentm))
+                            {
+                                imm = new Bitmap(tmp);
+                            }
                             pbImmagine.Image = imm;
                             // Sizing the PictureBox to the image lets the AutoScroll panel show
                             // scroll bars for the zoomed page.
