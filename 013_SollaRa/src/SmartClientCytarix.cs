@@ -127,7 +127,15 @@ namespace SollaRa
             // The mutex comes first. A second window on an open case throws before it tries to
             // lock the case, so the first window's lock is left alone.
             GestisciUnicoSmartClient();
-            GestisciBloccoPratica();
+            try
+            {
+                GestisciBloccoPratica();
+            }
+            catch
+            {
+                GestisciRilascioUnicoSmartClient();
+                throw;
+            }
         }
 
         Mutex m_mutex;
@@ -185,7 +193,10 @@ namespace SollaRa
             string kp = m_pratica.GetKey();
             m_mutex = new Mutex(false, kp, out newCreated);
             if (!newCreated)
+            {
+                GestisciRilascioUnicoSmartClient();
                 throw new CytarixPraticaAlredyOpenException();
+            }
         }
 
         /// <summary>
