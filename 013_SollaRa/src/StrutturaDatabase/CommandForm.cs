@@ -62,9 +62,9 @@ namespace SollaRa.StrutturaDatabase
             }
             catch { }
 
-            // With no items, the form stays without a connection string or script. Otherwise the
-            // first selected item is required, and SelectedItems[0] throws if nothing is selected.
-            if (listViewInit == null || listViewInit.Items.Count == 0)
+            // With no selected item, the form stays without a connection string or script.
+            // Otherwise the first selected item is used.
+            if (listViewInit == null || listViewInit.SelectedItems.Count == 0)
                 return;
             ListViewItem item = listViewInit.SelectedItems[0];
             statoTabellaVsComponente = (StatoTabellaVsComponente)item.Tag;
