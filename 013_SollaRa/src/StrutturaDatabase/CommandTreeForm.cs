@@ -299,9 +299,9 @@ namespace SollaRa.StrutturaDatabase
 			foreach (string cmd in sqlCommands_Tail) { if (!string.IsNullOrEmpty(cmd)) { builder.Append(cmd + "\r\nGO\r\n"); } }
 			// ------------------------------------------------------
 			txtCommand.Text = builder.ToString();
-			// The execute button is disabled every time the script is regenerated, and the
-			// constructor disables it too.
-			btnEsegui.Enabled = false;
+			// The execute button is enabled on regeneration only when there are operations to
+			// run, and the constructor disables it.
+			btnEsegui.Enabled = esistonoperazioni;
 			this.Cursor = Cursors.Default;
 		}
 
