@@ -413,10 +413,10 @@ namespace SollaRa.StrutturaDatabase
                 //write the error to the error log file
                 //write the object name which raised the error
 
-                sw.WriteLine("Sorgente          : " + objException.Source.ToString().Trim());
+                sw.WriteLine("Sorgente          : " + (objException.Source ?? string.Empty).Trim());
 
                 //write the procedure name where the error was raised
-                sw.WriteLine("Metodo\t\t    : " + objException.TargetSite.Name.ToString());
+                sw.WriteLine("Metodo\t\t    : " + (objException.TargetSite == null ? string.Empty : objException.TargetSite.Name));
 
 
                 //write date time to the log file
@@ -430,7 +430,7 @@ namespace SollaRa.StrutturaDatabase
                 //write the error description which had been rised
                 sw.WriteLine("Errore\t\t    : " + objException.Message.ToString().Trim());
 
-                sw.WriteLine("Stack Trace\t    : " + objException.StackTrace.ToString().Trim());
+                sw.WriteLine("Stack Trace\t    : " + (objException.StackTrace ?? string.Empty).Trim());
                 //write a "-" line to identify each error log in the file.
                 sw.WriteLine("-------------------------------------------------------------------------------");
 
@@ -444,6 +444,10 @@ namespace SollaRa.StrutturaDatabase
             }
             catch (Exception)
             {
+                if (sw != null)
+                {
+                    try { sw.Close(); } catch (Exception) { }
+                }
                 bFlag = false;
             }
             return bFlag;
@@ -495,10 +499,10 @@ namespace SollaRa.StrutturaDatabase
             try
             {
                 //check if directory exist, if not create one
-                int dirPosition = strLogPath.Trim().LastIndexOf(@"\");
-                string strLogFilePath = strLogPath.Trim().Substring(0, dirPosition);
+                int dirPosition = strLogPath.Trim().LastIndexOfAny(new char[] { '\\', '/' });
+                string strLogFilePath = dirPosition < 0 ? string.Empty : strLogPath.Trim().Substring(0, dirPosition);
 
-                if (!Directory.Exists(strLogFilePath))
+                if (strLogFilePath.Length > 0 && !Directory.Exists(strLogFilePath))
                 {
                     Directory.CreateDirectory(strLogFilePath);
                 }
