@@ -333,6 +333,11 @@ namespace SollaRa.StrutturaDatabase
 
         private void ButtonGenera_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(txtPathSalvataggio.Text))
+            {
+                UtilsWindow.Show(this, "Specificare il path di salvataggio", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             if (!Directory.Exists(txtPathSalvataggio.Text))
                 Directory.CreateDirectory(txtPathSalvataggio.Text);
 
