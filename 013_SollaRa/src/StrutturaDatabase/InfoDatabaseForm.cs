@@ -1189,9 +1189,9 @@ namespace SollaRa.StrutturaDatabase
                 default: break;
             }
 
-            // Appending the list to itself duplicates every command, so this doubles the structure
-            // commands when any exist.
-            if (comandiAccodatiSQL.Count != 0) { comandiAccodatiSQL.AddRange(comandiAccodatiSQL); }
+            // The structure commands are already queued; repeated entries are dropped, keeping
+            // their order.
+            if (comandiAccodatiSQL.Count != 0) { comandiAccodatiSQL = comandiAccodatiSQL.Distinct().ToList(); }
             if (comandiSQLdescr.Count != 0) { comandiAccodatiSQL.AddRange(comandiSQLdescr); }
 
             return comandiAccodatiSQL;
@@ -1226,7 +1226,7 @@ namespace SollaRa.StrutturaDatabase
             {
                 statoTabellaVsComponente = (StatoTabellaVsComponente)this.listViewTabelle.SelectedItems[0].Tag;
                 dbDatPar = RicercaBaseParametriDB(statoTabellaVsComponente.NomeServer, statoTabellaVsComponente.NomeDatabase, m_UserSettings);
-                AzioneSuTabella_Opera(statoTabellaVsComponente, azioneSuTabella, dbDatPar.ConnectionString);
+                AzioneSuTabella_Opera(statoTabellaVsComponente, azioneSuTabella, dbDatPar?.ConnectionString);
             }
             else
             {
@@ -1260,7 +1260,7 @@ namespace SollaRa.StrutturaDatabase
             catch
             {
             }
-            AzioneSuTabella_Opera(statoTabellaVsComponente, azioneSuTabella, dbDatPar.ConnectionString);
+            AzioneSuTabella_Opera(statoTabellaVsComponente, azioneSuTabella, dbDatPar?.ConnectionString);
         }
 
         private void AzioneSuTabella_Opera(StatoTabellaVsComponente statoTabellaVsComponente, AzioneSuTabella azioneSuTabella,
@@ -1327,7 +1327,7 @@ namespace SollaRa.StrutturaDatabase
         {
             BaseParametriDB dbDatPar = RicercaBaseParametriDB(statoTabellaVsComponente.NomeServer, statoTabellaVsComponente.NomeDatabase, m_UserSettings);
             string tabella = statoTabellaVsComponente.NomeTabella;
-            using (var frm = new GenerazioneXmlForm(m_Fact, dbDatPar.ConnectionString, tabella))
+            using (var frm = new GenerazioneXmlForm(m_Fact, dbDatPar?.ConnectionString, tabella))
             {
                 frm.ShowDialog(this);
             }
@@ -1442,13 +1442,13 @@ namespace SollaRa.StrutturaDatabase
                 if (ComandiAccodatiSQL.IndexOf(comandoSQL) == -1) { comandiSQL.Add(comandoSQL); }
                 if (defaultColonnaSQL != "")
                 {
-                    // When the database column is NOT NULL, existing NULLs are filled with the
-                    // default first. Otherwise the later change to NOT NULL would fail on those
-                    // rows.
-                    if (!statoColonnaVsComponente.IsNullabileDB)
+                    // When the database column allows NULLs and the component does not, existing
+                    // NULLs are filled with the default first. Otherwise the change to NOT NULL
+                    // would fail on those rows.
+                    if (statoColonnaVsComponente.IsNullabileDB && !statoColonnaVsComponente.IsNullabileCmp)
                     {
                         comandoSQL = "UPDATE dbo.[" + SqlNome(statoTabellaVsComponente.NomeTabella) + "] \r\n SET [" + SqlNome(statoColonnaVsComponente.NomeField) + "] = " + defaultColonnaSQL + " WHERE [" + SqlNome(statoColonnaVsComponente.NomeField) + "] IS NULL";
-                        if (ComandiAccodatiSQL.IndexOf(comandoSQL) == -1) { comandiSQL.Add(comandoSQL); }
+                        if (ComandiAccodatiSQL.IndexOf(comandoSQL) == -1) { comandiSQL.Insert(0, comandoSQL); }
                     }
                     comandoSQL = "ALTER TABLE dbo.[" + SqlNome(statoTabellaVsComponente.NomeTabella) + "] \r\n\tADD DEFAULT (" + defaultColonnaSQL + ") FOR [" + SqlNome(statoColonnaVsComponente.NomeField) + "] \r\n\t";
                     if (ComandiAccodatiSQL.IndexOf(comandoSQL) == -1) { comandiSQL.Add(comandoSQL); }
