@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using System.IO;
+using System.Security;
 
 using DorroNor.StrutturaDB;
 using DorroNor.Utils;
@@ -112,12 +113,12 @@ namespace SollaRa.StrutturaDatabase.SlcClassUtil.Slc
 			}
 
 			List.Add(
-						string.Format(@"<component xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xsi:schemaLocation=""urn: " + FindSlcBuilderDataSchema() + @"""
+						string.Format(@"<component xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xsi:schemaLocation=""urn: " + SecurityElement.Escape(FindSlcBuilderDataSchema()) + @"""
            Name=""{1}"" Type=""{2}"" MapOnTable=""{3}"" MapOnTablePrefix=""{4}""
            RecVerField=""{5}"" LastChangeField=""{6}""
            Project=""{7}"" Package=""{8}"" Id=""{0}"" CodApp=""{9}""
            InsAllowed=""{10}"" UpdAllowed=""{11}"" RmvAllowed=""{12}""
-           Description=""{13}"">", Id, Name, Type, MapOnTable, pfx, recver, lastchange, Project, Package, CodApp, InsAllowed, UpdAllowed, RmvAllowed, Description)
+           Description=""{13}"">", Id, SecurityElement.Escape(Name), SecurityElement.Escape(Type), SecurityElement.Escape(MapOnTable), pfx, recver, lastchange, SecurityElement.Escape(Project), SecurityElement.Escape(Package), CodApp, SecurityElement.Escape(InsAllowed), SecurityElement.Escape(UpdAllowed), SecurityElement.Escape(RmvAllowed), SecurityElement.Escape(Description))
 					);
 			// Child blocks are added in this fixed order; the output follows it.
 			List.AddRange(Constants.GenXML());
