@@ -105,14 +105,14 @@ namespace SollaRa.StrutturaDatabase.SlcClassUtil
         public string ProjectHome { get; set; }
 
         /// <summary>
-        /// Element 0 is the java executable and element 1 is the whole argument string; paths with
-        /// spaces are not quoted.
+        /// Element 0 is the java executable and element 1 is the whole argument string; paths in
+        /// the argument string are quoted.
         /// </summary>
         public string[] GetCmdLine(string xmlFileName) {
             string[] runCmd = new string[2];
             runCmd[0] = string.Format(@"{0}\bin\java", JavaHome);
             // The xml file name is given without an extension; ".xml" is added inside ProjectHome.
-            runCmd[1] = string.Format(@"-cp {0} it.mainline.Slcbuilder.Builder {1}\veloSlc.properties {1}\Slc.properties.xml {2}\{3}.xml 007", BuilderClassPath, BuilderHome, ProjectHome, xmlFileName);
+            runCmd[1] = string.Format(@"-cp ""{0}"" it.mainline.Slcbuilder.Builder ""{1}\veloSlc.properties"" ""{1}\Slc.properties.xml"" ""{2}\{3}.xml"" 007", BuilderClassPath, BuilderHome, ProjectHome, xmlFileName);
             return runCmd;
         }
     }
