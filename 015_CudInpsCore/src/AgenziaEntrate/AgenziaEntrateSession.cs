@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 
@@ -40,7 +41,7 @@ namespace CudInps.Core.AgenziaEntrate
         {
             get
             {
-                return "@http://telematici.agenziaentrate.gov.it";
+                return "http://telematici.agenziaentrate.gov.it";
             }
         }
         #endregion
@@ -232,8 +233,8 @@ namespace CudInps.Core.AgenziaEntrate
             }
             else
             {
-                redditoComplessivoString = redditoComplessivo.ToString("G0");
-                differenzaString = differenza.ToString("G0");
+                redditoComplessivoString = redditoComplessivo.ToString("F0", CultureInfo.InvariantCulture);
+                differenzaString = differenza.ToString("F0", CultureInfo.InvariantCulture);
             }
 
             var postValues = new[] {
