@@ -515,6 +515,10 @@ namespace CudInps.Core
 
                     resAccesso = AccessoConSpidPosteApp(signegChallenge2, link);
                 }
+                else if (usaApp)
+                {
+                    throw new CudInpsException("Login corretto!");
+                }
                 else
                 {
                     codiceSms = this.SelettoreCodiceSpid();
