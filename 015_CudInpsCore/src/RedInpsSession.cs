@@ -110,7 +110,7 @@ namespace CudInps.Core
             
 
             // The portal preselects a year in the year list. When it is not the requested one, the
-            // year change is posted first, and the campaign type already selected is kept. The
+            // year change is posted first, and the requested campaign type is sent with it. The
             // search below then runs on the page that comes back.
             if (annoGiaSelezionato!=annoDaStampare){
                 var parameters2 = new[]
@@ -128,7 +128,7 @@ namespace CudInps.Core
                 new KeyValuePair<string, string>("ctl00$BodyContent$chkBoxAbilitazione", "on"),
                 new KeyValuePair<string, string>("ctl00$BodyContent$ddlAnno", annoDaStampare.ToString()),
                
-                new KeyValuePair<string, string>("ctl00$BodyContent$ddlTipoCampagna", valoreTipoCampagnaGiaSelezionato),
+                new KeyValuePair<string, string>("ctl00$BodyContent$ddlTipoCampagna", (string)_valoreTipoCampagna[tipoDaStampare.ToString()]),
                 new KeyValuePair<string, string>("ctl00$BodyContent$txtCodiceFiscale", ""),
                 
                 
@@ -150,8 +150,8 @@ namespace CudInps.Core
 
 
 
-            // The search itself: the requested year, the tax code and the "Stampa Duplicato"
-            // button value are sent together.
+            // The search itself: the requested year and campaign type, the tax code and the
+            // "Stampa Duplicato" button value are sent together.
             var parameters3 = new[]
             {
                 new KeyValuePair<string, string>("__EVENTTARGET", GetInputValueByName(document, "__EVENTTARGET")),
@@ -166,6 +166,7 @@ namespace CudInps.Core
 
                 new KeyValuePair<string, string>("ctl00$BodyContent$chkBoxAbilitazione", "on"),
                 new KeyValuePair<string, string>("ctl00$BodyContent$ddlAnno", annoDaStampare.ToString()),
+                new KeyValuePair<string, string>("ctl00$BodyContent$ddlTipoCampagna", (string)_valoreTipoCampagna[tipoDaStampare.ToString()]),
                 new KeyValuePair<string, string>("ctl00$BodyContent$txtCodiceFiscale", cfUtente),
                 new KeyValuePair<string, string>("ctl00$BodyContent$btnCerca_WSRed", "Stampa Duplicato"),
                 new KeyValuePair<string, string>("ctl00$hdCanale", "PIN")
@@ -229,7 +230,7 @@ namespace CudInps.Core
 
             // The query-string values of the extracted link are copied one by one into the request
             // for the PDF, so their names must match the keys used below.
-            var collection = HttpUtility.ParseQueryString(suburl3);
+            var collection = HttpUtility.ParseQueryString(new Uri(suburl3).Query);
 
             var parameters5 = new[]
             {
