@@ -32,7 +32,7 @@ namespace CudInps.Core
                 memStream.Seek(0, SeekOrigin.Begin);
                 var b = memStream.ToArray();
 
-                myStr = Encoding.Default.GetString(b, 0, b.Length);
+                myStr = TextEncoding.GetString(b, 0, b.Length);
             }
             return myStr;
         }
@@ -49,11 +49,18 @@ namespace CudInps.Core
             var formatter = new BinaryFormatter();
             formatter.Binder = new CookieContainerBinder();
 
-            var memStream = new MemoryStream(Encoding.Default.GetBytes(myString));
+            var memStream = new MemoryStream(TextEncoding.GetBytes(myString));
             var cc = (CookieContainer)formatter.Deserialize(memStream);
 
             return cc;
         }
+
+        /// <summary>
+        /// The system code page where it maps each byte to one character, as the stored strings
+        /// use; otherwise (UTF-8 or multibyte) Latin-1, which keeps every byte.
+        /// </summary>
+        private static Encoding TextEncoding =>
+            Encoding.Default.IsSingleByte ? Encoding.Default : Encoding.GetEncoding(28591);
 
         /// <summary>
         /// Restricts deserialization to the types that make up a CookieContainer.
