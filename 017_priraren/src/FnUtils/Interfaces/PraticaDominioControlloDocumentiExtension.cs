@@ -370,9 +370,9 @@ namespace FnUtils.Interfaces
 
             //Consenso privacy
             List<ICmp_RifDocumento> docsLogiciPrivacyDich = controllaPrivacyDich ? utDich.FindDocsPrivacy().Cast<ICmp_RifDocumento>().ToList() : new List<ICmp_RifDocumento>();
-            // Unlike the other spouse lookups this one has no null check on utCon, so it needs a
-            // spouse whenever the privacy check for the spouse is on.
-            List<ICmp_RifDocumento> docsLogiciPrivacyCon = controllaPrivacyCon ? utCon.FindDocsPrivacy().Cast<ICmp_RifDocumento>().ToList() : new List<ICmp_RifDocumento>();
+            // Like the other spouse lookups this one gives null when there is no spouse and the
+            // privacy check for the spouse is on.
+            List<ICmp_RifDocumento> docsLogiciPrivacyCon = controllaPrivacyCon ? utCon == null ? null : utCon.FindDocsPrivacy().Cast<ICmp_RifDocumento>().ToList() : new List<ICmp_RifDocumento>();
 
             //Delega unica
             List<ICmp_RifDocumento> docsLogiciDelegaAnnoPrecDich = FindDocsDelegaUnica(utDich, annoDelega, pratica.cTipoPratica);
