@@ -381,14 +381,29 @@ namespace PelteRio
 
                 var p2 = new Process {StartInfo = proc};
                 p2.Start();
+                p2.BeginErrorReadLine();
+                var sbOut = new System.Text.StringBuilder();
+                var tOut = new Thread(() =>
+                {
+                    try
+                    {
+                        int c;
+                        while ((c = p2.StandardOutput.Read()) >= 0)
+                            lock (sbOut) sbOut.Append((char)c);
+                    }
+                    catch (Exception)
+                    {
+                        //ignored
+                    }
+                }) { IsBackground = true };
+                tOut.Start();
                 string wCheckStr = "";
                 // The output is read while waiting; once it ends with the completion marker the
                 // process is killed instead of waiting for it to exit by itself.
                 while (!p2.HasExited)
                 {
                     Thread.Sleep(25);
-                    var xttt = p2.StandardOutput.ReadToEnd();
-                    wCheckStr += xttt;
+                    lock (sbOut) wCheckStr = sbOut.ToString();
                     if (wCheckStr.EndsWith("FINE ELABORAZIONE."))
                     {
                         p2.Kill();
