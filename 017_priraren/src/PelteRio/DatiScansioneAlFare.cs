@@ -65,6 +65,7 @@ namespace PelteRio
 			get { return (m_msTemp ?? (m_msTemp = new MemoryStream())); }
 		}
 		List<string> filesCaricati = new List<string>();
+		List<byte> m_TrailerParziale = new List<byte>();
 		public DatiScansione()
 		{
 			BitsPerPixel = 1;
@@ -167,10 +168,19 @@ namespace PelteRio
 				ds.BitsPerPixel = BitConverter.ToInt32(byteArray, byteCount - sizeof(int));
 				residual -= sizeof(int);
 			}
-			// Data is written only while the total stays within the declared blob length.
+			// Data is written in full while the total stays within the declared blob length; otherwise
+			// only the blob part is written and the rest is collected as the trailer.
 			if (totalLength <= ds.MsTemp.Capacity)
 			{
 				ds.MsTemp.Write(byteArray, startIndex, residual);
+			}
+			else
+			{
+				int daScrivere = Math.Max(0, ds.MsTemp.Capacity - (int)ds.MsTemp.Length);
+				ds.MsTemp.Write(byteArray, startIndex, daScrivere);
+				ds.m_TrailerParziale.AddRange(byteArray.Skip(startIndex + daScrivere).Take(residual - daScrivere));
+				if (ds.m_TrailerParziale.Count < sizeof(int)) return false;
+				ds.BitsPerPixel = BitConverter.ToInt32(ds.m_TrailerParziale.ToArray(), 0);
 			}
 			return totalLength >= ds.MsTemp.Capacity;
 		}
