@@ -38,6 +38,7 @@ namespace PelteRio
 			List<string> lstBarCodes = new List<string>();
 			foreach (string f in dlls)
 			{
+				bool rilancia = false;
 				try
 				{
 					var assFrom = Assembly.LoadFile(f);
@@ -71,12 +72,13 @@ namespace PelteRio
 						catch (Exception ec)
 						{
 							UtilsLogs.LoggaEccezione(ec);
-							if (lanciaEccezioni) throw;
+							if (lanciaEccezioni) { rilancia = true; throw; }
 						}
 					}
 				}
 				catch (Exception et)
 				{
+					if (rilancia) throw;
 					UtilsLogs.LoggaEccezione(et);
 				}
 			}
