@@ -23,7 +23,7 @@ namespace priraren.doc.daldb
   [CmpComponentRecVerField("RECVER")]
   [DalCmpLogQueries(false)]
   [DalCmpFindModeDescriptors(
-    (int)DalCmpFindMode.fdDefault, "D_EstensioneAnagrafiche", false, "CodiceFiscale", false,
+    (int)DalCmpFindMode.fdDefault, "D_EstensioneAnagraficheFC", false, "CodiceFiscale", false,
     (int)DalCmpFindMode.idFM_QUERY_UTENTE, "MANUAL", true,
       @"MANUAL", true
   )]
