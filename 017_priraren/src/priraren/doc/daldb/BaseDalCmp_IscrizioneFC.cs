@@ -31,7 +31,7 @@ namespace priraren.doc.daldb
     "UserQuery", false, false, new int[] {(int)DalCmpFindMode.idFM_QUERY_UTENTE}, false, @"NOMAP", true, false, ((int)SlcDataType.String)
   )]
   [DalCmpPropertyDescriptors(
-    "IDAnagrafica", typeof(string), false, true, @"IDAnagrafica", false, false, true,
+    "IDAnagrafica", typeof(string), false, true, @"CFPersona", false, false, true,
     "IDIscrizione", typeof(Guid), false, true, @"IDIscrizione", false, false, true,
     "DataIscrizione", typeof(DateTime), false, true, @"DataIscrizione", false, false, true,
     "DataScadenza", typeof(DateTime), false, true, @"DataScadenza", false, false, true,
