@@ -100,6 +100,7 @@ namespace Galrorel.Util.Http.BusinessObjects
 			// the token. It is started only once per session.
 			_keepAliveEvent = new ManualResetEvent(false);
 			_keepAliveThread = new Thread(KeepAliveThreadMethod);
+			_keepAliveThread.IsBackground = true;
 			_keepAliveThread.Start();
 
 			return this;
