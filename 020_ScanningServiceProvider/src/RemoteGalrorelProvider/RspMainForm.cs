@@ -334,9 +334,9 @@ namespace RemoteGalrorelProvider
                         countRunningEsatti += string.Format(" {0} -", scanner.NetworkAdapter);
                         countRunning++;
                     }
-                    else
+                    else if (scanner != null)
                     {
-                        // An entry that is null also lands here.
+                        // An entry that is null is skipped.
                         countRunningError += string.Format(" {0} -", scanner.NetworkAdapter);
                     }
                 }
