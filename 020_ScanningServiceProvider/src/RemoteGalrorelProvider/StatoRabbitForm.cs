@@ -101,22 +101,39 @@ namespace RemoteGalrorelProvider
                     return;
 
                 string[] files = Directory.GetFiles(pathInstallazioneTemp, "*.*", SearchOption.AllDirectories);
-                foreach (string file in files)
+                try
                 {
-                    // Relative path: skip the staging root plus its separator, e.g.
-                    // "root\\RspRabbitServer\\a\\b.dll" gives "a\\b.dll".
-                    string f = file.Substring(pathInstallazioneTemp.Length + 1);
-                    string f2 = Path.Combine(pathAppoggioRabbitInstallazione, f);
-                    string d2 = Path.GetDirectoryName(f2);
+                    foreach (string file in files)
+                    {
+                        // Relative path: skip the staging root plus its separator, e.g.
+                        // "root\\RspRabbitServer\\a\\b.dll" gives "a\\b.dll".
+                        string f = file.Substring(pathInstallazioneTemp.Length + 1);
+                        string f2 = Path.Combine(pathAppoggioRabbitInstallazione, f);
+                        string d2 = Path.GetDirectoryName(f2);
 
-                    if (!Directory.Exists(d2))
-                        Directory.CreateDirectory(d2);
+                        if (!Directory.Exists(d2))
+                            Directory.CreateDirectory(d2);
 
-                    File.Move(file, f2);
+                        File.Move(file, f2);
+                    }
+                }
+                catch
+                {
+                    // Put moved files back into staging and drop the target, so a later call can retry.
+                    foreach (string file in files)
+                    {
+                        string f2 = Path.Combine(pathAppoggioRabbitInstallazione, file.Substring(pathInstallazioneTemp.Length + 1));
+                        if (File.Exists(f2) && !File.Exists(file))
+                            File.Move(f2, file);
+                    }
+
+                    if (Directory.Exists(pathAppoggioRabbitInstallazione))
+                        Directory.Delete(pathAppoggioRabbitInstallazione, true);
+                    throw;
                 }
 
-                // Staging is removed only after every file moved; a failure midway leaves both
-                // folders partly filled, with the error swallowed.
+                // Staging is removed only after every file moved; a failure midway moves the files
+                // back and removes the target, with the error swallowed.
                 Directory.Delete(pathInstallazioneTemp, true);
             }
             catch(Exception)
