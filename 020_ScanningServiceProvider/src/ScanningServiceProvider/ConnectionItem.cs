@@ -105,11 +105,13 @@ namespace ScanningServiceProvider
 
                 List<byte> correctBuf = new List<byte>();
                 int filesize = 0;
+                int pending = 0;
                 // Receive a message and pass it to MessageReceived.
                 // Stop receiving messages when the client closes the connection.
                 do
                 {
-                    byteCount = m_sock.Receive(m_buf);
+                    byteCount = pending > 0 ? pending : m_sock.Receive(m_buf);
+                    pending = 0;
 
                     if (byteCount > 0)
                     {
@@ -125,18 +127,26 @@ namespace ScanningServiceProvider
                             // get filesize
                             filesize = BitConverter.ToInt32(m_buf, 4);
 
-                            // get bytes
-                            for (int i = 8; i < byteCount; i++)
+                            // get bytes (filesize counts the header too)
+                            int taken = Math.Min(byteCount, filesize);
+                            for (int i = 8; i < taken; i++)
                                 correctBuf.Add(m_buf[i]);
 
-                            filesize -= byteCount;
+                            pending = byteCount - taken;
+                            if (pending > 0)
+                                Buffer.BlockCopy(m_buf, taken, m_buf, 0, pending);
+                            filesize -= taken;
                         }
                         else if (filesize > 0) // in transito
                         {
-                            for (int i = 0; i < byteCount; i++)
+                            int taken = Math.Min(byteCount, filesize);
+                            for (int i = 0; i < taken; i++)
                                 correctBuf.Add(m_buf[i]);
 
-                            filesize -= byteCount;
+                            pending = byteCount - taken;
+                            if (pending > 0)
+                                Buffer.BlockCopy(m_buf, taken, m_buf, 0, pending);
+                            filesize -= taken;
                         }
                         else if (filesize == 0) // quella appena trasmessa
                         {
