@@ -297,6 +297,7 @@ namespace ScanningServiceProvider
     {
       Leadtools.WinForms.RasterMagnifyGlass rasterMagnifyGlass1 = new Leadtools.WinForms.RasterMagnifyGlass();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormAnteprima));
+      System.Windows.Forms.ToolStrip toolStrip1 = new System.Windows.Forms.ToolStrip();
       this.button_Accetta = new System.Windows.Forms.Button();
       this.m_viewer = new Leadtools.WinForms.RasterImageViewer();
       this.m_firstButton = new System.Windows.Forms.ToolStripButton();
@@ -476,9 +477,21 @@ namespace ScanningServiceProvider
       this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.ClientSize = new System.Drawing.Size(571, 442);
+      toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.m_firstButton,
+            this.m_previousButton,
+            this.m_pageComboBox,
+            this.m_nextButton,
+            this.m_lastButton,
+            this.toolStripSeparator1,
+            this.m_zoomInButton,
+            this.m_zoomOutButton,
+            this.m_adattaButton});
+      toolStrip1.Name = "toolStrip1";
       this.Controls.Add(this.m_closeButton);
       this.Controls.Add(this.button_Accetta);
       this.Controls.Add(this.m_viewer);
+      this.Controls.Add(toolStrip1);
       this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
       this.MinimizeBox = false;
       this.Name = "FormAnteprima";
