@@ -117,7 +117,7 @@ namespace priraren.sysappext.iuplugin
             search.PropertiesToLoad.Add("objectGUID"); // Identificativo univoco dell'utente
             search.PropertiesToLoad.Add("SAMAccountName"); // Login
 
-            SearchResultCollection result = search.FindAll();
+            using SearchResultCollection result = search.FindAll();
             return ConvertSearchResultCollectionToList(result);
         }
 
@@ -130,7 +130,7 @@ namespace priraren.sysappext.iuplugin
             search.PropertiesToLoad.Add("objectGUID"); // Identificativo univoco dell'utente
             search.PropertiesToLoad.Add("SAMAccountName"); // Login
 
-            SearchResultCollection result = search.FindAll();
+            using SearchResultCollection result = search.FindAll();
             return ConvertSearchResultCollectionToList(result);
         }
 
@@ -147,7 +147,7 @@ namespace priraren.sysappext.iuplugin
             search.PropertiesToLoad.Add("objectGUID"); // Identificativo univoco dell'utente
             search.PropertiesToLoad.Add("SAMAccountName"); // Login
 
-            SearchResultCollection result = search.FindAll();
+            using SearchResultCollection result = search.FindAll();
             return ConvertSearchResultCollectionToList(result);
         }
 
@@ -166,7 +166,7 @@ namespace priraren.sysappext.iuplugin
             // here accumulate with those added there.
             search.PropertiesToLoad.Add("member"); // Utenti appartenenti al gruppo
 
-            SearchResultCollection result = search.FindAll();
+            using SearchResultCollection result = search.FindAll();
 
             // Compongo la lista CN degli utenti appartenenti ai gruppi ricercati
             List<string> cnUtenti = new List<string>();
@@ -180,10 +180,15 @@ namespace priraren.sysappext.iuplugin
                     if (member.StartsWith("CN="))
                     {
                         // Cerco la virgola del CN
-                        int commaPos = member.IndexOf(',', 0);
+                        int commaPos = -1;
+                        for (int p = 3; p < member.Length; p++)
+                        {
+                            if (member[p] == '\\') p++;
+                            else if (member[p] == ',') { commaPos = p; break; }
+                        }
                         if (commaPos >= 0)
                         {
-                            string cn = member.Substring(3, commaPos - 3);
+                            string cn = UnescapeDnValue(member.Substring(3, commaPos - 3));
                             // The same user may belong to several matching groups; without this
                             // check their entries would be returned more than once.
                             if (!cnUtenti.Contains(cn))
@@ -214,6 +219,18 @@ namespace priraren.sysappext.iuplugin
         private List<SearchResult> FindAllUsers(DirectorySearcher search)
         {
             return FindUsersByGruppo(search, null);
+        }
+
+        private static string UnescapeDnValue(string value)
+        {
+            StringBuilder unescaped = new();
+            for (int i = 0; i < value.Length; i++)
+            {
+                if (value[i] == '\\' && i + 1 < value.Length)
+                    i++;
+                unescaped.Append(value[i]);
+            }
+            return unescaped.ToString();
         }
 
         private List<SearchResult> ConvertSearchResultCollectionToList(SearchResultCollection result)
