@@ -18,9 +18,15 @@ namespace LoginLib
             InitializeComponent();
         }
 
+        /// <summary>
+        /// True once Ricarica has reloaded the profile.
+        /// </summary>
+        public bool Ricaricato { get; private set; }
+
         private void buttonRicarica_Click(object sender, EventArgs e)
         {
-            if (!m_Config.RiconnettiStruttura())
+            Ricaricato = m_Config.RiconnettiStruttura();
+            if (!Ricaricato)
                 DorroNor.Utils.UtilsWindow.Show("Non è stato possibile ricaricare il profilo", "Profilazione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             Close();
         }

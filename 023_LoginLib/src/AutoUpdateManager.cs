@@ -420,7 +420,7 @@ namespace LoginLib
             string newBlob = newUs.Blob.ToHex();
             string attualeBlob = m_Config.UserSettings.Blob.ToHex();
 
-            if (newBlob == attualeBlob || newProfilo == attualeProfilo)
+            if (newBlob == attualeBlob && newProfilo == attualeProfilo)
                 return;
 
             if (IstanzaApplicazione == null || IstanzaApplicazione.IsDisposed || !IstanzaApplicazione.IsHandleCreated)
@@ -432,13 +432,21 @@ namespace LoginLib
 
             //Cambiato il blob
             if (m_Config.UserSettings.ImpostazioniSocietarie.ChiediConfermaPrimaDiRicaricareProfilo)
+            {
                 IstanzaApplicazione.BeginInvoke(new MethodInvoker(ChiediConfermaReloadProfilo));
+                return;
+            }
             else
             {
                 m_Config.RiconnettiStruttura();
                 AvvisaRicaricamentoProfilo();
             }
 
+            ChiudiFinestreFiglieENotifica();
+        }
+
+        private void ChiudiFinestreFiglieENotifica()
+        {
             try
             {
                 foreach (var frm in Application.OpenForms.ToArray())
@@ -478,7 +486,13 @@ namespace LoginLib
         private void ChiediConfermaReloadProfilo()
         {
             var frm = new AggiornamentoProfiloForm(m_Config);
-            frm.FormClosed += (a, b) => frm.Dispose();
+            frm.FormClosed += (a, b) =>
+            {
+                frm.Dispose();
+                // Child windows are closed only after the user has reloaded the profile.
+                if (frm.Ricaricato)
+                    ChiudiFinestreFiglieENotifica();
+            };
             frm.Show(IstanzaApplicazione);
         }
 
