@@ -123,7 +123,8 @@ namespace LoginLib.JobsEngine
 
                 try
                 {
-                    Console.Out.Dispose();
+                    if (!ReferenceEquals(Console.Out, consoleOut))
+                        Console.Out.Dispose();
                 }
                 catch
                 {
