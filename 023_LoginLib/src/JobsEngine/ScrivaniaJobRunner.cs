@@ -54,7 +54,7 @@ namespace LoginLib.JobsEngine
                 {
                     FileName = appFile,
                     WorkingDirectory = appDir,
-                    Arguments = tempFile,
+                    Arguments = "\"" + tempFile + "\"",
                     WindowStyle = ProcessWindowStyle.Maximized
                 },
                 EnableRaisingEvents = true
