@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Data.SqlClient;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace LoginLib
@@ -276,7 +277,7 @@ namespace LoginLib
         }
 
         /// <summary>
-        /// Returns the text after USE on the first line containing it, upper-cased. Example: "use
+        /// Returns the text after USE on the first line starting with it, upper-cased. Example: "use
         /// Contab" gives "CONTAB".
         /// </summary>
         private string GetDBName(string Script)
@@ -287,11 +288,10 @@ namespace LoginLib
             {
                 while (sr.Peek() >= 0)
                 {
-                    DBName = sr.ReadLine();
-                    if (DBName.ToUpper().IndexOf("USE ") != -1) { break; };
+                    string line = sr.ReadLine().Trim();
+                    if (line.ToUpper().StartsWith("USE ")) { DBName = line.Substring(4).Trim().TrimEnd(';').Trim().ToUpper(); break; };
                 }
             }
-            if (DBName.ToUpper().IndexOf("USE ") != -1) DBName = DBName.Trim().ToUpper().Replace("USE ", "");
             return DBName;
         }
 
@@ -325,7 +325,7 @@ namespace LoginLib
             NomeScript = NomeScript.Substring(i + 1, NomeScript.Length - i - 1);
             // The database name from the script's USE line is put into the text. Only the version
             // and the file name are parameters.
-            String strQuery = String.Format("select count(*) from {0}..StoriaDB where Versione=@versione AND NomeScript=@nomeScript", DB);
+            String strQuery = String.Format("select count(*) from {0}StoriaDB where Versione=@versione AND NomeScript=@nomeScript", DB == "" ? "" : DB + "..");
 
             SqlCommand cmd = new SqlCommand(strQuery, conn, transaction);
             cmd.Parameters.AddWithValue("@versione", this.lastVersion ?? "");
@@ -354,13 +354,13 @@ namespace LoginLib
             {
                 queryText = sr.ReadToEnd();
             }
-            // Batches split on GO at the start or end of a line, in upper or lower case only. GO
+            // Batches split on lines holding only GO, in upper or lower case only. GO
             // is not a T-SQL statement and cannot be sent to the server. Empty pieces are skipped.
-            string[] commandsText = queryText.Split(new string[] { "GO\r\n", "\r\nGO", "go\r\n", "\r\ngo" }, StringSplitOptions.None);
+            string[] commandsText = Regex.Split(queryText, @"^\s*(?:GO|go)\s*$", RegexOptions.Multiline);
 
             foreach (string commandText in commandsText)
             {
-                if (commandText != "")
+                if (commandText.Trim() != "")
                 {
                     SqlCommand cmd = new SqlCommand(commandText, conn, transaction);
                     cmd.ExecuteNonQuery();
