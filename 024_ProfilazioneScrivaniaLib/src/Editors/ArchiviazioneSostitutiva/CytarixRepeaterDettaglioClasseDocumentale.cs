@@ -312,11 +312,10 @@ namespace ProfilazioneScrivaniaLib.Editors.ArchiviazioneSostitutiva
 			{
 				stringBuilder.AppendLine("Descrizione non definita!");
 			}
-			// The pattern matches runs of letters, digits, spaces, "-", "_", "." and "'" up to 256
-			// long; the text passes only as exactly one run. For example "Fatture 2023" passes,
-			// "Fatture/2023" is split into two runs and fails, and 300 valid characters also give
-			// two runs and fail.
-			if (this._nuovaModalitaArchiviazioneSin && this._dettaglio.Descrizione != null && Regex.Matches(this._dettaglio.Descrizione, "[A-Za-z\\d\\s\\-_\\.']{1,256}").Count != 1)
+			// The pattern matches the whole text only if it is made of letters, digits, spaces, "-",
+			// "_", "." and "'" and is 1 to 256 long. For example "Fatture 2023" passes, while
+			// "Fatture/2023" and 300 valid characters fail.
+			if (this._nuovaModalitaArchiviazioneSin && this._dettaglio.Descrizione != null && Regex.Matches(this._dettaglio.Descrizione, "\\A[A-Za-z\\d\\s\\-_\\.']{1,256}\\z").Count != 1)
 			{
 				stringBuilder.AppendLine("Descrizione non valida!");
 			}
