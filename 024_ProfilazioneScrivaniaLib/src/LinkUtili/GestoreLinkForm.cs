@@ -295,7 +295,7 @@ namespace ProfilazioneScrivaniaLib.LinkUtili
             // Priorita is rewritten for every link at this level before the array is stored back.
             for (int i = 0; i < links.Count; i++)
             {
-                links[i].Priorita = (links.Count - 1) * 10;
+                links[i].Priorita = (links.Count - 1 - i) * 10;
             }
             // The reordered array replaces the sub-links of the open group, or the root list when
             // no group is open. Popola then rebuilds the buttons in the new order.
