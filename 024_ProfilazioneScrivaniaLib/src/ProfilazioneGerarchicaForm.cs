@@ -161,10 +161,10 @@ namespace ProfilazioneScrivaniaLib
                     {
 
                         case ICmp_StrUser u:
-                            incollaEffettuata = IncollaSuStrUser(u, obj);
+                            incollaEffettuata |= IncollaSuStrUser(u, obj);
                             break;
                         case ICmp_StrComputer u:
-                            incollaEffettuata = IncollaSuComputer(u, obj);
+                            incollaEffettuata |= IncollaSuComputer(u, obj);
                             break;
                         case ICmp_StrNode nodo:
                         {
@@ -172,19 +172,19 @@ namespace ProfilazioneScrivaniaLib
                             // "U" users and attributes, "P" only workstations, "R" nodes, users
                             // and attributes. Any other letter pastes nothing.
                             if (nodo.TipoNodo == "S")
-                                incollaEffettuata = IncollaSuNodo(nodo, obj, mapping, daClipboard);
+                                incollaEffettuata |= IncollaSuNodo(nodo, obj, mapping, daClipboard);
                             else if (nodo is ICmp_StrNode { TipoNodo: "U" } u)
-                                incollaEffettuata = IncollaSuGruppoUtenti(u, obj);
+                                incollaEffettuata |= IncollaSuGruppoUtenti(u, obj);
                             else if (nodo is ICmp_StrNode { TipoNodo: "P" } nn)
-                                incollaEffettuata = IncollaSuGruppoPostazioni(nn, obj);
+                                incollaEffettuata |= IncollaSuGruppoPostazioni(nn, obj);
                             else if (nodo is ICmp_StrNode { TipoNodo: "R" } root)
-                                incollaEffettuata = IncollaSuRoot(root, obj, mapping, daClipboard);
+                                incollaEffettuata |= IncollaSuRoot(root, obj, mapping, daClipboard);
                             break;
                         }
                     }
                 }
-                // The flag holds the result for the last deserialized object only. The tree is
-                // rebuilt just when that last one was pasted.
+                // The flag is set when any deserialized object was pasted. The tree is rebuilt
+                // when at least one was pasted.
                 if (incollaEffettuata)
                 {
                     m_IsChanged = true;
@@ -315,6 +315,8 @@ namespace ProfilazioneScrivaniaLib
             newc.CodNodo = nodo.CodNodo;
             // Gives the copy a fresh key so it does not collide with the source workstation.
             newc.CodPostazione = Guid.NewGuid();
+            foreach (var attributo in newc.Attributi)
+                attributo.CodAttributo = Guid.NewGuid();
             nodo.SaveCmp();
             return true;
         }
@@ -971,7 +973,16 @@ namespace ProfilazioneScrivaniaLib
             // title on the UI thread.
             UtilsThread.BuildThread(() =>
             {
-                var info = m_ServerProfili.Url.GetInfoWS();
+                string info;
+                try
+                {
+                    info = m_ServerProfili.Url.GetInfoWS();
+                }
+                catch (Exception ex)
+                {
+                    UtilsLogs.LoggaEccezione(ex);
+                    return;
+                }
 
                 MethodInvoker async = () =>
                 {
