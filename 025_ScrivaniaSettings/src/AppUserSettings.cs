@@ -1885,7 +1885,7 @@ namespace ScrivaniaSettings
         private string GetNomeTabellaPostazioni()
         {
             bool f = FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.DUE730.ToString().Substring(0, 6));
-            bool a = FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.CND.ToString().Substring(0, 5));
+            bool a = FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.CND.ToString());
             if (f ||
                 a)
                 return "COM_Postazioni";
@@ -1895,7 +1895,7 @@ namespace ScrivaniaSettings
         private string GetNomeTabellaPunti()
         {
             bool f = FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.DUE730.ToString().Substring(0, 6));
-            bool a = FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.CND.ToString().Substring(0, 5));
+            bool a = FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.CND.ToString());
             if (f ||
                 a)
                 return "COM_Punti";
@@ -1905,7 +1905,7 @@ namespace ScrivaniaSettings
         public BaseParametriDB GetServizio()
         {
             if (FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.DUE730.ToString().Substring(0, 6)) ||
-                FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.CND.ToString().Substring(0, 5)))
+                FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.CND.ToString()))
             {
                 return Dbs.StrConnSvcAnagraficaGenerale;
             }
