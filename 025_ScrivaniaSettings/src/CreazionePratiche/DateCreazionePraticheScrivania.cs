@@ -294,8 +294,9 @@ namespace ScrivaniaSettings.CreazionePratiche
 			var pdataInzio = this.GetType().GetProperty("DataInizioCreazionePraticheSollecitiRED" + anno.ToString());
 			var pdataFine = this.GetType().GetProperty("DataTermineCreazionePraticheSollecitiRED" + anno.ToString());
 			
-			// This returns false only when all three properties are missing for the year.
-			if (prop == null && pdataInzio == null && pdataFine == null)
+			// If any one of the three properties is missing for that year, the year counts as not
+			// active.
+			if (prop == null || pdataInzio == null || pdataFine == null)
 				return false;
 			
 			// The casts assume the properties are of type bool and DateTime?; a different type
