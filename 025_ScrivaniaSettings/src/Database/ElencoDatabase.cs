@@ -400,9 +400,9 @@ namespace ScrivaniaSettings.Database
                     if (sbWsConnections.Length > 0)
                         sbWsConnections.Append("\n");
                     // Entries with no address of their own fall back to the parent's shared
-                    // address. This dereferences m_Parent, which may be null when the object was
-                    // built without a parent.
-                    string serviceAddress = string.IsNullOrEmpty(iConnessioneDb.Value.RemoteSvcAddr) ? m_Parent.GetSlcRemoteAddress() : iConnessioneDb.Value.RemoteSvcAddr;
+                    // address. When the object was built without a parent, the address is left
+                    // empty.
+                    string serviceAddress = string.IsNullOrEmpty(iConnessioneDb.Value.RemoteSvcAddr) ? (m_Parent != null ? m_Parent.GetSlcRemoteAddress() : string.Empty) : iConnessioneDb.Value.RemoteSvcAddr;
                     sbWsConnections.Append(iConnessioneDb.Key + gapNomeConn + " --> server=" + serviceAddress);
                     continue;
                 }
