@@ -531,7 +531,7 @@ namespace ScrivaniaSettings.ImpStampaRSP
 			{
 				// The password goes through GetPassword and SetPassword, so the stored form may
 				// differ from plain text; read and write it only through this property.
-				return GetPassword((int)PosizioneParametri.RabbitMQ_UserPassword, "YOUR_RABBITMQ_PASSWORD");
+				return GetPassword((int)PosizioneParametri.RabbitMQ_UserPassword, string.Empty);
 			}
 			set
 			{
