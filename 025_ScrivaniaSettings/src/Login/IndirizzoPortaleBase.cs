@@ -302,7 +302,7 @@ namespace ScrivaniaSettings.Login
                             elenco.SetIsLoadedFromCache();
                             elenco.SetUrlPortale(this);
                         }
-                        return elenco;
+                        return elenco ?? GetStruttureUtente(request);
                     }
 
                     ElencoStruttureUtente ret = DorroNor.Serializzazione.GenericSerializable<ElencoStruttureUtente>.FromBinary(infoOnline.Strutture);
