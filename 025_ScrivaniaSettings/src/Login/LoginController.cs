@@ -333,7 +333,16 @@ namespace ScrivaniaSettings.Login
 		}
 		public AppUserSettings	ConnettiSecureToken(string secureToken)
 		{
-			AppUserSettings token = CreaUserSettingsDaSecureToken(secureToken);
+			AppUserSettings token = null;
+			try
+			{
+				token = CreaUserSettingsDaSecureToken(secureToken);
+			}
+			catch(Exception e)
+			{
+				UtilsLogs.LoggaEccezione(e);
+				m_Errori = "Errore nelle login: " + e.Message;
+			}
 			if (token != null && Connetti(token))
 				return token;
 
