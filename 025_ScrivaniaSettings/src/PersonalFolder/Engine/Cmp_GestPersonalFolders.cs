@@ -179,7 +179,11 @@ namespace ScrivaniaSettings.PersonalFolder.Engine
         [SvcMethod]
         public void RemoveFolder(string folderPath)
         {
-            Directory.Delete(GetFsWorkingPath(folderPath), true);
+            var fsFolderPath = GetFsWorkingPath(folderPath);
+            if (fsFolderPath == GetFsUserWorkingPath())
+                throw new PersonalFolderException(string.Format("Cmp_GestPersonalFolders: Percorso {0} non valido", folderPath));
+
+            Directory.Delete(fsFolderPath, true);
         }
 
         [SvcMethod]
@@ -339,7 +343,7 @@ namespace ScrivaniaSettings.PersonalFolder.Engine
             if (!PersonalFolderPath.IsRootDirectory(PersonalFolderPath.GetUpperLevelPath(folderPath)))
                 throw new PersonalFolderException(String.Format("Cmp_GestPersonalFolders: La cartella può essere sincronizzata solo nel percorso radice ({0})", "pf://"));
 
-            CreateFolder(folderPath);
+            SynchronizeFolder(folderPath);
 
             #region Sincronizzazione
 
