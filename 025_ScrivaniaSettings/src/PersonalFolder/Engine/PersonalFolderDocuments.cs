@@ -21,6 +21,8 @@ namespace ScrivaniaSettings.PersonalFolder.Engine
         public static FolderFile DownloadFileFromToken(string token, string strConnSvcSlc)
         {
             var pf = TryFindFromToken(token, TokenPathEncoder, strConnSvcSlc);
+            if (pf == null)
+                throw new ArgumentException("No personal folder matches the given token.", "token");
             var pathToDecript = new Simple3DesCrypto(TokenPathEncoder + pf.Identita).DecriptHex(token);
             return new FolderFile(System.IO.Path.Combine(pf.WorkingPath, pathToDecript));
         }
