@@ -140,7 +140,7 @@ namespace ScrivaniaSettings.PersonalFolder.Engine
                 throw new ArgumentException("Percorso personal folder non valido");
             }
 
-            path = path.Remove(0, PfUncSchema.Length);
+            path = GetFileName(path);
             return UtilsPath.RemoveExtension(path);
         }
 
