@@ -72,7 +72,7 @@ namespace ScrivaniaSettings.Timing
         /// <returns></returns>
         public ParametriTimingOption GetParametro(PosizioneParametri posizioneParametri)
         {
-            return ParametriTimingOption.FromStr(GetStr((int)PosizioneParametri.CanChangePostazione));
+            return ParametriTimingOption.FromStr(GetStr((int)posizioneParametri));
         }
         /// <summary>
         /// Restituisce o imposta un determinato parametro di timing
@@ -81,7 +81,7 @@ namespace ScrivaniaSettings.Timing
         /// <returns></returns>
         public void SetParametro(PosizioneParametri posizioneParametri, ParametriTimingOption timingOption)
         {
-            SetStr((int)PosizioneParametri.CanChangePostazione, timingOption.ToStr());
+            SetStr((int)posizioneParametri, timingOption.ToStr());
         }
         /// <summary>
         /// Depth and priority have their own positions, so the values sent by the server travel
@@ -164,8 +164,8 @@ namespace ScrivaniaSettings.Timing
             // Layout: two flag characters, then Schedulazione as an integer, then two
             // eight-character dates in ddMMyyyy. A missing date is written as "00000000".
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            sb.Append(Attivo ? '0' : '1');
-            sb.Append(AttivaSchedulazione ? '0' : '1');
+            sb.Append(Attivo ? '1' : '0');
+            sb.Append(AttivaSchedulazione ? '1' : '0');
             sb.Append((int)Schedulazione);
             sb.Append(DataDa.HasValue ? DataDa.Value.ToString("ddMMyyyy") : "00000000");
             sb.Append(DataA.HasValue ? DataA.Value.ToString("ddMMyyyy") : "00000000");
