@@ -403,7 +403,7 @@ namespace ScrivaniaSettings.Utenti
 
         /// <summary>
         /// Returns null without a birth locality code. It prefers the stored nation name, and
-        /// answers "ITALIA" when the second character of the code is not 'Z'. Otherwise it looks
+        /// answers "ITALIA" when the first character of the code is not 'Z'. Otherwise it looks
         /// the code up and throws when there is not exactly one match.
         /// </summary>
         public static string GetStatoNascita(this IUtentePratica u)
@@ -418,7 +418,7 @@ namespace ScrivaniaSettings.Utenti
                 return u.NomeNazioneNascita;
             }
 
-            if (u.cLocalitaIrpefNascita[1] != 'Z')
+            if (u.cLocalitaIrpefNascita[0] != 'Z')
             {
                 return "ITALIA";
             }
@@ -429,7 +429,7 @@ namespace ScrivaniaSettings.Utenti
 
             if (findCmp != null && findCmp.Count == 1)
             {
-                var o = f.GetType().GetProperty("NomeComune")?.GetValue(findCmp[0]);
+                var o = findCmp[0].GetType().GetProperty("NomeComune")?.GetValue(findCmp[0]);
                 if (o == null)
                 {
                     return null;
