@@ -147,14 +147,24 @@ namespace AutoUpdater
 
             foreach (InfoProcesso process in Processi)
             {
-                // MainModule can throw for processes of other users or of a different bitness, and
-                // such an exception leaves the flag set and the update pending.
-                string path = process.Proc.MainModule != null ? process.Proc.MainModule.FileName : "";
+                // MainModule can throw for processes of other users or of a different bitness; the
+                // path is then left empty.
+                string path = "";
+                try
+                {
+                    path = process.Proc.MainModule != null ? process.Proc.MainModule.FileName : "";
+                }
+                catch (Win32Exception)
+                {
+                }
+                catch (InvalidOperationException)
+                {
+                }
 
                 if (chkShowOnlyDestinationPath.Checked == true)
                 {
                     //filtro solo i processi che sono stati avviati dalla stessa directory di destinazione
-                    string pathDir = Path.GetDirectoryName(path).ToLower();
+                    string pathDir = path != "" ? Path.GetDirectoryName(path).ToLower() : "";
 
                     // Compares the folder of the running executable with the destination folder,
                     // ignoring case. For example, destination "C:\App" and executable "App.exe"
@@ -169,7 +179,18 @@ namespace AutoUpdater
                 var item = new ListViewItem(process.Proc.ProcessName);
                 item.SubItems.Add(path);
                 // Fixed day-first format, independent of the current culture.
-                item.SubItems.Add(process.Proc.StartTime.ToString("dd/MM/yyyy HH:mm:ss"));
+                string startTime = "";
+                try
+                {
+                    startTime = process.Proc.StartTime.ToString("dd/MM/yyyy HH:mm:ss");
+                }
+                catch (Win32Exception)
+                {
+                }
+                catch (InvalidOperationException)
+                {
+                }
+                item.SubItems.Add(startTime);
                 // Runs one WMI query per row on every refresh.
                 item.SubItems.Add(GetProcessOwner(process.Proc.Id));
                 item.Tag = process;
