@@ -3,6 +3,7 @@ using Galrorel.Util.Http.Core;
 using SIN.Client.Model;
 using Galrorel.Util.Http.Attributes;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -22,6 +23,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("PUT")]
 		[ApiRoute("/api/Sin/FinalitaTrattamento/Valida")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object Valida([ApiFromBody] SIN.Client.Model.FinalitaTrattamento entity)
 		{
 			return CallWebApi<object>(entity);
@@ -29,6 +31,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("PUT")]
 		[ApiRoute("/api/Sin/FinalitaTrattamento/Valida")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<object> ValidaAsync([ApiFromBody] SIN.Client.Model.FinalitaTrattamento entity)
 		{
 			return CallWebApiAsync<object>(entity);
