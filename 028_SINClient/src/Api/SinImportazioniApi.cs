@@ -3,6 +3,7 @@ using Galrorel.Util.Http.Core;
 using SIN.Client.Model;
 using Galrorel.Util.Http.Attributes;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -21,6 +22,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/Importazioni/Carica")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object Carica([ApiFromBody] SIN.Client.Model.ImportazioneBlocco blocco)
 		{
 			return CallWebApi<object>(blocco);
@@ -28,6 +30,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/Importazioni/Carica")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<object> CaricaAsync([ApiFromBody] SIN.Client.Model.ImportazioneBlocco blocco)
 		{
 			return CallWebApiAsync<object>(blocco);
@@ -40,6 +43,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/Importazioni/Importa")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object Importa([ApiFromBody] SIN.Client.Model.ImportazioneBlocco blocco)
 		{
 			return CallWebApi<object>(blocco);
@@ -47,6 +51,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/Importazioni/Importa")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<object> ImportaAsync([ApiFromBody] SIN.Client.Model.ImportazioneBlocco blocco)
 		{
 			return CallWebApiAsync<object>(blocco);
