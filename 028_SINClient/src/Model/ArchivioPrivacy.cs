@@ -216,7 +216,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.MisureSicurezza == other.MisureSicurezza ||
-                    this.MisureSicurezza != null &&
+                    this.MisureSicurezza != null && other.MisureSicurezza != null &&
                     this.MisureSicurezza.SequenceEqual(other.MisureSicurezza)
                 );
         }
