@@ -200,9 +200,10 @@ namespace SIN.Client.Model
                     hashCode = hashCode * 59 + this.RidFg2AltriF.GetHashCode();
                 if (this.MessaggioErrore != null)
                     hashCode = hashCode * 59 + this.MessaggioErrore.GetHashCode();
-                // This uses the hash of the list object itself, not of its rows.
+                // This folds in the hash of each row of the list, in order.
                 if (this.ListaRedditiTabella != null)
-                    hashCode = hashCode * 59 + this.ListaRedditiTabella.GetHashCode();
+                    foreach (var riga in this.ListaRedditiTabella)
+                        hashCode = hashCode * 59 + (riga != null ? riga.GetHashCode() : 0);
                 return hashCode;
             }
         }
