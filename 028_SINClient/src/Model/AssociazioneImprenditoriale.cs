@@ -194,6 +194,7 @@ namespace SIN.Client.Model
                 (
                     this.ContrattiAssociazioniImprenditoriali == other.ContrattiAssociazioniImprenditoriali ||
                     this.ContrattiAssociazioniImprenditoriali != null &&
+                    other.ContrattiAssociazioniImprenditoriali != null &&
                     this.ContrattiAssociazioniImprenditoriali.SequenceEqual(other.ContrattiAssociazioniImprenditoriali)
                 );
         }
@@ -227,9 +228,10 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Azzonamento.GetHashCode();
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
-                // This step uses the list's own GetHashCode, not a hash of its items.
+                // This step folds in the hash of each item of the list, in order.
                 if (this.ContrattiAssociazioniImprenditoriali != null)
-                    hash = hash * 59 + this.ContrattiAssociazioniImprenditoriali.GetHashCode();
+                    foreach (var item in this.ContrattiAssociazioniImprenditoriali)
+                        hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
 
                 // The hash covers the same fields that Equals compares, including Eliminato.
                 return hash;
