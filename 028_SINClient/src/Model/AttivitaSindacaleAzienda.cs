@@ -356,6 +356,7 @@ namespace SIN.Client.Model
                 (
                     this.DocumentiAttivitaSindacale == other.DocumentiAttivitaSindacale ||
                     this.DocumentiAttivitaSindacale != null &&
+                    other.DocumentiAttivitaSindacale != null &&
                     this.DocumentiAttivitaSindacale.SequenceEqual(other.DocumentiAttivitaSindacale)
                 ) && 
                 (
