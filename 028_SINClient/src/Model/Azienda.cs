@@ -511,32 +511,32 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Fatturati == other.Fatturati ||
-                    this.Fatturati != null &&
+                    this.Fatturati != null && other.Fatturati != null &&
                     this.Fatturati.SequenceEqual(other.Fatturati)
                 ) && 
                 (
                     this.FontiAzienda == other.FontiAzienda ||
-                    this.FontiAzienda != null &&
+                    this.FontiAzienda != null && other.FontiAzienda != null &&
                     this.FontiAzienda.SequenceEqual(other.FontiAzienda)
                 ) && 
                 (
                     this.UnitaLocali == other.UnitaLocali ||
-                    this.UnitaLocali != null &&
+                    this.UnitaLocali != null && other.UnitaLocali != null &&
                     this.UnitaLocali.SequenceEqual(other.UnitaLocali)
                 ) && 
                 (
                     this.Documenti == other.Documenti ||
-                    this.Documenti != null &&
+                    this.Documenti != null && other.Documenti != null &&
                     this.Documenti.SequenceEqual(other.Documenti)
                 ) && 
                 (
                     this.AttributiAzienda == other.AttributiAzienda ||
-                    this.AttributiAzienda != null &&
+                    this.AttributiAzienda != null && other.AttributiAzienda != null &&
                     this.AttributiAzienda.SequenceEqual(other.AttributiAzienda)
                 ) && 
                 (
                     this.Reparti == other.Reparti ||
-                    this.Reparti != null &&
+                    this.Reparti != null && other.Reparti != null &&
                     this.Reparti.SequenceEqual(other.Reparti)
                 ) && 
                 (
@@ -581,8 +581,8 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.RowVersion == other.RowVersion ||
-                    this.RowVersion != null &&
-                    this.RowVersion.Equals(other.RowVersion)
+                    this.RowVersion != null && other.RowVersion != null &&
+                    this.RowVersion.SequenceEqual(other.RowVersion)
                 );
         }
 
@@ -641,20 +641,20 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.MotivoChiusuraAzienda.GetHashCode();
                 if (this.MatricolaInps != null)
                     hash = hash * 59 + this.MatricolaInps.GetHashCode();
-                // The collection members are folded in through their own GetHashCode, in the same
-                // order as in Equals.
+                // The collection members are folded in through the hashes of their items, in the
+                // same order as in Equals.
                 if (this.Fatturati != null)
-                    hash = hash * 59 + this.Fatturati.GetHashCode();
+                    hash = hash * 59 + SequenceHash(this.Fatturati);
                 if (this.FontiAzienda != null)
-                    hash = hash * 59 + this.FontiAzienda.GetHashCode();
+                    hash = hash * 59 + SequenceHash(this.FontiAzienda);
                 if (this.UnitaLocali != null)
-                    hash = hash * 59 + this.UnitaLocali.GetHashCode();
+                    hash = hash * 59 + SequenceHash(this.UnitaLocali);
                 if (this.Documenti != null)
-                    hash = hash * 59 + this.Documenti.GetHashCode();
+                    hash = hash * 59 + SequenceHash(this.Documenti);
                 if (this.AttributiAzienda != null)
-                    hash = hash * 59 + this.AttributiAzienda.GetHashCode();
+                    hash = hash * 59 + SequenceHash(this.AttributiAzienda);
                 if (this.Reparti != null)
-                    hash = hash * 59 + this.Reparti.GetHashCode();
+                    hash = hash * 59 + SequenceHash(this.Reparti);
                 if (this.IntegrazioneDaSostitutoImposta != null)
                     hash = hash * 59 + this.IntegrazioneDaSostitutoImposta.GetHashCode();
                 if (this.Provvisoria != null)
@@ -672,9 +672,20 @@ namespace SIN.Client.Model
                 if (this.DataModifica != null)
                     hash = hash * 59 + this.DataModifica.GetHashCode();
                 if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.GetHashCode();
+                    hash = hash * 59 + SequenceHash(this.RowVersion);
                 // The result depends on member order. Moving a member changes every hash it
                 // affects.
+                return hash;
+            }
+        }
+
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (var item in items)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
