@@ -320,10 +320,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.MatricolaInps.GetHashCode();
                 if (this.Stato != null)
                     hash = hash * 59 + this.Stato.GetHashCode();
-                // The lists add the hash of the list object itself, not a value built from their
-                // items.
+                // The lists add a value built from their items in order, matching SequenceEqual.
                 if (this.UnitaLocali != null)
-                    hash = hash * 59 + this.UnitaLocali.GetHashCode();
+                    hash = hash * 59 + this.UnitaLocali.Aggregate(17, (h, u) => h * 59 + (u == null ? 0 : u.GetHashCode()));
                 if (this.IdOrigine != null)
                     hash = hash * 59 + this.IdOrigine.GetHashCode();
                 if (this.IdFonte != null)
@@ -337,7 +336,7 @@ namespace SIN.Client.Model {
                 if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                 if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    hash = hash * 59 + this.Proprieta.Aggregate(17, (h, p) => h * 59 + (p == null ? 0 : p.GetHashCode()));
                 // Null fields are skipped without changing the running value. A record with every
                 // field null hashes to 41.
                 return hash;
