@@ -160,12 +160,11 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Denominazione.GetHashCode();
                     if (this.Descrizione != null)
                     hash = hash * 59 + this.Descrizione.GetHashCode();
-                    // The lists contribute their own List.GetHashCode here, not a hash built from
-                    // their elements.
+                    // The lists contribute a hash built from their elements, in order.
                     if (this.Finalita != null)
-                    hash = hash * 59 + this.Finalita.GetHashCode();
+                    hash = hash * 59 + this.Finalita.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                     if (this.Destinatari != null)
-                    hash = hash * 59 + this.Destinatari.GetHashCode();
+                    hash = hash * 59 + this.Destinatari.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
