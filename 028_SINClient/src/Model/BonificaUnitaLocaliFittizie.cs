@@ -297,12 +297,12 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.StatusLavorativiId == other.StatusLavorativiId ||
-                    this.StatusLavorativiId != null &&
+                    this.StatusLavorativiId != null && other.StatusLavorativiId != null &&
                     this.StatusLavorativiId.SequenceEqual(other.StatusLavorativiId)
                 ) && 
                 (
                     this.ListaCodiciFiscaliLavoratoriSpostati == other.ListaCodiciFiscaliLavoratoriSpostati ||
-                    this.ListaCodiciFiscaliLavoratoriSpostati != null &&
+                    this.ListaCodiciFiscaliLavoratoriSpostati != null && other.ListaCodiciFiscaliLavoratoriSpostati != null &&
                     this.ListaCodiciFiscaliLavoratoriSpostati.SequenceEqual(other.ListaCodiciFiscaliLavoratoriSpostati)
                 ) && 
                 (
@@ -358,12 +358,12 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.IdAzzonamentoAttivazioneIscrizione.GetHashCode();
                     if (this.DescrizioneAzzonamentoAttivazioneIscrizione != null)
                     hash = hash * 59 + this.DescrizioneAzzonamentoAttivazioneIscrizione.GetHashCode();
-                    // The lists contribute List<T>.GetHashCode(), which comes from the list
-                    // object. Their elements are never read here, unlike Equals, which walks them.
+                    // The lists contribute the hash of each element in order, like Equals,
+                    // which walks them.
                     if (this.StatusLavorativiId != null)
-                    hash = hash * 59 + this.StatusLavorativiId.GetHashCode();
+                    foreach (var item in this.StatusLavorativiId) hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                     if (this.ListaCodiciFiscaliLavoratoriSpostati != null)
-                    hash = hash * 59 + this.ListaCodiciFiscaliLavoratoriSpostati.GetHashCode();
+                    foreach (var item in this.ListaCodiciFiscaliLavoratoriSpostati) hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                     if (this.NumeroStatusLavorativiSpostati != null)
                     hash = hash * 59 + this.NumeroStatusLavorativiSpostati.GetHashCode();
                 return hash; 
