@@ -467,7 +467,8 @@ namespace SIN.Client.Model
                 if (this.FigliTitolari != null)
                     hash = hash * 59 + this.FigliTitolari.GetHashCode();
                 if (this.Redditi != null)
-                    hash = hash * 59 + this.Redditi.GetHashCode();
+                    foreach (var item in this.Redditi)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EtaDa != null)
                     hash = hash * 59 + this.EtaDa.GetHashCode();
                 if (this.EtaA != null)
