@@ -734,10 +734,11 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.InQuota.GetHashCode();
                 if (this.OrganizzazioneInQuota != null)
                     hash = hash * 59 + this.OrganizzazioneInQuota.GetHashCode();
-                // The list adds the hash of the List object itself, which is not computed from its
-                // elements.
+                // The list adds the hash of each of its elements in order, so lists with equal
+                // elements give the same value.
                 if (this.FontiCandidatoElezione != null)
-                    hash = hash * 59 + this.FontiCandidatoElezione.GetHashCode();
+                    foreach (var fonte in this.FontiCandidatoElezione)
+                        hash = hash * 59 + (fonte != null ? fonte.GetHashCode() : 0);
                 if (this.DataAffidabilita != null)
                     hash = hash * 59 + this.DataAffidabilita.GetHashCode();
                 if (this.UtenteCreazione != null)
