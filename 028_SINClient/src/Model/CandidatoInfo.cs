@@ -523,7 +523,8 @@ namespace SIN.Client.Model
                     if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                     if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    foreach (var item in this.Proprieta)
+                    hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                 return hash;
             }
         }
