@@ -431,10 +431,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Cap.GetHashCode();
                     if (this.Istat != null)
                     hash = hash * 59 + this.Istat.GetHashCode();
-                    // Lists hash through the default GetHashCode of List<T>, not through their
-                    // elements.
+                    // Lists hash through their elements, in order.
                     if (this.Frazioni != null)
-                    hash = hash * 59 + this.Frazioni.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Frazioni);
                     if (this.RegioneId != null)
                     hash = hash * 59 + this.RegioneId.GetHashCode();
                     if (this.Regione != null)
@@ -448,9 +447,9 @@ namespace SIN.Client.Model
                     if (this.ValidazioneForzabile != null)
                     hash = hash * 59 + this.ValidazioneForzabile.GetHashCode();
                     if (this.ComuniLingue != null)
-                    hash = hash * 59 + this.ComuniLingue.GetHashCode();
+                    hash = hash * 59 + ListHash(this.ComuniLingue);
                     if (this.AzzonamentiComune != null)
-                    hash = hash * 59 + this.AzzonamentiComune.GetHashCode();
+                    hash = hash * 59 + ListHash(this.AzzonamentiComune);
                     if (this.UtenteCreazione != null)
                     hash = hash * 59 + this.UtenteCreazione.GetHashCode();
                     if (this.DataCreazione != null)
@@ -464,6 +463,17 @@ namespace SIN.Client.Model
                     // The byte array hashes through the default GetHashCode of arrays.
                     if (this.RowVersion != null)
                     hash = hash * 59 + this.RowVersion.GetHashCode();
+                return hash;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (var item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
