@@ -415,9 +415,10 @@ namespace SIN.Client.Model
                 if (this.Errore != null)
                     hash = hash * 59 + this.Errore.GetHashCode();
                 
-                // The list contributes its own GetHashCode, which List takes from Object.
+                // The list contributes the hash of each document it holds, in order.
                 if (this.DocumentiComunicazione != null)
-                    hash = hash * 59 + this.DocumentiComunicazione.GetHashCode();
+                    foreach (var documento in this.DocumentiComunicazione)
+                        hash = hash * 59 + (documento == null ? 0 : documento.GetHashCode());
                 
                 if (this.UtenteCreazione != null)
                     hash = hash * 59 + this.UtenteCreazione.GetHashCode();
