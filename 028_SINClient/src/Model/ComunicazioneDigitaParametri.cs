@@ -159,9 +159,10 @@ namespace SIN.Client.Model
                 if (this.Messaggio != null)
                     hash = hash * 59 + this.Messaggio.GetHashCode();
                 
-                // The list contributes its own GetHashCode, which List takes from Object.
+                // The list contributes the hash of each of its tokens, in order.
                 if (this.TokensAllegati != null)
-                    hash = hash * 59 + this.TokensAllegati.GetHashCode();
+                    foreach (var token in this.TokensAllegati)
+                        hash = hash * 59 + token.GetHashCode();
                 
                 return hash;
             }
