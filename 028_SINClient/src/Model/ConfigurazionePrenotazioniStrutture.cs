@@ -428,22 +428,22 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.CodiciFiliali == other.CodiciFiliali ||
-                    this.CodiciFiliali != null &&
+                    this.CodiciFiliali != null && other.CodiciFiliali != null &&
                     this.CodiciFiliali.SequenceEqual(other.CodiciFiliali)
                 ) && 
                 (
                     this.CodiciFilialiTuttofila == other.CodiciFilialiTuttofila ||
-                    this.CodiciFilialiTuttofila != null &&
+                    this.CodiciFilialiTuttofila != null && other.CodiciFilialiTuttofila != null &&
                     this.CodiciFilialiTuttofila.SequenceEqual(other.CodiciFilialiTuttofila)
                 ) && 
                 (
                     this.CodiciGruppiserviziPrenotabili == other.CodiciGruppiserviziPrenotabili ||
-                    this.CodiciGruppiserviziPrenotabili != null &&
+                    this.CodiciGruppiserviziPrenotabili != null && other.CodiciGruppiserviziPrenotabili != null &&
                     this.CodiciGruppiserviziPrenotabili.SequenceEqual(other.CodiciGruppiserviziPrenotabili)
                 ) && 
                 (
                     this.CodiciServiziPrenotabili == other.CodiciServiziPrenotabili ||
-                    this.CodiciServiziPrenotabili != null &&
+                    this.CodiciServiziPrenotabili != null && other.CodiciServiziPrenotabili != null &&
                     this.CodiciServiziPrenotabili.SequenceEqual(other.CodiciServiziPrenotabili)
                 ) && 
                 (
