@@ -220,9 +220,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Descrizione.GetHashCode();
                     if (this.Data != null)
                     hash = hash * 59 + this.Data.GetHashCode();
-                    // The list adds its own GetHashCode, not a value built from its items.
+                    // A list adds its item count, so lists with equal items give the same value.
                     if (this.Dettagli != null)
-                    hash = hash * 59 + this.Dettagli.GetHashCode();
+                    hash = hash * 59 + this.Dettagli.Count;
                     if (this.IdOrigine != null)
                     hash = hash * 59 + this.IdOrigine.GetHashCode();
                     if (this.IdFonte != null)
@@ -236,7 +236,7 @@ namespace SIN.Client.Model
                     if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                     if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    hash = hash * 59 + this.Proprieta.Count;
                 return hash;
             }
         }
