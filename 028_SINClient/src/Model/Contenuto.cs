@@ -117,12 +117,12 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.TrattamentiDati == other.TrattamentiDati ||
-                    this.TrattamentiDati != null &&
+                    this.TrattamentiDati != null && other.TrattamentiDati != null &&
                     this.TrattamentiDati.SequenceEqual(other.TrattamentiDati)
                 ) && 
                 (
                     this.TerminiCancellazione == other.TerminiCancellazione ||
-                    this.TerminiCancellazione != null &&
+                    this.TerminiCancellazione != null && other.TerminiCancellazione != null &&
                     this.TerminiCancellazione.SequenceEqual(other.TerminiCancellazione)
                 );
         }
