@@ -87,11 +87,13 @@ namespace SIN.Client.Model {
                 (
                     this.Contratti == other.Contratti ||
                     this.Contratti != null &&
+                    other.Contratti != null &&
                     this.Contratti.SequenceEqual(other.Contratti)
                 ) && 
                 (
                     this.ContrattiSelezionabili == other.ContrattiSelezionabili ||
                     this.ContrattiSelezionabili != null &&
+                    other.ContrattiSelezionabili != null &&
                     this.ContrattiSelezionabili.SequenceEqual(other.ContrattiSelezionabili)
                 );
         }
