@@ -412,26 +412,31 @@ namespace SIN.Client.Model {
                 (
                     this.ContrattiDettagliCategoriaUnitaLocale == other.ContrattiDettagliCategoriaUnitaLocale ||
                     this.ContrattiDettagliCategoriaUnitaLocale != null &&
+                    other.ContrattiDettagliCategoriaUnitaLocale != null &&
                     this.ContrattiDettagliCategoriaUnitaLocale.SequenceEqual(other.ContrattiDettagliCategoriaUnitaLocale)
                 ) && 
                 (
                     this.FontiContrattoAzienda == other.FontiContrattoAzienda ||
                     this.FontiContrattoAzienda != null &&
+                    other.FontiContrattoAzienda != null &&
                     this.FontiContrattoAzienda.SequenceEqual(other.FontiContrattoAzienda)
                 ) && 
                 (
                     this.ContrattiSettoriContrattuali == other.ContrattiSettoriContrattuali ||
                     this.ContrattiSettoriContrattuali != null &&
+                    other.ContrattiSettoriContrattuali != null &&
                     this.ContrattiSettoriContrattuali.SequenceEqual(other.ContrattiSettoriContrattuali)
                 ) && 
                 (
                     this.TagsContrattiAzienda == other.TagsContrattiAzienda ||
                     this.TagsContrattiAzienda != null &&
+                    other.TagsContrattiAzienda != null &&
                     this.TagsContrattiAzienda.SequenceEqual(other.TagsContrattiAzienda)
                 ) && 
                 (
                     this.ContrattiDocumenti == other.ContrattiDocumenti ||
                     this.ContrattiDocumenti != null &&
+                    other.ContrattiDocumenti != null &&
                     this.ContrattiDocumenti.SequenceEqual(other.ContrattiDocumenti)
                 ) && 
                 (
@@ -509,18 +514,18 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.TipoVersamento.GetHashCode();
                 if (this.UnitaLocale != null)
                     hash = hash * 59 + this.UnitaLocale.GetHashCode();
-                // The List<T> fields are hashed with List<T>.GetHashCode, which is the reference
-                // hash of the list object and does not depend on its contents.
+                // The List<T> fields are hashed from their items, in order, so the result depends
+                // on the list contents and not on the list object.
                 if (this.ContrattiDettagliCategoriaUnitaLocale != null)
-                    hash = hash * 59 + this.ContrattiDettagliCategoriaUnitaLocale.GetHashCode();
+                    hash = hash * 59 + ListHash(this.ContrattiDettagliCategoriaUnitaLocale);
                 if (this.FontiContrattoAzienda != null)
-                    hash = hash * 59 + this.FontiContrattoAzienda.GetHashCode();
+                    hash = hash * 59 + ListHash(this.FontiContrattoAzienda);
                 if (this.ContrattiSettoriContrattuali != null)
-                    hash = hash * 59 + this.ContrattiSettoriContrattuali.GetHashCode();
+                    hash = hash * 59 + ListHash(this.ContrattiSettoriContrattuali);
                 if (this.TagsContrattiAzienda != null)
-                    hash = hash * 59 + this.TagsContrattiAzienda.GetHashCode();
+                    hash = hash * 59 + ListHash(this.TagsContrattiAzienda);
                 if (this.ContrattiDocumenti != null)
-                    hash = hash * 59 + this.ContrattiDocumenti.GetHashCode();
+                    hash = hash * 59 + ListHash(this.ContrattiDocumenti);
                 if (this.DataAffidabilita != null)
                     hash = hash * 59 + this.DataAffidabilita.GetHashCode();
                 // Eliminato is normally non-null, so it usually contributes to the hash.
@@ -535,6 +540,16 @@ namespace SIN.Client.Model {
                 if (this.DataModifica != null)
                     hash = hash * 59 + this.DataModifica.GetHashCode();
                 return hash;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list) {
+            unchecked
+            {
+                int h = 0;
+                foreach (T item in list)
+                    h = h * 59 + (item == null ? 0 : item.GetHashCode());
+                return h;
             }
         }
     }
