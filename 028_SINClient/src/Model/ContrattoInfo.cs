@@ -253,9 +253,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Affidabilita.GetHashCode();
                 if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
-                // This hashes the list object itself, not its elements.
+                // This hashes the list's elements in order, not the list object itself.
                 if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    foreach (var p in this.Proprieta) hash = hash * 59 + (p != null ? p.GetHashCode() : 0);
                 // Members are folded in the declared order, so reordering these steps changes
                 // every hash value.
                 return hash;
