@@ -426,7 +426,7 @@ namespace SIN.Client.Model {
         // hashes to 1.
         int hash = 41;
         if (this.Errori != null)
-          hash = hash * 59 + this.Errori.GetHashCode();
+          hash = hash * 59 + this.Errori.Aggregate(17, (h, e) => h * 31 + e.GetHashCode());
         if (this.UnitaMisura != null)
           hash = hash * 59 + this.UnitaMisura.GetHashCode();
         if (this.Agricolo != null)
