@@ -141,10 +141,10 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Descrizione.GetHashCode();
                 if (this.Tipologia != null)
                     hash = hash * 59 + this.Tipologia.GetHashCode();
-                // The list contributes its own GetHashCode; the hash of its elements is not
-                // combined.
+                // The list contributes the combined hash of its elements.
                 if (this.BasiGiuridiche != null)
-                    hash = hash * 59 + this.BasiGiuridiche.GetHashCode();
+                    foreach (var item in this.BasiGiuridiche)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 // The result depends on mutable properties. Changing one while the instance is
                 // held in a hashed collection makes it unreachable there.
                 return hash;
