@@ -373,12 +373,12 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Contratti == other.Contratti ||
-                    this.Contratti != null &&
+                    this.Contratti != null && other.Contratti != null &&
                     this.Contratti.SequenceEqual(other.Contratti)
                 ) && 
                 (
                     this.SettoriContrattuali == other.SettoriContrattuali ||
-                    this.SettoriContrattuali != null &&
+                    this.SettoriContrattuali != null && other.SettoriContrattuali != null &&
                     this.SettoriContrattuali.SequenceEqual(other.SettoriContrattuali)
                 ) && 
                 (
@@ -448,7 +448,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Proprieta == other.Proprieta ||
-                    this.Proprieta != null &&
+                    this.Proprieta != null && other.Proprieta != null &&
                     this.Proprieta.SequenceEqual(other.Proprieta)
                 );
         }
