@@ -282,7 +282,7 @@ namespace SIN.Client.Model
                     if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                     if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    hash = hash * 59 + this.Proprieta.Aggregate(17, (h, p) => h * 59 + (p == null ? 0 : p.GetHashCode()));
                 // Instances equal under Equals hash the same for the string, Guid, int and
                 // DateTime members, since those use value hashes.
                 return hash;
