@@ -98,7 +98,7 @@
                 return false;
 
             // In each clause, == handles both values being null or the same reference. Otherwise
-            // the field's own Equals method decides.
+            // the field's own Equals method, or SequenceEqual for the byte array, decides.
             return 
                 (
                     this.GetDelegaRequest == other.GetDelegaRequest ||
@@ -108,7 +108,8 @@
                 (
                     this.BlobDocumento == other.BlobDocumento ||
                     this.BlobDocumento != null &&
-                    this.BlobDocumento.Equals(other.BlobDocumento)
+                    other.BlobDocumento != null &&
+                    this.BlobDocumento.SequenceEqual(other.BlobDocumento)
                 ) && 
                 (
                     this.FileHash == other.FileHash ||
@@ -133,7 +134,7 @@
                 if (this.GetDelegaRequest != null)
                     hash = hash * 59 + this.GetDelegaRequest.GetHashCode();
                 if (this.BlobDocumento != null)
-                    hash = hash * 59 + this.BlobDocumento.GetHashCode();
+                    hash = hash * 59 + this.BlobDocumento.Aggregate(17, (h, b) => unchecked(h * 31 + b));
                 if (this.FileHash != null)
                     hash = hash * 59 + this.FileHash.GetHashCode();
                 // This stays consistent with Equals because both use the same three fields.
