@@ -488,82 +488,82 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Modelli == other.Modelli ||
-                    this.Modelli != null &&
+                    this.Modelli != null && other.Modelli != null &&
                     this.Modelli.SequenceEqual(other.Modelli)
                 ) && 
                 (
                     this.DocumentiComunicazione == other.DocumentiComunicazione ||
-                    this.DocumentiComunicazione != null &&
+                    this.DocumentiComunicazione != null && other.DocumentiComunicazione != null &&
                     this.DocumentiComunicazione.SequenceEqual(other.DocumentiComunicazione)
                 ) && 
                 (
                     this.DocumentiContratto == other.DocumentiContratto ||
-                    this.DocumentiContratto != null &&
+                    this.DocumentiContratto != null && other.DocumentiContratto != null &&
                     this.DocumentiContratto.SequenceEqual(other.DocumentiContratto)
                 ) && 
                 (
                     this.DocumentiAzienda == other.DocumentiAzienda ||
-                    this.DocumentiAzienda != null &&
+                    this.DocumentiAzienda != null && other.DocumentiAzienda != null &&
                     this.DocumentiAzienda.SequenceEqual(other.DocumentiAzienda)
                 ) && 
                 (
                     this.DocumentiPersona == other.DocumentiPersona ||
-                    this.DocumentiPersona != null &&
+                    this.DocumentiPersona != null && other.DocumentiPersona != null &&
                     this.DocumentiPersona.SequenceEqual(other.DocumentiPersona)
                 ) && 
                 (
                     this.DocumentiIdentita == other.DocumentiIdentita ||
-                    this.DocumentiIdentita != null &&
+                    this.DocumentiIdentita != null && other.DocumentiIdentita != null &&
                     this.DocumentiIdentita.SequenceEqual(other.DocumentiIdentita)
                 ) && 
                 (
                     this.MessaggiDelGiorno == other.MessaggiDelGiorno ||
-                    this.MessaggiDelGiorno != null &&
+                    this.MessaggiDelGiorno != null && other.MessaggiDelGiorno != null &&
                     this.MessaggiDelGiorno.SequenceEqual(other.MessaggiDelGiorno)
                 ) && 
                 (
                     this.NodiBacheca == other.NodiBacheca ||
-                    this.NodiBacheca != null &&
+                    this.NodiBacheca != null && other.NodiBacheca != null &&
                     this.NodiBacheca.SequenceEqual(other.NodiBacheca)
                 ) && 
                 (
                     this.Importazioni == other.Importazioni ||
-                    this.Importazioni != null &&
+                    this.Importazioni != null && other.Importazioni != null &&
                     this.Importazioni.SequenceEqual(other.Importazioni)
                 ) && 
                 (
                     this.OperazioniMassive == other.OperazioniMassive ||
-                    this.OperazioniMassive != null &&
+                    this.OperazioniMassive != null && other.OperazioniMassive != null &&
                     this.OperazioniMassive.SequenceEqual(other.OperazioniMassive)
                 ) && 
                 (
                     this.OperazioniMassiveDocumentiModello == other.OperazioniMassiveDocumentiModello ||
-                    this.OperazioniMassiveDocumentiModello != null &&
+                    this.OperazioniMassiveDocumentiModello != null && other.OperazioniMassiveDocumentiModello != null &&
                     this.OperazioniMassiveDocumentiModello.SequenceEqual(other.OperazioniMassiveDocumentiModello)
                 ) && 
                 (
                     this.DocumentiPraticaTools == other.DocumentiPraticaTools ||
-                    this.DocumentiPraticaTools != null &&
+                    this.DocumentiPraticaTools != null && other.DocumentiPraticaTools != null &&
                     this.DocumentiPraticaTools.SequenceEqual(other.DocumentiPraticaTools)
                 ) && 
                 (
                     this.DocumentiMessaggioDelGiorno == other.DocumentiMessaggioDelGiorno ||
-                    this.DocumentiMessaggioDelGiorno != null &&
+                    this.DocumentiMessaggioDelGiorno != null && other.DocumentiMessaggioDelGiorno != null &&
                     this.DocumentiMessaggioDelGiorno.SequenceEqual(other.DocumentiMessaggioDelGiorno)
                 ) && 
                 (
                     this.DocumentiRichiesta == other.DocumentiRichiesta ||
-                    this.DocumentiRichiesta != null &&
+                    this.DocumentiRichiesta != null && other.DocumentiRichiesta != null &&
                     this.DocumentiRichiesta.SequenceEqual(other.DocumentiRichiesta)
                 ) && 
                 (
                     this.DocumentiObism == other.DocumentiObism ||
-                    this.DocumentiObism != null &&
+                    this.DocumentiObism != null && other.DocumentiObism != null &&
                     this.DocumentiObism.SequenceEqual(other.DocumentiObism)
                 ) && 
                 (
                     this.DocumentiAttivitaSindacali == other.DocumentiAttivitaSindacali ||
-                    this.DocumentiAttivitaSindacali != null &&
+                    this.DocumentiAttivitaSindacali != null && other.DocumentiAttivitaSindacali != null &&
                     this.DocumentiAttivitaSindacali.SequenceEqual(other.DocumentiAttivitaSindacali)
                 );
         }
