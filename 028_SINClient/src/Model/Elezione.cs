@@ -371,16 +371,19 @@ namespace SIN.Client.Model {
           (
               this.Candidati == other.Candidati ||
               this.Candidati != null &&
+              other.Candidati != null &&
               this.Candidati.SequenceEqual(other.Candidati)
           ) && 
           (
               this.Liste == other.Liste ||
               this.Liste != null &&
+              other.Liste != null &&
               this.Liste.SequenceEqual(other.Liste)
           ) && 
           (
               this.FontiElezione == other.FontiElezione ||
               this.FontiElezione != null &&
+              other.FontiElezione != null &&
               this.FontiElezione.SequenceEqual(other.FontiElezione)
           ) && 
           (
@@ -458,14 +461,14 @@ namespace SIN.Client.Model {
           hash = hash * 59 + this.OrganizzazioneCodice.GetHashCode();
         if (this.Organizzazione != null)
           hash = hash * 59 + this.Organizzazione.GetHashCode();
-        // This step adds the hash of the list object itself, not of its elements, whereas Equals
+        // This step adds a hash built from the list elements in order, matching how Equals
         // compares the elements.
         if (this.Candidati != null)
-          hash = hash * 59 + this.Candidati.GetHashCode();
+          hash = hash * 59 + ListHash(this.Candidati);
         if (this.Liste != null)
-          hash = hash * 59 + this.Liste.GetHashCode();
+          hash = hash * 59 + ListHash(this.Liste);
         if (this.FontiElezione != null)
-          hash = hash * 59 + this.FontiElezione.GetHashCode();
+          hash = hash * 59 + ListHash(this.FontiElezione);
         if (this.DataAffidabilita != null)
           hash = hash * 59 + this.DataAffidabilita.GetHashCode();
         // A set Eliminato is mixed in through bool's own hash, so true and false give different
@@ -481,6 +484,15 @@ namespace SIN.Client.Model {
         if (this.DataModifica != null)
           hash = hash * 59 + this.DataModifica.GetHashCode();
         return hash;
+      }
+    }
+
+    private static int ListHash<T>(List<T> list) {
+      unchecked {
+        int h = 17;
+        foreach (var e in list)
+          h = h * 31 + (e == null ? 0 : e.GetHashCode());
+        return h;
       }
     }
   }
