@@ -260,10 +260,11 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Citta.GetHashCode();
                     if (this.Regione != null)
                     hash = hash * 59 + this.Regione.GetHashCode();
-                    // List<T> does not override GetHashCode, so this term depends on which list
-                    // instance is held, not on its elements.
+                    // The elements of Strutture are hashed in order, matching the element-wise
+                    // comparison in Equals.
                     if (this.Strutture != null)
-                    hash = hash * 59 + this.Strutture.GetHashCode();
+                    foreach (var struttura in this.Strutture)
+                    hash = hash * 59 + (struttura != null ? struttura.GetHashCode() : 0);
                 // Any property changed after insertion into a hash-based collection changes this
                 // value.
                 return hash;
