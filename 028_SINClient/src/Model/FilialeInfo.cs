@@ -347,9 +347,10 @@ namespace SIN.Client.Model {
           hash = hash * 59 + this.Affidabilita.GetHashCode();
         if (this.DataAggiornamento != null)
           hash = hash * 59 + this.DataAggiornamento.GetHashCode();
-        // This uses the hash code of the list object itself, not of its entries.
+        // This folds in the hash code of each entry in order, so it matches the element-wise check in Equals.
         if (this.Proprieta != null)
-          hash = hash * 59 + this.Proprieta.GetHashCode();
+          foreach (var item in this.Proprieta)
+            hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
         return hash;
       }
     }
