@@ -151,10 +151,10 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Denominazione.GetHashCode();
                 if (this.Descrizione != null)
                     hash = hash * 59 + this.Descrizione.GetHashCode();
-                // The list term uses List's GetHashCode, which comes from the object itself, not
-                // from its items.
+                // The list term combines the hash codes of its items, in order.
                 if (this.BasiGiuridiche != null)
-                    hash = hash * 59 + this.BasiGiuridiche.GetHashCode();
+                    foreach (var item in this.BasiGiuridiche)
+                        hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                 return hash;
             }
         }
