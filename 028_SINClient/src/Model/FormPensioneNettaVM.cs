@@ -419,9 +419,10 @@ namespace SIN.Client.Model
           hash = hash * 59 + this.AltriFamiliari.GetHashCode();
         if (this.Aliquota != null)
           hash = hash * 59 + this.Aliquota.GetHashCode();
-        // This uses the list object's own hash, not its elements.
+        // This combines the hashes of the list's elements, in order.
         if (this.Pensioni != null)
-          hash = hash * 59 + this.Pensioni.GetHashCode();
+          foreach (var pensione in this.Pensioni)
+            hash = hash * 59 + (pensione != null ? pensione.GetHashCode() : 0);
         if (this.PresenzaInabili != null)
           hash = hash * 59 + this.PresenzaInabili.GetHashCode();
         if (this.ContribuenteInabile != null)
