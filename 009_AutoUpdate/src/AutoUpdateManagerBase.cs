@@ -237,7 +237,7 @@ namespace AutoUpdate
 				if (vf.ShowDialog()!=DialogResult.Yes) return false;
 			
 				VersioneInfo versioneDaInstallare = vf.VersioneSelezionata;
-				if (versioneDaInstallare==null) return false;
+				if (versioneDaInstallare==null || versioneDaInstallare.Server==null) return false;
 			
 				IAutoUpdate proxy = versioneDaInstallare.Server;
 				this.m_LastVersion = versioneDaInstallare.Versione;
