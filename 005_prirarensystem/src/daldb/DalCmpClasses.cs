@@ -420,7 +420,7 @@ namespace priraren.system.daldb
         protected override void AddWhereClausecTipoAnagrafica(ArrayList cls, byte? kcTipoAnagrafica)
         {
             if (kcTipoAnagrafica != null && !"".Equals(kcTipoAnagrafica))
-                cls.Add(Db.Fields.cTipoAnagrafica + " like '" + UtilsDB.NormalizeDBstr(kcTipoAnagrafica.ToString()) + "%'");
+                cls.Add(Db.Fields.cTipoAnagrafica + " = " + kcTipoAnagrafica.Value);
         }
 
 
