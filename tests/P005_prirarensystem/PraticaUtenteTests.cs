@@ -63,5 +63,18 @@ namespace Tests.P005
             Assert.Equal("cFiscale", ErroreCodiceFiscale(NewPratica("RSSMRA80A01H501X", DefsCmp_Utente.eTipoAnagrafica.Privato)));
             Assert.Null(ErroreCodiceFiscale(NewPratica("RSSMRA80A01H501X", DefsCmp_Utente.eTipoAnagrafica.PersonaGiuridica)));
         }
+
+        // A validator built without a record checks the record it is given: a legal person needs no
+        // house number, and a firm (Studio) without a tax code has no characters to refuse.
+        [Fact]
+        public void ValidatoreSenzaRecord_ChecksTheRecordGiven()
+        {
+            var vld = new Vld_AnagraficaSoggetto1(null, false, true);
+            ICmp_Utente societa = NewPratica("01234567890", DefsCmp_Utente.eTipoAnagrafica.PersonaGiuridica).UtenteCD;
+            ICmp_Utente studio = NewPratica(null, (byte)TipiAnagrafica.Studio).UtenteCD;
+
+            Assert.Null(vld.Ctl_DatiResidenza_e6(societa, new Hashtable(), null, null, null, null));
+            Assert.Null(vld.Ctl_CodiceFiscale_e7(studio, new Hashtable(), null, null, null, null));
+        }
     }
 }
