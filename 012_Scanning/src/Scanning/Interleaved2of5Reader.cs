@@ -85,7 +85,7 @@ namespace Scanning
 			}
 			int minWidth = 2147483647;
 			int ratio = 2;
-			while (start + 8 <= runCount)
+			while (start + 10 <= runCount)
 			{
 				int limit = total / 4;
 				// Forward candidate: the run before must exceed half the eight-run total, and the
