@@ -75,7 +75,7 @@ namespace Scanning {
 			}
 			int smallest = 32767;
 			int maxRatio = 2;//maximum size difference between adjacent bars
-			while (position + 8 <= runCount) { //while there is space for 2 more characters
+			while (position + 10 <= runCount) { //while there is space for 2 more characters
 
 				// A quiet run must be under a quarter of the eight-run total to count as a margin.
 				int quarter = total / 4;
