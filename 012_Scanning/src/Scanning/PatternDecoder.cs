@@ -146,7 +146,7 @@ namespace Scanning
 			}
 			int result = 32767;
 			int ratio = 2;
-			while (index + 8 <= runCount)
+			while (index + 10 <= runCount)
 			{
 				int quarter = total / 4;
 				// A match needs wide enough whitespace before the window (or the window at the row
