@@ -65,7 +65,7 @@ namespace Scanning {
                 currSum += currentRun[start + index];
             int minWidth = 32767;
             int ratio = 2;
-            while (start + 8 <= row) {
+            while (start + 10 <= row) {
                 int quarter = currSum / 4;
                 // The preceding quiet run must be at least half the window, and the next run under
                 // a quarter of it.
