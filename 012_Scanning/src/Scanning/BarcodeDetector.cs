@@ -75,10 +75,7 @@ namespace Scanning {
 						if (found > 0)
 						{
 							AddCandidate(row, column, runs, pos, 8, threshold, found, true, pass);
-							// The check is on the whole sum but the stored value is sum/8. So
-							// minWidth only shrinks when a full window is narrower than the
-							// current per-run minimum.
-							if (sum < minWidth)
+							if (sum / 8 < minWidth)
 								minWidth = sum / 8;
 						}
 					}
