@@ -98,7 +98,7 @@ namespace Scanning
 						if (forward > 0)
 						{
 							this.AddCandidate(line, offset, runs, start, 8, position, forward, true, pass);
-							if (total < minWidth)
+							if (total / 8 < minWidth)
 							{
 								minWidth = total / 8;
 							}
@@ -115,7 +115,7 @@ namespace Scanning
 						if (backward > 0)
 						{
 							this.AddCandidate(line, offset, runs, start, 9, position, backward, false, pass);
-							if (total < minWidth)
+							if (total / 9 < minWidth)
 							{
 								minWidth = total / 9;
 							}
