@@ -84,7 +84,7 @@ namespace Scanning {
 						int quality = CheckCharacter(runs, position);
 						if (quality > 0) {
 							AddCandidate(row, column, runs, position, 8, threshold, quality, true, flags);
-							if (total < smallest) {
+							if (total / 8 < smallest) {
 								smallest = total / 8;
 							}
 						}
@@ -95,7 +95,7 @@ namespace Scanning {
 						int quality = CheckCharacter(runs, position);
 						if (quality > 0) {
 							AddCandidate(row, column, runs, position, 9, threshold, quality, false, flags);
-							if (total < smallest) {
+							if (total / 9 < smallest) {
 								smallest = total / 9;
 							}
 
