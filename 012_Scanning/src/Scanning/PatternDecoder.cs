@@ -158,10 +158,8 @@ namespace Scanning
 					if (match > 0)
 					{
 						this.AddCandidate(line, position, runs, index, 8, threshold, match, true, flags);
-						if (total < result)
+						if (total / 8 < result)
 						{
-							// Records total/8 but compares against total, so later matches with a
-							// larger total can still replace the result.
 							result = total / 8;
 						}
 					}
