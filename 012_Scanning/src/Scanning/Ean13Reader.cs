@@ -187,7 +187,7 @@ namespace Scanning
           // guard sits between the two halves.
           value = this.DecodeValue(lineToAnalyze, iIdx, 4, 7, 0, 19, false);
           if (value < 0 || value >= 20)
-            break;
+            return false;
           this.digits.Add((object) value);
           iIdx += 4;
           ++iNibblePos;
@@ -196,7 +196,7 @@ namespace Scanning
         {
           value = this.DecodeValue(lineToAnalyze, iIdx, 5, 5, 50, 50, false);
           if (value != 50)
-            break;
+            return false;
           iIdx += 5;
           iNibblePos = 7;
         }
