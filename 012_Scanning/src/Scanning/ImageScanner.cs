@@ -1253,7 +1253,7 @@ namespace Scanning
         {
             Rectangle by = first.ComputeBounds();
             Rectangle @do = second.ComputeBounds();
-            return by.Intersects(@do);
+            return by != null && @do != null && by.Intersects(@do);
         }
 
         internal int Width
