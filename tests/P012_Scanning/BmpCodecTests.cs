@@ -53,6 +53,38 @@ namespace Tests.P012
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void BmpWithZeroHeightOrWithoutSignatureIsRefused()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "p012-" + Guid.NewGuid().ToString("N") + ".bmp");
+            using (Bitmap source = new Bitmap(3, 2, PixelFormat.Format24bppRgb))
+            {
+                source.Save(path, ImageFormat.Bmp);
+            }
+            byte[] bmp = File.ReadAllBytes(path);
+            try
+            {
+                byte[] zeroHeight = (byte[])bmp.Clone();
+                Array.Clear(zeroHeight, 22, 4);
+                byte[] noSignature = (byte[])bmp.Clone();
+                noSignature[0] = (byte)'X';
+                noSignature[1] = (byte)'X';
+                foreach (byte[] file in new[] { zeroHeight, noSignature })
+                {
+                    File.WriteAllBytes(path, file);
+                    object input = Activator.CreateInstance(Lib.GetType("Streams.cr", true), true);
+                    Assert.Equal(0, input.GetType().GetMethod("aps", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { path }));
+                    object image = Activator.CreateInstance(Lib.GetType("Bitmaps.BmpImage", true), true);
+                    Assert.Equal(-1, Call("Bmp.BmpReader", "ReadBmp", image, input));
+                    input.GetType().GetMethod("k", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, null);
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
 
