@@ -85,6 +85,32 @@ namespace Tests.P012
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void GifOfAOnePixelWideImageKeepsEveryPixel()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "p012-" + Guid.NewGuid().ToString("N") + ".gif");
+            // 1 x 2 pixels at 1 bpp, rows bottom-up and 4-byte aligned: bottom white, top black.
+            byte[] data = { 0x80, 0, 0, 0, 0, 0, 0, 0 };
+            object image = Activator.CreateInstance(Lib.GetType("Bitmaps.BmpImage", true), BindingFlags.Instance | BindingFlags.NonPublic, null,
+                new object[] { 1u, 2u, (ushort)1, 0u, 0u, 0u, data }, null);
+            object output = Activator.CreateInstance(Lib.GetType("Streams.cr", true), true);
+            try
+            {
+                Assert.Equal(0, output.GetType().GetMethod("apv", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(output, new object[] { path }));
+                Assert.Equal(0, Call("App.Viewport.GifWriter", "WriteGif", image, output));
+                output.GetType().GetMethod("k", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(output, null);
+                using (Bitmap gif = new Bitmap(path))
+                {
+                    Assert.Equal(Color.Black.ToArgb(), gif.GetPixel(0, 0).ToArgb());
+                    Assert.Equal(Color.White.ToArgb(), gif.GetPixel(0, 1).ToArgb());
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
 
