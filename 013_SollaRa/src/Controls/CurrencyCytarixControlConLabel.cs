@@ -405,8 +405,8 @@ namespace SollaRa.Controls
 
         /// <summary>
         /// Turns pasted text into a value. Mask placeholder underscores are replaced and trimmed
-        /// before the conversion. Copying to the bound data is forced on for the paste and only put
-        /// back if the conversion fails. On success it stays true afterwards.
+        /// before the conversion. Copying to the bound data is forced on for the paste and put
+        /// back afterwards, whether or not the conversion fails.
         /// </summary>
         private void txtCurrency_Pasted(object sender, EventArgs e)
         {
@@ -423,13 +423,16 @@ namespace SollaRa.Controls
             }
             catch (Exception)
             {
+            }
+            finally
+            {
                 this.CopyDataToCmpOnTextChanged = value;
             }
         }
 
         /// <summary>
-        /// A pending paste is handled first, so the FireOnLeave that follows sees the converted
-        /// value and the forced copy flag.
+        /// A pending paste is handled first. The converted value it sets raises TextChanged again
+        /// while the copy flag is forced, so FireOnLeave sees the converted value.
         /// </summary>
         private void txtCurrency_TextChanged(object sender, EventArgs e)
         {
