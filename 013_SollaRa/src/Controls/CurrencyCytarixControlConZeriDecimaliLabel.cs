@@ -184,8 +184,8 @@ namespace SollaRa.Controls
         }
 
         /// <summary>
-        /// Same paste handling as the labelled variant. The copy flag is restored only on a
-        /// conversion failure.
+        /// Same paste handling as the labelled variant. The copy flag is restored afterwards,
+        /// whether or not the conversion fails.
         /// </summary>
         private void txtCurrency_Pasted(object sender, EventArgs e)
         {
@@ -199,6 +199,9 @@ namespace SollaRa.Controls
                 this.txtCurrency.Value = val;
             }
             catch (Exception)
+            {
+            }
+            finally
             {
                 this.CopyDataToCmpOnTextChanged = value;
             }
