@@ -345,7 +345,8 @@ namespace SollaRa.Controls
             // OnTestoVariato.
             if (!HasFocus) return;
             // Reapplies the character filter to pasted text, which bypasses KeyPress.
-            Text = BonificaStringaDaCaratteriSpecialiAlfabetici(Text);
+            var pulito = BonificaStringaDaCaratteriSpecialiAlfabetici(txtValore.Text);
+            if (pulito != txtValore.Text) { txtValore.Text = pulito; return; }
             FireSlcEvent(OnTestoVariato, false);
         }
         /// <summary>
