@@ -70,7 +70,7 @@ namespace SollaRa.StrutturaDatabase
             statoTabellaVsComponente = (StatoTabellaVsComponente)item.Tag;
             statoColonnaVsComponente = InfoDatabaseForm.RicercaStatoColonnaVsComponente(statoTabellaVsComponente, listViewInit);
             BaseParametriDB baseParametriDB = InfoDatabaseForm.RicercaBaseParametriDB(statoTabellaVsComponente.NomeServer, statoTabellaVsComponente.NomeDatabase, appSettings);
-			m_ConnectionString = baseParametriDB.ConnectionString;
+			m_ConnectionString = baseParametriDB?.ConnectionString;
 			btnEsegui.Enabled = false;
 			this.txtConnectionString.Text = m_ConnectionString;
 			// When a column is selected, the mode and option groups are locked and only the
