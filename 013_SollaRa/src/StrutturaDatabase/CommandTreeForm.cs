@@ -114,7 +114,7 @@ namespace SollaRa.StrutturaDatabase
 			// ------------------------------------------------------
 			// Variabili globali
 			this.m_Fact = fact;
-			m_ConnectionString = baseParametriDB.ConnectionString;
+			m_ConnectionString = baseParametriDB?.ConnectionString;
 			this.m_Modalita = modalita;
 			this.m_InPopolamento = true;
 
