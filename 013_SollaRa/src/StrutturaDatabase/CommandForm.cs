@@ -305,9 +305,8 @@ namespace SollaRa.StrutturaDatabase
 					commandSql += cmd + "\r\nGO\r\n";
 
             this.txtCommand.Text = commandSql;
-			// Execute stays disabled after every regeneration; nothing shown here enables it
-			// again.
-			btnEsegui.Enabled = false;
+			// Execute is enabled on regeneration only when an action was scripted.
+			btnEsegui.Enabled = datoValido;
 			Cursor = Cursors.Default;
 		}
 
