@@ -110,6 +110,12 @@ namespace SollaRa.Controls
                 }
 
             }
+            else if (e.Control && e.KeyCode == Keys.V)
+            {
+                // A paste into the empty box takes its mask from the pasted text.
+                if (v == "")
+                    ImpostaMask(DorroNor.Utils.UtilsClipboard.GetStringFromClipboard());
+            }
             else if (e.KeyCode >= Keys.A && e.KeyCode <= Keys.Z)
             {
                 if (v == "")
