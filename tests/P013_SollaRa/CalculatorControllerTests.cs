@@ -34,6 +34,19 @@ namespace Tests.P013
             Assert.Equal(6m, c.Result);
             Assert.Equal(righe, model.OperationsHistory.Count);
         }
+
+        [Fact]
+        public void Moltiplicazione_PerZeroDigitato_DaZero()
+        {
+            var c = new CalculatorController(new CalculatorModel(), new NumberFormatter(), new Vista(), false, 2);
+            c.StartUp();
+            c.DigitPressed(5);
+            c.MultiplicationPressed();
+            c.DigitPressed(0);
+            c.EqualPressed();
+
+            Assert.Equal(0m, c.Result);
+        }
     }
 }
 
