@@ -159,9 +159,9 @@ namespace SollaRa.StrutturaDatabase
                 // earlier one.
                 sqlTran = cn.BeginTransaction();
 
-                // The text is split on GO lines because GO is a batch separator, not T-SQL; only
-                // the "GO" and "go" casings, with CRLF endings, are recognised.
-                string[] cmds = this.txtCommand.Text.Trim().Split(new string[] { "GO\r\n", "\r\nGO", "go\r\n", "\r\ngo"}, StringSplitOptions.None);
+                // The text is split on lines holding only GO because GO is a batch separator, not
+                // T-SQL; only the "GO" and "go" casings are recognised.
+                string[] cmds = System.Text.RegularExpressions.Regex.Split(this.txtCommand.Text.Trim(), @"^\s*(?:GO|go)\s*$", System.Text.RegularExpressions.RegexOptions.Multiline);
 				foreach (string cmdText in cmds)
 				{
 					if (cmdText.Trim() != "")
