@@ -391,7 +391,7 @@ namespace SollaRa.StrutturaDatabase
 				// first failing batch, everything already run is rolled back.
 				trans = conn.BeginTransaction( );
 				//
-				string[] sqlCommands = txtCommand.Text.Trim( ).Split(new string[] { "GO\r\n", "\r\nGO", "go\r\n", "\r\ngo" }, StringSplitOptions.None);
+				string[] sqlCommands = System.Text.RegularExpressions.Regex.Split(txtCommand.Text.Trim( ), @"^\s*(?:GO|go)\s*$", System.Text.RegularExpressions.RegexOptions.Multiline);
 				foreach (string sqlCommand in sqlCommands) {
 					//
 					if (sqlCommand.Trim( ) == "") {
