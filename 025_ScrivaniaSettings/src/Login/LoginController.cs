@@ -362,7 +362,16 @@ namespace ScrivaniaSettings.Login
 
 		public AppUserSettings	ConnettiUserContextId(string userContextId)
 		{
-			AppUserSettings token = CreaUserSettingsDaUserContextId(userContextId);
+			AppUserSettings token = null;
+			try
+			{
+				token = CreaUserSettingsDaUserContextId(userContextId);
+			}
+			catch(Exception e)
+			{
+				UtilsLogs.LoggaEccezione(e);
+				m_Errori = "Errore nelle login: " + e.Message;
+			}
 			if (token != null && Connetti(token))
 				return token;
 
