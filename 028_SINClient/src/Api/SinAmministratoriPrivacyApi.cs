@@ -3,6 +3,7 @@ using Galrorel.Util.Http.Core;
 using SIN.Client.Model;
 using System.Threading.Tasks;
 using Galrorel.Util.Http.BusinessObjects;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -31,6 +32,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/AmministratoriPrivacy/Valida")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public object Valida( [ApiFromBody] AmministratorePrivacy entity)
         {
             // The body is passed straight through. The PUT verb and the Valida route exist only in
@@ -44,6 +46,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/AmministratoriPrivacy/Valida")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<object> ValidaAsync( [ApiFromBody] AmministratorePrivacy entity)
         {
             // This is the asynchronous twin of Valida. Any change to its verb, route or parameter
