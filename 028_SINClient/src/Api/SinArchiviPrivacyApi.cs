@@ -3,6 +3,7 @@ using Galrorel.Util.Http.Core;
 using SIN.Client.Model;
 using System.Threading.Tasks;
 using Galrorel.Util.Http.BusinessObjects;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -30,6 +31,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/ArchiviPrivacy/Valida")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public object Valida( [ApiFromBody] ArchivioPrivacy entity)
         {
             // The archive entity is sent as the request body. The result is typed as object, so
@@ -43,6 +45,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/ArchiviPrivacy/Valida")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<object> ValidaAsync( [ApiFromBody] ArchivioPrivacy entity)
         {
             // This async call uses the same PUT route as Valida. Keep the attributes of the two
