@@ -4,6 +4,7 @@ using SIN.Client.Model;
 using System;
 using System.Threading.Tasks;
 using Galrorel.Util.Http.BusinessObjects;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -31,6 +32,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/Aziende/AggiornaAzienda")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public object AggiornaAzienda( [ApiFromBody] AziendaInfo azienda)
         {
             // The whole AziendaInfo is sent as the PUT body. The result is untyped object, so
@@ -44,6 +46,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/Aziende/AggiornaAzienda")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<object> AggiornaAziendaAsync( [ApiFromBody] AziendaInfo azienda)
         {
             // This async twin of AggiornaAzienda shares its verb and route and must change
@@ -56,6 +59,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/Aziende/Azienda/{id}")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Azienda Azienda( [ApiFromUri]string id)
         {
             // The id is a string that fills the {id} placeholder of the route, rather than a query
@@ -69,6 +73,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/Aziende/Azienda/{id}")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<Azienda> AziendaAsync( [ApiFromUri]string id)
         {
             // This is the async form of Azienda. It uses the same {id} route template, so the
@@ -83,6 +88,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/Aziende/UnificaAzienda")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public object UnificaAzienda( [ApiFromUri]System.Nullable<Guid>  aziendaOrigineId,  [ApiFromUri]System.Nullable<Guid>  aziendaDestinazioneId)
         {
             // The two ids are passed in declared order: origin first, then destination. Swapping
@@ -99,6 +105,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/Aziende/UnificaAzienda")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<object> UnificaAziendaAsync( [ApiFromUri]System.Nullable<Guid>  aziendaOrigineId,  [ApiFromUri]System.Nullable<Guid>  aziendaDestinazioneId)
         {
             // This is the async merge. The argument order must match the sync version, origin then
