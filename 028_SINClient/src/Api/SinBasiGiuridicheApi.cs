@@ -3,6 +3,7 @@ using Galrorel.Util.Http.Core;
 using SIN.Client.Model;
 using System.Threading.Tasks;
 using Galrorel.Util.Http.BusinessObjects;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -30,6 +31,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/BasiGiuridiche/Valida")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public object Valida( [ApiFromBody] BaseGiuridica entity)
         {
             // The legal basis is sent as a PUT body. The untyped object result mirrors the other
@@ -43,6 +45,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/BasiGiuridiche/Valida")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<object> ValidaAsync( [ApiFromBody] BaseGiuridica entity)
         {
             // This is the asynchronous Valida. Its attributes must stay identical to those of the
