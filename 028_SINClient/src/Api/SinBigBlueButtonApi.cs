@@ -5,6 +5,7 @@ using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using Galrorel.Util.Http.BusinessObjects;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -33,6 +34,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/AccediAllaRiunione")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public string AccediAllaRiunione( [ApiFromUri]System.Nullable<Guid>  meetingId,  [ApiFromUri]string username,  [ApiFromUri]System.Nullable<bool>  moderator)
         {
             // Arguments go in declared order: meeting, user name, moderator flag. The result is a
@@ -46,6 +48,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/AccediAllaRiunione")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<string> AccediAllaRiunioneAsync( [ApiFromUri]System.Nullable<Guid>  meetingId,  [ApiFromUri]string username,  [ApiFromUri]System.Nullable<bool>  moderator)
         {
             // This is the async form of AccediAllaRiunione. It must use the same argument order as
@@ -58,6 +61,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/GetMaxPartecipanti")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Nullable<int>  GetMaxPartecipanti( [ApiFromUri]System.Nullable<Guid>  salaId)
         {
             // The result is nullable, so a call can return no number at all. Callers must handle
@@ -71,6 +75,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/GetMaxPartecipanti")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<System.Nullable<int> > GetMaxPartecipantiAsync( [ApiFromUri]System.Nullable<Guid>  salaId)
         {
             // This async twin of GetMaxPartecipanti returns a nullable int too.
@@ -82,6 +87,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("POST")]
         [ApiRoute("/api/Sin/BigBlueButton/GetMeetingInfo")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Dictionary<string, string>  GetMeetingInfo( [ApiFromBody] MeetingBigBlueButton meeting)
         {
             // This is a POST, so the meeting goes in the body rather than the query. The reply
@@ -95,6 +101,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("POST")]
         [ApiRoute("/api/Sin/BigBlueButton/GetMeetingInfo")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<Dictionary<string, string> > GetMeetingInfoAsync( [ApiFromBody] MeetingBigBlueButton meeting)
         {
             // This async call sends the same meeting body with POST. It must keep that verb to
@@ -107,6 +114,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/GetRecordings")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public List<string>  GetRecordings( [ApiFromUri]System.Nullable<Guid>  meetingId)
         {
             // The recordings come back as a list of strings. An empty list and a null reply must
@@ -120,6 +128,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/GetRecordings")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<List<string> > GetRecordingsAsync( [ApiFromUri]System.Nullable<Guid>  meetingId)
         {
             // This is the async form of GetRecordings, with the same GET route and nullable
@@ -132,6 +141,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/IsSalaNext")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public string IsSalaNext( [ApiFromUri]System.Nullable<Guid>  salaId)
         {
             // Despite the "Is" name, the result is typed as string, not bool. Callers compare text
@@ -145,6 +155,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/IsSalaNext")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<string> IsSalaNextAsync( [ApiFromUri]System.Nullable<Guid>  salaId)
         {
             // This async IsSalaNext also returns a string.
@@ -156,6 +167,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("POST")]
         [ApiRoute("/api/Sin/BigBlueButton/PrenotaSala")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Nullable<bool>  PrenotaSala( [ApiFromBody] MeetingBigBlueButton meeting)
         {
             // The booking outcome is a nullable bool. Null is a third state that is distinct from
@@ -169,6 +181,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("POST")]
         [ApiRoute("/api/Sin/BigBlueButton/PrenotaSala")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<System.Nullable<bool> > PrenotaSalaAsync( [ApiFromBody] MeetingBigBlueButton meeting)
         {
             // This is the async booking call. It uses POST with the meeting in the body, like the
@@ -181,6 +194,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/RecuperaInfoRiunione")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public InfoRiunioneBigBlueButton RecuperaInfoRiunione( [ApiFromUri]System.Nullable<Guid>  meetingId)
         {
             // The result is deserialised into the typed InfoRiunioneBigBlueButton model, unlike
@@ -194,6 +208,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/RecuperaInfoRiunione")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<InfoRiunioneBigBlueButton> RecuperaInfoRiunioneAsync( [ApiFromUri]System.Nullable<Guid>  meetingId)
         {
             // This is the async form of RecuperaInfoRiunione, with the same GET route.
@@ -205,6 +220,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/TerminaMeeting")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public void TerminaMeeting( [ApiFromUri]System.Nullable<Guid>  meetingID,  [ApiFromUri]System.Nullable<bool>  recordingmarks)
         {
             // The sync method returns nothing, so no reply is exposed to callers. Arguments are
@@ -218,6 +234,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/BigBlueButton/TerminaMeeting")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task TerminaMeetingAsync( [ApiFromUri]System.Nullable<Guid>  meetingID,  [ApiFromUri]System.Nullable<bool>  recordingmarks)
         {
             // The async version returns a plain Task that carries no result. Its argument order
