@@ -3,6 +3,7 @@ using Galrorel.Util.Http.Core;
 using SIN.Client.Model;
 using System.Threading.Tasks;
 using Galrorel.Util.Http.BusinessObjects;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -30,6 +31,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/CandidatiElezione/AggiornaCandidatoElezione")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public object AggiornaCandidatoElezione( [ApiFromBody] CandidatoInfo candidatoInfo)
         {
             // The candidate data is sent as a PUT body. The reply is untyped object, so no updated
@@ -43,6 +45,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("PUT")]
         [ApiRoute("/api/Sin/CandidatiElezione/AggiornaCandidatoElezione")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<object> AggiornaCandidatoElezioneAsync( [ApiFromBody] CandidatoInfo candidatoInfo)
         {
             // This is the async form of AggiornaCandidatoElezione. Its verb and route must be kept
