@@ -4,6 +4,7 @@ using SIN.Client.Model;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using Galrorel.Util.Http.BusinessObjects;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -30,6 +31,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/Comuni/Elenco")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public List<Comune>  Elenco()
         {
             // This call takes no arguments, so it always fetches the full municipality list.
@@ -43,6 +45,7 @@ namespace SIN.Client.Api
 
         [ApiVerb("GET")]
         [ApiRoute("/api/Sin/Comuni/Elenco")]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<List<Comune> > ElencoAsync()
         {
             // This is the async form of Elenco, with the same parameterless GET route.
