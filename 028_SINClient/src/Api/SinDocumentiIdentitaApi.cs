@@ -3,6 +3,7 @@ using Galrorel.Util.Http.Core;
 using SIN.Client.Model;
 using Galrorel.Util.Http.Attributes;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -22,6 +23,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiIdentita/Archivia")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SIN.Client.Model.DocumentoIdentita Archivia([ApiFromBody] SIN.Client.Model.DocumentoIdentita entity)
 		{
 			return CallWebApi<SIN.Client.Model.DocumentoIdentita>(entity);
@@ -29,6 +31,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiIdentita/Archivia")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<SIN.Client.Model.DocumentoIdentita> ArchiviaAsync([ApiFromBody] SIN.Client.Model.DocumentoIdentita entity)
 		{
 			return CallWebApiAsync<SIN.Client.Model.DocumentoIdentita>(entity);
