@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using Galrorel.Util.Http.Attributes;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -24,6 +25,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiLogici/CercaDocLogiciNonIntegri")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<Guid?> CercaDocLogiciNonIntegri()
 		{
 			return CallWebApi<List<Guid?>>();
@@ -31,6 +33,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiLogici/CercaDocLogiciNonIntegri")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<List<Guid?>> CercaDocLogiciNonIntegriAsync()
 		{
 			return CallWebApiAsync<List<Guid?>>();
