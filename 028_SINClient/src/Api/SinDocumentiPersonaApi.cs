@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using Galrorel.Util.Http.Attributes;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace SIN.Client.Api
 {
@@ -25,6 +26,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiPersona/ArchiviaConsensoFEA")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Guid? ArchiviaConsensoFEA([ApiFromUri] Guid? personaId, [ApiFromUri] Guid? documentoLogicoId)
 		{
 			return CallWebApi<Guid?>(personaId, documentoLogicoId);
@@ -32,6 +34,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiPersona/ArchiviaConsensoFEA")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<Guid?> ArchiviaConsensoFEAAsync([ApiFromUri] Guid? personaId, [ApiFromUri] Guid? documentoLogicoId)
 		{
 			return CallWebApiAsync<Guid?>(personaId, documentoLogicoId);
@@ -44,6 +47,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiPersona/ArchiviaConsensoPrivacyDALREREL")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Guid? ArchiviaConsensoPrivacyDALREREL([ApiFromUri] Guid? personaId, [ApiFromUri] Guid? documentoLogicoId)
 		{
 			return CallWebApi<Guid?>(personaId, documentoLogicoId);
@@ -51,6 +55,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiPersona/ArchiviaConsensoPrivacyDALREREL")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<Guid?> ArchiviaConsensoPrivacyDALRERELAsync([ApiFromUri] Guid? personaId, [ApiFromUri] Guid? documentoLogicoId)
 		{
 			return CallWebApiAsync<Guid?>(personaId, documentoLogicoId);
@@ -63,6 +68,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/ArchiviaNuovoDocumentoDaServizioEsterno")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Guid? ArchiviaNuovoDocumentoDaServizioEsterno([ApiFromUri] Guid? token, [ApiFromUri] string descrizione, [ApiFromUri] string barcodes)
 		{
 			return CallWebApi<Guid?>(token, descrizione, barcodes);
@@ -70,6 +76,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/ArchiviaNuovoDocumentoDaServizioEsterno")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<Guid?> ArchiviaNuovoDocumentoDaServizioEsternoAsync([ApiFromUri] Guid? token, [ApiFromUri] string descrizione, [ApiFromUri] string barcodes)
 		{
 			return CallWebApiAsync<Guid?>(token, descrizione, barcodes);
@@ -82,6 +89,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiPersona/Cerca")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SIN.Client.Model.DocumentoPersona> Cerca([ApiFromUri] string cfPersona, [ApiFromUri] string statoAccettazione = null)
 		{
 			return CallWebApi<List<SIN.Client.Model.DocumentoPersona>>(cfPersona, statoAccettazione);
@@ -89,6 +97,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiPersona/Cerca")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<List<SIN.Client.Model.DocumentoPersona>> CercaAsync([ApiFromUri] string cfPersona, [ApiFromUri] string statoAccettazione = null)
 		{
 			return CallWebApiAsync<List<SIN.Client.Model.DocumentoPersona>>(cfPersona, statoAccettazione);
@@ -101,6 +110,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/ConfermaAccettazioneDigita")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object ConfermaAccettazioneDigita([ApiFromBody] SIN.Client.Model.DocumentoPersona documentoPersona)
 		{
 			return CallWebApi<object>(documentoPersona);
@@ -108,6 +118,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/ConfermaAccettazioneDigita")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<object> ConfermaAccettazioneDigitaAsync([ApiFromBody] SIN.Client.Model.DocumentoPersona documentoPersona)
 		{
 			return CallWebApiAsync<object>(documentoPersona);
@@ -120,6 +131,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/CreaDocumento")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SIN.Client.Model.DocumentoPersona CreaDocumento([ApiFromBody] SIN.Client.Model.DocumentoPersonaParametri documentoPersonaParametri)
 		{
 			return CallWebApi<SIN.Client.Model.DocumentoPersona>(documentoPersonaParametri);
@@ -127,6 +139,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/CreaDocumento")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<SIN.Client.Model.DocumentoPersona> CreaDocumentoAsync([ApiFromBody] SIN.Client.Model.DocumentoPersonaParametri documentoPersonaParametri)
 		{
 			return CallWebApiAsync<SIN.Client.Model.DocumentoPersona>(documentoPersonaParametri);
@@ -139,6 +152,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/CreaDocumentoPrivacy")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public string CreaDocumentoPrivacy([ApiFromUri] string cfPersona, [ApiFromUri] string consensi)
 		{
 			return CallWebApi<string>(cfPersona, consensi);
@@ -146,6 +160,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/CreaDocumentoPrivacy")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<string> CreaDocumentoPrivacyAsync([ApiFromUri] string cfPersona, [ApiFromUri] string consensi)
 		{
 			return CallWebApiAsync<string>(cfPersona, consensi);
@@ -157,6 +172,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/InviaACassettoDocumentale")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object InviaACassettoDocumentale([ApiFromBody] SIN.Client.Model.DocumentoPersona documentoPersona)
 		{
 			return CallWebApi<object>(documentoPersona);
@@ -164,6 +180,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/InviaACassettoDocumentale")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<object> InviaACassettoDocumentaleAsync([ApiFromBody] SIN.Client.Model.DocumentoPersona documentoPersona)
 		{
 			return CallWebApiAsync<object>(documentoPersona);
@@ -176,6 +193,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/InviaPerAccettazione")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object InviaPerAccettazione([ApiFromBody] SIN.Client.Model.DocumentoPersona documentoPersona, [ApiFromUri] string cfOperatore = null)
 		{
 			return CallWebApi<object>(documentoPersona, cfOperatore);
@@ -183,6 +201,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/InviaPerAccettazione")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<object> InviaPerAccettazioneAsync([ApiFromBody] SIN.Client.Model.DocumentoPersona documentoPersona, [ApiFromUri] string cfOperatore = null)
 		{
 			return CallWebApiAsync<object>(documentoPersona, cfOperatore);
@@ -195,6 +214,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/InviaPerAccettazioneSin")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object InviaPerAccettazioneSin([ApiFromBody] SIN.Client.Model.InvioAccettazione invioAccettazione)
 		{
 			return CallWebApi<object>(invioAccettazione);
@@ -202,6 +222,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/InviaPerAccettazioneSin")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<object> InviaPerAccettazioneSinAsync([ApiFromBody] SIN.Client.Model.InvioAccettazione invioAccettazione)
 		{
 			return CallWebApiAsync<object>(invioAccettazione);
@@ -214,6 +235,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiPersona/PersoneConDocumentiDigita")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SIN.Client.Model.RisultatoPersonaConDocumentiDigita> PersoneConDocumentiDigita([ApiFromUri] DateTime? dataCaricamentoDa, [ApiFromUri] DateTime? dataCaricamentoA, [ApiFromUri] string alboCaaf, [ApiFromUri] int? numeroPagina, [ApiFromUri] int? dimensionePagina)
 		{
 			return CallWebApi<List<SIN.Client.Model.RisultatoPersonaConDocumentiDigita>>(dataCaricamentoDa, dataCaricamentoA, alboCaaf, numeroPagina, dimensionePagina);
@@ -221,6 +243,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiPersona/PersoneConDocumentiDigita")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<List<SIN.Client.Model.RisultatoPersonaConDocumentiDigita>> PersoneConDocumentiDigitaAsync([ApiFromUri] DateTime? dataCaricamentoDa, [ApiFromUri] DateTime? dataCaricamentoA, [ApiFromUri] string alboCaaf, [ApiFromUri] int? numeroPagina, [ApiFromUri] int? dimensionePagina)
 		{
 			return CallWebApiAsync<List<SIN.Client.Model.RisultatoPersonaConDocumentiDigita>>(dataCaricamentoDa, dataCaricamentoA, alboCaaf, numeroPagina, dimensionePagina);
@@ -232,6 +255,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiPersona/PresenzaConsensiArchiviati")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool? PresenzaConsensiArchiviati([ApiFromUri] string cfPersona)
 		{
 			return CallWebApi<bool?>(cfPersona);
@@ -239,6 +263,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("GET")]
 		[ApiRoute("/api/Sin/DocumentiPersona/PresenzaConsensiArchiviati")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<bool?> PresenzaConsensiArchiviatiAsync([ApiFromUri] string cfPersona)
 		{
 			return CallWebApiAsync<bool?>(cfPersona);
@@ -250,6 +275,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/ProcessaComunicazioneAccettazioneDocumento")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object ProcessaComunicazioneAccettazioneDocumento([ApiFromBody] SIN.Client.Model.ComunicazioneAccettazioneDocumento comunicazioneAccettazioneDocumento)
 		{
 			return CallWebApi<object>(comunicazioneAccettazioneDocumento);
@@ -257,6 +283,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/ProcessaComunicazioneAccettazioneDocumento")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<object> ProcessaComunicazioneAccettazioneDocumentoAsync([ApiFromBody] SIN.Client.Model.ComunicazioneAccettazioneDocumento comunicazioneAccettazioneDocumento)
 		{
 			return CallWebApiAsync<object>(comunicazioneAccettazioneDocumento);
@@ -268,6 +295,7 @@ namespace SIN.Client.Api
 		/// </summary>
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/VerificaTokenDigita")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SIN.Client.Model.VerificaTokenAccettazione VerificaTokenDigita([ApiFromBody] SIN.Client.Model.DocumentoPersona documentoPersona)
 		{
 			return CallWebApi<SIN.Client.Model.VerificaTokenAccettazione>(documentoPersona);
@@ -275,6 +303,7 @@ namespace SIN.Client.Api
 
 		[ApiVerb("POST")]
 		[ApiRoute("/api/Sin/DocumentiPersona/VerificaTokenDigita")]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Task<SIN.Client.Model.VerificaTokenAccettazione> VerificaTokenDigitaAsync([ApiFromBody] SIN.Client.Model.DocumentoPersona documentoPersona)
 		{
 			return CallWebApiAsync<SIN.Client.Model.VerificaTokenAccettazione>(documentoPersona);
