@@ -403,8 +403,8 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.RowVersion == other.RowVersion ||
-                    this.RowVersion != null &&
-                    this.RowVersion.Equals(other.RowVersion)
+                    this.RowVersion != null && other.RowVersion != null &&
+                    this.RowVersion.SequenceEqual(other.RowVersion)
                 );
         }
 
@@ -460,9 +460,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.DataModifica.GetHashCode();
                     if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
-                    // The byte array hashes through the default GetHashCode of arrays.
+                    // The byte array hashes through its bytes.
                     if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.GetHashCode();
+                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
                 return hash;
             }
         }
