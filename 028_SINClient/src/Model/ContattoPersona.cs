@@ -286,8 +286,8 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.RowVersion == other.RowVersion ||
-                    this.RowVersion != null &&
-                    this.RowVersion.Equals(other.RowVersion)
+                    this.RowVersion != null && other.RowVersion != null &&
+                    this.RowVersion.SequenceEqual(other.RowVersion)
                 ) && 
                 (
                     this.FontiContattoPersona == other.FontiContattoPersona ||
@@ -342,9 +342,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.UtenteModifica.GetHashCode();
                     if (this.DataModifica != null)
                     hash = hash * 59 + this.DataModifica.GetHashCode();
-                    // The array adds its own GetHashCode, not a value built from its bytes.
+                    // The array adds a value built from its bytes.
                     if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.GetHashCode();
+                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
                     if (this.FontiContattoPersona != null)
                     hash = hash * 59 + this.FontiContattoPersona.GetHashCode();
                     if (this.DataAffidabilita != null)
