@@ -589,8 +589,8 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.RowVersion == other.RowVersion ||
-                    this.RowVersion != null &&
-                    this.RowVersion.Equals(other.RowVersion)
+                    this.RowVersion != null && other.RowVersion != null &&
+                    this.RowVersion.SequenceEqual(other.RowVersion)
                 );
         }
 
@@ -679,10 +679,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.DataModifica.GetHashCode();
                     if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
-                    // The array adds the hash that its own GetHashCode returns. That value comes
-                    // from the array instance, not from its bytes.
+                    // The array adds a value built from its bytes.
                     if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.GetHashCode();
+                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
                 // The value returned here reflects the current field values. It changes whenever a
                 // property is set, so an instance used as a dictionary key or in a set should not
                 // be changed while it is stored there.
