@@ -467,8 +467,8 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.RowVersion == other.RowVersion ||
-                    this.RowVersion != null &&
-                    this.RowVersion.Equals(other.RowVersion)
+                    this.RowVersion != null && other.RowVersion != null &&
+                    this.RowVersion.SequenceEqual(other.RowVersion)
                 ) && 
                 (
                     this.Eliminato == other.Eliminato ||
@@ -549,7 +549,7 @@ namespace SIN.Client.Model
                 if (this.DataModifica != null)
                     hash = hash * 59 + this.DataModifica.GetHashCode();
                 if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.GetHashCode();
+                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 // All 26 members contribute, mirroring the member list in Equals. A member added
