@@ -781,8 +781,8 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.RowVersion == other.RowVersion ||
-                    this.RowVersion != null &&
-                    this.RowVersion.Equals(other.RowVersion)
+                    this.RowVersion != null && other.RowVersion != null &&
+                    this.RowVersion.SequenceEqual(other.RowVersion)
                 ) && 
                 (
                     this.UtenteCreazione == other.UtenteCreazione ||
@@ -926,7 +926,7 @@ namespace SIN.Client.Model {
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.GetHashCode();
+                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
                 if (this.UtenteCreazione != null)
                     hash = hash * 59 + this.UtenteCreazione.GetHashCode();
                 if (this.DataCreazione != null)
