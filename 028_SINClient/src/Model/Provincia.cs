@@ -169,9 +169,7 @@ namespace SIN.Client.Model
       if (other == null)
         return false;
 
-      // Fields match when both are null or both are equal. RowVersion uses array Equals, which is
-      // reference equality, so two arrays with the same bytes but different instances do not
-      // match.
+      // Fields match when both are null or both are equal. RowVersion is compared byte by byte.
       return 
           (
               this.Codice == other.Codice ||
@@ -220,8 +218,8 @@ namespace SIN.Client.Model
           ) && 
           (
               this.RowVersion == other.RowVersion ||
-              this.RowVersion != null &&
-              this.RowVersion.Equals(other.RowVersion)
+              this.RowVersion != null && other.RowVersion != null &&
+              this.RowVersion.SequenceEqual(other.RowVersion)
           );
     }
     /// <summary>
@@ -231,8 +229,8 @@ namespace SIN.Client.Model
     public override int GetHashCode()
     {
       // The hash starts at 41, and each non-null field gives hash*59 plus its hash. RowVersion
-      // adds the array's reference-based hash, which matches how Equals treats it, so equal
-      // records still hash alike.
+      // adds a hash of its bytes, which matches how Equals treats it, so equal records still
+      // hash alike.
       unchecked // Overflow is fine, just wrap
       {
         int hash = 41;
@@ -255,7 +253,7 @@ namespace SIN.Client.Model
         if (this.Eliminato != null)
           hash = hash * 59 + this.Eliminato.GetHashCode();
         if (this.RowVersion != null)
-          hash = hash * 59 + this.RowVersion.GetHashCode();
+          hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
         return hash;
       }
     }
