@@ -205,8 +205,8 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.RowVersion == other.RowVersion ||
-                    this.RowVersion != null &&
-                    this.RowVersion.Equals(other.RowVersion)
+                    this.RowVersion != null && other.RowVersion != null &&
+                    this.RowVersion.SequenceEqual(other.RowVersion)
                 );
         }
 
@@ -239,10 +239,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.DataModifica.GetHashCode();
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
-                // RowVersion contributes the array's own GetHashCode, which depends on the array
-                // instance rather than its bytes.
+                // RowVersion contributes a value built from its bytes.
                 if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.GetHashCode();
+                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
                 // New fields must be added both here and in Equals to keep the two consistent.
                 return hash;
             }
