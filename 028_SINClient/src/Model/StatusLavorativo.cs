@@ -843,8 +843,8 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.RowVersion == other.RowVersion ||
-                    this.RowVersion != null &&
-                    this.RowVersion.Equals(other.RowVersion)
+                    this.RowVersion != null && other.RowVersion != null &&
+                    this.RowVersion.SequenceEqual(other.RowVersion)
                 ) && 
                 (
                     this.UtenteCreazione == other.UtenteCreazione ||
@@ -988,10 +988,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 if (this.DataAffidabilita != null)
                     hash = hash * 59 + this.DataAffidabilita.GetHashCode();
-                // RowVersion likewise contributes the array instance's hash, not one computed from
-                // its bytes.
+                // RowVersion contributes a value computed from its bytes.
                 if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.GetHashCode();
+                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
                 if (this.UtenteCreazione != null)
                     hash = hash * 59 + this.UtenteCreazione.GetHashCode();
                 if (this.DataCreazione != null)
