@@ -360,8 +360,8 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.RowVersion == other.RowVersion ||
-                    this.RowVersion != null &&
-                    this.RowVersion.Equals(other.RowVersion)
+                    this.RowVersion != null && other.RowVersion != null &&
+                    this.RowVersion.SequenceEqual(other.RowVersion)
                 );
         }
 
@@ -414,7 +414,7 @@ namespace SIN.Client.Model {
                     if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                     if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.GetHashCode();
+                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
                 return hash;
             }
         }
