@@ -499,10 +499,9 @@ namespace SIN.Client.Model
       // or the same reference, count as equal. Otherwise the member's own Equals decides: value
       // equality for Guid?, string and DateTime?, and the type's own override for nested models.
       // Lists are compared item by item and in order through SequenceEqual, so the same items in a
-      // different order are unequal. RowVersion is a byte array, and array Equals compares
-      // references, so two separate arrays with the same bytes are unequal. Audit fields such as
-      // DataModifica and UtenteModifica also take part, so two records that differ only in audit
-      // data are unequal.
+      // different order are unequal. RowVersion is a byte array, compared byte by byte. Audit
+      // fields such as DataModifica and UtenteModifica also take part, so two records that differ
+      // only in audit data are unequal.
       return 
           (
               this.Id == other.Id ||
@@ -681,8 +680,8 @@ namespace SIN.Client.Model
           ) && 
           (
               this.RowVersion == other.RowVersion ||
-              this.RowVersion != null &&
-              this.RowVersion.Equals(other.RowVersion)
+              this.RowVersion != null && other.RowVersion != null &&
+              this.RowVersion.SequenceEqual(other.RowVersion)
           );
     }
 
@@ -773,10 +772,9 @@ namespace SIN.Client.Model
           hash = hash * 59 + this.DataModifica.GetHashCode();
         if (this.Eliminato != null)
           hash = hash * 59 + this.Eliminato.GetHashCode();
-        // Arrays use the default object hash, so the value depends on the array instance and not
-        // on its bytes.
+        // The byte array adds a value built from its bytes.
         if (this.RowVersion != null)
-          hash = hash * 59 + this.RowVersion.GetHashCode();
+          hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
         // The result depends on every non-null member, including the mutable lists and audit
         // fields. Changing a property after the instance is placed in a hash set or used as a
         // dictionary key changes its hash.
