@@ -176,7 +176,8 @@ namespace SIN.Client.Model
                     if (this.Descrizione != null)
                     hash = hash * 59 + this.Descrizione.GetHashCode();
                     if (this.ListaRedditiTabella != null)
-                    hash = hash * 59 + this.ListaRedditiTabella.GetHashCode();
+                    foreach (var riga in this.ListaRedditiTabella)
+                    hash = hash * 59 + (riga != null ? riga.GetHashCode() : 0);
                     if (this.MessaggioErrore != null)
                     hash = hash * 59 + this.MessaggioErrore.GetHashCode();
                 return hash;
