@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using SIN.Client.Model;
+using Xunit;
+
+namespace Tests.P028
+{
+    public class AziendaTests
+    {
+        [Fact]
+        public void Equals_IsFalseWhenOnlyOneSideHasTheList()
+        {
+            var conFatturati = new Azienda(RagioneSociale: "Rossi srl", Fatturati: new List<Fatturato> { new Fatturato(Anno: 2020) });
+            var senza = new Azienda(RagioneSociale: "Rossi srl");
+
+            Assert.False(conFatturati.Equals(senza));
+        }
+    }
+}
