@@ -14,5 +14,14 @@ namespace Tests.P028
 
             Assert.False(conFatturati.Equals(senza));
         }
+
+        [Fact]
+        public void Equals_ComparesTheRowVersionBytes()
+        {
+            var a = new Azienda(RagioneSociale: "Rossi srl", RowVersion: new byte[] { 0, 0, 7, 209 });
+            var b = new Azienda(RagioneSociale: "Rossi srl", RowVersion: new byte[] { 0, 0, 7, 209 });
+
+            Assert.True(a.Equals(b));
+        }
     }
 }
