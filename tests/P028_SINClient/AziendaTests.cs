@@ -23,5 +23,15 @@ namespace Tests.P028
 
             Assert.True(a.Equals(b));
         }
+
+        [Fact]
+        public void EqualInstancesWithSeparateListsHaveTheSameHash()
+        {
+            var a = new Azienda(RagioneSociale: "Rossi srl", Fatturati: new List<Fatturato> { new Fatturato(Anno: 2020, Importo: "1000") });
+            var b = new Azienda(RagioneSociale: "Rossi srl", Fatturati: new List<Fatturato> { new Fatturato(Anno: 2020, Importo: "1000") });
+
+            Assert.True(a.Equals(b));
+            Assert.Equal(a.GetHashCode(), b.GetHashCode());
+        }
     }
 }
