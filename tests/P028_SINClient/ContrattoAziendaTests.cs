@@ -16,5 +16,15 @@ namespace Tests.P028
 
             Assert.False(conTag.Equals(senzaTag));
         }
+
+        [Fact]
+        public void EqualContractsReadSeparately_HashTheSame()
+        {
+            var a = JsonConvert.DeserializeObject<ContrattoAzienda>(Json);
+            var b = JsonConvert.DeserializeObject<ContrattoAzienda>(Json);
+
+            Assert.True(a.Equals(b));
+            Assert.Equal(a.GetHashCode(), b.GetHashCode());
+        }
     }
 }
