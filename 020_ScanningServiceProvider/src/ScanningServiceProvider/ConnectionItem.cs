@@ -119,28 +119,24 @@ namespace ScanningServiceProvider
 
                         // Sistemazione del buffer in memoria: il buffer è più grande dei messaggi,
                         // quindi si accumulano e gestiscono solo i byte effettivamente letti.
-                        if (check == MessageHeaderMarker)
+                        if (check == MessageHeaderMarker || filesize > 0) // nuovo messaggio o in transito
                         {
-                            // reset list
-                            correctBuf.Clear();
+                            int first = 0;
+                            if (check == MessageHeaderMarker)
+                            {
+                                // reset list
+                                correctBuf.Clear();
 
-                            // get filesize
-                            filesize = BitConverter.ToInt32(m_buf, 4);
+                                // get filesize
+                                filesize = BitConverter.ToInt32(m_buf, 4);
 
-                            // get bytes (filesize counts the header too)
+                                // the bytes follow the header (filesize counts the header too)
+                                first = 8;
+                            }
+
+                            // get bytes up to the end of this message; the rest is the start of the next one
                             int taken = Math.Min(byteCount, filesize);
-                            for (int i = 8; i < taken; i++)
-                                correctBuf.Add(m_buf[i]);
-
-                            pending = byteCount - taken;
-                            if (pending > 0)
-                                Buffer.BlockCopy(m_buf, taken, m_buf, 0, pending);
-                            filesize -= taken;
-                        }
-                        else if (filesize > 0) // in transito
-                        {
-                            int taken = Math.Min(byteCount, filesize);
-                            for (int i = 0; i < taken; i++)
+                            for (int i = first; i < taken; i++)
                                 correctBuf.Add(m_buf[i]);
 
                             pending = byteCount - taken;
