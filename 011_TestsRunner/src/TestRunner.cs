@@ -187,17 +187,16 @@ namespace TestsRunner
                         if (testSetup != null)
                             testSetup.Invoke(obj, null);
 
+                        Type e = ExpectedException(info);
                         try
                         {
                             info.Invoke(obj, null);
-                            Type atteso = ExpectedException(info);
-                            if (atteso != null)
-                                throw new InvalidOperationException("Expected exception " + atteso.Name + " was not thrown");
+                            if (e != null)
+                                throw new InvalidOperationException("Expected exception " + e.Name + " was not thrown");
                         }
                         catch (Exception ex)
                         {
                             //Se è atteso un errore, ignoro
-                            Type e = ExpectedException(info);
                             // Only an exact type match is tolerated; a subclass of the expected
                             // exception, or a test without the attribute (where e is null), is
                             // rethrown.
