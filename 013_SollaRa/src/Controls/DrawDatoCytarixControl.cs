@@ -476,7 +476,7 @@ namespace SollaRa.Controls
                 // Decimals are dropped, not rounded. 1234,99 shows its integer part 1234, grouped
                 // in thousands with any comma turned into a dot, followed by ",00". Null counts as
                 // 0, and the cast throws OverflowException outside the long range.
-                return DorroNor.Utils.UtilsString.FormattaNumeroConMigliaia((long)(_value == null ? 0 : (long)Convert.ToDecimal(_value))).Replace(",", ".").Trim() + ",00";
+                return DorroNor.Utils.UtilsString.FormattaNumeroConMigliaia(_value == null ? 0 : (long)Convert.ToDecimal(_value)).Replace(",", ".").Trim() + ",00";
             }
             else if (Dato_Tipo == TipiDato.NumeroDecimaleConDueDecimali)
             {
