@@ -186,7 +186,7 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.Proprieta == other.Proprieta ||
-                    this.Proprieta != null &&
+                    this.Proprieta != null && other.Proprieta != null &&
                     this.Proprieta.SequenceEqual(other.Proprieta)
                 );
         }
