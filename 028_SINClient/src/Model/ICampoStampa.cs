@@ -206,7 +206,7 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.ValoriPossibili == other.ValoriPossibili ||
-                    this.ValoriPossibili != null &&
+                    this.ValoriPossibili != null && other.ValoriPossibili != null &&
                     this.ValoriPossibili.SequenceEqual(other.ValoriPossibili)
                 ) && 
                 (
