@@ -102,7 +102,7 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.CampiSupportati == other.CampiSupportati ||
-                    this.CampiSupportati != null &&
+                    this.CampiSupportati != null && other.CampiSupportati != null &&
                     this.CampiSupportati.SequenceEqual(other.CampiSupportati)
                 );
         }
