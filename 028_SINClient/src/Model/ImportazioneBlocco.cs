@@ -133,8 +133,8 @@ namespace SIN.Client.Model
             if (other == null)
                 return false;
 
-            // Dettagli uses ordered SequenceEqual, and it throws if only the other side's list is
-            // null. The nullable fields compare by value, and two nulls count as equal.
+            // Dettagli uses ordered SequenceEqual, and a list that is null on only one side is
+            // unequal. The nullable fields compare by value, and two nulls count as equal.
             return 
                 (
                     this.ImportazioneId == other.ImportazioneId ||
@@ -153,7 +153,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Dettagli == other.Dettagli ||
-                    this.Dettagli != null &&
+                    this.Dettagli != null && other.Dettagli != null &&
                     this.Dettagli.SequenceEqual(other.Dettagli)
                 );
         }
