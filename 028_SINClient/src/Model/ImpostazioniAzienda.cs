@@ -516,17 +516,17 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.TipologieDocumentiVisibili == other.TipologieDocumentiVisibili ||
-                    this.TipologieDocumentiVisibili != null &&
+                    this.TipologieDocumentiVisibili != null && other.TipologieDocumentiVisibili != null &&
                     this.TipologieDocumentiVisibili.SequenceEqual(other.TipologieDocumentiVisibili)
                 ) && 
                 (
                     this.TipologieDocumentiModificabili == other.TipologieDocumentiModificabili ||
-                    this.TipologieDocumentiModificabili != null &&
+                    this.TipologieDocumentiModificabili != null && other.TipologieDocumentiModificabili != null &&
                     this.TipologieDocumentiModificabili.SequenceEqual(other.TipologieDocumentiModificabili)
                 ) && 
                 (
                     this.TipologieDocumentiEliminabili == other.TipologieDocumentiEliminabili ||
-                    this.TipologieDocumentiEliminabili != null &&
+                    this.TipologieDocumentiEliminabili != null && other.TipologieDocumentiEliminabili != null &&
                     this.TipologieDocumentiEliminabili.SequenceEqual(other.TipologieDocumentiEliminabili)
                 );
         }
@@ -587,14 +587,14 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.VisualizzaGeco.GetHashCode();
                 if (this.ModificaComunicazioni != null)
                     hash = hash * 59 + this.ModificaComunicazioni.GetHashCode();
-                // List<T>.GetHashCode is the reference hash of the list object. It does not depend
-                // on the list's elements.
+                // Each list is hashed from its elements in order, so lists with the same ids
+                // give the same hash.
                 if (this.TipologieDocumentiVisibili != null)
-                    hash = hash * 59 + this.TipologieDocumentiVisibili.GetHashCode();
+                    hash = hash * 59 + this.TipologieDocumentiVisibili.Aggregate(0, (h, g) => h * 59 + g.GetHashCode());
                 if (this.TipologieDocumentiModificabili != null)
-                    hash = hash * 59 + this.TipologieDocumentiModificabili.GetHashCode();
+                    hash = hash * 59 + this.TipologieDocumentiModificabili.Aggregate(0, (h, g) => h * 59 + g.GetHashCode());
                 if (this.TipologieDocumentiEliminabili != null)
-                    hash = hash * 59 + this.TipologieDocumentiEliminabili.GetHashCode();
+                    hash = hash * 59 + this.TipologieDocumentiEliminabili.Aggregate(0, (h, g) => h * 59 + g.GetHashCode());
                 return hash;
             }
         }
