@@ -299,6 +299,7 @@ namespace SIN.Client.Model
                 (
                     this.GerarchiaAzzonamento == other.GerarchiaAzzonamento ||
                     this.GerarchiaAzzonamento != null &&
+                    other.GerarchiaAzzonamento != null &&
                     this.GerarchiaAzzonamento.SequenceEqual(other.GerarchiaAzzonamento)
                 ) && 
                 (
