@@ -1151,13 +1151,13 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.VisualizzaToolsRichiestePagamenti.GetHashCode();
                     if (this.VisualizzaAccettazioneDocumenti != null)
                     hash = hash * 59 + this.VisualizzaAccettazioneDocumenti.GetHashCode();
-                    // This uses the list object's own hash code, not a hash of its elements.
+                    // This uses a hash of the list's elements, not the list object's own hash code.
                     if (this.TipologieDocumentiVisibili != null)
-                    hash = hash * 59 + this.TipologieDocumentiVisibili.GetHashCode();
+                    hash = hash * 59 + this.TipologieDocumentiVisibili.Aggregate(17, (h, g) => h * 31 + g.GetHashCode());
                     if (this.TipologieDocumentiModificabili != null)
-                    hash = hash * 59 + this.TipologieDocumentiModificabili.GetHashCode();
+                    hash = hash * 59 + this.TipologieDocumentiModificabili.Aggregate(17, (h, g) => h * 31 + g.GetHashCode());
                     if (this.TipologieDocumentiEliminabili != null)
-                    hash = hash * 59 + this.TipologieDocumentiEliminabili.GetHashCode();
+                    hash = hash * 59 + this.TipologieDocumentiEliminabili.Aggregate(17, (h, g) => h * 31 + g.GetHashCode());
                     if (this.VisualizzaToolsSportelloSocialeSpi != null)
                     hash = hash * 59 + this.VisualizzaToolsSportelloSocialeSpi.GetHashCode();
                     if (this.VisualizzaToolRicercaDirittiInespressi != null)
