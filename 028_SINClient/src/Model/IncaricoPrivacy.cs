@@ -316,10 +316,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.TestoAccettazione.GetHashCode();
                     if (this.UtentiAbilitati != null)
                     hash = hash * 59 + this.UtentiAbilitati.GetHashCode();
-                    // List<T>.GetHashCode is the list's own identity hash and does not depend on
-                    // its items.
+                    // Finalita contributes a combination of its items' hashes, in list order.
                     if (this.Finalita != null)
-                    hash = hash * 59 + this.Finalita.GetHashCode();
+                    hash = hash * 59 + this.Finalita.Aggregate(41, (h, f) => unchecked(h * 59 + (f == null ? 0 : f.GetHashCode())));
                 // Instances used as keys must not be modified while they are stored.
                 return hash;
             }
