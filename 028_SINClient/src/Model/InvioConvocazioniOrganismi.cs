@@ -124,7 +124,7 @@ namespace SIN.Client.Model
             // hash, while the null one is skipped.
             int hashCode = 41;
                 if (this.Ids != null)
-                    hashCode = hashCode * 59 + this.Ids.GetHashCode();
+                    hashCode = hashCode * 59 + this.Ids.Aggregate(17, (h, id) => h * 31 + (id.HasValue ? id.Value.GetHashCode() : 0));
                 if (this.Oggetto != null)
                     hashCode = hashCode * 59 + this.Oggetto.GetHashCode();
                 if (this.Messaggio != null)
