@@ -628,10 +628,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.TipologiaVersamento.GetHashCode();
                     if (this.PraticaConcomitante != null)
                     hash = hash * 59 + this.PraticaConcomitante.GetHashCode();
-                    // For a List this adds the list object's own hash, not a hash built from its
-                    // items.
+                    // For a List this adds a hash built from its items, in order.
                     if (this.AccontiBreviManu != null)
-                    hash = hash * 59 + this.AccontiBreviManu.GetHashCode();
+                    hash = hash * 59 + this.AccontiBreviManu.Aggregate(0, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.EventoAttivazioneIscrizione != null)
                     hash = hash * 59 + this.EventoAttivazioneIscrizione.GetHashCode();
                     if (this.DataStampa != null)
@@ -671,7 +670,7 @@ namespace SIN.Client.Model
                     // This is the last contribution, so adding a new member below it would change
                     // every existing hash value.
                     if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    hash = hash * 59 + this.Proprieta.Aggregate(0, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 // The result is only meaningful within one process run: string hash codes can vary
                 // between runs, so this value must not be persisted or sent elsewhere.
                 return hash;
