@@ -349,10 +349,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.InizioValidita.GetHashCode();
                     if (this.Scadenza != null)
                     hash = hash * 59 + this.Scadenza.GetHashCode();
-                    // Utenti contributes the List's own GetHashCode, not a combination of its
-                    // items' hashes.
+                    // Utenti contributes a combination of its items' hashes, in list order.
                     if (this.Utenti != null)
-                    hash = hash * 59 + this.Utenti.GetHashCode();
+                    hash = hash * 59 + this.Utenti.Aggregate(41, (h, u) => h * 59 + (u == null ? 0 : u.GetHashCode()));
                     if (this.UtenteCreazione != null)
                     hash = hash * 59 + this.UtenteCreazione.GetHashCode();
                     if (this.DataCreazione != null)
