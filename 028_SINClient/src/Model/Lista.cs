@@ -469,11 +469,11 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Trattenuta.GetHashCode();
                     if (this.QuotaTessera != null)
                     hash = hash * 59 + this.QuotaTessera.GetHashCode();
-                    // Each list adds the value of its own GetHashCode to the hash.
+                    // Each list adds a value built from the hash codes of its items, in order.
                     if (this.ListeAllegati != null)
-                    hash = hash * 59 + this.ListeAllegati.GetHashCode();
+                    hash = hash * 59 + this.ListeAllegati.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.Movimenti != null)
-                    hash = hash * 59 + this.Movimenti.GetHashCode();
+                    hash = hash * 59 + this.Movimenti.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.BeneficiarioId != null)
                     hash = hash * 59 + this.BeneficiarioId.GetHashCode();
                     if (this.Beneficiario != null)
