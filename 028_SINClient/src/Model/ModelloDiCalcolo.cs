@@ -204,12 +204,12 @@ namespace SIN.Client.Model {
                 if (this.Steps != null)
                     hash = hash * 59 + this.Steps.GetHashCode();
 
-                // The list's own GetHashCode is used here, not one built from its items.
+                // The lists contribute a hash built from their items, in order.
                 if (this.Parametri != null)
-                    hash = hash * 59 + this.Parametri.GetHashCode();
+                    hash = hash * 59 + this.Parametri.Aggregate(17, (h, p) => unchecked(h * 31 + (p == null ? 0 : p.GetHashCode())));
 
                 if (this.Risultati != null)
-                    hash = hash * 59 + this.Risultati.GetHashCode();
+                    hash = hash * 59 + this.Risultati.Aggregate(17, (h, r) => unchecked(h * 31 + (r == null ? 0 : r.GetHashCode())));
 
                 return hash;
             }
