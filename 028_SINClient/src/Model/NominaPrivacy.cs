@@ -443,16 +443,19 @@ namespace SIN.Client.Model
                 (
                     this.Incarichi == other.Incarichi ||
                     this.Incarichi != null &&
+                    other.Incarichi != null &&
                     this.Incarichi.SequenceEqual(other.Incarichi)
                 ) && 
                 (
                     this.Amministratori == other.Amministratori ||
                     this.Amministratori != null &&
+                    other.Amministratori != null &&
                     this.Amministratori.SequenceEqual(other.Amministratori)
                 ) && 
                 (
                     this.Finalita == other.Finalita ||
                     this.Finalita != null &&
+                    other.Finalita != null &&
                     this.Finalita.SequenceEqual(other.Finalita)
                 );
         }
@@ -533,12 +536,23 @@ namespace SIN.Client.Model
                     if (this.EmailDpo != null)
                     hash = hash * 59 + this.EmailDpo.GetHashCode();
                     if (this.Incarichi != null)
-                    hash = hash * 59 + this.Incarichi.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Incarichi);
                     if (this.Amministratori != null)
-                    hash = hash * 59 + this.Amministratori.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Amministratori);
                     if (this.Finalita != null)
-                    hash = hash * 59 + this.Finalita.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Finalita);
                 return hash;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 17;
+                foreach (var e in list)
+                    h = h * 59 + (e == null ? 0 : e.GetHashCode());
+                return h;
             }
         }
 
