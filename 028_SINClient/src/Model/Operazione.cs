@@ -309,10 +309,11 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Dettagli.GetHashCode();
                 if (this.DtAgg != null)
                     hash = hash * 59 + this.DtAgg.GetHashCode();
-                // List<T>.GetHashCode is the reference-based object hash. This value therefore
-                // depends on which list instance is held, not on the items in it.
+                // Each item of Documenti folds in, in order, so the value depends on the items in
+                // the list and not on which list instance is held.
                 if (this.Documenti != null)
-                    hash = hash * 59 + this.Documenti.GetHashCode();
+                    foreach (var documento in this.Documenti)
+                        hash = hash * 59 + EqualityComparer<DocumentoOperazione>.Default.GetHashCode(documento);
                 // The value depends on mutable properties. Do not change an instance while it is
                 // stored as a key in a hashed collection.
                 return hash;
