@@ -156,10 +156,11 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Filiale.GetHashCode();
                 if (this.Descrizione != null)
                     hash = hash * 59 + this.Descrizione.GetHashCode();
-                // List<T>.GetHashCode is the reference-based object hash, so this step depends on
-                // which list instance is held, not on the slots in it.
+                // Each slot folds in by its own hash, so this step depends on the slots in the
+                // list, not on which list instance is held.
                 if (this.FasceOrarie != null)
-                    hash = hash * 59 + this.FasceOrarie.GetHashCode();
+                    foreach (var fascia in this.FasceOrarie)
+                        hash = hash * 59 + (fascia != null ? fascia.GetHashCode() : 0);
                 return hash;
             }
         }
