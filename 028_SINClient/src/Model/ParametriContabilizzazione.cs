@@ -246,9 +246,10 @@ namespace SIN.Client.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
-                // The list contributes its reference hash, not its contents.
+                // The list contributes the hashes of its elements, in order.
                 if (this.ListeId != null)
-                    hash = hash * 59 + this.ListeId.GetHashCode();
+                    foreach (var id in this.ListeId)
+                        hash = hash * 59 + id.GetHashCode();
                 if (this.BeneficiarioId != null)
                     hash = hash * 59 + this.BeneficiarioId.GetHashCode();
                 // For example, with only Mese=0 and Anno=0 set, the hash is 41*59+0 = 2419, then
