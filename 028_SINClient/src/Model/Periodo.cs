@@ -636,7 +636,7 @@ namespace SIN.Client.Model
             return 
                 (
                     this.Errori == other.Errori ||
-                    this.Errori != null &&
+                    this.Errori != null && other.Errori != null &&
                     this.Errori.SequenceEqual(other.Errori)
                 ) && 
                 (
@@ -791,7 +791,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.VociRetribuzione == other.VociRetribuzione ||
-                    this.VociRetribuzione != null &&
+                    this.VociRetribuzione != null && other.VociRetribuzione != null &&
                     this.VociRetribuzione.SequenceEqual(other.VociRetribuzione)
                 ) && 
                 (
@@ -884,10 +884,10 @@ namespace SIN.Client.Model
                 // multiplies first, the position of a field in the chain affects the result.
                 // Reordering these lines changes every hash, though not equality.
                 int hash = 41;
-                // For a List, GetHashCode comes from object unless it is overridden. Two separate
-                // lists with the same elements can therefore add different amounts here.
+                // The list's hash is built from its elements in order, so two separate lists with
+                // the same elements add the same amount here.
                 if (this.Errori != null)
-                    hash = hash * 59 + this.Errori.GetHashCode();
+                    hash = hash * 59 + this.Errori.Aggregate(17, (h, e) => h * 31 + e.GetHashCode());
                 if (this.AliquotaContributiva != null)
                     hash = hash * 59 + this.AliquotaContributiva.GetHashCode();
                 if (this.CodAzienda != null)
@@ -951,10 +951,10 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.TotaleRedditoImponibileEuro.GetHashCode();
                 if (this.UnitMisuraEnte != null)
                     hash = hash * 59 + this.UnitMisuraEnte.GetHashCode();
-                // The same rule as Errori applies: the list's own GetHashCode is used here, not a
-                // hash built from each VoceRetribuzione.
+                // Only the number of items is used here, so two separate lists with equal items
+                // add the same amount.
                 if (this.VociRetribuzione != null)
-                    hash = hash * 59 + this.VociRetribuzione.GetHashCode();
+                    hash = hash * 59 + this.VociRetribuzione.Count;
                 if (this.Idriga != null)
                     hash = hash * 59 + this.Idriga.GetHashCode();
                 if (this.TipoDiContribuzione != null)
