@@ -646,7 +646,7 @@ namespace SIN.Client.Model
                 (
                     this.Familiari == other.Familiari ||
                     this.Familiari != null &&
-                    this.Familiari.SequenceEqual(other.Familiari)
+                    other.Familiari != null && this.Familiari.SequenceEqual(other.Familiari)
                 ) && 
                 (
                     this.Operatore == other.Operatore ||
@@ -706,7 +706,7 @@ namespace SIN.Client.Model
                 (
                     this.Allegati == other.Allegati ||
                     this.Allegati != null &&
-                    this.Allegati.SequenceEqual(other.Allegati)
+                    other.Allegati != null && this.Allegati.SequenceEqual(other.Allegati)
                 ) && 
                 (
                     this.RicevutaInpsInviata == other.RicevutaInpsInviata ||
@@ -787,7 +787,7 @@ namespace SIN.Client.Model
                     if (this.Richiedente != null)
                     hash = hash * 59 + this.Richiedente.GetHashCode();
                     if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.GetHashCode();
+                    hash = hash * 59 + this.Familiari.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                     if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                     if (this.CfOperatore != null)
@@ -811,7 +811,7 @@ namespace SIN.Client.Model
                     if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
                     if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    hash = hash * 59 + this.Allegati.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                     if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 // The result depends on mutable properties. An instance used as a dictionary key
