@@ -643,6 +643,7 @@ namespace SIN.Client.Model
                 (
                     this.TrattenutePratica == other.TrattenutePratica ||
                     this.TrattenutePratica != null &&
+                    other.TrattenutePratica != null &&
                     this.TrattenutePratica.SequenceEqual(other.TrattenutePratica)
                 ) && 
                 (
@@ -755,7 +756,8 @@ namespace SIN.Client.Model
                 if (this.StatusLavorativo != null)
                     hash = hash * 59 + this.StatusLavorativo.GetHashCode();
                 if (this.TrattenutePratica != null)
-                    hash = hash * 59 + this.TrattenutePratica.GetHashCode();
+                    foreach (var item in this.TrattenutePratica)
+                        hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 if (this.UtenteCreazione != null)
