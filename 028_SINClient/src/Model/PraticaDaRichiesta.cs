@@ -419,7 +419,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Familiari == other.Familiari ||
-                    this.Familiari != null &&
+                    this.Familiari != null && other.Familiari != null &&
                     this.Familiari.SequenceEqual(other.Familiari)
                 ) && 
                 (
@@ -479,7 +479,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Allegati == other.Allegati ||
-                    this.Allegati != null &&
+                    this.Allegati != null && other.Allegati != null &&
                     this.Allegati.SequenceEqual(other.Allegati)
                 ) && 
                 (
@@ -530,10 +530,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.MandatoTelematico.GetHashCode();
                     if (this.Richiedente != null)
                     hash = hash * 59 + this.Richiedente.GetHashCode();
-                    // The list contributes the hash of the List object itself, not a hash built
-                    // from its members.
+                    // The list contributes a hash built from its members, in order.
                     if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.GetHashCode();
+                    hash = hash * 59 + HashOfList(this.Familiari);
                     if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                     if (this.CfOperatore != null)
@@ -556,13 +555,23 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.CodiceSiinca3.GetHashCode();
                     if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
-                    // As with Familiari, the hash here comes from the List object, not from the
-                    // attachments it holds.
+                    // As with Familiari, the hash here comes from the attachments the list holds.
                     if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    hash = hash * 59 + HashOfList(this.Allegati);
                     if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 return hash;
+            }
+        }
+
+        private static int HashOfList<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 41;
+                foreach (var item in list)
+                    h = h * 59 + (item == null ? 0 : EqualityComparer<T>.Default.GetHashCode(item));
+                return h;
             }
         }
 
