@@ -1201,10 +1201,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.MandatoTelematico.GetHashCode();
                     if (this.Richiedente != null)
                     hash = hash * 59 + this.Richiedente.GetHashCode();
-                    // The list's own GetHashCode is used here, not a combination of its elements'
-                    // hashes.
+                    // The list's elements' hashes are combined in order, matching SequenceEqual.
                     if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.GetHashCode();
+                    hash = hash * 59 + this.Familiari.Aggregate(0, (h, f) => h * 59 + (f == null ? 0 : f.GetHashCode()));
                     if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                     if (this.CfOperatore != null)
@@ -1228,7 +1227,7 @@ namespace SIN.Client.Model
                     if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
                     if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    hash = hash * 59 + this.Allegati.Aggregate(0, (h, a) => h * 59 + (a == null ? 0 : a.GetHashCode()));
                     if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 return hash;
