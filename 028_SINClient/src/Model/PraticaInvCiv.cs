@@ -1033,7 +1033,7 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.Familiari == other.Familiari ||
-                    this.Familiari != null &&
+                    this.Familiari != null && other.Familiari != null &&
                     this.Familiari.SequenceEqual(other.Familiari)
                 ) && 
                 (
@@ -1093,7 +1093,7 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.Allegati == other.Allegati ||
-                    this.Allegati != null &&
+                    this.Allegati != null && other.Allegati != null &&
                     this.Allegati.SequenceEqual(other.Allegati)
                 ) && 
                 (
