@@ -994,10 +994,10 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.MandatoTelematico.GetHashCode();
                 if (this.Richiedente != null)
                     hash = hash * 59 + this.Richiedente.GetHashCode();
-                // This uses List.GetHashCode, which is based on reference identity, not on the
-                // items.
+                // This folds in the hash of each item in order, so lists with equal items hash
+                // alike.
                 if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.GetHashCode();
+                    hash = hash * 59 + this.Familiari.Aggregate(0, (h, f) => h * 59 + (f == null ? 0 : f.GetHashCode()));
                 if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                 if (this.CfOperatore != null)
@@ -1020,9 +1020,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.CodiceSiinca3.GetHashCode();
                 if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
-                // Allegati is hashed through List.GetHashCode, like Familiari.
+                // Allegati is hashed item by item, like Familiari.
                 if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    hash = hash * 59 + this.Allegati.Aggregate(0, (h, a) => h * 59 + (a == null ? 0 : a.GetHashCode()));
                 if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 // Because the hash reads mutable properties, it changes whenever any of them is
