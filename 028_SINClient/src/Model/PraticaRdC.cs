@@ -846,7 +846,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.ModelliRidotti == other.ModelliRidotti ||
-                    this.ModelliRidotti != null &&
+                    this.ModelliRidotti != null && other.ModelliRidotti != null &&
                     this.ModelliRidotti.SequenceEqual(other.ModelliRidotti)
                 ) && 
                 (
@@ -991,7 +991,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Familiari == other.Familiari ||
-                    this.Familiari != null &&
+                    this.Familiari != null && other.Familiari != null &&
                     this.Familiari.SequenceEqual(other.Familiari)
                 ) && 
                 (
@@ -1051,7 +1051,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Allegati == other.Allegati ||
-                    this.Allegati != null &&
+                    this.Allegati != null && other.Allegati != null &&
                     this.Allegati.SequenceEqual(other.Allegati)
                 ) && 
                 (
@@ -1111,10 +1111,10 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.AttivitaLavorative.GetHashCode();
                     if (this.SoggettiModelloRidotto != null)
                     hash = hash * 59 + this.SoggettiModelloRidotto.GetHashCode();
-                    // The list's own GetHashCode is used here, so the list object itself feeds the
-                    // hash, not the items it holds.
+                    // The items' hash codes are combined in order, so lists with equal contents
+                    // give the same hash.
                     if (this.ModelliRidotti != null)
-                    hash = hash * 59 + this.ModelliRidotti.GetHashCode();
+                    hash = hash * 59 + this.ModelliRidotti.Aggregate(0, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.SoggettiDetenuti != null)
                     hash = hash * 59 + this.SoggettiDetenuti.GetHashCode();
                     if (this.DetenutiMaggiorenni != null)
@@ -1171,10 +1171,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.MandatoTelematico.GetHashCode();
                     if (this.Richiedente != null)
                     hash = hash * 59 + this.Richiedente.GetHashCode();
-                    // Familiari contributes the list's own hash code, not a combination of its
-                    // items.
+                    // Familiari contributes a combination of its items' hash codes, in order.
                     if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.GetHashCode();
+                    hash = hash * 59 + this.Familiari.Aggregate(0, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                     if (this.CfOperatore != null)
@@ -1197,10 +1196,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.CodiceSiinca3.GetHashCode();
                     if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
-                    // Allegati contributes the list's own hash code, not a combination of its
-                    // items.
+                    // Allegati contributes a combination of its items' hash codes, in order.
                     if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    hash = hash * 59 + this.Allegati.Aggregate(0, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 // The result depends on property values that have public setters. A record changed
