@@ -118,7 +118,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.AttivitaLavorative == other.AttivitaLavorative ||
-                    this.AttivitaLavorative != null &&
+                    this.AttivitaLavorative != null && other.AttivitaLavorative != null &&
                     this.AttivitaLavorative.SequenceEqual(other.AttivitaLavorative)
                 ) && 
                 (
