@@ -2305,7 +2305,8 @@ namespace SIN.Client.Model {
                 if (this.RedditoEsenteFamiliareInabile != null)
                     hash = hash * 59 + this.RedditoEsenteFamiliareInabile.GetHashCode();
                 if (this.Risultati != null)
-                    hash = hash * 59 + this.Risultati.GetHashCode();
+                    foreach (var risultato in this.Risultati)
+                        hash = hash * 59 + (risultato != null ? risultato.GetHashCode() : 0);
                 if (this.Step != null)
                     hash = hash * 59 + this.Step.GetHashCode();
                 if (this.Definitiva != null)
@@ -2317,7 +2318,8 @@ namespace SIN.Client.Model {
                 if (this.Richiedente != null)
                     hash = hash * 59 + this.Richiedente.GetHashCode();
                 if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.GetHashCode();
+                    foreach (var familiare in this.Familiari)
+                        hash = hash * 59 + (familiare != null ? familiare.GetHashCode() : 0);
                 if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                 if (this.CfOperatore != null)
@@ -2341,7 +2343,8 @@ namespace SIN.Client.Model {
                 if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
                 if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    foreach (var allegato in this.Allegati)
+                        hash = hash * 59 + (allegato != null ? allegato.GetHashCode() : 0);
                 if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 return hash;
