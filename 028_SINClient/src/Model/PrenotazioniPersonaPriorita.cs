@@ -131,12 +131,13 @@ namespace SIN.Client.Model {
                 return false;
 
             // Lists are equal when both are null, the same reference, or element-wise equal in the
-            // same order via PrenotazionePersona.Equals; a non-null list against a null one throws
-            // inside SequenceEqual.
+            // same order via PrenotazionePersona.Equals; a non-null list against a null one is
+            // unequal.
             return 
                 (
                     this.ListaPrenotazioniPersona == other.ListaPrenotazioniPersona ||
                     this.ListaPrenotazioniPersona != null &&
+                    other.ListaPrenotazioniPersona != null &&
                     this.ListaPrenotazioniPersona.SequenceEqual(other.ListaPrenotazioniPersona)
                 ) && 
                 (
