@@ -566,16 +566,19 @@ namespace SIN.Client.Model {
                 (
                     this.ProblematicheStrutturaDiInoltro == other.ProblematicheStrutturaDiInoltro ||
                     this.ProblematicheStrutturaDiInoltro != null &&
+                    other.ProblematicheStrutturaDiInoltro != null &&
                     this.ProblematicheStrutturaDiInoltro.SequenceEqual(other.ProblematicheStrutturaDiInoltro)
                 ) && 
                 (
                     this.Commenti == other.Commenti ||
                     this.Commenti != null &&
+                    other.Commenti != null &&
                     this.Commenti.SequenceEqual(other.Commenti)
                 ) && 
                 (
                     this.Documenti == other.Documenti ||
                     this.Documenti != null &&
+                    other.Documenti != null &&
                     this.Documenti.SequenceEqual(other.Documenti)
                 );
         }
@@ -655,11 +658,11 @@ namespace SIN.Client.Model {
                 if (this.DataModifica != null)
                     hash = hash * 59 + this.DataModifica.GetHashCode();
                 if (this.ProblematicheStrutturaDiInoltro != null)
-                    hash = hash * 59 + this.ProblematicheStrutturaDiInoltro.GetHashCode();
+                    hash = hash * 59 + this.ProblematicheStrutturaDiInoltro.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Commenti != null)
-                    hash = hash * 59 + this.Commenti.GetHashCode();
+                    hash = hash * 59 + this.Commenti.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Documenti != null)
-                    hash = hash * 59 + this.Documenti.GetHashCode();
+                    hash = hash * 59 + this.Documenti.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
