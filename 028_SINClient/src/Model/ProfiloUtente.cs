@@ -118,12 +118,12 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.CategorieAbilitate == other.CategorieAbilitate ||
-                    this.CategorieAbilitate != null &&
+                    this.CategorieAbilitate != null && other.CategorieAbilitate != null &&
                     this.CategorieAbilitate.SequenceEqual(other.CategorieAbilitate)
                 ) && 
                 (
                     this.CategorieAbilitateCancellazione == other.CategorieAbilitateCancellazione ||
-                    this.CategorieAbilitateCancellazione != null &&
+                    this.CategorieAbilitateCancellazione != null && other.CategorieAbilitateCancellazione != null &&
                     this.CategorieAbilitateCancellazione.SequenceEqual(other.CategorieAbilitateCancellazione)
                 );
         }
@@ -141,12 +141,11 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Amministratore.GetHashCode();
                     if (this.Owner != null)
                     hash = hash * 59 + this.Owner.GetHashCode();
-                    // Lists contribute their own GetHashCode, which is the reference-based one of
-                    // List.
+                    // Lists contribute the hash codes of their items, in order.
                     if (this.CategorieAbilitate != null)
-                    hash = hash * 59 + this.CategorieAbilitate.GetHashCode();
+                    hash = this.CategorieAbilitate.Aggregate(hash, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
                     if (this.CategorieAbilitateCancellazione != null)
-                    hash = hash * 59 + this.CategorieAbilitateCancellazione.GetHashCode();
+                    hash = this.CategorieAbilitateCancellazione.Aggregate(hash, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
                 return hash;
             }
         }
