@@ -204,9 +204,8 @@ namespace SIN.Client.Model
     public override int GetHashCode()
     {
       // The hash starts at 41 and, for each non-null field, becomes hash*59 plus that field's
-      // hash. StatusLavorativi adds the list's reference hash, not a hash of its items. So two
-      // records that are equal through SequenceEqual can still hash differently when they hold
-      // separate list instances.
+      // hash. StatusLavorativi adds a hash built from its items in order, so two records that are
+      // equal through SequenceEqual hash the same even when they hold separate list instances.
       unchecked // Overflow is fine, just wrap
       {
         int hash = 41;
@@ -225,7 +224,7 @@ namespace SIN.Client.Model
         if (this.Eliminato != null)
           hash = hash * 59 + this.Eliminato.GetHashCode();
         if (this.StatusLavorativi != null)
-          hash = hash * 59 + this.StatusLavorativi.GetHashCode();
+          hash = hash * 59 + this.StatusLavorativi.Aggregate(41, (h, s) => unchecked(h * 59 + (s == null ? 0 : s.GetHashCode())));
         return hash;
       }
     }
