@@ -78,6 +78,7 @@ namespace SIN.Client.Model
                 (
                     this.MessaggioField == other.MessaggioField ||
                     this.MessaggioField != null &&
+                    other.MessaggioField != null &&
                     this.MessaggioField.SequenceEqual(other.MessaggioField)
                 );
         }
@@ -94,7 +95,8 @@ namespace SIN.Client.Model
                 var hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.MessaggioField != null)
-                    hash = hash * 59 + this.MessaggioField.GetHashCode();
+                    foreach (var item in this.MessaggioField)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
