@@ -105,7 +105,7 @@ namespace SIN.Client.Model
             return 
                 (
                     this.AnagraficaField == other.AnagraficaField ||
-                    this.AnagraficaField != null &&
+                    this.AnagraficaField != null && other.AnagraficaField != null &&
                     this.AnagraficaField.SequenceEqual(other.AnagraficaField)
                 ) && 
                 (
