@@ -77,7 +77,7 @@ namespace SIN.Client.Model {
             return 
                 (
                     this.MessaggioField == other.MessaggioField ||
-                    this.MessaggioField != null &&
+                    this.MessaggioField != null && other.MessaggioField != null &&
                     this.MessaggioField.SequenceEqual(other.MessaggioField)
                 );
         }
@@ -89,11 +89,12 @@ namespace SIN.Client.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // The list contributes the hash of its reference, not of its elements.
+                // The list contributes the hashes of its elements, in order.
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.MessaggioField != null)
-                    hash = hash * 59 + this.MessaggioField.GetHashCode();
+                    foreach (var m in this.MessaggioField)
+                        hash = hash * 59 + (m == null ? 0 : m.GetHashCode());
                 return hash;
             }
         }
