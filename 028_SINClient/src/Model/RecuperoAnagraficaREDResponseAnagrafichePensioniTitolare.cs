@@ -75,6 +75,7 @@ namespace SIN.Client.Model {
                 (
                     this.DettaglioPensioneField == other.DettaglioPensioneField ||
                     this.DettaglioPensioneField != null &&
+                    other.DettaglioPensioneField != null &&
                     this.DettaglioPensioneField.SequenceEqual(other.DettaglioPensioneField)
                 );
         }
@@ -86,11 +87,12 @@ namespace SIN.Client.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Only the list reference is hashed. Element values do not affect the result.
+                // Each element's hash is combined in order, so element values decide the result.
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.DettaglioPensioneField != null)
-                    hash = hash * 59 + this.DettaglioPensioneField.GetHashCode();
+                    foreach (var item in this.DettaglioPensioneField)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
