@@ -486,12 +486,12 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Messaggi == other.Messaggi ||
-                    this.Messaggi != null &&
+                    this.Messaggi != null && other.Messaggi != null &&
                     this.Messaggi.SequenceEqual(other.Messaggi)
                 ) && 
                 (
                     this.Documenti == other.Documenti ||
-                    this.Documenti != null &&
+                    this.Documenti != null && other.Documenti != null &&
                     this.Documenti.SequenceEqual(other.Documenti)
                 );
         }
@@ -559,12 +559,12 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.NoteOperatore.GetHashCode();
                 if (this.Dati != null)
                     hash = hash * 59 + this.Dati.GetHashCode();
-                // For the lists this uses List<T>.GetHashCode, which depends on the list instance
-                // rather than on its items.
+                // For the lists this uses the item count, which depends on the contents
+                // rather than on the list instance.
                 if (this.Messaggi != null)
-                    hash = hash * 59 + this.Messaggi.GetHashCode();
+                    hash = hash * 59 + this.Messaggi.Count;
                 if (this.Documenti != null)
-                    hash = hash * 59 + this.Documenti.GetHashCode();
+                    hash = hash * 59 + this.Documenti.Count;
                 return hash;
             }
         }
