@@ -104,7 +104,7 @@ namespace SIN.Client.Model
             if (other == null)
                 return false;
             // MessaggioIngresso is compared through its own Equals, and each blob goes through the
-            // same null-or-same-reference test before Equals is called.
+            // same null-or-same-reference test before its contents are compared.
             return 
                 (
                     this.MessaggioIngresso == other.MessaggioIngresso ||
@@ -113,13 +113,13 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.BlobDelega == other.BlobDelega ||
-                    this.BlobDelega != null &&
-                    this.BlobDelega.Equals(other.BlobDelega)
+                    this.BlobDelega != null && other.BlobDelega != null &&
+                    this.BlobDelega.SequenceEqual(other.BlobDelega)
                 ) && 
                 (
                     this.BlobIdentita == other.BlobIdentita ||
-                    this.BlobIdentita != null &&
-                    this.BlobIdentita.Equals(other.BlobIdentita)
+                    this.BlobIdentita != null && other.BlobIdentita != null &&
+                    this.BlobIdentita.SequenceEqual(other.BlobIdentita)
                 );
         }
 
@@ -143,10 +143,10 @@ namespace SIN.Client.Model
                 // BlobIdentita set would therefore get the same hash as one with only BlobDelega
                 // set, if both arrays hashed alike.
                 if (this.BlobDelega != null)
-                    hash = hash * 59 + this.BlobDelega.GetHashCode();
+                    hash = hash * 59 + this.BlobDelega.Aggregate(17, (h, b) => h * 31 + b);
 
                 if (this.BlobIdentita != null)
-                    hash = hash * 59 + this.BlobIdentita.GetHashCode();
+                    hash = hash * 59 + this.BlobIdentita.Aggregate(17, (h, b) => h * 31 + b);
                 return hash;
             }
         }
