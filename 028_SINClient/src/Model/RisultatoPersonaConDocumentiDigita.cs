@@ -114,7 +114,7 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.TipologieDocumentiDigita == other.TipologieDocumentiDigita ||
-                    this.TipologieDocumentiDigita != null &&
+                    this.TipologieDocumentiDigita != null && other.TipologieDocumentiDigita != null &&
                     this.TipologieDocumentiDigita.SequenceEqual(other.TipologieDocumentiDigita)
                 );
         }
@@ -127,8 +127,8 @@ namespace SIN.Client.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Start at 41 and fold in each non-null field as hash * 59 + field. With only
-                // CfPersona set: 41 * 59 + h = 2419 + h.
+                // Start at 41 and fold in each non-null field (the list item by item) as
+                // hash * 59 + field. With only CfPersona set: 41 * 59 + h = 2419 + h.
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.CfPersona != null)
@@ -136,7 +136,8 @@ namespace SIN.Client.Model {
                 if (this.IdPersona != null)
                     hash = hash * 59 + this.IdPersona.GetHashCode();
                 if (this.TipologieDocumentiDigita != null)
-                    hash = hash * 59 + this.TipologieDocumentiDigita.GetHashCode();
+                    foreach (var item in this.TipologieDocumentiDigita)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
