@@ -124,17 +124,17 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.Contatti == other.Contatti ||
-                    this.Contatti != null &&
+                    this.Contatti != null && other.Contatti != null &&
                     this.Contatti.SequenceEqual(other.Contatti)
                 ) && 
                 (
                     this.Documenti == other.Documenti ||
-                    this.Documenti != null &&
+                    this.Documenti != null && other.Documenti != null &&
                     this.Documenti.SequenceEqual(other.Documenti)
                 ) && 
                 (
                     this.Anagrafiche == other.Anagrafiche ||
-                    this.Anagrafiche != null &&
+                    this.Anagrafiche != null && other.Anagrafiche != null &&
                     this.Anagrafiche.SequenceEqual(other.Anagrafiche)
                 );
         }
@@ -156,11 +156,11 @@ namespace SIN.Client.Model {
                 if (this.Anagrafica != null)
                     hash = hash * 59 + this.Anagrafica.GetHashCode();
                 if (this.Contatti != null)
-                    hash = hash * 59 + this.Contatti.GetHashCode();
+                    hash = hash * 59 + this.Contatti.Aggregate(41, (h, c) => h * 59 + (c == null ? 0 : c.GetHashCode()));
                 if (this.Documenti != null)
-                    hash = hash * 59 + this.Documenti.GetHashCode();
+                    hash = hash * 59 + this.Documenti.Aggregate(41, (h, d) => h * 59 + (d == null ? 0 : d.GetHashCode()));
                 if (this.Anagrafiche != null)
-                    hash = hash * 59 + this.Anagrafiche.GetHashCode();
+                    hash = hash * 59 + this.Anagrafiche.Aggregate(41, (h, a) => h * 59 + (a == null ? 0 : a.GetHashCode()));
                 return hash;
             }
         }
