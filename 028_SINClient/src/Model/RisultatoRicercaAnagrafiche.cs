@@ -93,6 +93,7 @@ namespace SIN.Client.Model {
                 (
                     this.Anagrafiche == other.Anagrafiche ||
                     this.Anagrafiche != null &&
+                    other.Anagrafiche != null &&
                     this.Anagrafiche.SequenceEqual(other.Anagrafiche)
                 );
         }
