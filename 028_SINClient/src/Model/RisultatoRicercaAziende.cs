@@ -92,7 +92,7 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.Aziende == other.Aziende ||
-                    this.Aziende != null &&
+                    this.Aziende != null && other.Aziende != null &&
                     this.Aziende.SequenceEqual(other.Aziende)
                 );
         }
