@@ -88,12 +88,12 @@ namespace SIN.Client.Model {
             return 
                 (
                     this.Storico == other.Storico ||
-                    this.Storico != null &&
+                    this.Storico != null && other.Storico != null &&
                     this.Storico.SequenceEqual(other.Storico)
                 ) && 
                 (
                     this.Correnti == other.Correnti ||
-                    this.Correnti != null &&
+                    this.Correnti != null && other.Correnti != null &&
                     this.Correnti.SequenceEqual(other.Correnti)
                 );
         }
