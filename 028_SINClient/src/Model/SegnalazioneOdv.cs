@@ -276,9 +276,10 @@ namespace SIN.Client.Model
                 if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
                 
-                // This takes the list object's own hash code, not a hash built from its items.
+                // This folds in each item's hash code in order, not the list object's own hash code.
                 if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    foreach (var allegato in this.Allegati)
+                        hash = hash * 59 + (allegato == null ? 0 : allegato.GetHashCode());
                 
                 return hash;
             }
