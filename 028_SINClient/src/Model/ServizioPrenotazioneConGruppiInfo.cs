@@ -242,7 +242,7 @@ namespace SIN.Client.Model {
                 int hash = 41;
                 
                 if (this.ListaGruppi != null)
-                    hash = hash * 59 + this.ListaGruppi.GetHashCode();
+                    hash = hash * 59 + this.ListaGruppi.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 
                 if (this.Descrizione != null)
                     hash = hash * 59 + this.Descrizione.GetHashCode();
@@ -274,7 +274,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                 
                 if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    hash = hash * 59 + this.Proprieta.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 
                 return hash;
             }
