@@ -252,7 +252,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                 
                 if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    hash = hash * 59 + this.Proprieta.Aggregate(17, (h, p) => h * 59 + (p == null ? 0 : p.GetHashCode()));
                 
                 return hash;
             }
