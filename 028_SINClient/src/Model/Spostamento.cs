@@ -270,9 +270,10 @@ namespace SIN.Client.Model
         if (this.NomeUnitaLocaleDestinazione != null)
           hash = hash * 59 + this.NomeUnitaLocaleDestinazione.GetHashCode();
         
-        // The list contributes its own object hash, not a hash of its elements.
+        // The list contributes a hash of its elements, taken in order.
         if (this.StatusLavorativiId != null)
-          hash = hash * 59 + this.StatusLavorativiId.GetHashCode();
+          foreach (var statusId in this.StatusLavorativiId)
+            hash = hash * 59 + statusId.GetHashCode();
         
         if (this.NumeroLavoratoriSpostati != null)
           hash = hash * 59 + this.NumeroLavoratoriSpostati.GetHashCode();
