@@ -656,7 +656,7 @@ namespace SIN.Client.Model {
                     if (this.NomeUnitaLocaleDestinazione != null)
                     hash = hash * 59 + this.NomeUnitaLocaleDestinazione.GetHashCode();
                     if (this.StatusLavorativiId != null)
-                    hash = hash * 59 + this.StatusLavorativiId.GetHashCode();
+                    hash = hash * 59 + this.StatusLavorativiId.Aggregate(17, (h, x) => h * 31 + x.GetHashCode());
                     if (this.NumeroLavoratoriSpostati != null)
                     hash = hash * 59 + this.NumeroLavoratoriSpostati.GetHashCode();
                     // Spostamento is normally non-null, so it nearly always contributes to the
@@ -696,7 +696,7 @@ namespace SIN.Client.Model {
                     if (this.StoricoDaMantenere != null)
                     hash = hash * 59 + this.StoricoDaMantenere.GetHashCode();
                     if (this.ListaCodiciFiscaliLavoratoriSpostati != null)
-                    hash = hash * 59 + this.ListaCodiciFiscaliLavoratoriSpostati.GetHashCode();
+                    hash = hash * 59 + this.ListaCodiciFiscaliLavoratoriSpostati.Aggregate(17, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
                     if (this.CausaleChiusuraUnitaLocaleId != null)
                     hash = hash * 59 + this.CausaleChiusuraUnitaLocaleId.GetHashCode();
                     if (this.DataChiusuraUnitaLocale != null)
