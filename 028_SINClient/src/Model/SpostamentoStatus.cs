@@ -574,7 +574,7 @@ namespace SIN.Client.Model
                 if (this.NomeUnitaLocaleDestinazione != null)
                     hashCode = hashCode * 59 + this.NomeUnitaLocaleDestinazione.GetHashCode();
                 if (this.StatusLavorativiId != null)
-                    hashCode = hashCode * 59 + this.StatusLavorativiId.GetHashCode();
+                    hashCode = hashCode * 59 + this.StatusLavorativiId.Aggregate(17, (h, x) => unchecked(h * 59 + x.GetHashCode()));
                 if (this.NumeroLavoratoriSpostati != null)
                     hashCode = hashCode * 59 + this.NumeroLavoratoriSpostati.GetHashCode();
                 // With the constructor default of false, Spostamento is non-null and always
@@ -614,7 +614,7 @@ namespace SIN.Client.Model
                 if (this.StoricoDaMantenere != null)
                     hashCode = hashCode * 59 + this.StoricoDaMantenere.GetHashCode();
                 if (this.ListaCodiciFiscaliLavoratoriSpostati != null)
-                    hashCode = hashCode * 59 + this.ListaCodiciFiscaliLavoratoriSpostati.GetHashCode();
+                    hashCode = hashCode * 59 + this.ListaCodiciFiscaliLavoratoriSpostati.Aggregate(17, (h, x) => unchecked(h * 59 + (x != null ? x.GetHashCode() : 0)));
                 return hashCode;
             }
         }
