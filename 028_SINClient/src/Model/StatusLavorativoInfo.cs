@@ -825,12 +825,12 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Iscrizioni == other.Iscrizioni ||
-                    this.Iscrizioni != null &&
+                    this.Iscrizioni != null && other.Iscrizioni != null &&
                     this.Iscrizioni.SequenceEqual(other.Iscrizioni)
                 ) && 
                 (
                     this.UnitaLocaliFruitrici == other.UnitaLocaliFruitrici ||
-                    this.UnitaLocaliFruitrici != null &&
+                    this.UnitaLocaliFruitrici != null && other.UnitaLocaliFruitrici != null &&
                     this.UnitaLocaliFruitrici.SequenceEqual(other.UnitaLocaliFruitrici)
                 ) && 
                 (
@@ -865,7 +865,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Proprieta == other.Proprieta ||
-                    this.Proprieta != null &&
+                    this.Proprieta != null && other.Proprieta != null &&
                     this.Proprieta.SequenceEqual(other.Proprieta)
                 );
         }
@@ -976,9 +976,9 @@ namespace SIN.Client.Model
                 if (this.SettoreContrattuale != null)
                     hashCode = hashCode * 59 + this.SettoreContrattuale.GetHashCode();
                 if (this.Iscrizioni != null)
-                    hashCode = hashCode * 59 + this.Iscrizioni.GetHashCode();
+                    hashCode = hashCode * 59 + this.Iscrizioni.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 if (this.UnitaLocaliFruitrici != null)
-                    hashCode = hashCode * 59 + this.UnitaLocaliFruitrici.GetHashCode();
+                    hashCode = hashCode * 59 + this.UnitaLocaliFruitrici.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 if (this.IdOrigine != null)
                     hashCode = hashCode * 59 + this.IdOrigine.GetHashCode();
                 if (this.IdFonte != null)
@@ -992,7 +992,7 @@ namespace SIN.Client.Model
                 if (this.DataAggiornamento != null)
                     hashCode = hashCode * 59 + this.DataAggiornamento.GetHashCode();
                 if (this.Proprieta != null)
-                    hashCode = hashCode * 59 + this.Proprieta.GetHashCode();
+                    hashCode = hashCode * 59 + this.Proprieta.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 // The result is built from the current, mutable property values. Changing a field
                 // after the record has been used as a dictionary key or set member leaves it in
                 // the wrong bucket.
