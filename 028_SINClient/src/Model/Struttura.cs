@@ -223,9 +223,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Descrizione.GetHashCode();
                     if (this.TicketDaOrarioAppuntamento != null)
                     hash = hash * 59 + this.TicketDaOrarioAppuntamento.GetHashCode();
-                    // The list contributes its own GetHashCode result, not a hash of its elements.
+                    // The list contributes a hash of its elements, in order.
                     if (this.TotemStrutture != null)
-                    hash = hash * 59 + this.TotemStrutture.GetHashCode();
+                    hash = hash * 59 + this.TotemStrutture.Aggregate(0, (h, t) => h * 59 + (t == null ? 0 : t.GetHashCode()));
                 return hash;
             }
         }
