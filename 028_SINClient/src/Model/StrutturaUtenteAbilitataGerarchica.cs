@@ -131,12 +131,12 @@ namespace SIN.Client.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Equals on Figli compares contents, but the hash adds the list's reference-based
-                // hash code. Keep that in mind before changing either method.
+                // Equals on Figli compares contents, and the hash combines the children's hash
+                // codes in order. Keep that in mind before changing either method.
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Figli != null)
-                    hash = hash * 59 + this.Figli.GetHashCode();
+                    hash = hash * 59 + this.Figli.Aggregate(17, (h, f) => h * 31 + (f == null ? 0 : f.GetHashCode()));
                 if (this.IdNodo != null)
                     hash = hash * 59 + this.IdNodo.GetHashCode();
                 if (this.Nome != null)
