@@ -122,8 +122,9 @@ namespace SIN.Client.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Start at 41, then multiply by 59 and add each non-null member's hash. With only Id
-            // set, the result is 41 * 59 + Id.GetHashCode().
+            // Start at 41, then multiply by 59 and add each non-null member's hash; Contenuti adds
+            // each of its elements in turn. With only Id set, the result is
+            // 41 * 59 + Id.GetHashCode().
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
@@ -132,7 +133,8 @@ namespace SIN.Client.Model
                 if (this.Descrizione != null)
                     hash = hash * 59 + this.Descrizione.GetHashCode();
                 if (this.Contenuti != null)
-                    hash = hash * 59 + this.Contenuti.GetHashCode();
+                    foreach (var item in this.Contenuti)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
