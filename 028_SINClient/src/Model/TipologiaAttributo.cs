@@ -407,6 +407,20 @@ namespace SIN.Client.Model
         }
 
         /// <summary>
+        /// Combines the hash codes of the items of a list, in order
+        /// </summary>
+        private static int ListHashCode<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 0;
+                foreach (var item in list)
+                    h = h * 59 + (item == null ? 0 : item.GetHashCode());
+                return h;
+            }
+        }
+
+        /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
@@ -448,13 +462,13 @@ namespace SIN.Client.Model
                     if (this.ElencoValori != null)
                         hash = hash * 59 + this.ElencoValori.GetHashCode();
                     if (this.AttributiPersona != null)
-                        hash = hash * 59 + this.AttributiPersona.GetHashCode();
+                        hash = hash * 59 + ListHashCode(this.AttributiPersona);
                     if (this.AttributiAzienda != null)
-                        hash = hash * 59 + this.AttributiAzienda.GetHashCode();
+                        hash = hash * 59 + ListHashCode(this.AttributiAzienda);
                     if (this.AttributiDettaglioCategoriaUnitaLocale != null)
-                        hash = hash * 59 + this.AttributiDettaglioCategoriaUnitaLocale.GetHashCode();
+                        hash = hash * 59 + ListHashCode(this.AttributiDettaglioCategoriaUnitaLocale);
                     if (this.AttributiStatusLavorativo != null)
-                        hash = hash * 59 + this.AttributiStatusLavorativo.GetHashCode();
+                        hash = hash * 59 + ListHashCode(this.AttributiStatusLavorativo);
                     if (this.Eliminato != null)
                         hash = hash * 59 + this.Eliminato.GetHashCode();
                 return hash;
