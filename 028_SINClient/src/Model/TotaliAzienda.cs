@@ -183,11 +183,13 @@ namespace SIN.Client.Model
                 (
                     TotaliComprensorio == other.TotaliComprensorio ||
                     TotaliComprensorio != null &&
+                    other.TotaliComprensorio != null &&
                     TotaliComprensorio.SequenceEqual(other.TotaliComprensorio)
                 ) && 
                 (
                     TotaliUnitaLocale == other.TotaliUnitaLocale ||
                     TotaliUnitaLocale != null &&
+                    other.TotaliUnitaLocale != null &&
                     TotaliUnitaLocale.SequenceEqual(other.TotaliUnitaLocale)
                 );
         }
@@ -214,12 +216,14 @@ namespace SIN.Client.Model
                     hash = hash * 59 + TotaleUnitaLocaliInCrisi.GetHashCode();
                 if (TotaleUnitaLocaliChiuse != null)
                     hash = hash * 59 + TotaleUnitaLocaliChiuse.GetHashCode();
-                // The list hash comes from the list object itself, so two lists with equal content
-                // usually hash differently.
+                // Each list contributes the hashes of its entries in order, so two lists with equal
+                // content hash the same.
                 if (TotaliComprensorio != null)
-                    hash = hash * 59 + TotaliComprensorio.GetHashCode();
+                    foreach (var item in TotaliComprensorio)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (TotaliUnitaLocale != null)
-                    hash = hash * 59 + TotaliUnitaLocale.GetHashCode();
+                    foreach (var item in TotaliUnitaLocale)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
