@@ -178,7 +178,8 @@ namespace SIN.Client.Model
 					hash = hash * 59 + this.TotaleIscritti.GetHashCode();
 
 				if (this.TotaliCategoria != null)
-					hash = hash * 59 + this.TotaliCategoria.GetHashCode();
+					foreach (var item in this.TotaliCategoria)
+						hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
 
 				return hash;
 			}
