@@ -150,6 +150,7 @@ namespace SIN.Client.Model
                 (
                     this.BasiGiuridiche == other.BasiGiuridiche ||
                     this.BasiGiuridiche != null &&
+                    other.BasiGiuridiche != null &&
                     this.BasiGiuridiche.SequenceEqual(other.BasiGiuridiche)
                 );
         }
