@@ -286,37 +286,37 @@ namespace SIN.Client.Model {
                 (
                     this.Archivi == other.Archivi ||
                     this.Archivi != null &&
-                    this.Archivi.SequenceEqual(other.Archivi)
+                    other.Archivi != null && this.Archivi.SequenceEqual(other.Archivi)
                 ) && 
                 (
                     this.Contenuti == other.Contenuti ||
                     this.Contenuti != null &&
-                    this.Contenuti.SequenceEqual(other.Contenuti)
+                    other.Contenuti != null && this.Contenuti.SequenceEqual(other.Contenuti)
                 ) && 
                 (
                     this.Finalita == other.Finalita ||
                     this.Finalita != null &&
-                    this.Finalita.SequenceEqual(other.Finalita)
+                    other.Finalita != null && this.Finalita.SequenceEqual(other.Finalita)
                 ) && 
                 (
                     this.Destinatari == other.Destinatari ||
                     this.Destinatari != null &&
-                    this.Destinatari.SequenceEqual(other.Destinatari)
+                    other.Destinatari != null && this.Destinatari.SequenceEqual(other.Destinatari)
                 ) && 
                 (
                     this.Titolari == other.Titolari ||
                     this.Titolari != null &&
-                    this.Titolari.SequenceEqual(other.Titolari)
+                    other.Titolari != null && this.Titolari.SequenceEqual(other.Titolari)
                 ) && 
                 (
                     this.Nomine == other.Nomine ||
                     this.Nomine != null &&
-                    this.Nomine.SequenceEqual(other.Nomine)
+                    other.Nomine != null && this.Nomine.SequenceEqual(other.Nomine)
                 ) && 
                 (
                     this.Incarichi == other.Incarichi ||
                     this.Incarichi != null &&
-                    this.Incarichi.SequenceEqual(other.Incarichi)
+                    other.Incarichi != null && this.Incarichi.SequenceEqual(other.Incarichi)
                 );
         }
 
@@ -352,23 +352,34 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.AzzonamentoId.GetHashCode();
                 if (this.Azzonamento != null)
                     hash = hash * 59 + this.Azzonamento.GetHashCode();
-                // List hashes here are reference hashes, while Equals compares lists by content.
-                // Two records equal by Equals can therefore hash differently, which matters when
-                // records are used as dictionary keys or in hash sets.
+                // List hashes here are built from the elements in order, matching how Equals
+                // compares lists by content, which matters when records are used as dictionary
+                // keys or in hash sets.
                 if (this.Archivi != null)
-                    hash = hash * 59 + this.Archivi.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Archivi);
                 if (this.Contenuti != null)
-                    hash = hash * 59 + this.Contenuti.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Contenuti);
                 if (this.Finalita != null)
-                    hash = hash * 59 + this.Finalita.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Finalita);
                 if (this.Destinatari != null)
-                    hash = hash * 59 + this.Destinatari.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Destinatari);
                 if (this.Titolari != null)
-                    hash = hash * 59 + this.Titolari.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Titolari);
                 if (this.Nomine != null)
-                    hash = hash * 59 + this.Nomine.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Nomine);
                 if (this.Incarichi != null)
-                    hash = hash * 59 + this.Incarichi.GetHashCode();
+                    hash = hash * 59 + ListHash(this.Incarichi);
+                return hash;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (var item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
