@@ -605,47 +605,47 @@ namespace SIN.Client.Model
           ) && 
           (
               this.Indirizzi == other.Indirizzi ||
-              this.Indirizzi != null &&
+              this.Indirizzi != null && other.Indirizzi != null &&
               this.Indirizzi.SequenceEqual(other.Indirizzi)
           ) && 
           (
               this.DettagliCategoria == other.DettagliCategoria ||
-              this.DettagliCategoria != null &&
+              this.DettagliCategoria != null && other.DettagliCategoria != null &&
               this.DettagliCategoria.SequenceEqual(other.DettagliCategoria)
           ) && 
           (
               this.Finanziati == other.Finanziati ||
-              this.Finanziati != null &&
+              this.Finanziati != null && other.Finanziati != null &&
               this.Finanziati.SequenceEqual(other.Finanziati)
           ) && 
           (
               this.Promemoria == other.Promemoria ||
-              this.Promemoria != null &&
+              this.Promemoria != null && other.Promemoria != null &&
               this.Promemoria.SequenceEqual(other.Promemoria)
           ) && 
           (
               this.Documenti == other.Documenti ||
-              this.Documenti != null &&
+              this.Documenti != null && other.Documenti != null &&
               this.Documenti.SequenceEqual(other.Documenti)
           ) && 
           (
               this.FontiUnitaLocale == other.FontiUnitaLocale ||
-              this.FontiUnitaLocale != null &&
+              this.FontiUnitaLocale != null && other.FontiUnitaLocale != null &&
               this.FontiUnitaLocale.SequenceEqual(other.FontiUnitaLocale)
           ) && 
           (
               this.StatusLavorativi == other.StatusLavorativi ||
-              this.StatusLavorativi != null &&
+              this.StatusLavorativi != null && other.StatusLavorativi != null &&
               this.StatusLavorativi.SequenceEqual(other.StatusLavorativi)
           ) && 
           (
               this.Elezioni == other.Elezioni ||
-              this.Elezioni != null &&
+              this.Elezioni != null && other.Elezioni != null &&
               this.Elezioni.SequenceEqual(other.Elezioni)
           ) && 
           (
               this.Comunicazioni == other.Comunicazioni ||
-              this.Comunicazioni != null &&
+              this.Comunicazioni != null && other.Comunicazioni != null &&
               this.Comunicazioni.SequenceEqual(other.Comunicazioni)
           ) && 
           (
@@ -740,26 +740,25 @@ namespace SIN.Client.Model
           hash = hash * 59 + this.Annotazioni.GetHashCode();
         if (this.SedeAmministrativa != null)
           hash = hash * 59 + this.SedeAmministrativa.GetHashCode();
-        // List<T> does not override GetHashCode, so this value depends on the list instance, not
-        // on its items.
+        // Lists are hashed from their items in order, matching the SequenceEqual check in Equals.
         if (this.Indirizzi != null)
-          hash = hash * 59 + this.Indirizzi.GetHashCode();
+          hash = hash * 59 + this.Indirizzi.Aggregate(0, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
         if (this.DettagliCategoria != null)
-          hash = hash * 59 + this.DettagliCategoria.GetHashCode();
+          hash = hash * 59 + this.DettagliCategoria.Aggregate(0, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
         if (this.Finanziati != null)
-          hash = hash * 59 + this.Finanziati.GetHashCode();
+          hash = hash * 59 + this.Finanziati.Aggregate(0, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
         if (this.Promemoria != null)
-          hash = hash * 59 + this.Promemoria.GetHashCode();
+          hash = hash * 59 + this.Promemoria.Aggregate(0, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
         if (this.Documenti != null)
-          hash = hash * 59 + this.Documenti.GetHashCode();
+          hash = hash * 59 + this.Documenti.Aggregate(0, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
         if (this.FontiUnitaLocale != null)
-          hash = hash * 59 + this.FontiUnitaLocale.GetHashCode();
+          hash = hash * 59 + this.FontiUnitaLocale.Aggregate(0, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
         if (this.StatusLavorativi != null)
-          hash = hash * 59 + this.StatusLavorativi.GetHashCode();
+          hash = hash * 59 + this.StatusLavorativi.Aggregate(0, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
         if (this.Elezioni != null)
-          hash = hash * 59 + this.Elezioni.GetHashCode();
+          hash = hash * 59 + this.Elezioni.Aggregate(0, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
         if (this.Comunicazioni != null)
-          hash = hash * 59 + this.Comunicazioni.GetHashCode();
+          hash = hash * 59 + this.Comunicazioni.Aggregate(0, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
         if (this.DataAffidabilita != null)
           hash = hash * 59 + this.DataAffidabilita.GetHashCode();
         if (this.UtenteCreazione != null)
