@@ -366,6 +366,7 @@ namespace SIN.Client.Model {
                 (
                     this.DettagliCategoria == other.DettagliCategoria ||
                     this.DettagliCategoria != null &&
+                    other.DettagliCategoria != null &&
                     this.DettagliCategoria.SequenceEqual(other.DettagliCategoria)
                 ) && 
                 (
@@ -401,6 +402,7 @@ namespace SIN.Client.Model {
                 (
                     this.Proprieta == other.Proprieta ||
                     this.Proprieta != null &&
+                    other.Proprieta != null &&
                     this.Proprieta.SequenceEqual(other.Proprieta)
                 );
         }
@@ -452,10 +454,10 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.MotivoChiusura.GetHashCode();
                     if (this.Indirizzo != null)
                     hash = hash * 59 + this.Indirizzo.GetHashCode();
-                    // The list's own GetHashCode is used here, which goes by the list instance,
-                    // not by the items it holds.
+                    // The hash is built from the items the list holds, in order, matching the
+                    // SequenceEqual test in Equals.
                     if (this.DettagliCategoria != null)
-                    hash = hash * 59 + this.DettagliCategoria.GetHashCode();
+                    hash = hash * 59 + this.DettagliCategoria.Aggregate(17, (h, item) => unchecked(h * 59 + (item == null ? 0 : item.GetHashCode())));
                     if (this.IdOrigine != null)
                     hash = hash * 59 + this.IdOrigine.GetHashCode();
                     if (this.IdFonte != null)
@@ -468,10 +470,10 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Affidabilita.GetHashCode();
                     if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
-                    // As with DettagliCategoria, this uses the list object's hash, not a hash
-                    // built from its elements.
+                    // As with DettagliCategoria, this uses a hash built from the list's elements,
+                    // not the list object's hash.
                     if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    hash = hash * 59 + this.Proprieta.Aggregate(17, (h, item) => unchecked(h * 59 + (item == null ? 0 : item.GetHashCode())));
                 return hash;
             }
         }
