@@ -242,7 +242,7 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.Gruppi == other.Gruppi ||
-                    this.Gruppi != null &&
+                    this.Gruppi != null && other.Gruppi != null &&
                     System.Linq.Enumerable.SequenceEqual(this.Gruppi, other.Gruppi)
                 ) && 
                 (
@@ -328,10 +328,10 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Username.GetHashCode();
                 if (this.CodiceFiscale != null)
                     hash = hash * 59 + this.CodiceFiscale.GetHashCode();
-                // The Gruppi contribution comes from List<string>.GetHashCode, which is the
-                // reference-based hash of the list instance and not of its contents.
+                // The Gruppi contribution is computed from its elements in order, so lists with
+                // equal contents give the same hash.
                 if (this.Gruppi != null)
-                    hash = hash * 59 + this.Gruppi.GetHashCode();
+                    hash = hash * 59 + this.Gruppi.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.Dinamico != null)
                     hash = hash * 59 + this.Dinamico.GetHashCode();
                 if (this.Gruppo != null)
