@@ -219,9 +219,10 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.DocumentoIdentitaRichiesto.GetHashCode();
                 if (this.DocumentoAccettazioneFEAId != null)
                     hash = hash * 59 + this.DocumentoAccettazioneFEAId.GetHashCode();
-                // This uses the list's own GetHashCode, not a hash built from its elements.
+                // This is built from the list's elements in order, matching SequenceEqual in Equals.
                 if (this.Firme != null)
-                    hash = hash * 59 + this.Firme.GetHashCode();
+                    foreach (var firma in this.Firme)
+                        hash = hash * 59 + (firma != null ? firma.GetHashCode() : 0);
                 return hash;
             }
         }
