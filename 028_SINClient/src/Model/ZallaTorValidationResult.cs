@@ -92,6 +92,7 @@ namespace SIN.Client.Model
                 (
                     this.Errors == other.Errors ||
                     this.Errors != null &&
+                    other.Errors != null &&
                     this.Errors.SequenceEqual(other.Errors)
                 ) && 
                 (
