@@ -14,10 +14,9 @@ namespace SIN.Client
     public class OAuthSessionSin : OAuthSession
     {
         /// <summary>
-        /// Stays null when the parameterless constructor is used; refreshing through such a session
-        /// would fail.
+        /// When the parameterless constructor is used, this is set by BuildClient.
         /// </summary>
-        private readonly IOAuthClientSin _oauthClientSin;
+        private IOAuthClientSin _oauthClientSin;
 
         #region Constructor
 
@@ -33,8 +32,8 @@ namespace SIN.Client
         }
 
         /// <summary>
-        /// Leaves the client unset. BuildClient can create one later from BaseUri, but
-        /// _oauthClientSin is not assigned there.
+        /// Leaves the client unset. BuildClient can create one later from BaseUri and
+        /// assigns _oauthClientSin there.
         /// </summary>
         public OAuthSessionSin()
         {
@@ -53,9 +52,9 @@ namespace SIN.Client
 
         #region Methods
 
-        protected override void RefreshTokenClient() => _oauthClientSin.RefreshToken(this);
+        protected override void RefreshTokenClient() => (_oauthClientSin ?? (IOAuthClientSin)OauthClient).RefreshToken(this);
 
-        protected override Task RefreshTokenClientAsync() => _oauthClientSin.RefreshTokenAsync(this);
+        protected override Task RefreshTokenClientAsync() => (_oauthClientSin ?? (IOAuthClientSin)OauthClient).RefreshTokenAsync(this);
 
         /// <summary>
         /// Ends the session on the server by calling Disconnetti through an API bound to this
@@ -67,7 +66,12 @@ namespace SIN.Client
             core.Disconnetti();
         }
 
-        protected override IOAuthClient BuildClient() => new OAuthClientSin(BaseUri);
+        protected override IOAuthClient BuildClient()
+        {
+            var client = new OAuthClientSin(BaseUri);
+            _oauthClientSin = client;
+            return client;
+        }
 
         public override string ToString() => $"{nameof(TokenSin)}: {TokenSin}";
 
