@@ -73,7 +73,7 @@ namespace valvivel.sysapp.bl
       }
       else
       {
-        if (((Guid)this.CodNodoGenitore).Equals(Guid.Empty))
+        if (this.CodNodoGenitore == null || ((Guid)this.CodNodoGenitore).Equals(Guid.Empty))
         {
           errors.Add(new CmpValidationError(-203, "CodNodoGenitore"));
           return false;
