@@ -46,7 +46,7 @@ namespace valvivel.sysapp.bl
                 hasErrors = true;
             }
             
-            return hasErrors;
+            return !hasErrors;
 		}
 	}
 }
