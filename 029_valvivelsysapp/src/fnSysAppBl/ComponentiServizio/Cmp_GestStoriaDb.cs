@@ -37,11 +37,13 @@ namespace fnSysAppBl.ComponentiServizio
 		[DorroNor.CmpModel.SvcMethod]
 		public string GetUltimaSessione(string nomeServizioSlc)
 		{
-			IDbConnection conn = GetConnectionService(nomeServizioSlc).GetConnection();
-			conn.Open();
-			IDbCommand cmd = conn.CreateCommand();
-			cmd.CommandText = "SELECT TOP 1 Sessione FROM StoriaDb WHERE LEN(Sessione)=8 ORDER BY Sessione DESC";
-			return cmd.ExecuteScalar() as string;
+			using (IDbConnection conn = GetConnectionService(nomeServizioSlc).GetConnection())
+			{
+				conn.Open();
+				IDbCommand cmd = conn.CreateCommand();
+				cmd.CommandText = "SELECT TOP 1 Sessione FROM StoriaDb WHERE LEN(Sessione)=8 ORDER BY Sessione DESC";
+				return cmd.ExecuteScalar() as string;
+			}
 		}
 
 		/// <summary>
@@ -52,16 +54,20 @@ namespace fnSysAppBl.ComponentiServizio
 		[DorroNor.CmpModel.SvcMethod]
 		public bool ControllaEsistenzaSessione(string nomeServizioSlc, string nomeSessione)
 		{
-			IDbConnection conn = GetConnectionService(nomeServizioSlc).GetConnection();
-			conn.Open();
-			IDbCommand cmd = conn.CreateCommand();
-			cmd.CommandText = "SELECT 1 FROM StoriaDb WHERE Sessione=@Sessione";
-			IDbDataParameter par = cmd.CreateParameter();
-			par.ParameterName = "@Sessione";
-			par.Value = nomeSessione ?? string.Empty;
-			cmd.Parameters.Add(par);
-			
-			return ((cmd.ExecuteScalar() as int?)?? 0) == 1 ;
+			using (IDbConnection conn = GetConnectionService(nomeServizioSlc).GetConnection())
+			{
+				conn.Open();
+				using (IDbCommand cmd = conn.CreateCommand())
+				{
+					cmd.CommandText = "SELECT 1 FROM StoriaDb WHERE Sessione=@Sessione";
+					IDbDataParameter par = cmd.CreateParameter();
+					par.ParameterName = "@Sessione";
+					par.Value = nomeSessione ?? string.Empty;
+					cmd.Parameters.Add(par);
+					
+					return ((cmd.ExecuteScalar() as int?)?? 0) == 1 ;
+				}
+			}
 		}
 
 		/// <summary>
@@ -72,22 +78,24 @@ namespace fnSysAppBl.ComponentiServizio
 		[DorroNor.CmpModel.SvcMethod]
 		public string[] ControlloEsistenzaScript(string nomeServizioSlc, string[] nomiScripts)
 		{
-			IDbConnection conn = GetConnectionService(nomeServizioSlc).GetConnection();
-			conn.Open();
-
-			string listaScripts = UtilsDB.ConvertArrayToListForInFunction(nomiScripts);
-
-			IDbCommand cmd = conn.CreateCommand();
-			cmd.CommandText = string.Format("SELECT DISTINCT NomeScript FROM StoriaDb WHERE NomeScript IN ({0})", listaScripts);
-			List<string> result = new List<string>();
-			using (IDataReader dr = cmd.ExecuteReader())
+			using (IDbConnection conn = GetConnectionService(nomeServizioSlc).GetConnection())
 			{
-				while (dr.Read())
+				conn.Open();
+
+				string listaScripts = UtilsDB.ConvertArrayToListForInFunction(nomiScripts);
+
+				IDbCommand cmd = conn.CreateCommand();
+				cmd.CommandText = string.Format("SELECT DISTINCT NomeScript FROM StoriaDb WHERE NomeScript IN ({0})", listaScripts);
+				List<string> result = new List<string>();
+				using (IDataReader dr = cmd.ExecuteReader())
 				{
-					result.Add(dr[0].ToString());
+					while (dr.Read())
+					{
+						result.Add(dr[0].ToString());
+					}
 				}
+				return result.ToArray();
 			}
-			return result.ToArray();
 		}
 
 
