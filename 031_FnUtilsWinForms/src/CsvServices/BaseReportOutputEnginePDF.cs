@@ -216,6 +216,11 @@ namespace FnUtilsWinForms.CsvServices {
     }
 
     public override void OutputFooter() {
+      if (_rptColumnList != null && _breakColumns != null && _breakColumns.Length > 0) {
+        _triggerBreak1 = true;
+        createSubTotals();
+        _triggerBreak1 = false;
+      }
       createTotalRow();
     }
 
