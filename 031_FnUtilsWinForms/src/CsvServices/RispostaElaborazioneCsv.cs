@@ -65,7 +65,7 @@ namespace FnUtilsWinForms.CsvServices
         {
             if(!this.m_richiesta.GeneratePdf && !this.m_richiesta.GenerateCsv)
             {
-                throw new ElaborazioneCsvException("Selezionare almeno un opzione di elaborazione (PDF e/o CSV).");
+                return new ElaborazioneCsvException("Selezionare almeno un opzione di elaborazione (PDF e/o CSV).");
             }
 
             
@@ -83,11 +83,11 @@ namespace FnUtilsWinForms.CsvServices
             }
             if (string.IsNullOrEmpty(this.m_richiesta.ConnnectionSvc))
             {
-                throw new ElaborazioneCsvException("Servizio di connessione non specificato.");
+                return new ElaborazioneCsvException("Servizio di connessione non specificato.");
             }
             if (string.IsNullOrEmpty(this.m_richiesta.TableView))
             {
-                throw new ElaborazioneCsvException("Vista report non selezionata.");
+                return new ElaborazioneCsvException("Vista report non selezionata.");
             }
             return null;
         }
