@@ -84,6 +84,7 @@ namespace FnUtilsWinForms.FolderServices
 				if (ValidateService(value) == false)
 					return;
 
+				StopSyncEngine();
 				m_factory = value;
 				m_gestPersonalFolders = m_factory.GetObject<ICmp_GestPersonalFolders>();
 
@@ -107,6 +108,18 @@ namespace FnUtilsWinForms.FolderServices
 
 			if (m_factory != null && !IsHandleCreated)
 				StartSyncFolders();
+		}
+
+		private void StopSyncEngine()
+		{
+			if (m_syncEngine == null)
+				return;
+			m_syncEngine.Stop();
+			m_syncEngine.SynchronizationItemStarted -= m_syncEngine_SynchronizationItemStarted;
+			m_syncEngine.SynchronizationItemFinished -= m_syncEngine_SynchronizationItemFinished;
+			m_syncEngine.SynchronizationItemFailed -= m_syncEngine_SynchronizationItemFailed;
+			m_syncEngine.SynchronizationItemContinue -= m_syncEngine_SynchronizationItemContinue;
+			m_syncEngine = null;
 		}
 
 		private bool IsSvcPersonalFoldersConfigured
@@ -436,7 +449,7 @@ namespace FnUtilsWinForms.FolderServices
 			}
 			else if (toolStripItem == tsmOpenFile)
 			{
-				OpenSelectedFile();
+				// Handled by tsmOpenFile_Click.
 			}
 			else
 			{
@@ -748,6 +761,8 @@ namespace FnUtilsWinForms.FolderServices
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+				StopSyncEngine();
 			if (disposing && (components != null))
 			{
 				components.Dispose();
