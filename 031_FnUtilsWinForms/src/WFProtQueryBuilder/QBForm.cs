@@ -270,9 +270,10 @@ namespace WFProtQueryBuilder
 					{
 						SaveCurrentQuery();
 					}
-					if( Answer == DialogResult.Cancel )
+					if( (Answer == DialogResult.Cancel) || ((Answer == DialogResult.Yes) && _Modified) )
 					{
-						// On Cancel the previous selection is restored. A typed name that is not
+						// On Cancel, or when the save did not take place, the previous selection is
+						// restored. A typed name that is not
 						// in the list is put back as text, because index -1 alone would clear it.
 						cmbSavedQueries.SelectedIndex = _CurrentQueryIndex;
 						if( _CurrentQueryIndex == -1 )
@@ -764,7 +765,7 @@ namespace WFProtQueryBuilder
 					}
 					return(true);
 				case eQBRowType.Decimal:
-					try { decimal.Parse(Value, CultureInfo.InvariantCulture); }
+					try { decimal.Parse(Value, NumberStyles.Integer | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture); }
 					catch( Exception ) 
 					{
 						OutMsg = "Valore non valido per il tipo decimale, " +
