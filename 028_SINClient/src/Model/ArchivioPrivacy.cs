@@ -252,9 +252,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.TrattamentoDatiId.GetHashCode();
                 if (this.TrattamentoDati != null)
                     hash = hash * 59 + this.TrattamentoDati.GetHashCode();
-                // The list adds its own GetHashCode, not a hash built from its items.
+                // The list adds a value built from its items, in order.
                 if (this.MisureSicurezza != null)
-                    hash = hash * 59 + this.MisureSicurezza.GetHashCode();
+                    hash = hash * 59 + this.MisureSicurezza.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
