@@ -430,9 +430,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.DescrizioneBreve.GetHashCode();
                 if (this.Annotazioni != null)
                     hash = hash * 59 + this.Annotazioni.GetHashCode();
-                // The list contributes its own GetHashCode, not one computed from its documents.
+                // The list contributes a value computed from its documents, in order.
                 if (this.DocumentiAttivitaSindacale != null)
-                    hash = hash * 59 + this.DocumentiAttivitaSindacale.GetHashCode();
+                    hash = hash * 59 + this.DocumentiAttivitaSindacale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 if (this.UtenteCreazione != null)
