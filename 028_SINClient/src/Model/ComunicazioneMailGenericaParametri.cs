@@ -212,11 +212,9 @@ namespace SIN.Client.Model
                 hash = hash * 59 + this.Messaggio.GetHashCode();
             if (this.IsHtml != null)
                 hash = hash * 59 + this.IsHtml.GetHashCode();
-            // The list contributes its reference hash while Equals compares contents, so two equal
-            // instances with distinct but identical lists usually hash differently and break
-            // dictionary or set lookups.
+            // The list contributes a value built from its tokens, in order.
             if (this.TokensAllegati != null)
-                hash = hash * 59 + this.TokensAllegati.GetHashCode();
+                hash = hash * 59 + this.TokensAllegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
             return hash;
         }
 
