@@ -174,10 +174,9 @@ namespace SIN.Client.Model
                 hash = hash * 59 + this.Messaggio.GetHashCode();
             if (this.IsHtml != null)
                 hash = hash * 59 + this.IsHtml.GetHashCode();
-            // Reference hash of the list, while Equals compares its elements: equal objects can
-            // hash differently.
+            // The list adds a value built from its elements, in order.
             if (this.TokensAllegati != null)
-                hash = hash * 59 + this.TokensAllegati.GetHashCode();
+                hash = hash * 59 + this.TokensAllegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
             return hash;
         }
 
