@@ -170,13 +170,13 @@ namespace SIN.Client.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Nested objects contribute their own GetHashCode, and Allegati contributes its
-            // reference hash, which disagrees with the content-based Equals.
+            // Nested objects contribute their own GetHashCode, and Allegati contributes a value
+            // built from its items, in order.
             int hash = 41;
             if (this.ImpostazioniComunicazione != null)
                 hash = hash * 59 + this.ImpostazioniComunicazione.GetHashCode();
             if (this.Allegati != null)
-                hash = hash * 59 + this.Allegati.GetHashCode();
+                hash = hash * 59 + this.Allegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
             if (this.IsHtml != null)
                 hash = hash * 59 + this.IsHtml.GetHashCode();
             if (this.Storicizza != null)
