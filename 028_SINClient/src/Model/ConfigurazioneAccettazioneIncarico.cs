@@ -151,7 +151,7 @@ namespace SIN.Client.Model
         public override int GetHashCode()
         {
             // Example: with only Testo set and the hash t, the result is 2419+t. The document list
-            // adds its reference hash, which can differ between equal instances.
+            // adds a value built from its documents.
             int hash = 41;
             if (this.Id != null)
                 hash = hash * 59 + this.Id.GetHashCode();
@@ -162,7 +162,7 @@ namespace SIN.Client.Model
             if (this.Testo != null)
                 hash = hash * 59 + this.Testo.GetHashCode();
             if (this.DocumentiAccettazioneIncarico != null)
-                hash = hash * 59 + this.DocumentiAccettazioneIncarico.GetHashCode();
+                hash = hash * 59 + this.DocumentiAccettazioneIncarico.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
             return hash;
         }
 
