@@ -541,16 +541,15 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.CodiceDb.GetHashCode();
                 if (this.CodiceComprensorio != null)
                     hash = hash * 59 + this.CodiceComprensorio.GetHashCode();
-                // This uses the list's reference hash while Equals compares contents, so two equal
-                // objects holding different list instances can hash differently.
+                // Each list adds a value built from its codes, in order.
                 if (this.CodiciFiliali != null)
-                    hash = hash * 59 + this.CodiciFiliali.GetHashCode();
+                    hash = hash * 59 + this.CodiciFiliali.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.CodiciFilialiTuttofila != null)
-                    hash = hash * 59 + this.CodiciFilialiTuttofila.GetHashCode();
+                    hash = hash * 59 + this.CodiciFilialiTuttofila.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.CodiciGruppiserviziPrenotabili != null)
-                    hash = hash * 59 + this.CodiciGruppiserviziPrenotabili.GetHashCode();
+                    hash = hash * 59 + this.CodiciGruppiserviziPrenotabili.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.CodiciServiziPrenotabili != null)
-                    hash = hash * 59 + this.CodiciServiziPrenotabili.GetHashCode();
+                    hash = hash * 59 + this.CodiciServiziPrenotabili.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 // Flags set to false still contribute false.GetHashCode(), which is zero, so the
                 // hash is still multiplied by 59.
                 if (this.Planning != null)
