@@ -346,7 +346,7 @@ namespace SIN.Client.Model
                     if (this.RowVersion != null)
                     hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
                     if (this.FontiContattoPersona != null)
-                    hash = hash * 59 + this.FontiContattoPersona.GetHashCode();
+                    hash = hash * 59 + this.FontiContattoPersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.DataAffidabilita != null)
                     hash = hash * 59 + this.DataAffidabilita.GetHashCode();
                 return hash;
