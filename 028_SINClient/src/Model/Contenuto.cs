@@ -143,12 +143,11 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Id.GetHashCode();
                 if (this.Descrizione != null)
                     hash = hash * 59 + this.Descrizione.GetHashCode();
-                // List.GetHashCode is reference-based, so two lists that Equals treats as equal
-                // can hash differently and break use as a dictionary key.
+                // Each list adds a value built from its items, in order.
                 if (this.TrattamentiDati != null)
-                    hash = hash * 59 + this.TrattamentiDati.GetHashCode();
+                    hash = hash * 59 + this.TrattamentiDati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TerminiCancellazione != null)
-                    hash = hash * 59 + this.TerminiCancellazione.GetHashCode();
+                    hash = hash * 59 + this.TerminiCancellazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
