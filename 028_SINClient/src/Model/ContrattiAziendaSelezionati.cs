@@ -104,16 +104,15 @@ namespace SIN.Client.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Both members are lists, so the hash depends on list identity, not contents, unlike
-            // Equals.
+            // Both members are lists; each adds a value built from its items, in order.
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Contratti != null)
-                    hash = hash * 59 + this.Contratti.GetHashCode();
+                    hash = hash * 59 + this.Contratti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.ContrattiSelezionabili != null)
-                    hash = hash * 59 + this.ContrattiSelezionabili.GetHashCode();
+                    hash = hash * 59 + this.ContrattiSelezionabili.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
