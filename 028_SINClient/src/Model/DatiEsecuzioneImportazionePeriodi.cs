@@ -785,40 +785,37 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.TempoDiEsecuzione.GetHashCode();
                 if (this.ResultValue != null)
                     hash = hash * 59 + this.ResultValue.GetHashCode();
-                // The list and dictionary hashes use their reference identity, not their contents.
-                // Two records that Equals reports as equal can therefore give different hash
-                // codes, so these instances do not behave consistently as keys in a hash set or
-                // dictionary.
+                // Each list and dictionary adds a value built from its items, in order.
                 if (this.ListaPeriodiImportati != null)
-                    hash = hash * 59 + this.ListaPeriodiImportati.GetHashCode();
+                    hash = hash * 59 + this.ListaPeriodiImportati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TotalePeriodiImportati != null)
                     hash = hash * 59 + this.TotalePeriodiImportati.GetHashCode();
                 if (this.ListaDatiTestoFileSorgente != null)
-                    hash = hash * 59 + this.ListaDatiTestoFileSorgente.GetHashCode();
+                    hash = hash * 59 + this.ListaDatiTestoFileSorgente.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TotaleDatiTestoFileSorgente != null)
                     hash = hash * 59 + this.TotaleDatiTestoFileSorgente.GetHashCode();
                 if (this.ListaDatiAnagrafica != null)
-                    hash = hash * 59 + this.ListaDatiAnagrafica.GetHashCode();
+                    hash = hash * 59 + this.ListaDatiAnagrafica.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TotaleDatiAnagrafica != null)
                     hash = hash * 59 + this.TotaleDatiAnagrafica.GetHashCode();
                 if (this.ListaDatiCommentiNote != null)
-                    hash = hash * 59 + this.ListaDatiCommentiNote.GetHashCode();
+                    hash = hash * 59 + this.ListaDatiCommentiNote.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TotaleDatiCommentiNote != null)
                     hash = hash * 59 + this.TotaleDatiCommentiNote.GetHashCode();
                 if (this.Note != null)
-                    hash = hash * 59 + this.Note.GetHashCode();
+                    hash = hash * 59 + this.Note.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.ListaDatiAziende != null)
-                    hash = hash * 59 + this.ListaDatiAziende.GetHashCode();
+                    hash = hash * 59 + this.ListaDatiAziende.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TotaleDatiAziende != null)
                     hash = hash * 59 + this.TotaleDatiAziende.GetHashCode();
                 if (this.ListaDatiContributi != null)
-                    hash = hash * 59 + this.ListaDatiContributi.GetHashCode();
+                    hash = hash * 59 + this.ListaDatiContributi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TotaleDatiContributi != null)
                     hash = hash * 59 + this.TotaleDatiContributi.GetHashCode();
                 if (this.Contributi != null)
-                    hash = hash * 59 + this.Contributi.GetHashCode();
+                    hash = hash * 59 + this.Contributi.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.ListaDatiErrori != null)
-                    hash = hash * 59 + this.ListaDatiErrori.GetHashCode();
+                    hash = hash * 59 + this.ListaDatiErrori.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TotaleDatiErrori != null)
                     hash = hash * 59 + this.TotaleDatiErrori.GetHashCode();
                 if (this.Nominativo != null)
