@@ -650,16 +650,15 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.TipoVersamento.GetHashCode();
                     if (this.CodiceUlGeco != null)
                     hash = hash * 59 + this.CodiceUlGeco.GetHashCode();
-                    // Each list adds the hash that its own GetHashCode returns. That value comes
-                    // from the List object, not from the elements it holds.
+                    // Each list adds a value built from its elements, in order.
                     if (this.RilieviAddetti != null)
-                    hash = hash * 59 + this.RilieviAddetti.GetHashCode();
+                    hash = hash * 59 + this.RilieviAddetti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.FontiDettaglioCategoriaUnitaLocale != null)
-                    hash = hash * 59 + this.FontiDettaglioCategoriaUnitaLocale.GetHashCode();
+                    hash = hash * 59 + this.FontiDettaglioCategoriaUnitaLocale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.ContrattiDettagliCategoriaUnitaLocale != null)
-                    hash = hash * 59 + this.ContrattiDettagliCategoriaUnitaLocale.GetHashCode();
+                    hash = hash * 59 + this.ContrattiDettagliCategoriaUnitaLocale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.SettoriContrattualiDettagliCategoriaUnitaLocale != null)
-                    hash = hash * 59 + this.SettoriContrattualiDettagliCategoriaUnitaLocale.GetHashCode();
+                    hash = hash * 59 + this.SettoriContrattualiDettagliCategoriaUnitaLocale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     // TotaleIscritti and Eliminato are normally non-null after either constructor,
                     // so they usually take part in the hash. They are still guarded, because their
                     // public setters accept null.
