@@ -486,12 +486,11 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.DataRilievo.GetHashCode();
                     if (this.AnnoCorrezione != null)
                     hash = hash * 59 + this.AnnoCorrezione.GetHashCode();
-                    // The list's own GetHashCode is used here, which is List<T>'s reference-based
-                    // hash and does not look at the elements.
+                    // Each list adds a value built from its elements, in order.
                     if (this.Contratti != null)
-                    hash = hash * 59 + this.Contratti.GetHashCode();
+                    hash = hash * 59 + this.Contratti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.SettoriContrattuali != null)
-                    hash = hash * 59 + this.SettoriContrattuali.GetHashCode();
+                    hash = hash * 59 + this.SettoriContrattuali.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.AssociazioneImprenditoriale != null)
                     hash = hash * 59 + this.AssociazioneImprenditoriale.GetHashCode();
                     if (this.Canalizzata != null)
@@ -519,7 +518,7 @@ namespace SIN.Client.Model
                     if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                     if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    hash = hash * 59 + this.Proprieta.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
