@@ -293,8 +293,8 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Ricevuta == other.Ricevuta ||
-                    this.Ricevuta != null &&
-                    this.Ricevuta.Equals(other.Ricevuta)
+                    this.Ricevuta != null && other.Ricevuta != null &&
+                    this.Ricevuta.SequenceEqual(other.Ricevuta)
                 ) && 
                 (
                     this.NomeFileRicevuta == other.NomeFileRicevuta ||
@@ -360,7 +360,7 @@ namespace SIN.Client.Model
                     if (this.DocumentoLogicoId != null)
                     hash = hash * 59 + this.DocumentoLogicoId.GetHashCode();
                     if (this.Ricevuta != null)
-                    hash = hash * 59 + this.Ricevuta.GetHashCode();
+                    hash = hash * 59 + this.Ricevuta.Aggregate(41, (h, b) => h * 59 + b);
                     if (this.NomeFileRicevuta != null)
                     hash = hash * 59 + this.NomeFileRicevuta.GetHashCode();
                     if (this.NumeroRicevuta != null)
@@ -372,7 +372,7 @@ namespace SIN.Client.Model
                     if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
                 // Equal instances produce the same value here whenever their members hash by
-                // value, as the strings, Guids and double do.
+                // value, as the strings, Guids, double and receipt bytes do.
                 return hash;
             }
         }
