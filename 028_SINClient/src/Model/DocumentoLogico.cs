@@ -610,39 +610,39 @@ namespace SIN.Client.Model
                     hashCode = hashCode * 59 + this.Permanente.GetHashCode();
                 if (this.Privato != null)
                     hashCode = hashCode * 59 + this.Privato.GetHashCode();
-                // List members contribute the hash of the list object itself, not of its elements.
+                // List members contribute a value built from their elements, in order.
                 if (this.Modelli != null)
-                    hashCode = hashCode * 59 + this.Modelli.GetHashCode();
+                    hashCode = hashCode * 59 + this.Modelli.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DocumentiComunicazione != null)
-                    hashCode = hashCode * 59 + this.DocumentiComunicazione.GetHashCode();
+                    hashCode = hashCode * 59 + this.DocumentiComunicazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DocumentiContratto != null)
-                    hashCode = hashCode * 59 + this.DocumentiContratto.GetHashCode();
+                    hashCode = hashCode * 59 + this.DocumentiContratto.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DocumentiAzienda != null)
-                    hashCode = hashCode * 59 + this.DocumentiAzienda.GetHashCode();
+                    hashCode = hashCode * 59 + this.DocumentiAzienda.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DocumentiPersona != null)
-                    hashCode = hashCode * 59 + this.DocumentiPersona.GetHashCode();
+                    hashCode = hashCode * 59 + this.DocumentiPersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DocumentiIdentita != null)
-                    hashCode = hashCode * 59 + this.DocumentiIdentita.GetHashCode();
+                    hashCode = hashCode * 59 + this.DocumentiIdentita.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.MessaggiDelGiorno != null)
-                    hashCode = hashCode * 59 + this.MessaggiDelGiorno.GetHashCode();
+                    hashCode = hashCode * 59 + this.MessaggiDelGiorno.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.NodiBacheca != null)
-                    hashCode = hashCode * 59 + this.NodiBacheca.GetHashCode();
+                    hashCode = hashCode * 59 + this.NodiBacheca.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Importazioni != null)
-                    hashCode = hashCode * 59 + this.Importazioni.GetHashCode();
+                    hashCode = hashCode * 59 + this.Importazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.OperazioniMassive != null)
-                    hashCode = hashCode * 59 + this.OperazioniMassive.GetHashCode();
+                    hashCode = hashCode * 59 + this.OperazioniMassive.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.OperazioniMassiveDocumentiModello != null)
-                    hashCode = hashCode * 59 + this.OperazioniMassiveDocumentiModello.GetHashCode();
+                    hashCode = hashCode * 59 + this.OperazioniMassiveDocumentiModello.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DocumentiPraticaTools != null)
-                    hashCode = hashCode * 59 + this.DocumentiPraticaTools.GetHashCode();
+                    hashCode = hashCode * 59 + this.DocumentiPraticaTools.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DocumentiMessaggioDelGiorno != null)
-                    hashCode = hashCode * 59 + this.DocumentiMessaggioDelGiorno.GetHashCode();
+                    hashCode = hashCode * 59 + this.DocumentiMessaggioDelGiorno.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DocumentiRichiesta != null)
-                    hashCode = hashCode * 59 + this.DocumentiRichiesta.GetHashCode();
+                    hashCode = hashCode * 59 + this.DocumentiRichiesta.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DocumentiObism != null)
-                    hashCode = hashCode * 59 + this.DocumentiObism.GetHashCode();
+                    hashCode = hashCode * 59 + this.DocumentiObism.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DocumentiAttivitaSindacali != null)
-                    hashCode = hashCode * 59 + this.DocumentiAttivitaSindacali.GetHashCode();
+                    hashCode = hashCode * 59 + this.DocumentiAttivitaSindacali.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hashCode;
             }
         }
