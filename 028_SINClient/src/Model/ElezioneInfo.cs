@@ -459,10 +459,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.DataScadenza.GetHashCode();
                     if (this.Organizzazione != null)
                     hash = hash * 59 + this.Organizzazione.GetHashCode();
-                    // List<T> does not override GetHashCode, so this uses the list object's
-                    // reference hash rather than its contents.
+                    // The list adds a value built from its items, in order.
                     if (this.ListeElezione != null)
-                    hash = hash * 59 + this.ListeElezione.GetHashCode();
+                    hash = hash * 59 + this.ListeElezione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.AventiDiritto != null)
                     hash = hash * 59 + this.AventiDiritto.GetHashCode();
                     if (this.VotantiTotali != null)
@@ -482,7 +481,7 @@ namespace SIN.Client.Model
                     if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                     if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    hash = hash * 59 + this.Proprieta.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
