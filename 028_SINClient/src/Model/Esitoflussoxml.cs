@@ -161,17 +161,17 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.ListaEsitiInvioDomandeField == other.ListaEsitiInvioDomandeField ||
-                    this.ListaEsitiInvioDomandeField != null &&
+                    this.ListaEsitiInvioDomandeField != null && other.ListaEsitiInvioDomandeField != null &&
                     this.ListaEsitiInvioDomandeField.SequenceEqual(other.ListaEsitiInvioDomandeField)
                 ) && 
                 (
                     this.ListaEsitiModelloRidottoRDCComField == other.ListaEsitiModelloRidottoRDCComField ||
-                    this.ListaEsitiModelloRidottoRDCComField != null &&
+                    this.ListaEsitiModelloRidottoRDCComField != null && other.ListaEsitiModelloRidottoRDCComField != null &&
                     this.ListaEsitiModelloRidottoRDCComField.SequenceEqual(other.ListaEsitiModelloRidottoRDCComField)
                 ) && 
                 (
                     this.ListaEsitiInvioModelloEstesoRDCComField == other.ListaEsitiInvioModelloEstesoRDCComField ||
-                    this.ListaEsitiInvioModelloEstesoRDCComField != null &&
+                    this.ListaEsitiInvioModelloEstesoRDCComField != null && other.ListaEsitiInvioModelloEstesoRDCComField != null &&
                     this.ListaEsitiInvioModelloEstesoRDCComField.SequenceEqual(other.ListaEsitiInvioModelloEstesoRDCComField)
                 );
         }
@@ -200,13 +200,13 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.CodiceUfficioField.GetHashCode();
                     if (this.EsitoFlussoField != null)
                     hash = hash * 59 + this.EsitoFlussoField.GetHashCode();
-                    // A list contributes its own GetHashCode, not a combination of its elements.
+                    // A list contributes a value built from its elements, in order.
                     if (this.ListaEsitiInvioDomandeField != null)
-                    hash = hash * 59 + this.ListaEsitiInvioDomandeField.GetHashCode();
+                    hash = hash * 59 + this.ListaEsitiInvioDomandeField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.ListaEsitiModelloRidottoRDCComField != null)
-                    hash = hash * 59 + this.ListaEsitiModelloRidottoRDCComField.GetHashCode();
+                    hash = hash * 59 + this.ListaEsitiModelloRidottoRDCComField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.ListaEsitiInvioModelloEstesoRDCComField != null)
-                    hash = hash * 59 + this.ListaEsitiInvioModelloEstesoRDCComField.GetHashCode();
+                    hash = hash * 59 + this.ListaEsitiInvioModelloEstesoRDCComField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
