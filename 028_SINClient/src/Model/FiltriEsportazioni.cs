@@ -1193,16 +1193,15 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.GeneraLog.GetHashCode();
                 if (this.Contabilizza != null)
                     hash = hash * 59 + this.Contabilizza.GetHashCode();
-                // List members contribute whatever List<T>.GetHashCode returns for the list object
-                // itself.
+                // List members contribute a value built from their elements, in order.
                 if (this.Anni != null)
-                    hash = hash * 59 + this.Anni.GetHashCode();
+                    hash = hash * 59 + this.Anni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Mesi != null)
-                    hash = hash * 59 + this.Mesi.GetHashCode();
+                    hash = hash * 59 + this.Mesi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.OrganizzazioneCodici != null)
-                    hash = hash * 59 + this.OrganizzazioneCodici.GetHashCode();
+                    hash = hash * 59 + this.OrganizzazioneCodici.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TipologieElezione != null)
-                    hash = hash * 59 + this.TipologieElezione.GetHashCode();
+                    hash = hash * 59 + this.TipologieElezione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 // The hash of an enum comes from its numeric value (No = 0, Si = 1, SiConDoc = 2),
                 // not from its EnumMember string. Renumbering the members changes the hashes.
                 if (this.Privacy != null)
@@ -1210,15 +1209,15 @@ namespace SIN.Client.Model
                 if (this.TipologiaPrivacy != null)
                     hash = hash * 59 + this.TipologiaPrivacy.GetHashCode();
                 if (this.TipologieRiepilogoStampaTessere != null)
-                    hash = hash * 59 + this.TipologieRiepilogoStampaTessere.GetHashCode();
+                    hash = hash * 59 + this.TipologieRiepilogoStampaTessere.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.AzzonamentiEstrazione != null)
-                    hash = hash * 59 + this.AzzonamentiEstrazione.GetHashCode();
+                    hash = hash * 59 + this.AzzonamentiEstrazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.ContrattiEstrazione != null)
-                    hash = hash * 59 + this.ContrattiEstrazione.GetHashCode();
+                    hash = hash * 59 + this.ContrattiEstrazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.SettoriContrattualiEstrazione != null)
-                    hash = hash * 59 + this.SettoriContrattualiEstrazione.GetHashCode();
+                    hash = hash * 59 + this.SettoriContrattualiEstrazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.RaggruppamentiEstrazione != null)
-                    hash = hash * 59 + this.RaggruppamentiEstrazione.GetHashCode();
+                    hash = hash * 59 + this.RaggruppamentiEstrazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DataCreazione != null)
                     hash = hash * 59 + this.DataCreazione.GetHashCode();
                 // UtenteCreazione is the last member mixed in. The order of these steps is part of
