@@ -194,10 +194,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.DataCreazioneDa.GetHashCode();
                     if (this.DataCreazioneA != null)
                     hash = hash * 59 + this.DataCreazioneA.GetHashCode();
-                    // The list contributes List.GetHashCode, which depends on the list object
-                    // rather than on the zones it holds.
+                    // The list contributes a value built from the zones it holds, in order.
                     if (this.AzzonamentiEstrazione != null)
-                    hash = hash * 59 + this.AzzonamentiEstrazione.GetHashCode();
+                    hash = hash * 59 + this.AzzonamentiEstrazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.DataCreazione != null)
                     hash = hash * 59 + this.DataCreazione.GetHashCode();
                     if (this.UtenteCreazione != null)
