@@ -301,11 +301,9 @@ namespace SIN.Client.Model {
           hash = hash * 59 + this.RisultatiEstratti.GetHashCode();
         if (this.TempoMedio != null)
           hash = hash * 59 + this.TempoMedio.GetHashCode();
-        // The list adds its reference hash, not a hash of its contents. Two FonteInfo objects
-        // holding different but equal lists are equal yet can hash differently, which affects
-        // their use as dictionary or set keys.
+        // The list adds a value built from its items, in order.
         if (this.Statistiche != null)
-          hash = hash * 59 + this.Statistiche.GetHashCode();
+          hash = hash * 59 + this.Statistiche.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
         return hash;
       }
     }
