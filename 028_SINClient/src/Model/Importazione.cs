@@ -326,12 +326,12 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.LogImportazioni == other.LogImportazioni ||
-                    this.LogImportazioni != null &&
+                    this.LogImportazioni != null && other.LogImportazioni != null &&
                     this.LogImportazioni.SequenceEqual(other.LogImportazioni)
                 ) && 
                 (
                     this.Bonifiche == other.Bonifiche ||
-                    this.Bonifiche != null &&
+                    this.Bonifiche != null && other.Bonifiche != null &&
                     this.Bonifiche.SequenceEqual(other.Bonifiche)
                 ) && 
                 (
@@ -409,13 +409,11 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.AzzonamentoId.GetHashCode();
                 if (this.Azzonamento != null)
                     hash = hash * 59 + this.Azzonamento.GetHashCode();
-                // List.GetHashCode is reference-based while Equals compares the items. Two equal
-                // objects that hold distinct but identical lists can therefore get different
-                // hashes, which matters before using them as dictionary or set keys.
+                // Each list adds a value built from its items, in order.
                 if (this.LogImportazioni != null)
-                    hash = hash * 59 + this.LogImportazioni.GetHashCode();
+                    hash = hash * 59 + this.LogImportazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Bonifiche != null)
-                    hash = hash * 59 + this.Bonifiche.GetHashCode();
+                    hash = hash * 59 + this.Bonifiche.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Index != null)
                     hash = hash * 59 + this.Index.GetHashCode();
                 if (this.Count != null)
