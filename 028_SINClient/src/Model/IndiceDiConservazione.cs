@@ -91,13 +91,12 @@ namespace SIN.Client.Model
             if (other == null)
                 return false;
 
-            // File is compared with == and then object.Equals. For arrays both tests compare
-            // references, so two separate arrays with the same bytes are unequal.
+            // File is compared byte by byte, so two separate arrays with the same bytes are equal.
             return 
                 (
                     this.File == other.File ||
-                    this.File != null &&
-                    this.File.Equals(other.File)
+                    this.File != null && other.File != null &&
+                    this.File.SequenceEqual(other.File)
                 ) && 
                 (
                     this.FileName == other.FileName ||
@@ -122,14 +121,13 @@ namespace SIN.Client.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // byte[].GetHashCode depends on the array instance, not its bytes, which matches the
-            // reference comparison in Equals.
+            // The File array adds a value built from its bytes.
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.File != null)
-                    hash = hash * 59 + this.File.GetHashCode();
+                    hash = hash * 59 + this.File.Aggregate(41, (h, b) => h * 59 + b);
                     if (this.FileName != null)
                     hash = hash * 59 + this.FileName.GetHashCode();
                     if (this.Token != null)
