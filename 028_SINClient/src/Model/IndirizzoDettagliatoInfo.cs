@@ -233,7 +233,7 @@ namespace SIN.Client.Model
                 ) &&
                 (
                     this.Proprieta == other.Proprieta ||
-                    this.Proprieta != null &&
+                    this.Proprieta != null && other.Proprieta != null &&
                     this.Proprieta.SequenceEqual(other.Proprieta)
                 ) &&
                 (
@@ -301,10 +301,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Visibile.GetHashCode();
                 if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
-                // The list's hash is by reference, while Equals compares its contents, so equal
-                // objects holding distinct but equal lists can have different hashes.
+                // The list adds a value built from its items, in order.
                 if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    hash = hash * 59 + this.Proprieta.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TipoIndirizzoInfo != null)
                     hash = hash * 59 + this.TipoIndirizzoInfo.GetHashCode();
                 if (this.ComuneIrpef != null)
