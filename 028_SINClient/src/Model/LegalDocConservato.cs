@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 
@@ -131,8 +132,8 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.Dati == other.Dati ||
-                    this.Dati != null &&
-                    this.Dati.Equals(other.Dati)
+                    this.Dati != null && other.Dati != null &&
+                    this.Dati.SequenceEqual(other.Dati)
                 ) && 
                 (
                     this.Indici == other.Indici ||
@@ -162,7 +163,7 @@ namespace SIN.Client.Model {
                 if (this.Path != null)
                     hash = hash * 59 + this.Path.GetHashCode();
                 if (this.Dati != null)
-                    hash = hash * 59 + this.Dati.GetHashCode();
+                    hash = hash * 59 + this.Dati.Aggregate(41, (h, b) => h * 59 + b);
                 if (this.Indici != null)
                     hash = hash * 59 + this.Indici.GetHashCode();
                 if (this.IdC != null)
