@@ -496,9 +496,9 @@ namespace SIN.Client.Model {
            hashCode = hashCode * 59 + this.DocumentoLogicoId.GetHashCode();
         if (this.DocumentoLogico != null)
            hashCode = hashCode * 59 + this.DocumentoLogico.GetHashCode();
-        // The list contributes the hash of the List object itself, not of the items it holds.
+        // The list contributes a value built from the items it holds, in order.
         if (this.DocumentiMessaggioDelGiorno != null)
-           hashCode = hashCode * 59 + this.DocumentiMessaggioDelGiorno.GetHashCode();
+           hashCode = hashCode * 59 + this.DocumentiMessaggioDelGiorno.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
         if (this.ComprensorioId != null)
            hashCode = hashCode * 59 + this.ComprensorioId.GetHashCode();
         if (this.PuntoId != null)
