@@ -95,14 +95,12 @@ namespace SIN.Client.Model
             if (other == null)
                 return false;
 
-            // For byte[] both the == and the Equals calls compare references, not contents. Two
-            // outputs holding separate arrays with the same bytes are therefore not equal. Strings
-            // compare by ordinal value.
+            // CertificatoField is compared byte by byte. Strings compare by ordinal value.
             return 
                 (
                     this.CertificatoField == other.CertificatoField ||
-                    this.CertificatoField != null &&
-                    this.CertificatoField.Equals(other.CertificatoField)
+                    this.CertificatoField != null && other.CertificatoField != null &&
+                    this.CertificatoField.SequenceEqual(other.CertificatoField)
                 ) && 
                 (
                     this.CodiceField == other.CodiceField ||
@@ -128,11 +126,9 @@ namespace SIN.Client.Model
                 // With every field null the result is 41. With only CodiceField set to a string
                 // hashing to h, it is 41 * 59 + h.
                 int hash = 41;
-                // An array's GetHashCode is based on its identity, which matches the reference
-                // comparison used in Equals. Identical bytes in separate arrays usually give
-                // different hashes.
+                // The array adds a value built from its bytes.
                 if (this.CertificatoField != null)
-                    hash = hash * 59 + this.CertificatoField.GetHashCode();
+                    hash = hash * 59 + this.CertificatoField.Aggregate(41, (h, b) => h * 59 + b);
                 if (this.CodiceField != null)
                     hash = hash * 59 + this.CodiceField.GetHashCode();
                 if (this.DescrizioneField != null)
