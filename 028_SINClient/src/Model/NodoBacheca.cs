@@ -433,7 +433,7 @@ namespace  SIN.Client.Model {
                     if (this.Padre != null)
                     hash = hash * 59 + this.Padre.GetHashCode();
                     if (this.Figli != null)
-                    hash = hash * 59 + this.Figli.GetHashCode();
+                    hash = hash * 59 + this.Figli.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.Nome != null)
                     hash = hash * 59 + this.Nome.GetHashCode();
                     if (this.Descrizione != null)
