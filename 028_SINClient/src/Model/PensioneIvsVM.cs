@@ -241,13 +241,11 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.ProRataItalia.GetHashCode();
                 if (this.ProRataEstero != null)
                     hash = hash * 59 + this.ProRataEstero.GetHashCode();
-                // The lists are hashed by reference, while Equals compares them by content. Two
-                // equal objects holding separate but identical lists can therefore get different
-                // hash codes, so they are unreliable as dictionary or set keys.
+                // Each list adds a value built from its items, in order.
                 if (this.Pensioni != null)
-                    hash = hash * 59 + this.Pensioni.GetHashCode();
+                    hash = hash * 59 + this.Pensioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.PensioniEstere != null)
-                    hash = hash * 59 + this.PensioniEstere.GetHashCode();
+                    hash = hash * 59 + this.PensioniEstere.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Invalido100 != null)
                     hash = hash * 59 + this.Invalido100.GetHashCode();
                 if (this.SuperstiteDescrizione != null)
