@@ -129,10 +129,9 @@ namespace SIN.Client.Model
             {
                 int hash = 41;
                 
-                // The list adds the hash of the List instance itself, and that hash is based on
-                // its reference, not its items.
+                // The list adds a value built from its items, in order.
                 if (this.PerequazionData != null)
-                    hash = hash * 59 + this.PerequazionData.GetHashCode();
+                    hash = hash * 59 + this.PerequazionData.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 
                 if (this.Esito != null)
                     hash = hash * 59 + this.Esito.GetHashCode();
