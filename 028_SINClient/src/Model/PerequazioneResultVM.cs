@@ -115,9 +115,9 @@ namespace SIN.Client.Model
                 if (this.Totale != null)
                     hash = hash * 59 + this.Totale.GetHashCode();
                 
-                // This uses the List instance's reference hash, not a hash of its contents.
+                // This uses a value built from the list's contents, in order.
                 if (this.ListaPerequazioni != null)
-                    hash = hash * 59 + this.ListaPerequazioni.GetHashCode();
+                    hash = hash * 59 + this.ListaPerequazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 
                 return hash;
             }
