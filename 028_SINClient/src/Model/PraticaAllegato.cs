@@ -102,8 +102,7 @@ namespace SIN.Client.Model
                 return false;
 
             // Tipologia and FileName compare by ordinal string value, and two nulls count as
-            // equal. For Dati, both == and Equals on an array compare references, so two arrays
-            // with the same bytes are not equal here unless they are the same array instance.
+            // equal. Dati is compared byte by byte.
             return 
                 (
                     this.Tipologia == other.Tipologia ||
@@ -117,8 +116,8 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Dati == other.Dati ||
-                    this.Dati != null &&
-                    this.Dati.Equals(other.Dati)
+                    this.Dati != null && other.Dati != null &&
+                    this.Dati.SequenceEqual(other.Dati)
                 );
         }
 
@@ -139,10 +138,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Tipologia.GetHashCode();
                     if (this.FileName != null)
                     hash = hash * 59 + this.FileName.GetHashCode();
-                    // An array's GetHashCode is based on the instance, matching the reference
-                    // comparison in Equals, so equal objects still share a hash.
+                    // The array adds a value built from its bytes.
                     if (this.Dati != null)
-                    hash = hash * 59 + this.Dati.GetHashCode();
+                    hash = hash * 59 + this.Dati.Aggregate(41, (h, b) => h * 59 + b);
                 return hash;
             }
         }
