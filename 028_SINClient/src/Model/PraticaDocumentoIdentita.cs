@@ -193,8 +193,8 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Documento == other.Documento ||
-                    this.Documento != null &&
-                    this.Documento.Equals(other.Documento)
+                    this.Documento != null && other.Documento != null &&
+                    this.Documento.SequenceEqual(other.Documento)
                 ) && 
                 (
                     this.Md5 == other.Md5 ||
@@ -231,9 +231,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.DataRilascio.GetHashCode();
                     if (this.DataScadenza != null)
                     hash = hash * 59 + this.DataScadenza.GetHashCode();
-                    // The array contributes its reference-based hash, not a hash of its contents.
+                    // The array adds a value built from its bytes.
                     if (this.Documento != null)
-                    hash = hash * 59 + this.Documento.GetHashCode();
+                    hash = hash * 59 + this.Documento.Aggregate(41, (h, b) => h * 59 + b);
                     if (this.Md5 != null)
                     hash = hash * 59 + this.Md5.GetHashCode();
                 return hash;
