@@ -342,7 +342,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Familiari == other.Familiari ||
-                    this.Familiari != null &&
+                    this.Familiari != null && other.Familiari != null &&
                     this.Familiari.SequenceEqual(other.Familiari)
                 ) && 
                 (
@@ -402,7 +402,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.Allegati == other.Allegati ||
-                    this.Allegati != null &&
+                    this.Allegati != null && other.Allegati != null &&
                     this.Allegati.SequenceEqual(other.Allegati)
                 ) && 
                 (
@@ -442,9 +442,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.MandatoTelematico.GetHashCode();
                     if (this.Richiedente != null)
                     hash = hash * 59 + this.Richiedente.GetHashCode();
-                    // This mixes in the hash of the list object itself, not of its items.
+                    // This mixes in a value built from the list's items, in order.
                     if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.GetHashCode();
+                    hash = hash * 59 + this.Familiari.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                     if (this.CfOperatore != null)
@@ -467,10 +467,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.CodiceSiinca3.GetHashCode();
                     if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
-                    // As with Familiari, the hash comes from the list object, not from the
-                    // attachments it holds.
+                    // As with Familiari, the value is built from the attachments, in order.
                     if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    hash = hash * 59 + this.Allegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 return hash;
