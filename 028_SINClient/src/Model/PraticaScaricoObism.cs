@@ -573,10 +573,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.MandatoTelematico.GetHashCode();
                     if (this.Richiedente != null)
                     hash = hash * 59 + this.Richiedente.GetHashCode();
-                    // The list is hashed through List<T>.GetHashCode, which does not look at the
-                    // elements.
+                    // The list adds a value built from its elements, in order.
                     if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.GetHashCode();
+                    hash = hash * 59 + this.Familiari.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                     if (this.CfOperatore != null)
@@ -599,9 +598,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.CodiceSiinca3.GetHashCode();
                     if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
-                    // Allegati is hashed through List<T>.GetHashCode in the same way as Familiari.
+                    // Allegati is hashed from its elements in the same way as Familiari.
                     if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    hash = hash * 59 + this.Allegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 // All members have public setters, so the hash changes whenever a field is
