@@ -906,9 +906,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.TicketSerie.GetHashCode();
                     if (this.TicketProgressivo != null)
                     hash = hash * 59 + this.TicketProgressivo.GetHashCode();
-                    // This adds the hash of the list object itself, not of its items.
+                    // This adds a value built from the list's items, in order.
                     if (this.Prestazioni != null)
-                    hash = hash * 59 + this.Prestazioni.GetHashCode();
+                    hash = hash * 59 + this.Prestazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.Sessione != null)
                     hash = hash * 59 + this.Sessione.GetHashCode();
                     if (this.NumeroMassimoProposte != null)
