@@ -104,7 +104,7 @@ namespace SIN.Client.Model {
             return 
                 (
                     this.RangeAnni == other.RangeAnni ||
-                    this.RangeAnni != null &&
+                    this.RangeAnni != null && other.RangeAnni != null &&
                     this.RangeAnni.SequenceEqual(other.RangeAnni)
                 ) && 
                 (
@@ -127,10 +127,11 @@ namespace SIN.Client.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The year list adds its reference hash. The two amounts add their double hashes.
+                // The year list adds a value built from its years. The two amounts add their
+                // double hashes.
                 int hash = 41;
                 if (this.RangeAnni != null)
-                    hash = hash * 59 + this.RangeAnni.GetHashCode();
+                    hash = hash * 59 + this.RangeAnni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.RedditiTitolare != null)
                     hash = hash * 59 + this.RedditiTitolare.GetHashCode();
                 if (this.RedditiConiuge != null)
