@@ -243,10 +243,9 @@ namespace SIN.Client.Model
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                     
-                // This uses the list's reference hash, not its items, so two records that Equals
-                // reports as equal but that hold different list instances can hash differently.
+                // The list adds a value built from its items, in order.
                 if (this.StatusLavorativi != null)
-                    hash = hash * 59 + this.StatusLavorativi.GetHashCode();
+                    hash = hash * 59 + this.StatusLavorativi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 
                 // Because the record is mutable, changing a field after it is placed in a
                 // hash-based collection changes this value.
