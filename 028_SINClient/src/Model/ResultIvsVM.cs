@@ -173,10 +173,9 @@ namespace SIN.Client.Model
                 if (this.ImportoACalcoloMensile != null)
                     hash = hash * 59 + this.ImportoACalcoloMensile.GetHashCode();
                     
-                // The list adds its reference hash, so equal records holding separate but equal
-                // lists may not hash alike.
+                // The list adds a value built from its items, in order.
                 if (this.Results != null)
-                    hash = hash * 59 + this.Results.GetHashCode();
+                    hash = hash * 59 + this.Results.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     
                 if (this.TotAnnuo != null)
                     hash = hash * 59 + this.TotAnnuo.GetHashCode();
