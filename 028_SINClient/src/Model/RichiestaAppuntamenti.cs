@@ -577,11 +577,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Mattino.GetHashCode();
                 if (this.Pomeriggio != null)
                     hash = hash * 59 + this.Pomeriggio.GetHashCode();
-                // The lists hash by reference while Equals compares them item by item, so two
-                // equal requests with separate but identical lists usually get different hash
-                // codes.
+                // Each list adds a value built from its items, in order.
                 if (this.GiorniSettimana != null)
-                    hash = hash * 59 + this.GiorniSettimana.GetHashCode();
+                    hash = hash * 59 + this.GiorniSettimana.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.OperatoreDaSessione != null)
                     hash = hash * 59 + this.OperatoreDaSessione.GetHashCode();
                 if (this.NumeroPrestazioni != null)
@@ -589,7 +587,7 @@ namespace SIN.Client.Model
                 if (this.NumeroProposte != null)
                     hash = hash * 59 + this.NumeroProposte.GetHashCode();
                 if (this.Prestazioni != null)
-                    hash = hash * 59 + this.Prestazioni.GetHashCode();
+                    hash = hash * 59 + this.Prestazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Confermato != null)
                     hash = hash * 59 + this.Confermato.GetHashCode();
                 if (this.IdPrenotazione != null)
