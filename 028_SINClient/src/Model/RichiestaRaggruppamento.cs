@@ -454,9 +454,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.ModelloCalcoloId.GetHashCode();
                 if (this.ModelloCalcolo != null)
                     hash = hash * 59 + this.ModelloCalcolo.GetHashCode();
-                // The list contributes through List's own GetHashCode.
+                // The list contributes a value built from its items, in order.
                 if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    hash = hash * 59 + this.Allegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TipoPraticaSiinca3 != null)
                     hash = hash * 59 + this.TipoPraticaSiinca3.GetHashCode();
                 if (this.ProdottoAperturaSiinca3 != null)
