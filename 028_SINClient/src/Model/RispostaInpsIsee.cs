@@ -107,8 +107,8 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.Documento == other.Documento ||
-                    this.Documento != null &&
-                    this.Documento.Equals(other.Documento)
+                    this.Documento != null && other.Documento != null &&
+                    this.Documento.SequenceEqual(other.Documento)
                 );
         }
 
@@ -132,7 +132,7 @@ namespace SIN.Client.Model {
                 if (this.DescErrore != null)
                     hash = hash * 59 + this.DescErrore.GetHashCode();
                 if (this.Documento != null)
-                    hash = hash * 59 + this.Documento.GetHashCode();
+                    hash = hash * 59 + this.Documento.Aggregate(41, (h, b) => h * 59 + b);
                 // Members are hashed in the same order as in Equals.
                 return hash;
             }
