@@ -100,7 +100,8 @@ namespace SIN.Client.Model {
             if (other == null)
                 return false;
 
-            // All four members must match, each either by both being null or by Equals.
+            // All four members must match, each either by both being null or by Equals. Xml is
+            // compared byte by byte.
             return 
                 (
                     this.Esito == other.Esito ||
@@ -114,8 +115,8 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.Xml == other.Xml ||
-                    this.Xml != null &&
-                    this.Xml.Equals(other.Xml)
+                    this.Xml != null && other.Xml != null &&
+                    this.Xml.SequenceEqual(other.Xml)
                 ) && 
                 (
                     this.Errore == other.Errore ||
@@ -141,7 +142,7 @@ namespace SIN.Client.Model {
                 if (this.Messaggio != null)
                     hash = hash * 59 + this.Messaggio.GetHashCode();
                 if (this.Xml != null)
-                    hash = hash * 59 + this.Xml.GetHashCode();
+                    hash = hash * 59 + this.Xml.Aggregate(41, (h, b) => h * 59 + b);
                 if (this.Errore != null)
                     hash = hash * 59 + this.Errore.GetHashCode();
                 // Members are hashed in the same order as in Equals.
