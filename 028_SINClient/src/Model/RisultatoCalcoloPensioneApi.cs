@@ -428,11 +428,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.PensioneLordaAnnua.GetHashCode();
                 if (this.Percentuale != null)
                     hash = hash * 59 + this.Percentuale.GetHashCode();
-                // Dettaglio contributes the list's own reference hash, not a hash of its items.
-                // Two objects that Equals treats as equal through SequenceEqual can therefore hash
-                // differently, so keep the lists shared or avoid these objects as dictionary keys.
+                // Dettaglio contributes a value built from its items, in order.
                 if (this.Dettaglio != null)
-                    hash = hash * 59 + this.Dettaglio.GetHashCode();
+                    hash = hash * 59 + this.Dettaglio.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.GenFeb != null)
                     hash = hash * 59 + this.GenFeb.GetHashCode();
                 if (this.MarNov != null)
