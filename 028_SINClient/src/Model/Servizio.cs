@@ -420,9 +420,9 @@ namespace SIN.Client.Model
                 if (this.AnticipoChiusuraCheckIn != null)
                     hash = hash * 59 + this.AnticipoChiusuraCheckIn.GetHashCode();
                 
-                // This uses the list object's own hash code, not one derived from its items.
+                // This uses a value derived from the list's items, in order.
                 if (this.ServiziGruppiServizi != null)
-                    hash = hash * 59 + this.ServiziGruppiServizi.GetHashCode();
+                    hash = hash * 59 + this.ServiziGruppiServizi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 
                 if (this.Abilitato != null)
                     hash = hash * 59 + this.Abilitato.GetHashCode();
