@@ -175,13 +175,11 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Settore.GetHashCode();
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
-                // Lists hash by reference, so two lists with equal items usually hash differently
-                // even though Equals calls them equal; such objects do not group reliably in hash
-                // sets or dictionaries.
+                // Each list adds a value built from its items, in order.
                 if (this.ContrattiSettoriContrattuali != null)
-                    hash = hash * 59 + this.ContrattiSettoriContrattuali.GetHashCode();
+                    hash = hash * 59 + this.ContrattiSettoriContrattuali.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.SettoriContrattualiDettagliCategoriaUnitaLocale != null)
-                    hash = hash * 59 + this.SettoriContrattualiDettagliCategoriaUnitaLocale.GetHashCode();
+                    hash = hash * 59 + this.SettoriContrattualiDettagliCategoriaUnitaLocale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
