@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 
@@ -84,8 +85,8 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.File == other.File ||
-                    this.File != null &&
-                    this.File.Equals(other.File)
+                    this.File != null && other.File != null &&
+                    this.File.SequenceEqual(other.File)
                 );
         }
 
@@ -101,7 +102,7 @@ namespace SIN.Client.Model {
                 if (this.FileName != null)
                     hash = hash * 59 + this.FileName.GetHashCode();
                 if (this.File != null)
-                    hash = hash * 59 + this.File.GetHashCode();
+                    hash = hash * 59 + this.File.Aggregate(41, (h, b) => h * 59 + b);
                 return hash;
             }
         }
