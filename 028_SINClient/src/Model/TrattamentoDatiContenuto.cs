@@ -154,7 +154,7 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.TerminiCancellazione == other.TerminiCancellazione ||
-                    this.TerminiCancellazione != null &&
+                    this.TerminiCancellazione != null && other.TerminiCancellazione != null &&
                     this.TerminiCancellazione.SequenceEqual(other.TerminiCancellazione)
                 );
         }
@@ -165,8 +165,7 @@ namespace SIN.Client.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Nulls are skipped and the rest folded in as hash * 59 + field hash from 41, wrapping
-            // on overflow. The deletion-terms list adds its reference hash, not a hash of its
-            // content.
+            // on overflow. The deletion-terms list adds a value built from its items, in order.
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
@@ -181,7 +180,7 @@ namespace SIN.Client.Model {
                 if (this.Contenuto != null)
                     hash = hash * 59 + this.Contenuto.GetHashCode();
                 if (this.TerminiCancellazione != null)
-                    hash = hash * 59 + this.TerminiCancellazione.GetHashCode();
+                    hash = hash * 59 + this.TerminiCancellazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
