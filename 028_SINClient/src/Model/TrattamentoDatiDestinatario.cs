@@ -153,7 +153,7 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.BasiGiuridiche == other.BasiGiuridiche ||
-                    this.BasiGiuridiche != null &&
+                    this.BasiGiuridiche != null && other.BasiGiuridiche != null &&
                     this.BasiGiuridiche.SequenceEqual(other.BasiGiuridiche)
                 );
         }
@@ -164,8 +164,7 @@ namespace SIN.Client.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Nulls are skipped; each other field folds in as hash * 59 + its hash from 41,
-            // wrapping on overflow. BasiGiuridiche contributes a reference hash, so equal content
-            // in different list instances hashes differently.
+            // wrapping on overflow. BasiGiuridiche contributes a value built from its items.
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
@@ -180,7 +179,7 @@ namespace SIN.Client.Model {
                 if (this.Destinatario != null)
                     hash = hash * 59 + this.Destinatario.GetHashCode();
                 if (this.BasiGiuridiche != null)
-                    hash = hash * 59 + this.BasiGiuridiche.GetHashCode();
+                    hash = hash * 59 + this.BasiGiuridiche.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
