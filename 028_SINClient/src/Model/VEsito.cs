@@ -105,13 +105,13 @@ namespace SIN.Client.Model {
             unchecked // Overflow is fine, just wrap
             {
                 // The hash starts at 41, and each non-null member adds hash * 59 + memberHash. For
-                // example, with only the list set, the result is 2419 plus the list's own hash
-                // code, which is not derived from its elements.
+                // example, with only the list set, the result is 2419 plus a value built from its
+                // elements.
                 int hash = 41;
                 if (this.CodiceField != null)
                     hash = hash * 59 + this.CodiceField.GetHashCode();
                 if (this.ListaDescrizioniField != null)
-                    hash = hash * 59 + this.ListaDescrizioniField.GetHashCode();
+                    hash = hash * 59 + this.ListaDescrizioniField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
