@@ -126,9 +126,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.ProtocolloINPSField.GetHashCode();
                 if (this.CfiscaleRichiedenteRDCField != null)
                     hash = hash * 59 + this.CfiscaleRichiedenteRDCField.GetHashCode();
-                // The list's own GetHashCode is used here, not a hash of its items.
+                // The list adds a value built from its items, in order.
                 if (this.EsitoField != null)
-                    hash = hash * 59 + this.EsitoField.GetHashCode();
+                    hash = hash * 59 + this.EsitoField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
