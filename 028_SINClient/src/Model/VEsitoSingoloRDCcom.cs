@@ -138,9 +138,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.CfRDCComField.GetHashCode();
                 if (this.CodiceField != null)
                     hash = hash * 59 + this.CodiceField.GetHashCode();
-                // This takes the list's own GetHashCode, not one built from its elements.
+                // This takes a value built from the list's elements, in order.
                 if (this.ListaDescrizioniField != null)
-                    hash = hash * 59 + this.ListaDescrizioniField.GetHashCode();
+                    hash = hash * 59 + this.ListaDescrizioniField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.IdRDCComField != null)
                     hash = hash * 59 + this.IdRDCComField.GetHashCode();
                 return hash;
