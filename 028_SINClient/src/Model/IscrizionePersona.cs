@@ -761,12 +761,12 @@ namespace SIN.Client.Model {
                 ) && 
                 (
                     this.AccontiBreviManu == other.AccontiBreviManu ||
-                    this.AccontiBreviManu != null &&
+                    this.AccontiBreviManu != null && other.AccontiBreviManu != null &&
                     this.AccontiBreviManu.SequenceEqual(other.AccontiBreviManu)
                 ) && 
                 (
                     this.FontiIscrizionePersona == other.FontiIscrizionePersona ||
-                    this.FontiIscrizionePersona != null &&
+                    this.FontiIscrizionePersona != null && other.FontiIscrizionePersona != null &&
                     this.FontiIscrizionePersona.SequenceEqual(other.FontiIscrizionePersona)
                 ) && 
                 (
@@ -918,9 +918,9 @@ namespace SIN.Client.Model {
                 if (this.Codice != null)
                     hash = hash * 59 + this.Codice.GetHashCode();
                 if (this.AccontiBreviManu != null)
-                    hash = hash * 59 + this.AccontiBreviManu.GetHashCode();
+                    hash = hash * 59 + this.AccontiBreviManu.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.FontiIscrizionePersona != null)
-                    hash = hash * 59 + this.FontiIscrizionePersona.GetHashCode();
+                    hash = hash * 59 + this.FontiIscrizionePersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DataAffidabilita != null)
                     hash = hash * 59 + this.DataAffidabilita.GetHashCode();
                 if (this.Eliminato != null)
