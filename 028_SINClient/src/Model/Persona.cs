@@ -753,62 +753,62 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.StatusLavorativi == other.StatusLavorativi ||
-                    this.StatusLavorativi != null &&
+                    this.StatusLavorativi != null && other.StatusLavorativi != null &&
                     this.StatusLavorativi.SequenceEqual(other.StatusLavorativi)
                 ) && 
                 (
                     this.Candidature == other.Candidature ||
-                    this.Candidature != null &&
+                    this.Candidature != null && other.Candidature != null &&
                     this.Candidature.SequenceEqual(other.Candidature)
                 ) && 
                 (
                     this.Indirizzi == other.Indirizzi ||
-                    this.Indirizzi != null &&
+                    this.Indirizzi != null && other.Indirizzi != null &&
                     this.Indirizzi.SequenceEqual(other.Indirizzi)
                 ) && 
                 (
                     this.Attributi == other.Attributi ||
-                    this.Attributi != null &&
+                    this.Attributi != null && other.Attributi != null &&
                     this.Attributi.SequenceEqual(other.Attributi)
                 ) && 
                 (
                     this.Documenti == other.Documenti ||
-                    this.Documenti != null &&
+                    this.Documenti != null && other.Documenti != null &&
                     this.Documenti.SequenceEqual(other.Documenti)
                 ) && 
                 (
                     this.Promemoria == other.Promemoria ||
-                    this.Promemoria != null &&
+                    this.Promemoria != null && other.Promemoria != null &&
                     this.Promemoria.SequenceEqual(other.Promemoria)
                 ) && 
                 (
                     this.Fonti == other.Fonti ||
-                    this.Fonti != null &&
+                    this.Fonti != null && other.Fonti != null &&
                     this.Fonti.SequenceEqual(other.Fonti)
                 ) && 
                 (
                     this.RelazioniOrigine == other.RelazioniOrigine ||
-                    this.RelazioniOrigine != null &&
+                    this.RelazioniOrigine != null && other.RelazioniOrigine != null &&
                     this.RelazioniOrigine.SequenceEqual(other.RelazioniOrigine)
                 ) && 
                 (
                     this.RelazioniDestinazione == other.RelazioniDestinazione ||
-                    this.RelazioniDestinazione != null &&
+                    this.RelazioniDestinazione != null && other.RelazioniDestinazione != null &&
                     this.RelazioniDestinazione.SequenceEqual(other.RelazioniDestinazione)
                 ) && 
                 (
                     this.Comunicazioni == other.Comunicazioni ||
-                    this.Comunicazioni != null &&
+                    this.Comunicazioni != null && other.Comunicazioni != null &&
                     this.Comunicazioni.SequenceEqual(other.Comunicazioni)
                 ) && 
                 (
                     this.Credenziali == other.Credenziali ||
-                    this.Credenziali != null &&
+                    this.Credenziali != null && other.Credenziali != null &&
                     this.Credenziali.SequenceEqual(other.Credenziali)
                 ) && 
                 (
                     this.ContattiPersona == other.ContattiPersona ||
-                    this.ContattiPersona != null &&
+                    this.ContattiPersona != null && other.ContattiPersona != null &&
                     this.ContattiPersona.SequenceEqual(other.ContattiPersona)
                 ) && 
                 (
@@ -925,32 +925,31 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.ComprensorioIscrizione.GetHashCode();
                 if (this.Annotazioni != null)
                     hash = hash * 59 + this.Annotazioni.GetHashCode();
-                // For List<T>, GetHashCode is the one inherited from object, so this term depends
-                // on which list instance is held, not on its elements.
+                // Each list adds a value built from its items, in order.
                 if (this.StatusLavorativi != null)
-                    hash = hash * 59 + this.StatusLavorativi.GetHashCode();
+                    hash = hash * 59 + this.StatusLavorativi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Candidature != null)
-                    hash = hash * 59 + this.Candidature.GetHashCode();
+                    hash = hash * 59 + this.Candidature.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Indirizzi != null)
-                    hash = hash * 59 + this.Indirizzi.GetHashCode();
+                    hash = hash * 59 + this.Indirizzi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Attributi != null)
-                    hash = hash * 59 + this.Attributi.GetHashCode();
+                    hash = hash * 59 + this.Attributi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Documenti != null)
-                    hash = hash * 59 + this.Documenti.GetHashCode();
+                    hash = hash * 59 + this.Documenti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Promemoria != null)
-                    hash = hash * 59 + this.Promemoria.GetHashCode();
+                    hash = hash * 59 + this.Promemoria.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Fonti != null)
-                    hash = hash * 59 + this.Fonti.GetHashCode();
+                    hash = hash * 59 + this.Fonti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.RelazioniOrigine != null)
-                    hash = hash * 59 + this.RelazioniOrigine.GetHashCode();
+                    hash = hash * 59 + this.RelazioniOrigine.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.RelazioniDestinazione != null)
-                    hash = hash * 59 + this.RelazioniDestinazione.GetHashCode();
+                    hash = hash * 59 + this.RelazioniDestinazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Comunicazioni != null)
-                    hash = hash * 59 + this.Comunicazioni.GetHashCode();
+                    hash = hash * 59 + this.Comunicazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Credenziali != null)
-                    hash = hash * 59 + this.Credenziali.GetHashCode();
+                    hash = hash * 59 + this.Credenziali.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.ContattiPersona != null)
-                    hash = hash * 59 + this.ContattiPersona.GetHashCode();
+                    hash = hash * 59 + this.ContattiPersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 if (this.DataAffidabilita != null)
