@@ -966,18 +966,17 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.IscrizioneAlboId.GetHashCode();
                 if (this.IscrizioneAlbo != null)
                     hash = hash * 59 + this.IscrizioneAlbo.GetHashCode();
-                // The list members contribute List<T>.GetHashCode from object, which depends on
-                // which list instance is held, not on the items inside it.
+                // The list members contribute a value computed from their items, in order.
                 if (this.IscrizioniPersona != null)
-                    hash = hash * 59 + this.IscrizioniPersona.GetHashCode();
+                    hash = hash * 59 + this.IscrizioniPersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.PraticheConcomitanti != null)
-                    hash = hash * 59 + this.PraticheConcomitanti.GetHashCode();
+                    hash = hash * 59 + this.PraticheConcomitanti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Pensioni != null)
-                    hash = hash * 59 + this.Pensioni.GetHashCode();
+                    hash = hash * 59 + this.Pensioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.UnitaLocaliFruitrici != null)
-                    hash = hash * 59 + this.UnitaLocaliFruitrici.GetHashCode();
+                    hash = hash * 59 + this.UnitaLocaliFruitrici.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.FontiStatusLavorativo != null)
-                    hash = hash * 59 + this.FontiStatusLavorativo.GetHashCode();
+                    hash = hash * 59 + this.FontiStatusLavorativo.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.PartTime != null)
                     hash = hash * 59 + this.PartTime.GetHashCode();
                 if (this.Provvisorio != null)
