@@ -398,9 +398,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Dal.GetHashCode();
                     if (this.Al != null)
                     hash = hash * 59 + this.Al.GetHashCode();
-                    // The list contributes its own GetHashCode result, not a hash of its elements.
+                    // The list contributes a hash of its elements, in order.
                     if (this.AzzonamentiStrada != null)
-                    hash = hash * 59 + this.AzzonamentiStrada.GetHashCode();
+                    hash = hash * 59 + this.AzzonamentiStrada.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                     if (this.Provvisoria != null)
                     hash = hash * 59 + this.Provvisoria.GetHashCode();
                     if (this.UtenteCreazione != null)
