@@ -177,10 +177,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.FinalitaId.GetHashCode();
                 if (this.Finalita != null)
                     hash = hash * 59 + this.Finalita.GetHashCode();
-                // The list contributes its reference hash, so two lists with equal items usually
-                // hash differently even though Equals compares them by content.
+                // The list contributes a hash of its items in order, as Equals compares them.
                 if (this.BasiGiuridiche != null)
-                    hash = hash * 59 + this.BasiGiuridiche.GetHashCode();
+                    hash = hash * 59 + this.BasiGiuridiche.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
