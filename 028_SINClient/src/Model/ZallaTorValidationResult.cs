@@ -111,10 +111,9 @@ namespace SIN.Client.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
-                // This hashes the list reference, so two results with equal but separate Errors
-                // lists can give different hashes even though Equals returns true.
+                // This hashes the items of Errors in order, as Equals compares them.
                 if (this.Errors != null)
-                    hash = hash * 59 + this.Errors.GetHashCode();
+                    hash = hash * 59 + this.Errors.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.IsValid != null)
                     hash = hash * 59 + this.IsValid.GetHashCode();
                 return hash;
