@@ -793,27 +793,27 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.IscrizioniPersona == other.IscrizioniPersona ||
-                    this.IscrizioniPersona != null &&
+                    this.IscrizioniPersona != null && other.IscrizioniPersona != null &&
                     this.IscrizioniPersona.SequenceEqual(other.IscrizioniPersona)
                 ) && 
                 (
                     this.PraticheConcomitanti == other.PraticheConcomitanti ||
-                    this.PraticheConcomitanti != null &&
+                    this.PraticheConcomitanti != null && other.PraticheConcomitanti != null &&
                     this.PraticheConcomitanti.SequenceEqual(other.PraticheConcomitanti)
                 ) && 
                 (
                     this.Pensioni == other.Pensioni ||
-                    this.Pensioni != null &&
+                    this.Pensioni != null && other.Pensioni != null &&
                     this.Pensioni.SequenceEqual(other.Pensioni)
                 ) && 
                 (
                     this.UnitaLocaliFruitrici == other.UnitaLocaliFruitrici ||
-                    this.UnitaLocaliFruitrici != null &&
+                    this.UnitaLocaliFruitrici != null && other.UnitaLocaliFruitrici != null &&
                     this.UnitaLocaliFruitrici.SequenceEqual(other.UnitaLocaliFruitrici)
                 ) && 
                 (
                     this.FontiStatusLavorativo == other.FontiStatusLavorativo ||
-                    this.FontiStatusLavorativo != null &&
+                    this.FontiStatusLavorativo != null && other.FontiStatusLavorativo != null &&
                     this.FontiStatusLavorativo.SequenceEqual(other.FontiStatusLavorativo)
                 ) && 
                 (
