@@ -437,7 +437,7 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     this.FontiIndirizzoUnitaLocale == other.FontiIndirizzoUnitaLocale ||
-                    this.FontiIndirizzoUnitaLocale != null &&
+                    this.FontiIndirizzoUnitaLocale != null && other.FontiIndirizzoUnitaLocale != null &&
                     this.FontiIndirizzoUnitaLocale.SequenceEqual(other.FontiIndirizzoUnitaLocale)
                 ) && 
                 (
@@ -537,7 +537,7 @@ namespace SIN.Client.Model
                 // a dictionary key or a set member changes its hash. The entry then can no longer
                 // be found.
                 if (this.FontiIndirizzoUnitaLocale != null)
-                    hash = hash * 59 + this.FontiIndirizzoUnitaLocale.GetHashCode();
+                    hash = hash * 59 + this.FontiIndirizzoUnitaLocale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DataAffidabilita != null)
                     hash = hash * 59 + this.DataAffidabilita.GetHashCode();
                 if (this.UtenteCreazione != null)
