@@ -219,11 +219,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Affidabilita.GetHashCode();
                 if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
-                // This takes the list reference's hash, not its contents, so two groups that
-                // Equals calls equal through SequenceEqual on separate lists can still hash
-                // differently.
+                // The list adds a value built from its items, in order.
                 if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.GetHashCode();
+                    hash = hash * 59 + this.Proprieta.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
             return hash;
           }
         }
