@@ -246,10 +246,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Tipo.GetHashCode();
                 if (this.Richiesto != null)
                     hash = hash * 59 + this.Richiesto.GetHashCode();
-                // Uses the list reference's hash, so lists with equal contents can give different
-                // hashes.
+                // The list adds a value built from its items, in order.
                 if (this.ValoriPossibili != null)
-                    hash = hash * 59 + this.ValoriPossibili.GetHashCode();
+                    hash = hash * 59 + this.ValoriPossibili.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Errore != null)
                     hash = hash * 59 + this.Errore.GetHashCode();
             return hash;
