@@ -121,10 +121,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Titolo.GetHashCode();
                 if (this.Categoria != null)
                     hash = hash * 59 + this.Categoria.GetHashCode();
-                // The list term uses the reference hash, so value-equal maps holding separate
-                // lists may hash differently.
+                // The list adds a value built from its items, in order.
                 if (this.CampiSupportati != null)
-                    hash = hash * 59 + this.CampiSupportati.GetHashCode();
+                    hash = hash * 59 + this.CampiSupportati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
             return hash;
           }
         }
