@@ -173,10 +173,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Inizio.GetHashCode();
                 if (this.Fine != null)
                     hash = hash * 59 + this.Fine.GetHashCode();
-                // The list contributes its reference hash while Equals compares its contents, so
-                // equal instances with separate but identical lists can hash differently.
+                // The list adds a value built from its items, in order.
                 if (this.Dettagli != null)
-                    hash = hash * 59 + this.Dettagli.GetHashCode();
+                    hash = hash * 59 + this.Dettagli.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
