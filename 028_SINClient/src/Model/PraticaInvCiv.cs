@@ -1226,9 +1226,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.MandatoTelematico.GetHashCode();
                 if (this.Richiedente != null)
                     hash = hash * 59 + this.Richiedente.GetHashCode();
-                // Lists contribute List's own GetHashCode, which depends on the list instance.
+                // Each list adds a value built from its items, in order.
                 if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.GetHashCode();
+                    hash = hash * 59 + this.Familiari.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                 if (this.CfOperatore != null)
@@ -1251,9 +1251,8 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.CodiceSiinca3.GetHashCode();
                 if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
-                // Allegati contributes its list-instance hash, the same as Familiari.
                 if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    hash = hash * 59 + this.Allegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 // The order of the steps matters because each step multiplies everything before it
