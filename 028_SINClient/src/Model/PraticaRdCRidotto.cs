@@ -145,9 +145,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.DataPresentazione.GetHashCode();
                 if (this.Richiedente != null)
                     hash = hash * 59 + this.Richiedente.GetHashCode();
-                // This is the list object's own hash code, not one built from its items.
+                // The list adds a value built from its items, in order.
                 if (this.AttivitaLavorative != null)
-                    hash = hash * 59 + this.AttivitaLavorative.GetHashCode();
+                    hash = hash * 59 + this.AttivitaLavorative.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.PresaAttoResponsabilita != null)
                     hash = hash * 59 + this.PresaAttoResponsabilita.GetHashCode();
                 return hash;
