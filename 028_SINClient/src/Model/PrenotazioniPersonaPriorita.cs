@@ -152,13 +152,11 @@ namespace SIN.Client.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The list contributes its reference hash, so two instances with equal contents can
-            // hash differently although Equals says true; don't rely on this type as a dictionary
-            // key by content.
+            // The list adds a value built from its items, in order.
             unchecked { // Overflow is fine, just wrap
                 int hash = 41;
                 if (this.ListaPrenotazioniPersona != null)
-                    hash = hash * 59 + this.ListaPrenotazioniPersona.GetHashCode();
+                    hash = hash * 59 + this.ListaPrenotazioniPersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 // A null field is skipped rather than mixed in as zero, so 41 stays the base when
                 // both fields are null.
                 if (this.PrioritaRicercaProposte != null)
