@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
+using SIN.Client;
 using SIN.Client.Api;
 using SIN.Client.Model;
 using Xunit;
@@ -70,6 +71,21 @@ namespace Tests.P028
             Assert.Equal("GET", method);
             Assert.StartsWith("/api/Sin/PraticaDsAgricola/Esito/" + id + "?", url);
             Assert.Equal(3, esito.Stato);
+        }
+
+        [Fact]
+        public void RefreshToken_WorksOnASessionMadeWithoutAClient()
+        {
+            OAuthSessionSin session = null;
+            var (method, url) = Serve("{\"access_token\":\"new\",\"expires_in\":3600}", uri =>
+            {
+                session = new OAuthSessionSin { BaseUri = uri, Updated = DateTime.Now, Token = new OAuthTokenSin { access_token = "old", refresh_token = "r", expires_in = 3600 } };
+                session.RefreshToken();
+            });
+
+            Assert.Equal("POST", method);
+            Assert.Equal("/oauth/token", url);
+            Assert.Equal("new", session.Token.access_token);
         }
     }
 }
