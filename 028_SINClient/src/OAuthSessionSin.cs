@@ -14,9 +14,10 @@ namespace SIN.Client
     public class OAuthSessionSin : OAuthSession
     {
         /// <summary>
-        /// When the parameterless constructor is used, this is set by BuildClient.
+        /// Stays null when the parameterless constructor is used; refreshing then goes through
+        /// OauthClient, which BuildClient creates.
         /// </summary>
-        private IOAuthClientSin _oauthClientSin;
+        private readonly IOAuthClientSin _oauthClientSin;
 
         #region Constructor
 
@@ -32,8 +33,7 @@ namespace SIN.Client
         }
 
         /// <summary>
-        /// Leaves the client unset. BuildClient can create one later from BaseUri and
-        /// assigns _oauthClientSin there.
+        /// Leaves the client unset. BuildClient creates one later from BaseUri.
         /// </summary>
         public OAuthSessionSin()
         {
@@ -66,12 +66,7 @@ namespace SIN.Client
             core.Disconnetti();
         }
 
-        protected override IOAuthClient BuildClient()
-        {
-            var client = new OAuthClientSin(BaseUri);
-            _oauthClientSin = client;
-            return client;
-        }
+        protected override IOAuthClient BuildClient() => new OAuthClientSin(BaseUri);
 
         public override string ToString() => $"{nameof(TokenSin)}: {TokenSin}";
 
