@@ -68,16 +68,7 @@ namespace FnUtilsWinForms.FolderServices
 			{
 				m_factory = null;
 				m_gestPersonalFolders = null;
-
-				// Assumes a sync engine exists. This holds whenever the old factory was non-null,
-				// since the engine is created together with it.
-				m_syncEngine.Stop();
-				m_syncEngine.SynchronizationItemStarted -= m_syncEngine_SynchronizationItemStarted;
-				m_syncEngine.SynchronizationItemFinished -= m_syncEngine_SynchronizationItemFinished;
-				m_syncEngine.SynchronizationItemFailed -= m_syncEngine_SynchronizationItemFailed;
-				m_syncEngine.SynchronizationItemContinue -= m_syncEngine_SynchronizationItemContinue;
-				m_syncEngine = null;
-
+				StopSyncEngine();
 			}
 			else
 			{
