@@ -118,11 +118,11 @@ namespace PrintingServiceProvider
         {
             switch (commandCode)
             {
-                case 1:// Print waiting jobs
+                case (byte)PrintingUtils.PrintingCommand.PrintWaitingJobs:
                     m_printEvent.Set();
                     break;
 
-                case 2: // receive printer job
+                case (byte)PrintingUtils.PrintingCommand.ReceivePrinterJob:
                     lock (m_qAccessObject)
                     {
                         if (arg is PrinterJob)
