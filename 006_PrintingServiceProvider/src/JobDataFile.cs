@@ -77,8 +77,8 @@ namespace PrintingServiceProvider
         {
             if (required <= m_fileBytes.Length) return;
 
-            long newSize = Math.Max((long)required, (long)m_fileBytes.Length * 2);
-            newSize = Math.Min(newSize, (long)m_dataFileByteCount);
+            long newSize = Math.Max(required, (long)m_fileBytes.Length * 2);
+            newSize = Math.Min(newSize, m_dataFileByteCount);
 
             Array.Resize(ref m_fileBytes, (int)newSize);
         }
