@@ -67,10 +67,10 @@ namespace ImuDownloader.Core
             {
                 // Only rows with exactly six cells count; the link sits in the sixth cell (index
                 // 5). Header rows have no td cells and drop out here.
-                var doc2 = GetDocumento(comuneIrpef, TipoDocumentoImu.Delibera, riga, 6, 5, caricaFile);
-                if (doc2 != null)
+                var delibera = GetDocumento(comuneIrpef, TipoDocumentoImu.Delibera, riga, 6, 5, caricaFile);
+                if (delibera != null)
                 {
-                    yield return doc2;
+                    yield return delibera;
                 }
             }
         }
@@ -106,16 +106,16 @@ namespace ImuDownloader.Core
             {
                 // A regulation row has seven cells and can give two documents: the regulation link
                 // at index 5 and the approving or amending resolution link at index 6.
-                var doc2 = GetDocumento(comuneIrpef, TipoDocumentoImu.Regolamento, riga, 7, 5, caricaFile);
-                if (doc2 != null)
+                var regolamento = GetDocumento(comuneIrpef, TipoDocumentoImu.Regolamento, riga, 7, 5, caricaFile);
+                if (regolamento != null)
                 {
-                    yield return doc2;
+                    yield return regolamento;
                 }
 
-                var doc3 = GetDocumento(comuneIrpef, TipoDocumentoImu.DeliberaApprMod, riga, 7, 6, caricaFile);
-                if (doc3 != null)
+                var deliberaApprMod = GetDocumento(comuneIrpef, TipoDocumentoImu.DeliberaApprMod, riga, 7, 6, caricaFile);
+                if (deliberaApprMod != null)
                 {
-                    yield return doc3;
+                    yield return deliberaApprMod;
                 }
             }
         }
@@ -140,9 +140,7 @@ namespace ImuDownloader.Core
                 new KeyValuePair<string, string>("sub1", "Procedi"),
             };
 
-            var html = HttpUtil.GetHtml("http://www1.finanze.gov.it/dipartimentopolitichefiscali/fiscalitalocale/IUC/risultato.htm", Cookies, postData);
-
-            return html;
+            return HttpUtil.GetHtml("http://www1.finanze.gov.it/dipartimentopolitichefiscali/fiscalitalocale/IUC/risultato.htm", Cookies, postData);
         }
 
         /// <summary>
