@@ -38,9 +38,7 @@ namespace ImuDownloader.Core
 
                 using (WebResponse resp = req.GetResponse())
                 {
-                    Image image = Image.FromStream(resp.GetResponseStream());
-
-                    return image;
+                    return Image.FromStream(resp.GetResponseStream());
                 }
             }
             catch (Exception ex)
