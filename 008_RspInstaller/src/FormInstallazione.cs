@@ -164,9 +164,9 @@ namespace RspInstaller
 			foreach (string file in files)
 			{
 				// path relativo alla cartella della distribuzione, es. "a\b.dll"
-				string f2 = Path.Combine(pathDestinazione, file.Substring(pathOrigine.Length + 1));
-				Directory.CreateDirectory(Path.GetDirectoryName(f2));
-				File.Copy(file, f2, true);
+				string fileDestinazione = Path.Combine(pathDestinazione, file.Substring(pathOrigine.Length + 1));
+				Directory.CreateDirectory(Path.GetDirectoryName(fileDestinazione));
+				File.Copy(file, fileDestinazione, true);
 				progressBar.PerformStep();
 			}
 		}
