@@ -190,8 +190,7 @@ namespace AutoUpdate
 			} 
 			else
 			{
-				int result = wsAutoUpdate.GetNumScripts(m_token, GetNomeApplicativo(), versione);	
-				return result;
+				return wsAutoUpdate.GetNumScripts(m_token, GetNomeApplicativo(), versione);
 			}
 		}
 
