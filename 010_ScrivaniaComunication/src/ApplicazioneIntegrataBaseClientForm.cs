@@ -203,7 +203,7 @@ namespace ScrivaniaComunication
             {
                 return false;
             }
-            if (m.Msg == (uint)ManagedParametri.MsgOnContainerFormClosing)
+            if (m.Msg == ManagedParametri.MsgOnContainerFormClosing)
             {
                 CancelEventArgs ce = new CancelEventArgs(false);
                 try
@@ -217,7 +217,7 @@ namespace ScrivaniaComunication
                 this.SendMessageInterProcess(ce.Cancel ? TipiNotifiche.AckCancelClosing : TipiNotifiche.AckConfermClosing);
                 return ce.Cancel == false;
             }
-            if (m.Msg == (uint)ManagedParametri.MsgOnResizeExernalApp)
+            if (m.Msg == ManagedParametri.MsgOnResizeExernalApp)
             {
 
                 int width = m.WParam.ToInt32();
@@ -226,12 +226,12 @@ namespace ScrivaniaComunication
                 this.Height = height;
                 return true;
             }
-            if (m.Msg == (uint)ManagedParametri.MsgOnHideExernalApp)
+            if (m.Msg == ManagedParametri.MsgOnHideExernalApp)
             {
                 this.Hide();
                 return true;
             }
-            if (m.Msg == (uint)ManagedParametri.MsgOnShowExernalApp)
+            if (m.Msg == ManagedParametri.MsgOnShowExernalApp)
             {
                 this.Show();
                 return true;
