@@ -113,9 +113,8 @@ namespace ScrivaniaComunication
         {
             get
             {
-                // Throws NullReferenceException if no session has been loaded yet; the cast
-                // assumes the session also implements IUserSession.
-                return ((DorroNor.Engine.IUserSession)Session).GetObjectFactory();
+                // Throws NullReferenceException if no session has been loaded yet.
+                return Session.GetObjectFactory();
             }
         }
 
