@@ -138,21 +138,21 @@ namespace TestsRunner
             m_NumTestsOk = 0;
             m_NumTestsNotOk = 0;
 
-            int num = 0;
+            int numeroTest = 0;
             foreach (TestRunner test in m_Lista)
             {
-                num++;
-                string temp = "Test " + num.ToString() + " di " + Count.ToString() + " - " + test.Name;
+                numeroTest++;
+                string intestazione = "Test " + numeroTest.ToString() + " di " + Count.ToString() + " - " + test.Name;
 
                 //Output su file
                 if (!string.IsNullOrEmpty(nomeFile))
-                    File.AppendAllText(nomeFile, "\r\n" + temp + "\r\n");
+                    File.AppendAllText(nomeFile, "\r\n" + intestazione + "\r\n");
 
                 //Output su console
                 if (consoleOutput)
                 {
                     Console.WriteLine("");
-                    Console.WriteLine(temp);
+                    Console.WriteLine(intestazione);
                 }
                      
                 //Esegue tests
