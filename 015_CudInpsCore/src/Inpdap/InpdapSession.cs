@@ -514,14 +514,14 @@ namespace CudInps.Core.Inpdap
 
                 // The "last page" link appears only when there are several result pages. Without
                 // it, only page 1 is returned.
-                var num = result.Page.DocumentNode.SelectSingleNode("//a[@title='Ultima pagina']");
+                var linkUltimaPagina = result.Page.DocumentNode.SelectSingleNode("//a[@title='Ultima pagina']");
 
 
-                if (num != null)
+                if (linkUltimaPagina != null)
                 {
                     // Example: an href of "...?d-123-p=7&evento=cerca" gives "7" here and "123"
                     // for searchNum below.
-                    String numStr = num.Attributes["href"].Value.Split('?')[1].Split('=')[1].Split('&')[0];
+                    String numStr = linkUltimaPagina.Attributes["href"].Value.Split('?')[1].Split('=')[1].Split('&')[0];
                     int numInt;
                     if(numStr != null && Int32.TryParse(numStr, out numInt))
                     {
