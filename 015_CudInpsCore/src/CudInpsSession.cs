@@ -687,9 +687,7 @@ namespace CudInps.Core
                 }
                 else {
 
-                    var value = nodo.Attributes["value"].Value;
-
-                    return value;
+                    return nodo.Attributes["value"].Value;
                 }
             }
             else if (res.Html.Contains("Non si dispone della delega da parte del soggetto o la delega"))
@@ -754,8 +752,7 @@ namespace CudInps.Core
                     // dalla delega non arriva il progressivo, usiamo il nostro
                     return progressivo;
                 }
-                var value = nodo.Attributes["value"].Value;
-                return value;
+                return nodo.Attributes["value"].Value;
             }
             else
                 throw new CudInpsException("Non e' stato possibile selezionare il pensionato!");

@@ -50,9 +50,7 @@ namespace CudInps.Core
             formatter.Binder = new CookieContainerBinder();
 
             var memStream = new MemoryStream(TextEncoding.GetBytes(myString));
-            var cc = (CookieContainer)formatter.Deserialize(memStream);
-
-            return cc;
+            return (CookieContainer)formatter.Deserialize(memStream);
         }
 
         /// <summary>

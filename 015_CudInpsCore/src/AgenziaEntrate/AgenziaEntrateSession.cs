@@ -373,9 +373,7 @@ namespace CudInps.Core.AgenziaEntrate
                 new KeyValuePair<string, string>("inCaptchaChars", captcha),
             };
 
-            var response = HttpUtil.GetResponse("https://telematici.agenziaentrate.gov.it/VerificaCF/VerificaCf.do", Cookies, postValues, "https://telematici.agenziaentrate.gov.it/VerificaCF/Scegli.do?parameter=verificaCf");
-
-            return response;
+            return HttpUtil.GetResponse("https://telematici.agenziaentrate.gov.it/VerificaCF/VerificaCf.do", Cookies, postValues, "https://telematici.agenziaentrate.gov.it/VerificaCF/Scegli.do?parameter=verificaCf");
         }
         #endregion
 
