@@ -29,9 +29,7 @@ namespace RemoteGalrorelProvider
         {
             string path = Path.GetDirectoryName(UtilsApplication.GetApplicationPath());
             string pathInstallazione = Path.Combine(path, "RspRabbitServer");
-            string filePath = Path.Combine(pathInstallazione, "RspRabbitServer.exe");
-
-            return filePath;
+            return Path.Combine(pathInstallazione, "RspRabbitServer.exe");
         }
 
 
@@ -43,18 +41,14 @@ namespace RemoteGalrorelProvider
         {
             string path = UtilsApplication.GetApplicationPath();
             string pathRedist = Path.Combine(path, "RspRabbitServer");
-            string filepath = Path.Combine(pathRedist, "NDP472-KB4054530-x86-x64-AllOS-ENU.exe");
-            
-            return filepath;
+            return Path.Combine(pathRedist, "NDP472-KB4054530-x86-x64-AllOS-ENU.exe");
         }
         
         public static string GetFramework47RedistBase()
         {
             string path = Path.GetDirectoryName(UtilsApplication.GetApplicationPath());
             string pathRedist = Path.Combine(path, "RspRabbitServer");
-            string filepath = Path.Combine(pathRedist, "NDP472-KB4054530-x86-x64-AllOS-ENU.exe");
-            
-            return filepath;
+            return Path.Combine(pathRedist, "NDP472-KB4054530-x86-x64-AllOS-ENU.exe");
         }
 
         /// <summary>

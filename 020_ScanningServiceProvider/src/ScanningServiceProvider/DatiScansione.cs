@@ -113,8 +113,7 @@ namespace ScanningServiceProvider
 
         internal static DatiScansione FromByteArrayStart()
         {
-            DatiScansione dsc = new DatiScansione();
-            return dsc;
+            return new DatiScansione();
         }
 
 		/// <summary>
@@ -139,9 +138,7 @@ namespace ScanningServiceProvider
             // Converte lo stream temporaneo in 'RasterImage'
             MemoryStream copiaTemp = new MemoryStream(ToArray());
             RasterCodecs codecs = new RasterCodecs();
-            IRasterImage image = codecs.Load(copiaTemp);
-
-            return image;
+            return codecs.Load(copiaTemp);
         }
 
         /// <summary>
