@@ -61,7 +61,7 @@ namespace RemoteGalrorelProvider
         protected override Form OnGetIstanzaApplicazione(IDatiAvvioScrivania slave, IDatiAvvioScrivania test)
         {
             var form = new RspMainForm();
-            form.Text = string.Format("{0} - Versione {1}", this.Config.GetNomeApp(), ((IVersioneScrivaniaProvider)this.Config).GetVersioneScrivania());
+            form.Text = string.Format("{0} - Versione {1}", this.Config.GetNomeApp(), this.Config.GetVersioneScrivania());
             // Set by NotificaNessunProxyValido before the form is built, so the form can warn the
             // user.
             if (m_erroreServerAutoAggiornamento)

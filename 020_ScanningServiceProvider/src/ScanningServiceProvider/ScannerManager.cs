@@ -544,19 +544,19 @@ namespace ScanningServiceProvider
 				// SetCapability; any TwainException is caught below.
 				switch (pixelType.Value)
 				{
-					case (byte)DefsCmp_TblProfiloScansione.PIXEL_TYPE_BIANCO_NERO:
+					case DefsCmp_TblProfiloScansione.PIXEL_TYPE_BIANCO_NERO:
 						cap.OneValue.Value = TwainCapabilityValue.Bw;
 						// BitsPerPixel follows the pixel type: 1 for black and white, 8 for grey,
 						// 24 for colour.
 						BitsPerPixel = 1;
 						TwnSession.ImageBitsPerPixel = BitsPerPixel;
 						break;
-					case (byte)DefsCmp_TblProfiloScansione.PIXEL_TYPE_SCALA_GRIGIO:
+					case DefsCmp_TblProfiloScansione.PIXEL_TYPE_SCALA_GRIGIO:
 						cap.OneValue.Value = TwainCapabilityValue.Gray;
 						BitsPerPixel = 8;
 						TwnSession.ImageBitsPerPixel = BitsPerPixel;
 						break;
-					case (byte)DefsCmp_TblProfiloScansione.PIXEL_TYPE_RGB:
+					case DefsCmp_TblProfiloScansione.PIXEL_TYPE_RGB:
 						cap.OneValue.Value = TwainCapabilityValue.Rgb;
 						BitsPerPixel = 24;
 						TwnSession.ImageBitsPerPixel = BitsPerPixel;

@@ -37,10 +37,10 @@ namespace ScanningServiceProvider
 					case "ResX":
 						// Throws FormatException or OverflowException on text that is not a number
 						// in the short range, which stops parsing of the remaining entries.
-						Profilo.ResoluzioneX = (short)Int16.Parse(pv[1]);
+						Profilo.ResoluzioneX = Int16.Parse(pv[1]);
 						break;
 					case "ResY":
-						Profilo.ResoluzioneY = (short)Int16.Parse(pv[1]);
+						Profilo.ResoluzioneY = Int16.Parse(pv[1]);
 						break;
 					case "PixelType":
 						Profilo.PixelType = byte.Parse(pv[1]);
