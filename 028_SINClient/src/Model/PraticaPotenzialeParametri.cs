@@ -25,7 +25,7 @@ namespace SIN.Client.Model {
             // JSON body without AnnoPraticaOrigine still ends up with 0 rather than null. A
             // payload carrying an explicit null overwrites it through the setter, bypassing the
             // check in the public constructor.
-            this.AnnoPraticaOrigine = (int?)0;
+            this.AnnoPraticaOrigine = 0;
         }
         /// <summary>
         /// Initializes a new instance of the <see cref="PraticaPotenzialeParametri" /> class.
