@@ -317,8 +317,7 @@ namespace FnUtilsWinForms.CsvServices
         private IQBTableEnum BuildTableEnum()
         {
             var sql = GenerateSQL();
-            IQBTableEnum res = QBService.GetTableValues(sql);
-            return res;
+            return QBService.GetTableValues(sql);
         }
 
         public string GenerateSQL()
