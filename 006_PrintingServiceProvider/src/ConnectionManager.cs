@@ -99,7 +99,7 @@ namespace PrintingServiceProvider
                 m_listeningSocket = new Socket(AddressFamily.InterNetwork, TipoPacchetti, ProtocolType.Tcp);
 
                 // Utilizzo della porta 515 per la stampa remota 
-                IPEndPoint endPoint = new IPEndPoint(IPAddress.Parse(m_networkAdapter), 515);
+                IPEndPoint endPoint = new IPEndPoint(IPAddress.Parse(m_networkAdapter), PrintingUtils.ServiceProviderPort);
 
                 // Vincolo il socket alla porta 515 
                 m_listeningSocket.Bind(endPoint);
