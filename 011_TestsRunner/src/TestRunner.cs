@@ -112,10 +112,10 @@ namespace TestsRunner
 
             // Every call creates a new instance, so per-test setup here does not share state with
             // the instance used by RunTests.
-            object obj = Activator.CreateInstance(m_Tipo);
+            object istanza = Activator.CreateInstance(m_Tipo);
             if (testSetup != null)
             {
-                testSetup.Invoke(obj, null);
+                testSetup.Invoke(istanza, null);
             }
         }
 
@@ -124,10 +124,10 @@ namespace TestsRunner
         /// </summary>
         public void RunTearDown()
         {
-            object obj = Activator.CreateInstance(m_Tipo);
+            object istanza = Activator.CreateInstance(m_Tipo);
             if (testTearDown != null)
             {
-                testTearDown.Invoke(obj, null);
+                testTearDown.Invoke(istanza, null);
             }
         }
         
@@ -147,7 +147,7 @@ namespace TestsRunner
             m_ListaRisultati.Clear();
             // One instance is shared by all tests of the class, so state left by one test reaches
             // the next.
-            object obj = Activator.CreateInstance(m_Tipo);
+            object istanza = Activator.CreateInstance(m_Tipo);
 
             RisultatoTest risTest = new RisultatoTest(m_Tipo.Name, m_Tipo.Namespace);
 
@@ -156,7 +156,7 @@ namespace TestsRunner
                 // A failing fixture setup is only logged; the tests still run and it adds no
                 // failed count.
                 if (setup != null)
-                    setup.Invoke(obj, null);
+                    setup.Invoke(istanza, null);
             }
             catch (Exception ex)
             {
@@ -185,12 +185,12 @@ namespace TestsRunner
                     try
                     {
                         if (testSetup != null)
-                            testSetup.Invoke(obj, null);
+                            testSetup.Invoke(istanza, null);
 
                         Type e = ExpectedException(info);
                         try
                         {
-                            info.Invoke(obj, null);
+                            info.Invoke(istanza, null);
                             if (e != null)
                                 throw new InvalidOperationException("Expected exception " + e.Name + " was not thrown");
                         }
@@ -210,7 +210,7 @@ namespace TestsRunner
                     {
                         // Teardown runs whether the test passed or failed.
                         if (testTearDown != null)
-                            testTearDown.Invoke(obj, null);
+                            testTearDown.Invoke(istanza, null);
                     }
 
                     string s = strTestOk + m_Tipo.Name + "." + info.Name;
@@ -261,7 +261,7 @@ namespace TestsRunner
             try
             {
                 if (tearDown != null)
-                    tearDown.Invoke(obj, null);
+                    tearDown.Invoke(istanza, null);
             }
             catch (Exception ex)
             {
