@@ -42,8 +42,8 @@ namespace ScanningServiceProvider
 				{
 					// A capability whose query fails is still listed, with an empty value, because
 					// GetCapabilityValue logs the error and returns "".
-					object vla = GetCapabilityValue(tct);
-					valori.Add(tct.ToString() + " = " + (vla != null ? vla.ToString() : null));
+					object valore = GetCapabilityValue(tct);
+					valori.Add(tct.ToString() + " = " + (valore != null ? valore.ToString() : null));
 				}
 				return valori.ToArray();
 			}
@@ -111,8 +111,8 @@ namespace ScanningServiceProvider
 						for (int i = 0, ub = capability.Enumeration.Count; i < ub; i++) { // Inefficiente, ma non è importante perchè è una funzione diagnostica
 							if (tmp != "") 
 								tmp += ", ";
-							object vlb = capability.Enumeration.GetValue(i);
-							tmp += vlb != null ? vlb.ToString() : null;
+							object valore = capability.Enumeration.GetValue(i);
+							tmp += valore != null ? valore.ToString() : null;
 						}
 						return tmp + "   (" + capability.Enumeration.ItemType.ToString() + ")";
 					}
