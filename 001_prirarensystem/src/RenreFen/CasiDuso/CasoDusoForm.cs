@@ -411,15 +411,15 @@ namespace RenreFen.CasiDuso
                     // red but is not counted.
                     string valCheck = m_valoriTest.ContainsKey(prop.Nome) ? m_valoriTest[prop.Nome] : "";
 
-                    ListViewItem item2 = new ListViewItem(v.NomeCampo);
-                    item2.SubItems.Add(v.Valore);
-                    item2.SubItems.Add(valCheck);
-                    item2.UseItemStyleForSubItems = false;
+                    ListViewItem rigaRiepilogo = new ListViewItem(v.NomeCampo);
+                    rigaRiepilogo.SubItems.Add(v.Valore);
+                    rigaRiepilogo.SubItems.Add(valCheck);
+                    rigaRiepilogo.UseItemStyleForSubItems = false;
 
                     Color color = v.Valore == valCheck ? Color.ForestGreen : Color.Red;
-                    item2.SubItems[item2.SubItems.Count - 1].ForeColor = color;
+                    rigaRiepilogo.SubItems[rigaRiepilogo.SubItems.Count - 1].ForeColor = color;
 
-                    item2.Tag = v;
+                    rigaRiepilogo.Tag = v;
                     // Only fields that have a test value are counted. Example: 2 equal and 1
                     // different gives "2 corrette, 1 errate - TEST NOT OK".
                     if (!string.IsNullOrEmpty(valCheck) && color == Color.Red)
@@ -436,7 +436,7 @@ namespace RenreFen.CasiDuso
                     {
                         if (this.chkMostraCorrette.Checked || color != Color.ForestGreen)
                         {
-                            lvRiepilogo.Items.Add(item2);
+                            lvRiepilogo.Items.Add(rigaRiepilogo);
                         }
                     }
                   
@@ -469,19 +469,19 @@ namespace RenreFen.CasiDuso
         private void AddItem(bool sel, string key)
         {
             if (!sel) return;
-            ListViewItem item2 = new ListViewItem(key);
-            item2.UseItemStyleForSubItems = false;
-            item2.SubItems.Add("");
-            item2.SubItems.Add("");
+            ListViewItem rigaRiepilogo = new ListViewItem(key);
+            rigaRiepilogo.UseItemStyleForSubItems = false;
+            rigaRiepilogo.SubItems.Add("");
+            rigaRiepilogo.SubItems.Add("");
             
             string valCheck = m_valoriTest.ContainsKey(key) ? m_valoriTest[key] : "";
-            item2.SubItems[2].Text = valCheck;
-            item2.SubItems[2].ForeColor = valCheck == "OK" ? Color.ForestGreen : Color.Red;
+            rigaRiepilogo.SubItems[2].Text = valCheck;
+            rigaRiepilogo.SubItems[2].ForeColor = valCheck == "OK" ? Color.ForestGreen : Color.Red;
   
             // The tag is the label string and not a ValoreDaControllare, so "Togli da confronto"
             // leaves these rows alone.
-            item2.Tag = key;
-            lvRiepilogo.Items.Add(item2);
+            rigaRiepilogo.Tag = key;
+            lvRiepilogo.Items.Add(rigaRiepilogo);
         }
 
         private void CasoUsoForm_Load(object sender, EventArgs e)

@@ -40,7 +40,7 @@ namespace RenreFen.CasiDuso
             get
             {
                 string txt = "\r\n\r\nTest Casi d'Uso\r\n";
-                int num = 0;
+                int corretti = 0;
                 foreach (ListViewItem it in lvCasi.Items)
                 {
                     // Pass or fail is read back from the row colour set by UpdateItem. Rows that
@@ -51,7 +51,7 @@ namespace RenreFen.CasiDuso
                     else
                     {
                         txt += "TEST      OK: ";
-                        num++;
+                        corretti++;
                     }
 
                     txt += " " + it.SubItems[it.ListView.Columns.IndexOf(columnDescrizione)].Text;
@@ -61,8 +61,8 @@ namespace RenreFen.CasiDuso
                     txt += "\r\n";
                 }
                 txt += "Test Totali:" + lvCasi.Items.Count.ToString() + "\r\n";
-                txt += "Corretti:" + num.ToString() + "\r\n";
-                txt += "Errati:" + (lvCasi.Items.Count - num).ToString() + "\r\n";
+                txt += "Corretti:" + corretti.ToString() + "\r\n";
+                txt += "Errati:" + (lvCasi.Items.Count - corretti).ToString() + "\r\n";
                 return txt;
             }
         }
@@ -186,11 +186,11 @@ namespace RenreFen.CasiDuso
                 // Items are added only after the sort, so the row number set at creation reflects
                 // load order; this loop renumbers them 1..n in the order actually shown.
                 lvCasi.Items.AddRange(its.Values.ToArray());
-                int num = 0;
+                int numeroRiga = 0;
                 foreach (ListViewItem it in lvCasi.Items)
                 {
-                    num++;
-                    it.SubItems[0].Text = num.ToString();
+                    numeroRiga++;
+                    it.SubItems[0].Text = numeroRiga.ToString();
                 }
 
                 lvCasi.EndUpdate();
@@ -473,7 +473,7 @@ namespace RenreFen.CasiDuso
         {
             ElencoRisultatiTests base_risultati = new ElencoRisultatiTests("Test Casi d'Uso");
             base_risultati.ShowMessaggi = true;
-            int num = 0;
+            int numeroTest = 0;
             foreach (ListViewItem it in lvCasi.Items)
             {
                 String msg = it.SubItems[lvCasi.Columns.IndexOf(columnRisultatoTest)].Text;
@@ -481,8 +481,8 @@ namespace RenreFen.CasiDuso
                 // never run have empty text and are reported as failed.
                 if ( msg== "caso d'uso disattivato")
                     continue;
-                ++num;
-                RisultatoTest rts = new RisultatoTest("N° " + num.ToString(), "");
+                ++numeroTest;
+                RisultatoTest rts = new RisultatoTest("N° " + numeroTest.ToString(), "");
 
                 base_risultati.Add(rts);
                 Boolean ok = msg == "OK";
