@@ -302,11 +302,11 @@ namespace RenreFen
         public static string CalcolaHashParametri(this IEnumerable<DescrizioneControllo> controlli)
         {
             StringBuilder sb = new StringBuilder();
-            int num = controlli.OrderBy(c => c.Tag).ToList().Count;
-            for (int i = 0; i < num; i++)
+            int numControlli = controlli.OrderBy(c => c.Tag).ToList().Count;
+            for (int i = 0; i < numControlli; i++)
             {
-                var vv = controlli.OrderBy(c => c.Tag).ToList()[i];
-                decimal?[] arr = vv.GetValoriCondizione();
+                var controllo = controlli.OrderBy(c => c.Tag).ToList()[i];
+                decimal?[] arr = controllo.GetValoriCondizione();
                 if (arr != null)
                 {
                     sb.Append("[");
@@ -319,7 +319,7 @@ namespace RenreFen
 
                     }
                     sb.Append("]");
-                    if (i < num - 1) { sb.Append("#"); }
+                    if (i < numControlli - 1) { sb.Append("#"); }
                 }
             }
             return UtilsCrypto.HashStringSha256(sb.ToString());

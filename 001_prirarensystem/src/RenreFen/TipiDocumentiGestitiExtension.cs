@@ -909,7 +909,7 @@ namespace RenreFen
             gen.NumZeri = 7;
             var ser = "REG_DEL_" + d.Servizio + "_" + d.SceltaDelega;
             // When no year is passed, the entry's year is used, and 0 when that is also missing.
-            var num = gen.GeneraProtocollo(anno ?? d.AnnoDelega ?? 0, d.cComprensorio, d.cZona, d.cPunto, ser);
+            var numero = gen.GeneraProtocollo(anno ?? d.AnnoDelega ?? 0, d.cComprensorio, d.cZona, d.cPunto, ser);
 
             var cat = d.GetObject<priraren.system.itfbl.IHomeCmp_TblDatiSocietari>();
             string comp = d.cComprensorio;
@@ -931,7 +931,7 @@ namespace RenreFen
             }
 
             // Any "?" in the generated number is turned into "0".
-            return (com.Trim() + "-" + num.Replace("?", "0").Trim()).Trim();
+            return (com.Trim() + "-" + numero.Replace("?", "0").Trim()).Trim();
         }
 
         public static bool IsServizioConDelegaUnica(this TipiDocumentiGestiti t)

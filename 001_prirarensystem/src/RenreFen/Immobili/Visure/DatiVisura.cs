@@ -438,9 +438,9 @@ namespace RenreFen.Immobili.Visure
             string casaMadre = String.Empty;
             for (int j = 0; j < lines.Length; j++) {
                 string line = lines[j];
-                var text = Regex.Split(line, " ");
+                var parole = Regex.Split(line, " ");
 
-                foreach (var p in text) {
+                foreach (var p in parole) {
                     var s = p.Replace("*", "").Trim().ToUpper();
 
                     // An 11-character token that contains a digit and passes VarCodiceFiscale is
@@ -453,7 +453,7 @@ namespace RenreFen.Immobili.Visure
 
                             // casaMadre is cleared when an individual's tax code starts a new
                             // owner, so only the company owner is given that name.
-                            casaMadre = line.Substring(0, line.IndexOf(s)).Replace(text[0], "");
+                            casaMadre = line.Substring(0, line.IndexOf(s)).Replace(parole[0], "");
                             break;
                         }
                     }
@@ -468,7 +468,7 @@ namespace RenreFen.Immobili.Visure
                     continue;
                 }
 
-                foreach (var p in text) {
+                foreach (var p in parole) {
 
                     var s = p.Replace("*", "").Trim().ToUpper();
 
@@ -485,7 +485,7 @@ namespace RenreFen.Immobili.Visure
                 if (toRet.Contains(ip))
                     continue;
 
-                PopolaPossesso(text, ip);
+                PopolaPossesso(parole, ip);
 
                 // The share is stored as a fraction, not a percentage; for example 1/2 gives 0.5.
                 // A missing or non-positive denominator gives 0.
@@ -495,8 +495,8 @@ namespace RenreFen.Immobili.Visure
 
                 // Surname and given name are taken as tokens 1 and 2, with ";FU" stripped off. A
                 // line with fewer than three tokens throws and aborts the whole block.
-                ip.Cognome = text[1].ToUpper().Replace(";FU", "");
-                ip.Nome = text[2].ToUpper().Replace(";FU", "");
+                ip.Cognome = parole[1].ToUpper().Replace(";FU", "");
+                ip.Nome = parole[2].ToUpper().Replace(";FU", "");
 
                 if (!String.IsNullOrEmpty(casaMadre)) {
                     ip.Cognome = casaMadre;
