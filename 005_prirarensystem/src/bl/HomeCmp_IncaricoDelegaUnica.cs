@@ -27,7 +27,7 @@ namespace priraren.system.bl
             // The backup home is resolved by name. A name that already ends in "BackUp" is used as
             // is, so no "BackUpBackUp" name is built.
             string cmpName = GetType().Name.EndsWith("BackUp") ? GetType().Name : (GetType().Name + "BackUp");
-            var obj = GetObject<global::DorroNor.Engine.IObjectFactory>().GetObject(cmpName);
+            var homeBackUp = GetObject<global::DorroNor.Engine.IObjectFactory>().GetObject(cmpName);
             // Only readable, non-null key properties are copied, so the backup search runs with
             // the same criteria. If the target lacks a property, that property is skipped.
             foreach (var p in GetType().GetProperties())
@@ -40,11 +40,11 @@ namespace priraren.system.bl
                 if (v is null)
                     continue;
 
-                obj?.GetType().GetProperty(p.Name)?.SetValue(obj, v, null);
+                homeBackUp?.GetType().GetProperty(p.Name)?.SetValue(homeBackUp, v, null);
 
 
             }
-            return (global::priraren.system.itfbl.IHomeCmp_IncaricoDelegaUnica)obj;
+            return (global::priraren.system.itfbl.IHomeCmp_IncaricoDelegaUnica)homeBackUp;
         }
 
 

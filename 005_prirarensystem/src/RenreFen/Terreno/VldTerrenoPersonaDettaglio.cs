@@ -202,13 +202,13 @@ namespace RenreFen.Terreno
             var dt = GetLastDate();
             if (dt != null)
             {
-                DateTime dt2 = (DateTime)dt;
+                DateTime ultimaData = (DateTime)dt;
 
                 if (_det != null)
                 {
-                    if (_det.dtInizioVariazione <= dt2)
+                    if (_det.dtInizioVariazione <= ultimaData)
                     {
-                        err.Add(new ValidationError("Data Inizio Variazione deve essere > della data: "+ dt2.ToString("dd/MM/yyyy"), true));
+                        err.Add(new ValidationError("Data Inizio Variazione deve essere > della data: "+ ultimaData.ToString("dd/MM/yyyy"), true));
                     }
                 }
             }

@@ -48,11 +48,11 @@ namespace priraren.system.bl.vld.Common
             IHomeCmp_TblCapGrandeCitta HomeTbl = ObjectFactory.GetObject<IHomeCmp_TblCapGrandeCitta>();
 
             HomeTbl.cLocalitaIrpef = cLocalitaIrpef;
-            int num =  HomeTbl.CountCmp(0);
+            int numCap =  HomeTbl.CountCmp(0);
 
             lock (m_IsMultiCap)
             {
-                m_IsMultiCap[cLocalitaIrpef] = (num > 0);
+                m_IsMultiCap[cLocalitaIrpef] = (numCap > 0);
 
                 return m_IsMultiCap[cLocalitaIrpef];
             }
@@ -244,22 +244,22 @@ namespace priraren.system.bl.vld.Common
                 }
             }
 
-            var s = "L'indirizzo inserito non esiste nello stradario! \n";
-            var s2 = "Trovati: " + collIndirizzi.Count.ToString() + " indirizzi simili. \n";
+            var errore = "L'indirizzo inserito non esiste nello stradario! \n";
+            var trovati = "Trovati: " + collIndirizzi.Count.ToString() + " indirizzi simili. \n";
             // A single exact match is enough, even with several candidates.
             if (ctmp >= 1)
                 return "OK";
 
             if (ctmp == 0 && collIndirizzi.Count == 0)
-                return s;
+                return errore;
 
             // Under ten candidates they are listed in full. More than ten gives only a count.
             // Exactly ten falls through to the bare message with "!".
             if (collIndirizzi.Count < 10)
             {
                 int n = 0;
-                sb.Append(s);
-                sb.Append(s2);
+                sb.Append(errore);
+                sb.Append(trovati);
 
                 foreach (ICmp_TblCapGrandeCitta cmpGc in collIndirizzi)
                 {
@@ -273,9 +273,9 @@ namespace priraren.system.bl.vld.Common
             }
             if (collIndirizzi.Count > 10)
             {
-                return s + s2;
+                return errore + trovati;
             }
-            return s + "!";
+            return errore + "!";
         }
 
         ArrayList GetIndirizziFromTblCapGrandeCitta(DatiIndirizzo indirizzo, List<ICmp_TblCapGrandeCitta> collCapGc)
@@ -365,8 +365,8 @@ namespace priraren.system.bl.vld.Common
                 }
             }
 
-            var s = "E' necessario correggere il CAP! \n";
-            var s2 = "Trovati: " + collIndirizzi.Count.ToString() + " CAP simili. \n";
+            var errore = "E' necessario correggere il CAP! \n";
+            var trovati = "Trovati: " + collIndirizzi.Count.ToString() + " CAP simili. \n";
 
 
             // Asks for a correction only when the street has several directory entries and none
@@ -375,8 +375,8 @@ namespace priraren.system.bl.vld.Common
             if ((tmpCount > 1) && (val == null))
             {
                 int n = 0;
-                sb.Append(s);
-                sb.Append(s2);
+                sb.Append(errore);
+                sb.Append(trovati);
                 foreach (ICmp_TblCapGrandeCitta cmpGc in collIndirizzi)
                 {
                     if (!cmpGc.IntervalloNumeriCivici.Equals(""))
