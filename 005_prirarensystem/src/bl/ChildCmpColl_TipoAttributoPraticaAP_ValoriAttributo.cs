@@ -68,8 +68,7 @@ namespace priraren.system.bl
         /// </summary>
         public void CopyTo(ICmp_ValoreAttributoPraticaAP[] array, int arrayIndex)
         {
-            var result =     array;
-            base.CopyTo(result, arrayIndex);
+            base.CopyTo(array, arrayIndex);
         }
 
         public bool Remove(ICmp_ValoreAttributoPraticaAP item)

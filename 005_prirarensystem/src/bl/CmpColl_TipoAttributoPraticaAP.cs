@@ -58,8 +58,7 @@ public CmpColl_TipoAttributoPraticaAP(Cmp.LogicalDataSource ldsrc)
 
         public void CopyTo(ICmp_TipoAttributoPraticaAP[] array, int arrayIndex)
         {
-            var result =     array;
-            base.CopyTo(result, arrayIndex);
+            base.CopyTo(array, arrayIndex);
         }
 
         public bool Remove(ICmp_TipoAttributoPraticaAP item)

@@ -55,8 +55,7 @@ public CmpColl_UtentePraticaResidenzaICI(Cmp.LogicalDataSource ldsrc)
 
         public void CopyTo(ICmp_UtentePraticaResidenzaICI[] array, int arrayIndex)
         {
-            var result =     array;
-            base.CopyTo(result, arrayIndex);
+            base.CopyTo(array, arrayIndex);
         }
 
         public bool Remove(ICmp_UtentePraticaResidenzaICI item)
