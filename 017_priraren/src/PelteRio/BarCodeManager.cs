@@ -124,8 +124,8 @@ namespace PelteRio
                         for (var j = 0; j < bm.Height; j++)
                         {
                             Color color = bm.GetPixel(i, j);
-                            int num = color.ToArgb();
-                            fs.Write(BitConverter.GetBytes(num), 0, 4);
+                            int argb = color.ToArgb();
+                            fs.Write(BitConverter.GetBytes(argb), 0, 4);
                         }
                     }
                      fs.Flush();

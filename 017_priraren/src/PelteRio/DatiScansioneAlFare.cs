@@ -283,10 +283,10 @@ namespace PelteRio
 			List<byte[]> docs = new List<byte[]>();
 			if (oldDoc != null && oldDoc.Length > 0) docs.Add(oldDoc);
 			docs.Add(pdfNewDoc);
-			int num;
-			byte[] mergedPdf = DorroNor.Pdf.PdfDocumentMerge.MergePdfFiles(docs, out num, null, true);
+			int numPagine;
+			byte[] mergedPdf = DorroNor.Pdf.PdfDocumentMerge.MergePdfFiles(docs, out numPagine, null, true);
 			SetBlobImmagine(mergedPdf);
-			NumPagine = num;
+			NumPagine = numPagine;
 			IsPDF = true;
 			FileExtension = ".pdf";
 		}

@@ -219,9 +219,7 @@ namespace PelteRio
 				string path=System.IO.Path.Combine(UtilsApplication.GetApplicationPath(), @"Softek3\"
 					+ (UtilsProcess.Is64BitProcess ? "x64" : "x86") + @"\SoftekBarcodeLib2.dll");
 				Assembly ass = Assembly.LoadFrom(path);
-				var o = (IDisposable)Activator.CreateInstance(ass.GetTypes().FirstOrDefault((a)=>a.Name=="BarcodeReader"));
-				
-				return o;
+				return (IDisposable)Activator.CreateInstance(ass.GetTypes().FirstOrDefault((a)=>a.Name=="BarcodeReader"));
 			}
 			catch
 			{

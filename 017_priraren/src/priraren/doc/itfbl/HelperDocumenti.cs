@@ -236,10 +236,10 @@ namespace priraren.doc.itfbl
 		private static List<Bitmap> GetPagine(Image img)
 		{
 			var pagine = new List<Bitmap>();
-			int num = NumFotogrammi(img);
-			for (int i = 0; i < num; i++)
+			int numFotogrammi = NumFotogrammi(img);
+			for (int i = 0; i < numFotogrammi; i++)
 			{
-				if (num > 1) img.SelectActiveFrame(FrameDimension.Page, i);
+				if (numFotogrammi > 1) img.SelectActiveFrame(FrameDimension.Page, i);
 				pagine.Add(new Bitmap(img));
 				if (img.HorizontalResolution > 0 && img.VerticalResolution > 0) pagine[pagine.Count - 1].SetResolution(img.HorizontalResolution, img.VerticalResolution);
 			}
