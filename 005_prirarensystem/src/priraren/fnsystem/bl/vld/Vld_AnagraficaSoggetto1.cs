@@ -50,14 +50,14 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_CodiceFiscale_e1(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            if (IsUtenteConCodiceFiscale(cast1)) {
+            if (IsUtenteConCodiceFiscale(cmpUtente)) {
 
                 // Normalization writes back into the record, so the cleaned tax code stays on the
                 // entity even if validation stops here.
-                cast1.cFiscale = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.cFiscale);
-                if (string.IsNullOrEmpty(cast1.cFiscale)) {
+                cmpUtente.cFiscale = DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.cFiscale);
+                if (string.IsNullOrEmpty(cmpUtente.cFiscale)) {
                     return new DorroNor.Utils.ValidationResponse("cFiscale");
                 }
             }
@@ -72,12 +72,12 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_CodiceFiscale_e2(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
-            if (IsUtenteConCodiceFiscale(cast1)) {
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
+            if (IsUtenteConCodiceFiscale(cmpUtente)) {
                 // Normalized again so this check behaves the same even when e1 did not run first.
-                cast1.cFiscale = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.cFiscale);
+                cmpUtente.cFiscale = DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.cFiscale);
 
-                if (!DorroNor.Utils.VarCodiceFiscale.IsCodFiscaleValido(cast1.cFiscale)) {
+                if (!DorroNor.Utils.VarCodiceFiscale.IsCodFiscaleValido(cmpUtente.cFiscale)) {
                     return new DorroNor.Utils.ValidationResponse("cFiscale");
                 }
             }
@@ -88,13 +88,13 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_CodiceFiscale_e3(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
             // From here on the checks rely on IsUtenteConCodiceFiscaleValido rather than on the
             // plain presence test used by e1 and e2.
-            if (IsUtenteConCodiceFiscaleValido(cast1)) {
+            if (IsUtenteConCodiceFiscaleValido(cmpUtente)) {
 
-                DorroNor.Utils.VarCodiceFiscale varcf = new DorroNor.Utils.VarCodiceFiscale(cast1.cFiscale);
+                DorroNor.Utils.VarCodiceFiscale varcf = new DorroNor.Utils.VarCodiceFiscale(cmpUtente.cFiscale);
 
                 if (!varcf.IsValido) {
                     return new DorroNor.Utils.ValidationResponse("cFiscale");
@@ -109,25 +109,25 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_CodiceFiscale_e4(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            if (IsUtenteConCodiceFiscaleValido(cast1) && !String.IsNullOrEmpty(cast1.cFiscale)) {
+            if (IsUtenteConCodiceFiscaleValido(cmpUtente) && !String.IsNullOrEmpty(cmpUtente.cFiscale)) {
                 // Coherence with personal data is checked only while no replacement code is
                 // pending in cFiscaleNuovo. Once one is set, these checks are skipped.
-                if (String.IsNullOrEmpty(cast1.cFiscaleNuovo)) {//se il codice è nuovo, allora la sequenza cambia
-                    DorroNor.Utils.VarCodiceFiscale varcf = new DorroNor.Utils.VarCodiceFiscale(cast1.cFiscale);
+                if (String.IsNullOrEmpty(cmpUtente.cFiscaleNuovo)) {//se il codice è nuovo, allora la sequenza cambia
+                    DorroNor.Utils.VarCodiceFiscale varcf = new DorroNor.Utils.VarCodiceFiscale(cmpUtente.cFiscale);
 
                     // Checks run in a fixed order (sex, birth date, birthplace, name, surname) and
                     // stop at the first mismatch. A record wrong in several fields reports only
                     // the first. Null sex, date, name or surname are skipped rather than failed.
-                    if (cast1.cSesso != null) {
-                        if (!varcf.IsCoerenteSesso(cast1.cSesso)) {
+                    if (cmpUtente.cSesso != null) {
+                        if (!varcf.IsCoerenteSesso(cmpUtente.cSesso)) {
                             return new DorroNor.Utils.ValidationResponse("cSesso");
                         }
                     }
 
-                    if (cast1.dtNascita != null) {
-                        if (!varcf.IsCoerenteDataNascita(cast1.dtNascita.Value)) {
+                    if (cmpUtente.dtNascita != null) {
+                        if (!varcf.IsCoerenteDataNascita(cmpUtente.dtNascita.Value)) {
                             return new DorroNor.Utils.ValidationResponse("dtNascita");
                         }
                     }
@@ -136,23 +136,23 @@ namespace priraren.fnsystem.bl.vld {
                     // compared with cNazioneIrpef, any other with cLocalitaIrpefNascita. Neither
                     // field is null-guarded here.
                     if (varcf.IsStatoEstero) {
-                        if (!varcf.IsCoerenteComuneIrpefNascita(cast1.cNazioneIrpef)) {
+                        if (!varcf.IsCoerenteComuneIrpefNascita(cmpUtente.cNazioneIrpef)) {
                             return new DorroNor.Utils.ValidationResponse("cNazioneIrpef");
                         }
                     } else {
-                        if (!varcf.IsCoerenteComuneIrpefNascita(cast1.cLocalitaIrpefNascita)) {
+                        if (!varcf.IsCoerenteComuneIrpefNascita(cmpUtente.cLocalitaIrpefNascita)) {
                             return new DorroNor.Utils.ValidationResponse("cLocalitaIrpefNascita");
                         }
                     }
 
-                    if (cast1.Nome != null) {
-                        if (!varcf.IsCoerenteNome(cast1.Nome)) {
+                    if (cmpUtente.Nome != null) {
+                        if (!varcf.IsCoerenteNome(cmpUtente.Nome)) {
                             return new DorroNor.Utils.ValidationResponse("Nome");
                         }
                     }
 
-                    if (cast1.Cognome != null) {
-                        if (!varcf.IsCoerenteCognome(cast1.Cognome)) {
+                    if (cmpUtente.Cognome != null) {
+                        if (!varcf.IsCoerenteCognome(cmpUtente.Cognome)) {
                             return new DorroNor.Utils.ValidationResponse("Cognome");
                         }
                     }
@@ -167,13 +167,13 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_CodiceFiscale_e5(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
 
             // Duplicate check only for records not yet saved, so editing an existing record never
             // trips on its own row.
-            if (!string.IsNullOrEmpty(cast1.cFiscale) && ((ICmp)cast1).IsNew()) {
-                if (((IDataCmp)cast1).ExistsOnDatabase()) {
+            if (!string.IsNullOrEmpty(cmpUtente.cFiscale) && cmpUtente.IsNew()) {
+                if (cmpUtente.ExistsOnDatabase()) {
                     return new DorroNor.Utils.ValidationResponse("cFiscale");
                 }
             }
@@ -192,15 +192,15 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_CodiceFiscale_e7(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            if (cast1.cTipoAnagrafica != null) {
+            if (cmpUtente.cTipoAnagrafica != null) {
                 // For STUDIO records the tax code must be digits only, because every character is
                 // tested.
-                if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.STUDIO) {
-                    cast1.cFiscale = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.cFiscale);
+                if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.STUDIO) {
+                    cmpUtente.cFiscale = DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.cFiscale);
 
-                    string cf = cast1.cFiscale;
+                    string cf = cmpUtente.cFiscale;
                     if (cf == null) {
                         return null;
                     }
@@ -226,14 +226,14 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_CodiceFiscale_e9(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
 
-            if (cast1.cTipoAnagrafica != null) {
-                if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERMEDIARIO) {
+            if (cmpUtente.cTipoAnagrafica != null) {
+                if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERMEDIARIO) {
                     // Presence check only. e10 adds the minimum length, and e11 adds the digit and
                     // format checks.
-                    if (cast1.PIva == null || cast1.PIva.Length == 0) {
+                    if (cmpUtente.PIva == null || cmpUtente.PIva.Length == 0) {
                         return new DorroNor.Utils.ValidationResponse("PIva");
                     }
                 }
@@ -246,14 +246,14 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_CodiceFiscale_e10(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            if (cast1.cTipoAnagrafica != null)//31/07/2008 Per non fare eccezioni qualora il campo sia NULL
+            if (cmpUtente.cTipoAnagrafica != null)//31/07/2008 Per non fare eccezioni qualora il campo sia NULL
             {
-                if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERMEDIARIO) {
+                if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERMEDIARIO) {
                     // Fewer than 11 characters fails. A 10-character value is rejected, while 11
                     // or more passes on to e11.
-                    if (cast1.PIva == null || cast1.PIva.Length < 11) {
+                    if (cmpUtente.PIva == null || cmpUtente.PIva.Length < 11) {
                         return new DorroNor.Utils.ValidationResponse("PIva");
                     }
                 }
@@ -266,12 +266,12 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_CodiceFiscale_e11(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
             // e11 applies to any non-null record type, not only INTERMEDIARIO, once the VAT number
             // has at least 11 characters. Shorter values are left to e10.
-            if (cast1.cTipoAnagrafica != null && cast1.PIva != null && cast1.PIva.Length >= 11) {
-                string pIva = cast1.PIva;
+            if (cmpUtente.cTipoAnagrafica != null && cmpUtente.PIva != null && cmpUtente.PIva.Length >= 11) {
+                string pIva = cmpUtente.PIva;
                 // Digits are checked one by one before the well-formed check, so a value like
                 // 1234567890A is rejected here without reaching checkPIVA_WellFormed.
                 for (int i = 0; i < pIva.Length; i++) {
@@ -279,7 +279,7 @@ namespace priraren.fnsystem.bl.vld {
                         return new DorroNor.Utils.ValidationResponse("PIva");
                     }
                 }
-                if (!DorroNor.Utils.ControlUtils.checkPIVA_WellFormed(cast1.PIva)) {
+                if (!DorroNor.Utils.ControlUtils.checkPIVA_WellFormed(cmpUtente.PIva)) {
                     return new DorroNor.Utils.ValidationResponse("PIva");
                 }
             }
@@ -293,23 +293,23 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_DatiAnagrafici_e1(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
             // Surname is mandatory except for GIURIDICA, INTERNO and INTERMEDIARIO records, unless
             // forced. A null record type falls through and the surname is required.
-            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA && !m_ForzaValidazioneCognomeNome) {
+            if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA && !m_ForzaValidazioneCognomeNome) {
                 return null;
             }
 
-            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO && !m_ForzaValidazioneCognomeNome) {
+            if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO && !m_ForzaValidazioneCognomeNome) {
                 return null;
             }
 
-            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERMEDIARIO && !m_ForzaValidazioneCognomeNome) {
+            if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERMEDIARIO && !m_ForzaValidazioneCognomeNome) {
                 return null;
             }
 
-            if (string.IsNullOrEmpty(cast1.Cognome)) {
+            if (string.IsNullOrEmpty(cmpUtente.Cognome)) {
                 return new DorroNor.Utils.ValidationResponse("Cognome");
             }
 
@@ -341,22 +341,22 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_DatiAnagrafici_e2(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
             // Same exemptions as the surname check in e1, applied to the first name.
-            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO && !m_ForzaValidazioneCognomeNome) {
+            if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO && !m_ForzaValidazioneCognomeNome) {
                 return null;
             }
 
-            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERMEDIARIO && !m_ForzaValidazioneCognomeNome) {
+            if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERMEDIARIO && !m_ForzaValidazioneCognomeNome) {
                 return null;
             }
 
-            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA && !m_ForzaValidazioneCognomeNome) {
+            if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA && !m_ForzaValidazioneCognomeNome) {
                 return null;
             }
 
-            if (string.IsNullOrEmpty(cast1.Nome)) {
+            if (string.IsNullOrEmpty(cmpUtente.Nome)) {
                 return new DorroNor.Utils.ValidationResponse("Nome");
             }
 
@@ -389,16 +389,16 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_DatiAnagrafici_e3(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
             // Birth date is required for every type except INTERNO and GIURIDICA, including
             // records whose type is null.
-            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO ||
-                cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA) {
+            if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO ||
+                cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA) {
                 return null;
             }
 
-            if (cast1.dtNascita == null) {
+            if (cmpUtente.dtNascita == null) {
                 return new DorroNor.Utils.ValidationResponse("dtNascita");
             }
 
@@ -411,15 +411,15 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_DatiAnagrafici_e4(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO) {
+            if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO) {
                 return null;
             }
 
             // INTERNO is the only type exempt here. GIURIDICA records still go through
             // isDateTimeValida even though e3 does not require a date for them.
-            if (!DorroNor.Utils.ControlUtils.isDateTimeValida(cast1.dtNascita)) {
+            if (!DorroNor.Utils.ControlUtils.isDateTimeValida(cmpUtente.dtNascita)) {
                 return new DorroNor.Utils.ValidationResponse("dtNascita");
             }
 
@@ -432,17 +432,17 @@ namespace priraren.fnsystem.bl.vld {
         public virtual DorroNor.Utils.ValidationResponse Ctl_DatiAnagrafici_e5(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
             // A null lPersonaGiuridica counts as a natural person, so marital status is then
             // required.
-            if (cast1.lPersonaGiuridica != null) {
-                if (cast1.lPersonaGiuridica.Value) {
+            if (cmpUtente.lPersonaGiuridica != null) {
+                if (cmpUtente.lPersonaGiuridica.Value) {
                     return null;
                 }
             }
             
-            if (cast1.cStatoCivile == null) {
+            if (cmpUtente.cStatoCivile == null) {
                 return new DorroNor.Utils.ValidationResponse("cStatoCivile");
             }
 
@@ -454,10 +454,10 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_DatiAnagrafici_e6(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            if (cast1.cTipoAnagrafica != null) {
-                if (string.IsNullOrEmpty(cast1.cSesso)) {
+            if (cmpUtente.cTipoAnagrafica != null) {
+                if (string.IsNullOrEmpty(cmpUtente.cSesso)) {
                     return new DorroNor.Utils.ValidationResponse("cSesso");
                 }
             }
@@ -470,26 +470,26 @@ namespace priraren.fnsystem.bl.vld {
         public virtual DorroNor.Utils.ValidationResponse Ctl_DatiAnagrafici_e7(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
             // Comparing a null cTipoAnagrafica yields false for both tests, so null types reach
             // the guard below and are skipped there.
-            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO ||
-                cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.FISICA) {
+            if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO ||
+                cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.FISICA) {
                 return null;
             }
 
-            if (cast1.cTipoAnagrafica != null) {
+            if (cmpUtente.cTipoAnagrafica != null) {
 
-                cast1.cLocalitaIrpefNascita = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.cLocalitaIrpefNascita);
+                cmpUtente.cLocalitaIrpefNascita = DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.cLocalitaIrpefNascita);
 
-                if (cast1.cLocalitaIrpefNascita == null || cast1.cLocalitaIrpefNascita.Equals("")) {
+                if (cmpUtente.cLocalitaIrpefNascita == null || cmpUtente.cLocalitaIrpefNascita.Equals("")) {
 
                     // A missing birthplace is accepted only when the tax code has 16 characters
                     // and its twelfth character (index 11) is 'Z'. Codes of any other length pass
                     // without a birthplace.
-                    if (cast1.cFiscale != null && cast1.cFiscale.Length == 16) {
-                        if (cast1.cFiscale[11] != 'Z') {
+                    if (cmpUtente.cFiscale != null && cmpUtente.cFiscale.Length == 16) {
+                        if (cmpUtente.cFiscale[11] != 'Z') {
                             return new DorroNor.Utils.ValidationResponse("cLocalitaIrpefNascita");
                         }
                     }
@@ -504,18 +504,18 @@ namespace priraren.fnsystem.bl.vld {
         public virtual DorroNor.Utils.ValidationResponse Ctl_DatiResidenza_e11(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
             // A null type also differs from FISICA and returns here, so the null test below is
             // always true when reached.
-            if (cast1.cTipoAnagrafica != (byte)Costanti.TIPOANAGRAFICA.FISICA) {
+            if (cmpUtente.cTipoAnagrafica != (byte)Costanti.TIPOANAGRAFICA.FISICA) {
                 return null;
             }
 
-            if (cast1.cTipoAnagrafica != null) {
-                cast1.cLocalitaIrpefNascita = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.cLocalitaIrpefNascita);
+            if (cmpUtente.cTipoAnagrafica != null) {
+                cmpUtente.cLocalitaIrpefNascita = DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.cLocalitaIrpefNascita);
 
-                if (cast1.cLocalitaIrpefNascita == null || cast1.cLocalitaIrpefNascita.Equals("")) {
+                if (cmpUtente.cLocalitaIrpefNascita == null || cmpUtente.cLocalitaIrpefNascita.Equals("")) {
                     return new DorroNor.Utils.ValidationResponse("cLocalitaIrpefNascita");
                 }
 
@@ -541,13 +541,13 @@ namespace priraren.fnsystem.bl.vld {
             // se il CF è omocodico la località non può essere vuota
             // suddetta condizione non si applica in caso di nuovo CF ancora non 
             // pervenuto dal SIA
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            if (IsUtenteConCodiceFiscale(cast1)) {
-                cast1.cLocalitaIrpefNascita = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.cLocalitaIrpefNascita);
+            if (IsUtenteConCodiceFiscale(cmpUtente)) {
+                cmpUtente.cLocalitaIrpefNascita = DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.cLocalitaIrpefNascita);
 
-                if (string.IsNullOrEmpty(cast1.cLocalitaIrpefNascita) && cast1.cFiscale != null && cast1.cFiscale.Length == 16) {
-                    if (cast1.cFiscale[10] == 'Z') {
+                if (string.IsNullOrEmpty(cmpUtente.cLocalitaIrpefNascita) && cmpUtente.cFiscale != null && cmpUtente.cFiscale.Length == 16) {
+                    if (cmpUtente.cFiscale[10] == 'Z') {
                         return new DorroNor.Utils.ValidationResponse("cLocalitaIrpefNascita", vldParams);
                     }
                 }
@@ -569,13 +569,13 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_DatiAnagrafici_e11(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            if (cast1.cTipoAnagrafica != null) {
-                if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERMEDIARIO) {
+            if (cmpUtente.cTipoAnagrafica != null) {
+                if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERMEDIARIO) {
                     // A null lPersonaGiuridica counts as false, so the company name is required
                     // only when the flag is explicitly true.
-                    if (cast1.lPersonaGiuridica.GetValueOrDefault() && string.IsNullOrEmpty(cast1.RagSociale)) {
+                    if (cmpUtente.lPersonaGiuridica.GetValueOrDefault() && string.IsNullOrEmpty(cmpUtente.RagSociale)) {
                         return new DorroNor.Utils.ValidationResponse("RagSociale");
                     }
                 }
@@ -589,14 +589,14 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_DatiAnagrafici_e12(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            if (cast1.cTipoAnagrafica != null) {
-                if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO) {
+            if (cmpUtente.cTipoAnagrafica != null) {
+                if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.INTERNO) {
 
                     // While the name and surname checks are forced, an INTERNO record may have no
                     // company name.
-                    if (string.IsNullOrEmpty(cast1.RagSociale) && !m_ForzaValidazioneCognomeNome) {
+                    if (string.IsNullOrEmpty(cmpUtente.RagSociale) && !m_ForzaValidazioneCognomeNome) {
                         return new DorroNor.Utils.ValidationResponse("RagSociale");
                     }
                 }
@@ -610,18 +610,18 @@ namespace priraren.fnsystem.bl.vld {
         public virtual DorroNor.Utils.ValidationResponse Ctl_DatiResidenza_e1(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
             // GIURIDICA records skip this check. Their residence municipality is checked by the
             // parameterless e12.
-            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA) {
+            if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA) {
                 return null;
             }
 
             // Normalization happens even when residence validation is disabled, so the stored
             // value is cleaned either way.
-            cast1.cLocalitaIrpefResidenza = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.cLocalitaIrpefResidenza);
-            if (string.IsNullOrEmpty(cast1.cLocalitaIrpefResidenza) && m_AbilitaValidazioneResidenza) {
+            cmpUtente.cLocalitaIrpefResidenza = DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.cLocalitaIrpefResidenza);
+            if (string.IsNullOrEmpty(cmpUtente.cLocalitaIrpefResidenza) && m_AbilitaValidazioneResidenza) {
                 return new DorroNor.Utils.ValidationResponse("cLocalitaIrpefResidenza");
             }
 
@@ -646,9 +646,9 @@ namespace priraren.fnsystem.bl.vld {
                 return null;
             }
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            if (string.IsNullOrEmpty(DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.TipologiaStrada))) {
+            if (string.IsNullOrEmpty(DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.TipologiaStrada))) {
                 return new DorroNor.Utils.ValidationResponse("TipologiaStrada");
             }
 
@@ -661,10 +661,10 @@ namespace priraren.fnsystem.bl.vld {
         public virtual DorroNor.Utils.ValidationResponse Ctl_DatiResidenza_e4(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            cast1.Indirizzo = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.Indirizzo);
-            if (string.IsNullOrEmpty(cast1.Indirizzo) && m_AbilitaValidazioneResidenza) {
+            cmpUtente.Indirizzo = DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.Indirizzo);
+            if (string.IsNullOrEmpty(cmpUtente.Indirizzo) && m_AbilitaValidazioneResidenza) {
                 return new DorroNor.Utils.ValidationResponse("Indirizzo");
             }
 
@@ -695,16 +695,16 @@ namespace priraren.fnsystem.bl.vld {
         public virtual DorroNor.Utils.ValidationResponse Ctl_DatiResidenza_e6(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
             // The type and the house number are both read from the utente argument.
-            if (cast1.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA) {
+            if (cmpUtente.cTipoAnagrafica == (byte)Costanti.TIPOANAGRAFICA.GIURIDICA) {
                 return null;
             }
 
-            cast1.NumeroCivico = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.NumeroCivico);
+            cmpUtente.NumeroCivico = DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.NumeroCivico);
 
-            if (string.IsNullOrEmpty(cast1.NumeroCivico) && m_AbilitaValidazioneResidenza) {
+            if (string.IsNullOrEmpty(cmpUtente.NumeroCivico) && m_AbilitaValidazioneResidenza) {
                 return new DorroNor.Utils.ValidationResponse("NumeroCivico");
             }
 
@@ -715,10 +715,10 @@ namespace priraren.fnsystem.bl.vld {
         public virtual DorroNor.Utils.ValidationResponse Ctl_DatiResidenza_e7(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
-            cast1.Cap = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.Cap);
-            if (string.IsNullOrEmpty(cast1.Cap) && m_AbilitaValidazioneResidenza) {
+            cmpUtente.Cap = DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.Cap);
+            if (string.IsNullOrEmpty(cmpUtente.Cap) && m_AbilitaValidazioneResidenza) {
                 return new DorroNor.Utils.ValidationResponse("Cap");
             }
 
@@ -861,13 +861,13 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_DatiResidenza_e10(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            priraren.system.itfbl.ICmp_Utente cast1 = (priraren.system.itfbl.ICmp_Utente)utente;
+            priraren.system.itfbl.ICmp_Utente cmpUtente = (priraren.system.itfbl.ICmp_Utente)utente;
 
             // E-mail is optional. Only a non-empty normalized value must pass checkCF_EMAIL.
-            cast1.eMail = DorroNor.Utils.ControlUtils.normalizzaStringa(cast1.eMail);
+            cmpUtente.eMail = DorroNor.Utils.ControlUtils.normalizzaStringa(cmpUtente.eMail);
 
-            if (!string.IsNullOrEmpty(cast1.eMail)) {
-                if (!DorroNor.Utils.ControlUtils.checkCF_EMAIL(cast1.eMail)) {
+            if (!string.IsNullOrEmpty(cmpUtente.eMail)) {
+                if (!DorroNor.Utils.ControlUtils.checkCF_EMAIL(cmpUtente.eMail)) {
                     return new DorroNor.Utils.ValidationResponse("eMail");
                 }
             }
@@ -879,7 +879,7 @@ namespace priraren.fnsystem.bl.vld {
         public DorroNor.Utils.ValidationResponse Ctl_TipoAnagrafica_e1(ICmp utente, Hashtable vldParams,
             DorroNor.Profiling.IUserContext userContext, IEvtLogSvc eventLogger, IExcpLogSvc exceptionLogger, IObjectFactory objectFactory) {
 
-            //cast1.IsTipoAnagraficaValido non mette la e finale, ossia non scrive in eccezioni sull'evtLog
+            //cmpUtente.IsTipoAnagraficaValido non mette la e finale, ossia non scrive in eccezioni sull'evtLog
             if (((ICmp_Utente)utente).IsTipoAnagraficaValido.GetValueOrDefault()) {
                 return null;
             } else {
