@@ -83,7 +83,7 @@ namespace ValdeVio.ControlliQualita
 
 			var evento = RegistraNuovoEvento(praticaCrossDomain);
 
-			praticaCrossDomain.StatoControlloQualita = (byte)DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE;
+			praticaCrossDomain.StatoControlloQualita = DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE;
 			praticaCrossDomain.RuoloControlloQualita = DefsControlliQualita.RUOLO_OPERATORE;
 			RegistraDatiEvento(praticaCrossDomain, evento, "C", settings);
 
@@ -102,17 +102,17 @@ namespace ValdeVio.ControlliQualita
 			var praticaCrossDomain = VerificaPreCondizioniCambioStatoControlliQualita(pratica);
 
 			// A null state counts as 0, meaning no review.
-			var bool1 = (praticaCrossDomain.StatoControlloQualita ?? 0) == 0;
-			var bool2 = (praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONTROLLO_CORRETTA || praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONTROLLO_CONFERMATA) && praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_OPERATORE;
+			var nonControllata = (praticaCrossDomain.StatoControlloQualita ?? 0) == 0;
+			var chiusaDaOperatore = (praticaCrossDomain.StatoControlloQualita == DefsControlliQualita.STATO_CONTROLLO_CORRETTA || praticaCrossDomain.StatoControlloQualita == DefsControlliQualita.STATO_CONTROLLO_CONFERMATA) && praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_OPERATORE;
 
-			if (!bool1 && !bool2)
+			if (!nonControllata && !chiusaDaOperatore)
 			{
 				throw new ControlliQualitaException("La pratica deve essere non controllata oppure deve essere stata assegnata precedentemente al controllo qualita' operatore e chiusa (Corretta o Confermata)");
 			}
 
 			var evento = RegistraNuovoEvento(praticaCrossDomain);
 
-			praticaCrossDomain.StatoControlloQualita = (byte)DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE;
+			praticaCrossDomain.StatoControlloQualita = DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE;
 			praticaCrossDomain.RuoloControlloQualita = DefsControlliQualita.RUOLO_REFERENTE_TERRITORIALE;
 			RegistraDatiEvento(praticaCrossDomain, evento, "R", settings);
 
@@ -140,7 +140,7 @@ namespace ValdeVio.ControlliQualita
 
 			var evento = RegistraNuovoEvento(praticaCrossDomain);
 
-			praticaCrossDomain.StatoControlloQualita = (byte)DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE;
+			praticaCrossDomain.StatoControlloQualita = DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE;
 			praticaCrossDomain.RuoloControlloQualita = DefsControlliQualita.RUOLO_CAAF;
 			RegistraDatiEvento(praticaCrossDomain, evento, "C", settings);
 
@@ -280,7 +280,7 @@ namespace ValdeVio.ControlliQualita
 		{
 			var praticaCrossDomain = VerificaPreCondizioniCambioStatoControlliQualita(pratica);
 
-			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE)
+			if (praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE)
 			{
 				throw new ControlliQualitaException("La pratica deve essere candidata al controllo qualità");
 			}
@@ -363,7 +363,7 @@ namespace ValdeVio.ControlliQualita
 			}
 
 			// Only unverified or corrected files can be edited.
-			if (praticaCrossDomain.StatoControlloQualita.Value != (byte)DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE && praticaCrossDomain.StatoControlloQualita.Value != (byte)DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
+			if (praticaCrossDomain.StatoControlloQualita.Value != DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE && praticaCrossDomain.StatoControlloQualita.Value != DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
 			{
 				return false;
 			}
@@ -424,7 +424,7 @@ namespace ValdeVio.ControlliQualita
 
 			var ruoloUtente = DefsControlliQualita.ToRuoloControlloQualita(settings.ImpostazioniControlliQualita.RuoloUtente);
 
-			if (praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE)
+			if (praticaCrossDomain.StatoControlloQualita == DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE)
 			{
 				if (praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_OPERATORE)
 				{
@@ -454,11 +454,11 @@ namespace ValdeVio.ControlliQualita
 					return true;
 				}
 			}
-			else if (praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
+			else if (praticaCrossDomain.StatoControlloQualita == DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
 			{
 				return false;
 			}
-			else if (pratica.AnnoDichiarazione >= 2016 && praticaCrossDomain.StatoControlloQualita == (byte)DefsControlliQualita.STATO_CONTROLLO_CORRETTA && praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_CAAF)
+			else if (pratica.AnnoDichiarazione >= 2016 && praticaCrossDomain.StatoControlloQualita == DefsControlliQualita.STATO_CONTROLLO_CORRETTA && praticaCrossDomain.RuoloControlloQualita == DefsControlliQualita.RUOLO_CAAF)
 			{
 				return false;
 			}
@@ -476,7 +476,7 @@ namespace ValdeVio.ControlliQualita
 		{
 			// A missing interface gives a null state, which never equals the unverified state, so
 			// the result is false.
-			if ((Int32?)(pratica as IPraticaControlloQualita)?.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE)
+			if ((pratica as IPraticaControlloQualita)?.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE)
 			{
 				return false;
 			}
@@ -505,7 +505,7 @@ namespace ValdeVio.ControlliQualita
 				return false;
 			}
 
-			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE && (Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
+			if (praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONTROLLARE && praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
 			{
 				return false;
 			}
@@ -534,7 +534,7 @@ namespace ValdeVio.ControlliQualita
 				return false;
 			}
 
-			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
+			if (praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CORREGGERE)
 			{
 				return false;
 			}
@@ -595,7 +595,7 @@ namespace ValdeVio.ControlliQualita
 				return false;
 			}
 
-			return (Int32?)praticaCrossDomain.StatoControlloQualita == DefsControlliQualita.STATO_CONTROLLO_CORRETTA;
+			return praticaCrossDomain.StatoControlloQualita == DefsControlliQualita.STATO_CONTROLLO_CORRETTA;
 		}
 
 		/// <summary>
@@ -950,7 +950,7 @@ namespace ValdeVio.ControlliQualita
 			}
 
 			// An unknown state value gives an empty text.
-			CmpConstantTuple<byte> valStato = DefsControlliQualita.STATO_CONTROLLO_VALUES.FirstOrDefault(t => t.Value == (Int32?)cq.StatoControlloQualita);
+			CmpConstantTuple<byte> valStato = DefsControlliQualita.STATO_CONTROLLO_VALUES.FirstOrDefault(t => t.Value == cq.StatoControlloQualita);
 			if (valStato == null)
 			{
 				return string.Empty;
@@ -1288,7 +1288,7 @@ namespace ValdeVio.ControlliQualita
 				return false;
 			}
 
-			if ((Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONFERMATA && (Int32?)praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CORRETTA)
+			if (praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CONFERMATA && praticaCrossDomain.StatoControlloQualita != DefsControlliQualita.STATO_CONTROLLO_CORRETTA)
 			{
 				return false;
 			}
