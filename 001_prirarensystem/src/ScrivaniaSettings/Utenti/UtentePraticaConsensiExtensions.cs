@@ -323,7 +323,7 @@ namespace ScrivaniaSettings.Utenti
             bool quavetix = of.GetObject<AppUserSettings>().IsQUAVETIX();
 
             // Questa abilitazione mi permette di fare i test aggiuntivi relativi all'acquisizione della firma da tavoletta
-            bool abilitaSmartSign = ((ImpostazioniOperative)of.GetObject<AppUserSettings>().ImpostazioniOperative).AbilitaRaccoltaFirmaConSmartSign;
+            bool abilitaSmartSign = of.GetObject<AppUserSettings>().ImpostazioniOperative.AbilitaRaccoltaFirmaConSmartSign;
 
             // Questa abilitazione, unitamente alla prossima variabile, va a rendere omogeneo il comportamento della gestione
             // del modulo privacy rispetto all'aggiunta dei nuovi controlli relativi alla firma da tavoletta sulle scelte consenso.
@@ -331,7 +331,7 @@ namespace ScrivaniaSettings.Utenti
             // a partire dalla versione 351.30 viene stamapto il file DSP limitando le scelte sull'unico consenso obbligatorio. Siccome
             // vogliamo rendere omogeneo il comportamento della ricerca per tutti gli utenti, va bene ignorare i privacy digitali associate
             // ai cittadini che hanno optato per la versione senza Consenso biometrico.
-            bool abilitaNonInteressatoSmartSign = ((ImpostazioniOperative)of.GetObject<AppUserSettings>().ImpostazioniOperative).AbilitaNonInteressatoRaccoltaFirmaConSmartSign && u.NonInteressatoAlServizioConsensoBIOM();
+            bool abilitaNonInteressatoSmartSign = of.GetObject<AppUserSettings>().ImpostazioniOperative.AbilitaNonInteressatoRaccoltaFirmaConSmartSign && u.NonInteressatoAlServizioConsensoBIOM();
 
             foreach (var tmp in ms)
             {
@@ -382,7 +382,7 @@ namespace ScrivaniaSettings.Utenti
         /// </summary>
         public static IDatiDocumentoImmagine GetImmagineConsensoPrivacy(this IUtentePratica u)
         {
-            bool abilitaSmartSign = u != null && ((ImpostazioniOperative)u.GetObject<AppUserSettings>().ImpostazioniOperative).AbilitaRaccoltaFirmaConSmartSign;
+            bool abilitaSmartSign = u != null && u.GetObject<AppUserSettings>().ImpostazioniOperative.AbilitaRaccoltaFirmaConSmartSign;
             
             // Questa abilitazione, unitamente alla prossima variabile, va a rendere omogeneo il comportamento della gestione
             // del modulo privacy rispetto all'aggiunta dei nuovi controlli relativi alla firma da tavoletta sulle scelte consenso.
@@ -390,7 +390,7 @@ namespace ScrivaniaSettings.Utenti
             // a partire dalla versione 351.30 viene stamapto il file DSP limitando le scelte sull'unico consenso obbligatorio. Siccome
             // vogliamo rendere omogeneo il comportamento della ricerca per tutti gli utenti, va bene ignorare i privacy digitali associate
             // ai cittadini che hanno optato per la versione senza Consenso biometrico.
-            bool abilitaNonInteressatoSmartSign = ((u != null && ((ImpostazioniOperative)u.GetObject<AppUserSettings>().ImpostazioniOperative).AbilitaNonInteressatoRaccoltaFirmaConSmartSign) && u.NonInteressatoAlServizioConsensoBIOM());
+            bool abilitaNonInteressatoSmartSign = ((u != null && u.GetObject<AppUserSettings>().ImpostazioniOperative.AbilitaNonInteressatoRaccoltaFirmaConSmartSign) && u.NonInteressatoAlServizioConsensoBIOM());
 
             // recupero la stringa delle scelte effettuate nel DB
             string _scelte = u.GetStringaScelteConsenso();
@@ -597,8 +597,8 @@ namespace ScrivaniaSettings.Utenti
             if (ret != null || !creaDaScansioneSeNonEsistente)
                 return ret;
 
-            var tmp1 = utentePratica.GetImmaginiIncaricoDelega(TipiDocumentiGestiti.DocConsenso_IncaricoDelegaUNICA, anno, "*");
-            if (tmp1.Length == 0)
+            var immaginiDelega = utentePratica.GetImmaginiIncaricoDelega(TipiDocumentiGestiti.DocConsenso_IncaricoDelegaUNICA, anno, "*");
+            if (immaginiDelega.Length == 0)
                 return null;
 
             // necessito di capire le scelte dai singoli consensi per determianre le scelte da riportare nell'oggetto delega unica generato dalla scansione
@@ -1167,7 +1167,7 @@ namespace ScrivaniaSettings.Utenti
             if (utente == null || string.IsNullOrEmpty(utente.IDAnagrafica))
                 return "";
 
-            bool abilitaSmartSign = ((ImpostazioniOperative)utente.GetObject<AppUserSettings>().ImpostazioniOperative).AbilitaRaccoltaFirmaConSmartSign;
+            bool abilitaSmartSign = utente.GetObject<AppUserSettings>().ImpostazioniOperative.AbilitaRaccoltaFirmaConSmartSign;
             var consensi = utente.GetConsensi();
             // The configured types decide both the length and the order of the string.
             string[] tipiConsensi = RenreFen.ConsensiExtensions.GetTipiConsensi(utente.GetObject<IObjectFactory>());
@@ -1242,7 +1242,7 @@ namespace ScrivaniaSettings.Utenti
             if (h == null || string.IsNullOrEmpty(utente.IDAnagrafica))
                 return null;
 
-            bool abilitaSmartSign = ((ImpostazioniOperative)utente.GetObject<AppUserSettings>().ImpostazioniOperative).AbilitaRaccoltaFirmaConSmartSign;
+            bool abilitaSmartSign = utente.GetObject<AppUserSettings>().ImpostazioniOperative.AbilitaRaccoltaFirmaConSmartSign;
             
             h.IDAnagrafica = utente.IDAnagrafica;
 
