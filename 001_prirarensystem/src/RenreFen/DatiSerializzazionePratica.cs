@@ -115,7 +115,7 @@ namespace RenreFen
                 NomePostazione = settings.NomePostazione;
                 // This cast requires the settings filter to be a NodoFiltroApplicativo. Any other
                 // type throws and ends the method in the catch.
-                FiltroApplicativo = ((NodoFiltroApplicativo)settings.FiltroApplicativo).TipoApplicativo.ToString();
+                FiltroApplicativo = settings.FiltroApplicativo.TipoApplicativo.ToString();
                 ComputerMittente = UtilsAutenticazione.GetComputerName();
                 Dominio = settings.Dominio;
                 VersioneSoftware = settings.VersioneSoftware;

@@ -420,7 +420,7 @@ namespace RenreFen
 					}
 				}
 
-				string versioneAttuale = ((IVersioneScrivaniaProvider)portale.Config).GetVersioneScrivania();
+				string versioneAttuale = portale.Config.GetVersioneScrivania();
 
 				//Allineo automaticamente la tabella dei componenti prima
 				//della lettura dello stato database sul db

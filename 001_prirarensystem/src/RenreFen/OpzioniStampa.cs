@@ -88,11 +88,11 @@ namespace RenreFen
         {
             var userSettings = this._fact.GetObject<ScrivaniaSettings.AppUserSettings>();
             if (this.cTipoPratica == "SECCA")
-                return ((ScrivaniaSettings.ImpostazioniOpp.ImpostazioniOperative) userSettings.ImpostazioniOperative).AttivaGestioneConsensiInPraticaCedolareSecca;
+                return userSettings.ImpostazioniOperative.AttivaGestioneConsensiInPraticaCedolareSecca;
             if (this.cTipoPratica == "F24")
-                return ((ScrivaniaSettings.ImpostazioniOpp.ImpostazioniOperative) userSettings.ImpostazioniOperative).AttivaGestioneConsensiInPraticaF24;
+                return userSettings.ImpostazioniOperative.AttivaGestioneConsensiInPraticaF24;
             if (this.cTipoPratica == "ICRI")
-                return ((ScrivaniaSettings.ImpostazioniOpp.ImpostazioniOperative) userSettings.ImpostazioniOperative).AttivaGestioneConsensiInPraticaICRI;
+                return userSettings.ImpostazioniOperative.AttivaGestioneConsensiInPraticaICRI;
             return true;
         }
         /// <summary>

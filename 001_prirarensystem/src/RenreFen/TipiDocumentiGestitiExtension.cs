@@ -72,7 +72,7 @@ namespace RenreFen
 
                     RealDocType.GetProperty("Descrizione").SetValue(Created, GetDescrizione(tipo), null);
                     RealDocType.GetProperty("cCodiceClasse").SetValue(Created, (int)tipo, null);
-                    RealDocType.GetProperty("cProfilo").SetValue(Created, (int)1, null);
+                    RealDocType.GetProperty("cProfilo").SetValue(Created, 1, null);
                     RealDocType.GetProperty("lPluriennale").SetValue(Created, IsPluriennale(tipo), null);
                     RealDocType.GetProperty("lFronteRetro").SetValue(Created, false, null);
                     RealDocType.GetProperty("ServiziAbilitati").SetValue(Created, GetServiziAbilitati(tipo), null);

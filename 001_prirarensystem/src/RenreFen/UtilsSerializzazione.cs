@@ -40,16 +40,16 @@ namespace RenreFen
             }
             // With no serialization data the message names the return by GlobalID instead of by
             // name and tax code.
-            string mex = $"La pratica {((IOggettoDaTrasferire)dest).cTipoPratica} {((object)dati != null ? dati.CognomeNome + " di cf=" + dati.cFiscale : "GlobalID=" + ((IOggettoDaTrasferire)dest).GlobalID.ToString())} sulla destinazione esiste gia'.\n\nVuoi rimuovere la pratica gia' presente e sostituirla con quella nuova?";
+            string mex = $"La pratica {dest.cTipoPratica} {(dati != null ? dati.CognomeNome + " di cf=" + dati.cFiscale : "GlobalID=" + dest.GlobalID.ToString())} sulla destinazione esiste gia'.\n\nVuoi rimuovere la pratica gia' presente e sostituirla con quella nuova?";
             if (dest.PraticaCrossDomain.IsVerificata == true)
             {
-                mex = $"La pratica {((IOggettoDaTrasferire)dest).cTipoPratica} {((object)dati != null ? dati.CognomeNome + " di cf=" + dati.cFiscale : "GlobalID=" + ((IOggettoDaTrasferire)dest).GlobalID.ToString())} sulla destinazione esiste gia' ed e' VERIFICATA.\n\nVuoi rimuovere la pratica gia' presente e sostituirla con quella nuova?";
+                mex = $"La pratica {dest.cTipoPratica} {(dati != null ? dati.CognomeNome + " di cf=" + dati.cFiscale : "GlobalID=" + dest.GlobalID.ToString())} sulla destinazione esiste gia' ed e' VERIFICATA.\n\nVuoi rimuovere la pratica gia' presente e sostituirla con quella nuova?";
             }
             // Checked after the verified case, so an archived return that is also verified shows
             // the archived message.
             if (dest.PraticaCrossDomain.IsArchiviata == true)
             {
-                mex = $"La pratica {((IOggettoDaTrasferire)dest).cTipoPratica} {((object)dati != null ? dati.CognomeNome + " di cf=" + dati.cFiscale : "GlobalID=" + ((IOggettoDaTrasferire)dest).GlobalID.ToString())} sulla destinazione esiste gia' ed e' ARCHIVIATA.\n\nVuoi rimuovere la pratica gia' presente e sostituirla con quella nuova?";
+                mex = $"La pratica {dest.cTipoPratica} {(dati != null ? dati.CognomeNome + " di cf=" + dati.cFiscale : "GlobalID=" + dest.GlobalID.ToString())} sulla destinazione esiste gia' ed e' ARCHIVIATA.\n\nVuoi rimuovere la pratica gia' presente e sostituirla con quella nuova?";
             }
             if (UtilsWindow.Show(parent, mex, "Attenzione", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
             {

@@ -225,7 +225,7 @@ namespace RenreFen
         public static decimal? GetTotaleRimb(string dett)
         {
             var c = GetValori(dett);
-            return (c != null) ? c.Sum(v => ((decimal?)v.Rimb).GetValueOrDefault()) : new decimal?();
+            return (c != null) ? c.Sum(v => v.Rimb.GetValueOrDefault()) : new decimal?();
         }
 
         private decimal GetValore()

@@ -91,7 +91,7 @@ namespace priraren.system.itfbl
 			if (string.IsNullOrEmpty(assicurazione?.IDAnagrafica))
 				return null;
 
-			INativeObjectFactory factory = (INativeObjectFactory)((ICmp)assicurazione).GetObject<IObjectFactory>();
+			INativeObjectFactory factory = (INativeObjectFactory)assicurazione.GetObject<IObjectFactory>();
 			IHomeRicercaDocumenti home = (IHomeRicercaDocumenti)factory.GetObject("HomeCmp_RifDocumento");
 
 			home.cCodiceClasse = 11;

@@ -21,7 +21,7 @@ namespace priraren.system.itfbl
             {
                 return null;
             }
-            var home = (ScrivaniaSettings.Utenti.IHomeRicercaDocumenti)((INativeObjectFactory)((ICmp)u).GetObject<IObjectFactory>())
+            var home = (ScrivaniaSettings.Utenti.IHomeRicercaDocumenti)((INativeObjectFactory)u.GetObject<IObjectFactory>())
                                .GetObject("HomeCmp_RifDocumento");
 
             // Two document classes are searched one after the other on the same home object, and

@@ -30,15 +30,15 @@ namespace priraren.system.itfbl
             }
             // The search object comes from the ruling's own object factory and is looked up by its
             // registered name.
-            IHomeRicercaDocumenti hcmpRifDocumento = (IHomeRicercaDocumenti)((INativeObjectFactory)((ICmp)u).GetObject<IObjectFactory>()).GetObject("HomeCmp_RifDocumento");
+            IHomeRicercaDocumenti hcmpRifDocumento = (IHomeRicercaDocumenti)((INativeObjectFactory)u.GetObject<IObjectFactory>()).GetObject("HomeCmp_RifDocumento");
             hcmpRifDocumento.cCodiceClasse = (int?)CodiceClasse.eCodiciClasse.CodiceClasse_PraticheTributarie;
             hcmpRifDocumento.IDAnagrafica = u.IDAnagrafica;
             hcmpRifDocumento.GuidOggetto = u.GuidOggetto;
             // Searches tax-case documents for the same client and the same object GUID.
-            List<IDatiDocumentoImmagine> lsScansioniDaRif = ((IEnumerable<IDatiDocumentoImmagine>)hcmpRifDocumento.FindCmp(HomeRicercaDocumenti.eTipoRicerca.Strutturata)).ToList();
+            List<IDatiDocumentoImmagine> lsScansioniDaRif = hcmpRifDocumento.FindCmp(HomeRicercaDocumenti.eTipoRicerca.Strutturata).ToList();
 
             hcmpRifDocumento.cCodiceClasse = (int?)CodiceClasse.eCodiciClasse.CodiceClasse_PraticheTributarie;
-            List<IDatiDocumentoImmagine> lsScansioniSul730 = ((IEnumerable<IDatiDocumentoImmagine>)hcmpRifDocumento.FindCmp(HomeRicercaDocumenti.eTipoRicerca.Strutturata)).ToList();
+            List<IDatiDocumentoImmagine> lsScansioniSul730 = hcmpRifDocumento.FindCmp(HomeRicercaDocumenti.eTipoRicerca.Strutturata).ToList();
 
             // Both result lists are merged without removing duplicates, so one document can appear
             // twice in the array.

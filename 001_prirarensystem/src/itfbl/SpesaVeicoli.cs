@@ -26,7 +26,7 @@ namespace priraren.system.itfbl
 		    // The search object comes from the component's own object factory, so it shares that
 		    // component's context. The cast throws InvalidCastException if the factory does not
 		    // return an IHomeRicercaDocumenti.
-		    var objDocumenti = (ScrivaniaSettings.Utenti.IHomeRicercaDocumenti)((INativeObjectFactory)((ICmp)p).GetObject<IObjectFactory>()).GetObject("HomeCmp_RifDocumento");
+		    var objDocumenti = (ScrivaniaSettings.Utenti.IHomeRicercaDocumenti)((INativeObjectFactory)p.GetObject<IObjectFactory>()).GetObject("HomeCmp_RifDocumento");
 		    // The class code narrows the search to one document class. Changing it changes which
 		    // scans are returned.
 		    objDocumenti.cCodiceClasse = 7;

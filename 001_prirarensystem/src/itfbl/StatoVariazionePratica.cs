@@ -64,7 +64,7 @@ namespace priraren.system.itfbl
                     objStatoVariazione.IDAnagrafica = p.IDAnagraficaTitolare;
                     // The cast throws if FiltroApplicativo is not a NodoFiltroApplicativo. The
                     // stored value is the application type, a space, then the software version.
-                    objStatoVariazione.VersioneSoftware = ((ScrivaniaSettings.FiltroApplicativo.NodoFiltroApplicativo)objInfo.FiltroApplicativo).TipoApplicativo.ToString() + " " + objInfo.VersioneSoftware;
+                    objStatoVariazione.VersioneSoftware = objInfo.FiltroApplicativo.TipoApplicativo.ToString() + " " + objInfo.VersioneSoftware;
                     objStatoVariazione.cTipoPratica = p.cTipoPratica;
                     objStatoVariazione.cComprensorioProprieta = p.cComprensorioProprieta;
                     objStatoVariazione.TempoInattivitaMs = p.MilliSecondiInattivita;

@@ -26,7 +26,7 @@ namespace priraren.system.itfbl
 		{
 			// Serialising as a new component and reading it back yields a detached copy; the ID is
 			// then cleared so that saving it inserts a new row instead of overwriting the source.
-			var cm = (ICmp_ToDoDordeTec)c.GetHomeCmp().DeserializeCmpFromXml(c.SerializeCmpToXmlAsNewCmp());
+			var cm = c.GetHomeCmp().DeserializeCmpFromXml(c.SerializeCmpToXmlAsNewCmp());
 			cm.ID = null;
 			return cm;
 		}

@@ -37,7 +37,7 @@ public class TipoCRC
       if (cTipoPraticaH == null || String.IsNullOrEmpty(cTipoPraticaH.ValToString()))
         return null;
 
-      ICmp_GestPratiche gp = (ICmp_GestPratiche)fact.GetObject<ICmp_GestPratiche>();
+      ICmp_GestPratiche gp = fact.GetObject<ICmp_GestPratiche>();
       var itfFinder = gp.GetHomeCmpDominio(cTipoPraticaH.ValToString());
 
       return PraticaDominioExtensionHistory.RestorePratica(history, cTipoPraticaH.ValToString(), itfFinder);

@@ -333,7 +333,7 @@ namespace RenreFen.CRC {
             this.Cursor = Cursors.WaitCursor;
             // Reloads the record through its home finder so the checksum is computed from stored
             // data, not from the in-memory instance.
-            IPraticaFinder pf = (IPraticaFinder)m_Pratica.GetHomeCmp();
+            IPraticaFinder pf = m_Pratica.GetHomeCmp();
             pf.IDPratica = m_Pratica.IDPratica;
             FnUtils.Interfaces.IPraticaDominio pd = (FnUtils.Interfaces.IPraticaDominio)pf.GetCmp();
             Array values = Enum.GetValues(_enumType);

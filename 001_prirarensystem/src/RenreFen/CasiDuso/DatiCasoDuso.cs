@@ -131,7 +131,7 @@ namespace RenreFen.CasiDuso {
 		/// Otherwise it saves and returns true. parent must also be a Control for the dialog.
 		/// </summary>
 		public bool CheckSave(IObjectFactoryProvider parent) {
-			string FolderSalvataggioCasiDuso = ((ImpSocietarie)parent.ObjectFactory.GetObject<ScrivaniaSettings.AppUserSettings>().ImpostazioniSocietarie).FolderSalvataggioCasiDuso;
+			string FolderSalvataggioCasiDuso = parent.ObjectFactory.GetObject<ScrivaniaSettings.AppUserSettings>().ImpostazioniSocietarie.FolderSalvataggioCasiDuso;
 			// The file name is the upper-case GUID plus ".bin", so saving again overwrites the
 			// same file.
 			string completePath = Path.Combine(FolderSalvataggioCasiDuso, IDCaso.ToString().ToUpper() + ".bin");

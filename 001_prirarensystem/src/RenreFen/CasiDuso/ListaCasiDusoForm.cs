@@ -128,7 +128,7 @@ namespace RenreFen.CasiDuso
                 lvCasi.BeginUpdate();
                 lvCasi.Items.Clear();
 
-                ImpSocietarie s = (ImpSocietarie)_fact.GetObject<AppUserSettings>().ImpostazioniSocietarie;
+                ImpSocietarie s = _fact.GetObject<AppUserSettings>().ImpostazioniSocietarie;
                 String folder = s.FolderSalvataggioCasiDuso;
                 String[] files = Directory.Exists(folder) ? Directory.GetFiles(folder) : new String[] { };
 

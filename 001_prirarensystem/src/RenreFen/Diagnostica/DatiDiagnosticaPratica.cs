@@ -19,7 +19,7 @@ namespace RenreFen.Diagnostica
         public DatiDiagnosticaPratica(IPraticaDominio pratica, IDatiDocumentoImmagine[] immagini = null)
         {
             var userSetting = pratica.GetObject<AppUserSettings>();
-            DatiSerializzazionePratica datiDiagnostici = ((IOggettoDaTrasferire)pratica).SerializzaPratica();
+            DatiSerializzazionePratica datiDiagnostici = pratica.SerializzaPratica();
 
             // Null or empty image arrays are skipped; the case is still serialized without images.
             if ((immagini != null) && (immagini.Length > 0))
@@ -36,16 +36,16 @@ namespace RenreFen.Diagnostica
             PostazioneMittente = userSetting.NomePostazione;
             ComputerMittente = UtilsApplication.GetComputerName();
             Dominio = UtilsAutenticazione.GetFullDomainName();
-            VersioneSoftware = ((IVersioneScrivaniaProvider)pratica.GetObject<IConfigScrivania>()).GetVersioneScrivania();
-            FiltroApplicativo = ((NodoFiltroApplicativo)userSetting.FiltroApplicativo).TipoApplicativo.ToString();
+            VersioneSoftware = pratica.GetObject<IConfigScrivania>().GetVersioneScrivania();
+            FiltroApplicativo = userSetting.FiltroApplicativo.TipoApplicativo.ToString();
             Anno = userSetting.GetAnnoApplicativo();
 
-            cTipoPratica = ((IOggettoDaTrasferire)pratica).cTipoPratica;
+            cTipoPratica = pratica.cTipoPratica;
             IDAnagrafica = pratica.IDAnagraficaTitolare;
             // Cognome and Nome must not be null here, or Trim throws.
             Cognome = pratica.Cognome.Trim();
             Nome = pratica.Nome.Trim();
-            ChiavePratica = ((IOggettoDaTrasferire)pratica).ChiavePratica;
+            ChiavePratica = pratica.ChiavePratica;
         }
 
         public DatiDiagnosticaPratica(DatiSerializzazionePratica pratica)

@@ -48,7 +48,7 @@ namespace RenreFen.Diagnostica
             this.chkAnnoCorrente.Text = DateTime.Now.Year.ToString();
             var appUserSettings = ObjectFactory.GetObject<AppUserSettings>();
             this.txtIndirizzoServer.Text = 
-                this.AdjustIndirizzo(((ImpSocietarie)appUserSettings.ImpostazioniSocietarie).UrlServerInvioPraticheAlProduttoreDelSoftware);
+                this.AdjustIndirizzo(appUserSettings.ImpostazioniSocietarie.UrlServerInvioPraticheAlProduttoreDelSoftware);
             // This replaces the text set a few lines above. Only this label is shown.
             chkAnnoCorrente.Text = $"Documenti del {DateTime.Now.Year}";
         }
@@ -60,7 +60,7 @@ namespace RenreFen.Diagnostica
             this.InitializeComponent();
             var appUserSettings = ObjectFactory.GetObject<AppUserSettings>();
             this.txtIndirizzoServer.Text = 
-                this.AdjustIndirizzo(((ImpSocietarie)appUserSettings.ImpostazioniSocietarie).UrlServerInvioPraticheAlProduttoreDelSoftware);
+                this.AdjustIndirizzo(appUserSettings.ImpostazioniSocietarie.UrlServerInvioPraticheAlProduttoreDelSoftware);
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace RenreFen.Diagnostica
             }
             if (chkSoloDocumentiPratica.Checked)
             {
-                aimage.GlobalID = ((IOggettoDaTrasferire)pratica).GlobalID;
+                aimage.GlobalID = pratica.GlobalID;
                 lignaDoc = ((aimage.FindCmp(0)).OrderBy(a => a.AnnoRiferimento).ThenBy(a => a.cCodiceClasse).ThenBy(a => a.IDAnagrafica)).ToList();
             }
             else
@@ -278,8 +278,8 @@ namespace RenreFen.Diagnostica
             try
             {
                 var appUserSettings = ObjectFactory.GetObject<AppUserSettings>();
-                var utente = ((ImpSocietarie)appUserSettings.ImpostazioniSocietarie).UserNameAmministratoreDiagnostica;
-                var password = ((ImpSocietarie)appUserSettings.ImpostazioniSocietarie).PasswordAmministratoreDiagnostica;
+                var utente = appUserSettings.ImpostazioniSocietarie.UserNameAmministratoreDiagnostica;
+                var password = appUserSettings.ImpostazioniSocietarie.PasswordAmministratoreDiagnostica;
 
                 // The address is adjusted again here because the user may have edited the text box
                 // after the form opened.

@@ -66,7 +66,7 @@ namespace RenreFen.Fabbricato
                 return null;
 
             // IndirizzoObbligatorioImmobili inserito sulla base dell'utente
-            var user = ((DorroNor.CmpModel.ICmp)this._imm).GetObject<ScrivaniaSettings.AppUserSettings>();
+            var user = this._imm.GetObject<ScrivaniaSettings.AppUserSettings>();
             var impOp = (ScrivaniaSettings.ImpostazioniOpp.ImpostazioniOperative)user.ImpostazioniOperative;
             if (impOp.IndirizzoObbligatorioImmobili)
             {

@@ -1304,7 +1304,7 @@ ALLA TELEVISIONE PER USO PRIVATO")]
             // and the operative setting asks for it. Both the setting and the cast to
             // ImpostazioniOperative are reached only in that case, because && short-circuits.
             if (!PrintableDocumentBase.AttivaFirmaSmartSign && NomeFilePdf == TipoTemplate.DelegaUnica.GetNomeFilePDF()
-                && ((ImpostazioniOperative)fact.GetObject<AppUserSettings>().ImpostazioniOperative).StampaDelegaUnicaPerEasyTax)
+                && fact.GetObject<AppUserSettings>().ImpostazioniOperative.StampaDelegaUnicaPerEasyTax)
             {
                 NomeFilePdf = "DelegaUnica_ETA_con_DALREREL.pdf";
             }
@@ -1860,7 +1860,7 @@ ALLA TELEVISIONE PER USO PRIVATO")]
             // The subject state is folded into the code: 6, 7 and 8 stay as they are when a
             // guardian exists and become 1 when there is none. Any other state becomes 0. A null
             // client counts as 0.
-            byte stato = (byte)(utente?.cStatoSoggetto ?? 0);
+            byte stato = utente?.cStatoSoggetto ?? 0;
             if (stato.IN(6, 7, 8))
             {
                 if (tut == null)
@@ -1943,7 +1943,7 @@ ALLA TELEVISIONE PER USO PRIVATO")]
             DUR_FlagCATASTO = incaricoDelegaUnica?.Catasto_lConsenso == true && incaricoDelegaUnica?.Catasto_dtDisdetta != null ? "X" : "";
 
             dtStampa = dtStampa ?? incaricoDelegaUnica?.dtStampa;
-            byte stato = (byte)(utente?.cStatoSoggetto ?? 0);
+            byte stato = utente?.cStatoSoggetto ?? 0;
             if (stato.IN(6, 7, 8))
             {
                 if (tut == null)

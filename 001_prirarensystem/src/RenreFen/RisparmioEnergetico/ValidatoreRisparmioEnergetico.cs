@@ -34,7 +34,7 @@ namespace RenreFen.RisparmioEnergetico
         {
             // The field is already typed as ICmp_RisparmioEnergetico, so this gives null only when
             // no record was passed to the constructor.
-            ICmp_RisparmioEnergetico doc = this._currentDoc as ICmp_RisparmioEnergetico;
+            ICmp_RisparmioEnergetico doc = this._currentDoc;
 
             if (doc == null)
                 return null;

@@ -36,7 +36,7 @@ namespace RenreFen.Terreno
                 l.Add(new ValidationError("Reddito Dominicale Catastale non impostato"));
 
             // Whether the address is required comes from the user's operational settings.
-            if (((ImpostazioniOperative)((AppUserSettings)_imm.GetObject<AppUserSettings>()).ImpostazioniOperative).IndirizzoObbligatorioImmobili && string.IsNullOrEmpty(_imm.Indirizzo))
+            if (_imm.GetObject<AppUserSettings>().ImpostazioniOperative.IndirizzoObbligatorioImmobili && string.IsNullOrEmpty(_imm.Indirizzo))
                 l.Add(new ValidationError("Indirizzo obbligatorio!", true) { RifErrore = "Indirizzo" });
 
             if (string.IsNullOrEmpty(_imm.cLocalitaIrpef))

@@ -369,7 +369,7 @@ namespace ValdeVio.EngineValidazione
                         var errValAttributes = AttributesReflector.GetCustomAttributes<ErroreValidazioneMultiAttribute>(mi, true);
                         if (errValAttributes != null && errValAttributes.Length == 1)
                         {
-                            ErroreValidazioneMultiAttribute errValAttr = (ErroreValidazioneMultiAttribute)errValAttributes[0];
+                            ErroreValidazioneMultiAttribute errValAttr = errValAttributes[0];
                             if (errValAttr.GetValidatore(objectFactory, this, rifPrt, mi.Name).lAbilitato == true)
                             {
                                 validatoriMultipli.Add(new ValidatoreMultiplo(mi, errValAttr));
