@@ -10,12 +10,12 @@ namespace valvivel.sysapp.itfbl
 	{
 
 		#region Home methods identifier constants
-		public const int idFM_STD = (int) 0;
+		public const int idFM_STD = 0;
 
 		/// <summary>
 		/// Find mode 1; its key list is the single eKeys entry below.
 		/// </summary>
-		public const int idFM_ALFABETICO = (int) 1;
+		public const int idFM_ALFABETICO = 1;
 		#endregion
 
 

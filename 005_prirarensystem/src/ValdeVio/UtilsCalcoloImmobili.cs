@@ -108,7 +108,7 @@ namespace ValdeVio
             else
                 giorniMese = nGiorno - 1;
 
-            Alifetime = (int)(gg / 2);
+            Alifetime = gg / 2;
             if (bAcquirente == true)
             {
                 if (giorniMese > Alifetime || giorniMese == 15)

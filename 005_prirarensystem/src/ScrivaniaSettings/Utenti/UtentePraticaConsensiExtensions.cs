@@ -85,14 +85,14 @@ namespace ScrivaniaSettings.Utenti
             consenso.ConsensoNo = consenso.ConsensoSENSNo = consenso.ConsensoISCRNo = consenso.ConsensoINVINo = "";
             // The biometric choice is "X" only when SmartSign signature collection is enabled,
             // otherwise blank; ConsensoBioNo stays blank either way.
-            consenso.ConsensoBioSi = ((ScrivaniaSettings.ImpostazioniOpp.ImpostazioniOperative)utente.GetObject<ScrivaniaSettings.AppUserSettings>()
-                .ImpostazioniOperative).AbilitaRaccoltaFirmaConSmartSign ? "X" : "";
+            consenso.ConsensoBioSi = utente.GetObject<ScrivaniaSettings.AppUserSettings>()
+                .ImpostazioniOperative.AbilitaRaccoltaFirmaConSmartSign ? "X" : "";
             consenso.ConsensoBioNo = "";
             // The choices string must match the boxes printed above, for example "SSSSS" with
             // SmartSign enabled and "SSZSS" without.
             consenso.CodiceControllo = RenreFen.ConsensiExtensions.BuildCodiceControllo(utente.cFiscale, "CONSENSI", null
-                , "SS" +(((ScrivaniaSettings.ImpostazioniOpp.ImpostazioniOperative)utente.GetObject<ScrivaniaSettings.AppUserSettings>()
-                .ImpostazioniOperative).AbilitaRaccoltaFirmaConSmartSign ? 'S' : 'Z') +"SS"
+                , "SS" +(utente.GetObject<ScrivaniaSettings.AppUserSettings>()
+                .ImpostazioniOperative.AbilitaRaccoltaFirmaConSmartSign ? 'S' : 'Z') +"SS"
                 , dtStampa);
             return stp.printPDF();
         }

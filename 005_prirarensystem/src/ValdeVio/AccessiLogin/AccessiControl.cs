@@ -96,7 +96,7 @@ namespace ValdeVio.AccessiLogin
 
             // Row cap: a zero or negative count falls back to 200, so TOP always gets a positive
             // number. Rows come newest login first, so the cap keeps the most recent sessions.
-            isql = "SELECT TOP " + (_numElementi <= 0 ? 200 : _numElementi) + " * FROM " + ((CmpDalDbInfo)homecmp.Db).MapOnTable;
+            isql = "SELECT TOP " + (_numElementi <= 0 ? 200 : _numElementi) + " * FROM " + homecmp.Db.MapOnTable;
             string @where = "";
 
             @where = AddCondizione(@where, txtUserName.Text, homecmp.Db.Fields.UserName);

@@ -135,7 +135,7 @@ namespace ValdeVio.AccessiLogin
             string numelementi = (_numElementi <= 0 ? 200 : _numElementi).ToString();
             // The two tables are joined on both ID and IDAccesso. Filters are appended after this
             // with AND, so they narrow the join and never replace it.
-            string sql = "SELECT TOP " + numelementi + " * FROM " + ((CmpDalDbInfo)h2.Db).MapOnTable + " o, " + ((CmpDalDbInfo)h.Db).MapOnTable + " a " +
+            string sql = "SELECT TOP " + numelementi + " * FROM " + h2.Db.MapOnTable + " o, " + h.Db.MapOnTable + " a " +
                 " WHERE a." + h.Db.Fields.ID + "=o." + h2.Db.Fields.ID +
                 " AND a." + h.Db.Fields.IDAccesso + "=o." + h2.Db.Fields.IDAccesso;
 

@@ -81,9 +81,9 @@ namespace ValdeVio.ArchiviazioneSostutiva
         /// The cast assumes the practice record also implements IPraticaDominioUtenti; for joint
         /// practices a record without it throws InvalidCastException.
         /// </summary>
-        protected virtual IUtentePratica UtenteConiuge => IsCongiunta ? ((IPraticaDominioUtenti)PraticaDominio).GetUtente(TipiSoggettiAnagrafica.Coniuge) : null;
+        protected virtual IUtentePratica UtenteConiuge => IsCongiunta ? PraticaDominio.GetUtente(TipiSoggettiAnagrafica.Coniuge) : null;
 
-        protected virtual IUtentePratica UtenteTutore => HaTutore ? ((IPraticaDominioUtenti)PraticaDominio).GetUtente(TipiSoggettiAnagrafica.Tutore) : null;
+        protected virtual IUtentePratica UtenteTutore => HaTutore ? PraticaDominio.GetUtente(TipiSoggettiAnagrafica.Tutore) : null;
 
         protected virtual int AnnoRiferimento => _annoRiferimento.Value;
 
@@ -171,8 +171,8 @@ namespace ValdeVio.ArchiviazioneSostutiva
         protected virtual IPraticaDominio FindPraticaDominio(IObjectFactory factory, IdPraticaArchiviazioneSin idPratica)
         {
             var f = Cmp_GestPratiche.GetHomeCmpDominio(_idPratica.CTipoPratica, _factory);
-            (f as IPraticaFinder).IDPratica = _idPratica.IdPratica;
-            return (IPraticaDominio)(f as IPraticaFinder).GetCmp();
+            f.IDPratica = _idPratica.IdPratica;
+            return (IPraticaDominio)f.GetCmp();
         }
         #endregion
     }

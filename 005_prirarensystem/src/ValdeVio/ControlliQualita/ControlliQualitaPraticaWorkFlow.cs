@@ -39,7 +39,7 @@ namespace ValdeVio.ControlliQualita
 			/// code; the settings object is cast directly, so it must be an
 			/// ImpostazioniControlliQualita.
 			/// </summary>
-			public ControlliQualitaCondizioneLogin(string ruolo) : base(new CondizioneControlliQualita((p, q, s) => ((ImpostazioniControlliQualita)s.ImpostazioniControlliQualita).RuoloUtente.ToRuoloControlloQualita() == ruolo), $@"Il ruolo corrente deve essere {ruolo.GetCodiceDescrizioneRuolo()}") { }
+			public ControlliQualitaCondizioneLogin(string ruolo) : base(new CondizioneControlliQualita((p, q, s) => s.ImpostazioniControlliQualita.RuoloUtente.ToRuoloControlloQualita() == ruolo), $@"Il ruolo corrente deve essere {ruolo.GetCodiceDescrizioneRuolo()}") { }
 		}
 
 		public static readonly ControlliQualitaCondizione CondizioneRuoloLoginC = new ControlliQualitaCondizioneLogin("C");

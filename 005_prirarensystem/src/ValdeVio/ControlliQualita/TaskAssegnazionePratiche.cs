@@ -111,7 +111,7 @@ namespace ValdeVio.ControlliQualita
 			{
 				yield break;
 			}
-			var modalita = ((ImpostazioniControlliQualita)settings.ImpostazioniControlliQualita).ModalitaAssegnazioneOperatore;
+			var modalita = settings.ImpostazioniControlliQualita.ModalitaAssegnazioneOperatore;
 			if (modalita == ModalitaAssegnazioneOperatore.OperatoreCorrente ||
 				modalita == ModalitaAssegnazioneOperatore.Mista)
 			{
@@ -146,7 +146,7 @@ namespace ValdeVio.ControlliQualita
 		/// </summary>
 		private void CalcolaMassimoPraticheAssegnabili(IHomeCmp_Pratica homeCmp, AppUserSettings settings)
 		{
-			PN = ((ImpostazioniControlliQualita)settings.ImpostazioniControlliQualita).IntervalloPraticheLavorateControlloOperatore;
+			PN = settings.ImpostazioniControlliQualita.IntervalloPraticheLavorateControlloOperatore;
 			// An interval of 0 disables assignment, and skipping the division avoids dividing by
 			// zero; all counts stay 0.
 			if (PN == 0)

@@ -77,7 +77,7 @@ namespace priraren.system.bl.vld
                 // code, are required.
                 if (lVisibile && lObbligatorio && cmpAtts.cAttributo.HasValue)
                 {
-                    var valoreAttributo = praticaCrossDomain.ValoreAttributo[(int)cmpAtts.cAttributo.Value];
+                    var valoreAttributo = praticaCrossDomain.ValoreAttributo[cmpAtts.cAttributo.Value];
 
                     if (valoreAttributo == null || string.IsNullOrEmpty(valoreAttributo))
                     {
