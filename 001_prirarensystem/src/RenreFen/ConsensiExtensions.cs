@@ -66,8 +66,7 @@ namespace RenreFen
             if (fact == null)
                 return 0;
             var user = fact.GetObject<AppUserSettings>();
-            var anno = user.ImpostazioniOperative.AnnoConsensoDelegaPrecompilato;
-            return anno;
+            return user.ImpostazioniOperative.AnnoConsensoDelegaPrecompilato;
         }
 
         public static int GetAnnoImpostaPerConsensoDelega(IObjectFactory fact, string servizio, DateTime? dtFineCampagna730)

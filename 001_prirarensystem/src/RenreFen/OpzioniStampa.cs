@@ -106,8 +106,7 @@ namespace RenreFen
                 return false;
             if (string.IsNullOrEmpty(this._IDAnagrafica))
                 return false;
-            var _ris = ConsensiExtensions.IsConsensoPrivayDaStampare(_fact, this._IDAnagrafica, ConsensiExtensions.GetAnnoConsensoDelegaPrecompilato(_fact));
-            return _ris;
+            return ConsensiExtensions.IsConsensoPrivayDaStampare(_fact, this._IDAnagrafica, ConsensiExtensions.GetAnnoConsensoDelegaPrecompilato(_fact));
         }
         /// <summary>
         /// Comparisons are exact and case-sensitive. ICI shares the IMU flag, USER is always

@@ -68,8 +68,7 @@ namespace priraren.system.itfbl
         public static ValidationError[] Valida(this ICmp_SpesaArredo r)
         {
             var v = new ValidatoreSpesaArredo(r);
-            var validationErr = v.Valida();
-            return validationErr;
+            return v.Valida();
         }
     }
 }

@@ -66,8 +66,7 @@ namespace priraren.system.itfbl
 			var settings = c.GetObject<ScrivaniaSettings.AppUserSettings>();
 			// Plain text substitution: every occurrence of _COMPRENSORIO_ is replaced, and the
 			// value is inserted into the SQL text as is.
-			string query = c.SQL.Replace("_COMPRENSORIO_", settings.Comprensorio);
-			return query;
+			return c.SQL.Replace("_COMPRENSORIO_", settings.Comprensorio);
 		}
 
 		/// <summary>

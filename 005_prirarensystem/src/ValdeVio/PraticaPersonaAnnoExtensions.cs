@@ -81,8 +81,7 @@ namespace ValdeVio
 
         public static string GetProtocolloPraticaDsu(this ICmp_PraticaPersonaAnno ppa)
         {
-            var str = $"{ppa.Anno}-{ppa.ChiavePratica}";
-            return str;
+            return $"{ppa.Anno}-{ppa.ChiavePratica}";
         }
 
         public static string GetCodDescrizioneRuoloPraticaDsu(this ICmp_PraticaPersonaAnno ppa)

@@ -106,8 +106,7 @@ namespace ValdeVio
                 var homeLogin = factory.GetObject<IHomeCmp_TblDecodificaLogin>();
                 ((IHomeCmp)homeLogin).AllineaComponenteConTabellaSuDatabaseSafe();
                 homeLogin.cLogin = utente;
-                var cmpLogin = homeLogin.FindCmp().FirstOrDefault();
-                return cmpLogin;
+                return homeLogin.FindCmp().FirstOrDefault();
             }
             catch (Exception ex)
             {

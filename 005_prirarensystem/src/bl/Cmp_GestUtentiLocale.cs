@@ -228,8 +228,7 @@ namespace priraren.system.bl
             IGestoreMigrazioneCodiceFiscale gestoreMigrazioneCodiceFiscale = GetObject<IGestoreMigrazioneCodiceFiscale>();
             try
             {          
-            string IDAnagraficaNuovo = gestoreMigrazioneCodiceFiscale.MigraPerCambioDiCodiceFiscale(cmpUtente);
-                return IDAnagraficaNuovo;
+                return gestoreMigrazioneCodiceFiscale.MigraPerCambioDiCodiceFiscale(cmpUtente);
             }
             catch (Exception e)
             {

@@ -48,8 +48,7 @@ namespace priraren.system.bl
 
 
             string riempi = stringaRiempimento + stringa;
-            string val = riempi.Substring(riempi.Length - lunghezza, lunghezza);            
-            return val;
+            return riempi.Substring(riempi.Length - lunghezza, lunghezza);
         }
 
         /// <summary>

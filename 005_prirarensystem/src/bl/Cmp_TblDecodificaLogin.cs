@@ -66,8 +66,7 @@ namespace priraren.system.bl {
 			string sql = "SELECT TOP 1 * FROM [" + ((CmpDalDbInfo)hmn.Db).MapOnTable + "] ORDER BY " + hmn.Db.Fields.ID + " DESC";
 			hmn.UserQuery = sql;
 			ICmpColl_TblDecodificaLogin clecTblDecodificaLogin = hmn.FindCmp(1);
-			int nPro = clecTblDecodificaLogin.Count <= 0 ? 1 : (clecTblDecodificaLogin[0].ID ?? 0) + 1;
-			return nPro;
+			return clecTblDecodificaLogin.Count <= 0 ? 1 : (clecTblDecodificaLogin[0].ID ?? 0) + 1;
 		}
 
         public override string ToString()

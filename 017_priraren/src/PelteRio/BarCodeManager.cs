@@ -63,8 +63,7 @@ namespace PelteRio
         public int ScanBarCodeFromBitmap(Bitmap bm)
         {
             m_StringaLetta = "";
-            var val = ReadBarCodeEsterno(bm, -1, out _);
-            return val;
+            return ReadBarCodeEsterno(bm, -1, out _);
         }
 
         public static string[] ReadAllBarCodes(Bitmap bm, out bool errori)

@@ -91,8 +91,7 @@ namespace PelteRio
 
 		public byte[] GetBlobImmagine()
 		{
-			var ret = m_msTemp?.ToArray();
-			return ret;
+			return m_msTemp?.ToArray();
 		}
 		public void SetBlobImmagine(byte[] blob)
 		{
@@ -117,8 +116,7 @@ namespace PelteRio
 		}
 		public static DatiScansione FromByteArrayStart()
 		{
-			DatiScansione ds = new DatiScansione();
-			return ds;
+			return new DatiScansione();
 		}
 
 		public static DatiScansione FromByteArray(byte[] byteArray)
@@ -190,8 +188,7 @@ namespace PelteRio
 			if (m_msTemp == null) return null;
 			MemoryStream msTemp = new MemoryStream(m_msTemp.ToArray());
 			RasterCodecs codecs = new RasterCodecs();
-			IRasterImage img = codecs.Load(msTemp);
-			return img;
+			return codecs.Load(msTemp);
 		}
 		/// <summary>
 		/// With the MD5 cache enabled, repeated conversions of the same content reuse the cached

@@ -408,8 +408,7 @@ namespace RenreFen.Diagnostica
                 String fileName = p.GetFileName();
                 data = _server.GetDatiPratica(login, password, fileName);
             }
-            DatiSerializzazionePratica dati = GenericSerializable<DatiSerializzazionePratica>.FromBinary(data);
-            return dati;
+            return GenericSerializable<DatiSerializzazionePratica>.FromBinary(data);
         }
 
         private void ImportaPratica(ListViewItem lvi)

@@ -50,8 +50,7 @@ namespace ScrivaniaSettings.Utenti
             ret = ret.OrderByDescending(a => a.DataInvioMinistero ?? a.DataArchiviazionePratica ?? a.DataVerificaPratica ?? a.DataCreazione).ToList();
             ret = ret.Where(a => a.DataInvioMinistero != null || a.DataArchiviazionePratica != null || a.DataVerificaPratica != null).ToList();
 
-            var last = ret.FirstOrDefault();
-            return last;
+            return ret.FirstOrDefault();
         }
         #endregion
 
@@ -1100,8 +1099,7 @@ namespace ScrivaniaSettings.Utenti
             h.cConsenso = dCons;
 
             // Only the first matching consent is returned.
-            var r = h.FindCmp()?.FirstOrDefault();
-            return r;
+            return h.FindCmp()?.FirstOrDefault();
         }
         /// <summary>
         /// Restituisce tutti i consensi della pratica, vuoto nel caso l'utentePratica non esiste, 
@@ -1227,8 +1225,7 @@ namespace ScrivaniaSettings.Utenti
             // Only entries with exactly this choice string are searched. The newest is returned.
             var privacySalvatiNelRegistro = h.FindCmp().OrderByDescending(a => a.DataInserimentoNelRegistro).ToList();
 
-            var ret = privacySalvatiNelRegistro.FirstOrDefault();
-            return ret;
+            return privacySalvatiNelRegistro.FirstOrDefault();
         }
 
         /// <summary>
@@ -1251,8 +1248,7 @@ namespace ScrivaniaSettings.Utenti
                                               Where(a => ( ((a.ScelteEffettuate?.Length == 5 && a.DataInserimentoNelRegistro > new DateTime(2018, 3, 1))  // dalla versione 351.30
                                                          || (a.ScelteEffettuate?.Length == 4 && !abilitaSmartSign)) )).ToList();
             
-            var ret = privacySalvatiNelRegistro.OrderByDescending(a => a.DataInserimentoNelRegistro).FirstOrDefault();
-            return ret;
+            return privacySalvatiNelRegistro.OrderByDescending(a => a.DataInserimentoNelRegistro).FirstOrDefault();
         }
         
 

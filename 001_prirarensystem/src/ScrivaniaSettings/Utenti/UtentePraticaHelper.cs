@@ -228,8 +228,7 @@ namespace ScrivaniaSettings.Utenti
 
 				// Only records that implement IUtentePratica are considered. Any exception is
 				// logged and gives null.
-				var cmp =  cmpFinder.FindCmp().OfType<IUtentePratica>().FirstOrDefault();
-				return cmp;
+				return cmpFinder.FindCmp().OfType<IUtentePratica>().FirstOrDefault();
 			}
 			catch (Exception e)
 			{

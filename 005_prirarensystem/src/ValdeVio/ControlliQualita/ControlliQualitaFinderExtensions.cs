@@ -320,8 +320,7 @@ namespace ValdeVio.ControlliQualita
 
             string qry = qryBuilder.Build().SQL;
             homeCmp.UserQuery = qry;
-            int count = homeCmp.CountCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
-            return count;
+            return homeCmp.CountCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
         }
 
         public static int CountTotalePratiche730AssegnateOperatoreCorrenteControllate(this IHomeCmp_Pratica homeCmp,
@@ -495,8 +494,7 @@ namespace ValdeVio.ControlliQualita
                 qryBuilderSelect.AddColumn(_ => column);
             }
 
-            string qry = qryBuilderSelect.Build().SQL;
-            return qry;
+            return qryBuilderSelect.Build().SQL;
         }
 
         public static IEnumerable<ILightCmp_Pratica> GetPrimeXPraticheCasualiPratiche730CandidateAlControlloNonLavorateOperatoreCorrente(this IHomeCmp_Pratica homeCmp, int rowCount,AppUserSettings settings)
@@ -542,8 +540,7 @@ namespace ValdeVio.ControlliQualita
                 qryBuilderSelect.AddColumn(_ => column);
             }
 
-            string qry = qryBuilderSelect.Build().SQL;
-            return qry;
+            return qryBuilderSelect.Build().SQL;
         }
 
         /// <summary>
@@ -592,8 +589,7 @@ namespace ValdeVio.ControlliQualita
             string qry = qryBuilder.Build().SQL;
             homeCmp.UserQuery = qry;
 
-            int count = homeCmp.CountCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
-            return count;
+            return homeCmp.CountCmp(DefsHomeCmp_Pratica.idFM_QUERY_UTENTE);
         }
         #endregion
 
