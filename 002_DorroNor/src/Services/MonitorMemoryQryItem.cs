@@ -93,15 +93,15 @@ namespace DorroNor.Services
         {
             StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.Append("INSERT INTO COM_LogQueryDb (Componente, Query, DurataMs, UserNameLogIn, NomePostazione, OrgDesc, RECVER, dtAgg ) VALUES (");
-            stringBuilder.AppendFormat("'{0}',", (object) UtilsDB.NormalizeDBstr(this.m_rifName));
-            stringBuilder.AppendFormat("'{0}',", (object) UtilsDB.NormalizeDBstr(this.m_query));
-            stringBuilder.AppendFormat("{0},", (object) this.m_timing.ElapsedMilliseconds);
-            stringBuilder.AppendFormat("'{0}',", (object)UtilsDB.NormalizeDBstr(this.m_userNameLogIn));
-            stringBuilder.AppendFormat("'{0}',", (object)UtilsDB.NormalizeDBstr(this.m_nomePostazione));
-            stringBuilder.AppendFormat("'{0}',", (object)UtilsDB.NormalizeDBstr(this.m_orgDesc));
-            stringBuilder.AppendFormat("{0},", (object) "1");
+            stringBuilder.AppendFormat("'{0}',", UtilsDB.NormalizeDBstr(this.m_rifName));
+            stringBuilder.AppendFormat("'{0}',", UtilsDB.NormalizeDBstr(this.m_query));
+            stringBuilder.AppendFormat("{0},", this.m_timing.ElapsedMilliseconds);
+            stringBuilder.AppendFormat("'{0}',", UtilsDB.NormalizeDBstr(this.m_userNameLogIn));
+            stringBuilder.AppendFormat("'{0}',", UtilsDB.NormalizeDBstr(this.m_nomePostazione));
+            stringBuilder.AppendFormat("'{0}',", UtilsDB.NormalizeDBstr(this.m_orgDesc));
+            stringBuilder.AppendFormat("{0},", "1");
             // GETDATE() is passed unquoted, so the server sets dtAgg at insert time.
-            stringBuilder.AppendFormat("{0})", (object) "GETDATE()");
+            stringBuilder.AppendFormat("{0})", "GETDATE()");
             return stringBuilder.ToString();
         }
     }

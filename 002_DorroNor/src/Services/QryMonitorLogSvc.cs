@@ -51,11 +51,11 @@ namespace DorroNor.Services
                 this.m_nomePostazione, this.m_orgDesc);
             // The returned count is the queue length right after this enqueue; it returns 0 when
             // the queue was never created by Start.
-            int num = this.SafeEnqueLog(log);
+            int queueSize = this.SafeEnqueLog(log);
             // A worker thread is started only when this entry made the queue go from empty to one
             // item. The running worker drains the queue until it finds it empty, and then it
             // exits.
-            this.CheckAndStartLogThread(num);
+            this.CheckAndStartLogThread(queueSize);
         }
 
         public void Clear()
@@ -67,7 +67,7 @@ namespace DorroNor.Services
                 this.m_data = new List<MonitorMemoryQryItem>();
                 this.m_monitorTicks = 0L;
                 // While paused, no stopwatch runs. TogglePause creates a new one on resume.
-                this.m_sw = this.m_paused ? (Stopwatch) null : new Stopwatch();
+                this.m_sw = this.m_paused ? null : new Stopwatch();
                 if (this.m_sw == null)
                     return;
                 this.m_sw.Start();
@@ -93,7 +93,7 @@ namespace DorroNor.Services
                     // stopwatch is dropped. Paused intervals are therefore left out of
                     // TotalMonitorTime.
                     this.m_monitorTicks += this.m_sw.Elapsed.Ticks;
-                    this.m_sw = (Stopwatch) null;
+                    this.m_sw = null;
                 }
 
                 this.m_paused = !this.m_paused;
@@ -142,7 +142,7 @@ namespace DorroNor.Services
                 // false, LogQuery ignores new entries.
                 if (this.m_sw != null)
                     this.m_monitorTicks += this.m_sw.Elapsed.Ticks;
-                this.m_sw = (Stopwatch) null;
+                this.m_sw = null;
                 this.m_started = false;
                 this.m_paused = false;
             }
@@ -196,8 +196,8 @@ namespace DorroNor.Services
                     }
                     catch (Exception ex)
                     {
-                        this.dsrc = (IDataSource) null;
-                        UtilsLogs.LoggaEccezione(ex, (string) null);
+                        this.dsrc = null;
+                        UtilsLogs.LoggaEccezione(ex, null);
                     }
                 }
             }
@@ -218,14 +218,14 @@ namespace DorroNor.Services
         private MonitorMemoryQryItem SafeDequeueLog()
         {
             if (this.m_queue == null)
-                return (MonitorMemoryQryItem) null;
+                return null;
             lock (this.m_queue)
             {
                 if (this.m_queue.Count > 0)
                     return this.m_queue.Dequeue();
             }
 
-            return (MonitorMemoryQryItem) null;
+            return null;
         }
 
         private IDbConnection SafeGetConnection()
@@ -241,11 +241,11 @@ namespace DorroNor.Services
             }
             catch (Exception ex)
             {
-                this.dsrc = (IDataSource) null;
-                UtilsLogs.LoggaEccezione(ex, (string) null);
+                this.dsrc = null;
+                UtilsLogs.LoggaEccezione(ex, null);
             }
 
-            return (IDbConnection) null;
+            return null;
         }
 
         public IEnumerable<MonitorMemoryQryItem> GetDetails()
@@ -255,7 +255,7 @@ namespace DorroNor.Services
             lock (this)
                 return this.m_data == null
                     ? QryMonitorLogSvc.NullResults
-                    : (IEnumerable<MonitorMemoryQryItem>) this.m_data.ToList<MonitorMemoryQryItem>();
+                    : this.m_data.ToList<MonitorMemoryQryItem>();
         }
 
         public int NumeroQuery
@@ -300,8 +300,8 @@ namespace DorroNor.Services
                 {
                     return this.m_data == null
                         ? TimeSpan.Zero
-                        : new TimeSpan(this.m_data.Sum<MonitorMemoryQryItem>((Func<MonitorMemoryQryItem, long>) (log =>
-                            log.Timing.Elapsed.Ticks)));
+                        : new TimeSpan(this.m_data.Sum<MonitorMemoryQryItem>(log =>
+                            log.Timing.Elapsed.Ticks));
                 }
             }
         }
@@ -313,10 +313,10 @@ namespace DorroNor.Services
                 // Returns null when the list is empty, because FirstOrDefault finds nothing.
                 lock (this)
                     return this.m_data == null
-                        ? (MonitorMemoryQryItem) null
+                        ? null
                         : this.m_data
-                            .OrderByDescending<MonitorMemoryQryItem, long>((Func<MonitorMemoryQryItem, long>) (log =>
-                                log.Timing.Elapsed.Ticks)).FirstOrDefault<MonitorMemoryQryItem>();
+                            .OrderByDescending<MonitorMemoryQryItem, long>(log =>
+                                log.Timing.Elapsed.Ticks).FirstOrDefault<MonitorMemoryQryItem>();
             }
         }
 
@@ -326,9 +326,9 @@ namespace DorroNor.Services
             {
                 lock (this)
                     return this.m_data == null || this.m_data.Count == 0
-                        ? (MonitorMemoryQryItem) null
-                        : this.m_data.OrderBy<MonitorMemoryQryItem, long>((Func<MonitorMemoryQryItem, long>) (log =>
-                            log.Timing.Elapsed.Ticks)).FirstOrDefault<MonitorMemoryQryItem>();
+                        ? null
+                        : this.m_data.OrderBy<MonitorMemoryQryItem, long>(log =>
+                            log.Timing.Elapsed.Ticks).FirstOrDefault<MonitorMemoryQryItem>();
             }
         }
 
@@ -340,11 +340,11 @@ namespace DorroNor.Services
                 // summed duration. The result is the entries of one query, not a ranked list.
                 lock (this)
                     return this.m_data != null && this.m_data.Count != 0
-                        ? (IEnumerable<MonitorMemoryQryItem>) this.m_data.GroupBy<MonitorMemoryQryItem, string>(
-                                (Func<MonitorMemoryQryItem, string>) (log => log.Query))
+                        ? this.m_data.GroupBy<MonitorMemoryQryItem, string>(
+                                log => log.Query)
                             .OrderByDescending<IGrouping<string, MonitorMemoryQryItem>, long>(
-                                (Func<IGrouping<string, MonitorMemoryQryItem>, long>) (grp => grp.Sum<MonitorMemoryQryItem>(
-                                    (Func<MonitorMemoryQryItem, long>) (log => log.Timing.Elapsed.Ticks))))
+                                grp => grp.Sum<MonitorMemoryQryItem>(
+                                    log => log.Timing.Elapsed.Ticks))
                             .FirstOrDefault<IGrouping<string, MonitorMemoryQryItem>>()
                         : QryMonitorLogSvc.NullResults;
             }
@@ -356,11 +356,11 @@ namespace DorroNor.Services
             {
                 lock (this)
                     return this.m_data != null && this.m_data.Count != 0
-                        ? (IEnumerable<MonitorMemoryQryItem>) this.m_data.GroupBy<MonitorMemoryQryItem, string>(
-                                (Func<MonitorMemoryQryItem, string>) (log => log.Query))
+                        ? this.m_data.GroupBy<MonitorMemoryQryItem, string>(
+                                log => log.Query)
                             .OrderBy<IGrouping<string, MonitorMemoryQryItem>, long>(
-                                (Func<IGrouping<string, MonitorMemoryQryItem>, long>) (grp => grp.Sum<MonitorMemoryQryItem>(
-                                    (Func<MonitorMemoryQryItem, long>) (log => log.Timing.Elapsed.Ticks))))
+                                grp => grp.Sum<MonitorMemoryQryItem>(
+                                    log => log.Timing.Elapsed.Ticks))
                             .FirstOrDefault<IGrouping<string, MonitorMemoryQryItem>>()
                         : QryMonitorLogSvc.NullResults;
             }
@@ -374,11 +374,11 @@ namespace DorroNor.Services
                 // time spent.
                 lock (this)
                     return this.m_data != null && this.m_data.Count != 0
-                        ? (IEnumerable<MonitorMemoryQryItem>) this.m_data.GroupBy<MonitorMemoryQryItem, string>(
-                                (Func<MonitorMemoryQryItem, string>) (log => log.Query))
+                        ? this.m_data.GroupBy<MonitorMemoryQryItem, string>(
+                                log => log.Query)
                             .OrderByDescending<IGrouping<string, MonitorMemoryQryItem>, int>(
-                                (Func<IGrouping<string, MonitorMemoryQryItem>, int>) (grp =>
-                                    grp.Count<MonitorMemoryQryItem>()))
+                                grp =>
+                                    grp.Count<MonitorMemoryQryItem>())
                             .FirstOrDefault<IGrouping<string, MonitorMemoryQryItem>>()
                         : QryMonitorLogSvc.NullResults;
             }
@@ -390,11 +390,11 @@ namespace DorroNor.Services
             {
                 lock (this)
                     return this.m_data != null && this.m_data.Count != 0
-                        ? (IEnumerable<MonitorMemoryQryItem>) this.m_data.GroupBy<MonitorMemoryQryItem, string>(
-                                (Func<MonitorMemoryQryItem, string>) (log => log.Query))
+                        ? this.m_data.GroupBy<MonitorMemoryQryItem, string>(
+                                log => log.Query)
                             .OrderBy<IGrouping<string, MonitorMemoryQryItem>, int>(
-                                (Func<IGrouping<string, MonitorMemoryQryItem>, int>) (grp =>
-                                    grp.Count<MonitorMemoryQryItem>()))
+                                grp =>
+                                    grp.Count<MonitorMemoryQryItem>())
                             .FirstOrDefault<IGrouping<string, MonitorMemoryQryItem>>()
                         : QryMonitorLogSvc.NullResults;
             }
@@ -411,12 +411,12 @@ namespace DorroNor.Services
                     // This is integer percentage arithmetic. For example, 250 ms of query time
                     // over 1000 ms of monitoring gives 25. The result is clamped to 0–100 because
                     // query timings can overlap or fall outside the monitored time.
-                    int num = (int) (this.TotaleQueryTime.Ticks * 100L / this.TotalMonitorTime.Ticks);
-                    if (num < 0)
-                        num = 0;
-                    if (num > 100)
-                        num = 100;
-                    return num;
+                    int percent = (int) (this.TotaleQueryTime.Ticks * 100L / this.TotalMonitorTime.Ticks);
+                    if (percent < 0)
+                        percent = 0;
+                    if (percent > 100)
+                        percent = 100;
+                    return percent;
                 }
             }
         }
@@ -425,6 +425,6 @@ namespace DorroNor.Services
         /// A shared empty result that is returned when no data has been collected.
         /// </summary>
         private static readonly IEnumerable<MonitorMemoryQryItem> NullResults =
-            (IEnumerable<MonitorMemoryQryItem>) new List<MonitorMemoryQryItem>();
+            new List<MonitorMemoryQryItem>();
     }
 }
