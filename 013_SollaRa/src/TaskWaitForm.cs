@@ -168,7 +168,7 @@ namespace SollaRa
         }
 
         public ITaskWaitFormInvoker GetThreadSafeInvoker()
-            => (ITaskWaitFormInvoker)new TaskWaitForm.ThreadSafeInvoker(this);
+            => new TaskWaitForm.ThreadSafeInvoker(this);
 
         private void btnStop_Click(object sender, System.EventArgs e)
         {
@@ -180,7 +180,7 @@ namespace SollaRa
             EventHandler stopRequested = this.StopRequested;
             if (stopRequested == null)
                 return;
-            stopRequested((object)this, System.EventArgs.Empty);
+            stopRequested(this, System.EventArgs.Empty);
         }
 
         /// <summary>
@@ -200,20 +200,20 @@ namespace SollaRa
             // m_pos is an offset added to the centre of the parent's size, not of its screen
             // position.
             int x = this.m_pos.X + (parent.Width - this.Width) / 2;
-            int num = this.m_pos.Y + (parent.Height - this.Height) / 2;
-            this.Location = new System.Drawing.Point(x, num);
+            int y = this.m_pos.Y + (parent.Height - this.Height) / 2;
+            this.Location = new System.Drawing.Point(x, y);
         }
 
         public void CenterForm()
         {
             System.Drawing.Rectangle workingArea = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
             int x = this.m_pos.X + (workingArea.Width - this.Width) / 2;
-            int num = this.m_pos.Y + (workingArea.Height - this.Height) / 2;
-            this.Location = new System.Drawing.Point(x, num);
+            int y = this.m_pos.Y + (workingArea.Height - this.Height) / 2;
+            this.Location = new System.Drawing.Point(x, y);
         }
 
         public void ShowError(string message, string title)
-            => UtilsWindow.Show((System.Windows.Forms.Control)this, message, title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            => UtilsWindow.Show(this, message, title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
         private void TaskWaitForm_Load(object sender, System.EventArgs e)
         {
@@ -252,12 +252,12 @@ namespace SollaRa
             this.prgProgress.Maximum = this.m_progressMax;
             this.prgProgress.Value = Math.Min(this.m_progressValue, this.m_progressMax);
             int progressMax = this.m_progressMax;
-            int num1 = Math.Min(this.m_progressValue, this.m_progressMax);
+            int progressValue = Math.Min(this.m_progressValue, this.m_progressMax);
             this.lblElaborazione.Text = this.m_esecuzioneStrs[this.m_currentExecString];
             // The decimal constant is 100.0 (1000 with scale 1), so this is a percentage. Example:
             // 3 of 8 gives 37.50.
-            Decimal num2 = progressMax > 0 ? (Decimal)num1 * new Decimal(1000, 0, 0, false, (byte) 1) / (Decimal)progressMax : Decimal.Zero;
-            this.lblStatoAvanzamento.Text = "Elemento " + num1.ToString() + " di " + progressMax.ToString() + " - " + num2.ToString("0.00") + "%";
+            Decimal percent = progressMax > 0 ? progressValue * new Decimal(1000, 0, 0, false, (byte) 1) / progressMax : Decimal.Zero;
+            this.lblStatoAvanzamento.Text = "Elemento " + progressValue.ToString() + " di " + progressMax.ToString() + " - " + percent.ToString("0.00") + "%";
             DateTime now = DateTime.Now;
             TimeSpan timeSpan = now - this.inizio;
             double totalSeconds = timeSpan.TotalSeconds;
@@ -265,28 +265,14 @@ namespace SollaRa
             // Linear estimate from seconds per item. Example: 3 of 8 done in 30 s is 10 s per
             // item, so 50 s remaining and 80 s in total. Before the first item is done, both
             // estimates show zero.
-            double num3 = num1 > 0 ? totalSeconds / (double)num1 : 0.0;
-            double num4 = num3 * (double)(progressMax - num1);
-            double num5 = num3 * (double)progressMax;
-            TimeSpan timeSpan1 = new TimeSpan(0, 0, 0, (int)num4);
-            TimeSpan timeSpan2 = new TimeSpan(0, 0, 0, (int)num5);
-            Label lblTempoImpiegato = this.lblTempoImpiegato;
-            string str1 = "Tempo Impiegato: ";
-            string str2 = timeSpan.ToString();
-            string str3 = str1 + str2;
-            lblTempoImpiegato.Text = str3;
-            Label lblTempoRimanente = this.lblTempoRimanente;
-            string str4 = "Tempo Rimanente: ";
-            timeSpan = timeSpan1;
-            string str5 = timeSpan.ToString();
-            string str6 = str4 + str5;
-            lblTempoRimanente.Text = str6;
-            Label lblTempoTotale = this.lblTempoTotale;
-            string str7 = "   Tempo Totale: ";
-            timeSpan = timeSpan2;
-            string str8 = timeSpan.ToString();
-            string str9 = str7 + str8;
-            lblTempoTotale.Text = str9;
+            double secondsPerItem = progressValue > 0 ? totalSeconds / progressValue : 0.0;
+            double remainingSeconds = secondsPerItem * (progressMax - progressValue);
+            double estimatedTotalSeconds = secondsPerItem * progressMax;
+            TimeSpan remaining = new TimeSpan(0, 0, 0, (int)remainingSeconds);
+            TimeSpan estimatedTotal = new TimeSpan(0, 0, 0, (int)estimatedTotalSeconds);
+            this.lblTempoImpiegato.Text = "Tempo Impiegato: " + timeSpan.ToString();
+            this.lblTempoRimanente.Text = "Tempo Rimanente: " + remaining.ToString();
+            this.lblTempoTotale.Text = "   Tempo Totale: " + estimatedTotal.ToString();
             // Closing is only ever done here on a tick, so a ChiudiForm set from another thread
             // takes effect within about 200 ms.
             if (!this.ChiudiForm)
@@ -305,16 +291,16 @@ namespace SollaRa
         /// </summary>
         public void CenterForm(Rectangle r, bool top)
         {
-            MethodInvoker method = (MethodInvoker)(() =>
+            MethodInvoker method = () =>
             {
                 int x = (r.Width - this.Width) / 2;
-                int num = (r.Height - this.Height) / 2;
-                this.Location = new Point(x, num);
+                int y = (r.Height - this.Height) / 2;
+                this.Location = new Point(x, y);
                 this.TopMost = top;
-            });
+            };
             if (this.InvokeRequired)
             {
-                this.Invoke((Delegate)method);
+                this.Invoke(method);
             }
             else
             {
@@ -331,7 +317,7 @@ namespace SollaRa
 
         private void InitializeComponent()
         {
-            this.components = (System.ComponentModel.IContainer)new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(TaskWaitForm));
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.btnStop = new System.Windows.Forms.Button();
@@ -370,8 +356,8 @@ namespace SollaRa
             this.btnStop.Text = "Interrompi";
             this.btnStop.UseVisualStyleBackColor = true;
             this.btnStop.Click += new System.EventHandler(this.btnStop_Click);
-            this.pnlElaborazione.Controls.Add((System.Windows.Forms.Control)this.lblElaborazione);
-            this.pnlElaborazione.Controls.Add((System.Windows.Forms.Control)this.pictureBox1);
+            this.pnlElaborazione.Controls.Add(this.lblElaborazione);
+            this.pnlElaborazione.Controls.Add(this.pictureBox1);
             this.pnlElaborazione.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlElaborazione.Location = new System.Drawing.Point(0, 0);
             this.pnlElaborazione.Name = "pnlElaborazione";
@@ -388,7 +374,7 @@ namespace SollaRa
             this.timer1.Enabled = true;
             this.timer1.Interval = 200;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
-            this.pnlProgress.Controls.Add((System.Windows.Forms.Control)this.prgProgress);
+            this.pnlProgress.Controls.Add(this.prgProgress);
             this.pnlProgress.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlProgress.Location = new System.Drawing.Point(0, 110);
             this.pnlProgress.Name = "pnlProgress";
@@ -401,25 +387,25 @@ namespace SollaRa
             this.prgProgress.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
             this.prgProgress.TabIndex = 0;
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel1.Controls.Add((System.Windows.Forms.Control)this.pnlActions);
-            this.panel1.Controls.Add((System.Windows.Forms.Control)this.panelAvanzamento);
-            this.panel1.Controls.Add((System.Windows.Forms.Control)this.pnlProgress);
-            this.panel1.Controls.Add((System.Windows.Forms.Control)this.pnlElaborazione);
+            this.panel1.Controls.Add(this.pnlActions);
+            this.panel1.Controls.Add(this.panelAvanzamento);
+            this.panel1.Controls.Add(this.pnlProgress);
+            this.panel1.Controls.Add(this.pnlElaborazione);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Location = new System.Drawing.Point(20, 0);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(335, 262);
             this.panel1.TabIndex = 135;
-            this.pnlActions.Controls.Add((System.Windows.Forms.Control)this.btnStop);
+            this.pnlActions.Controls.Add(this.btnStop);
             this.pnlActions.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlActions.Location = new System.Drawing.Point(0, 218);
             this.pnlActions.Name = "pnlActions";
             this.pnlActions.Size = new System.Drawing.Size(333, 36);
             this.pnlActions.TabIndex = 135;
-            this.panelAvanzamento.Controls.Add((System.Windows.Forms.Control)this.lblTempoTotale);
-            this.panelAvanzamento.Controls.Add((System.Windows.Forms.Control)this.lblTempoRimanente);
-            this.panelAvanzamento.Controls.Add((System.Windows.Forms.Control)this.lblTempoImpiegato);
-            this.panelAvanzamento.Controls.Add((System.Windows.Forms.Control)this.lblStatoAvanzamento);
+            this.panelAvanzamento.Controls.Add(this.lblTempoTotale);
+            this.panelAvanzamento.Controls.Add(this.lblTempoRimanente);
+            this.panelAvanzamento.Controls.Add(this.lblTempoImpiegato);
+            this.panelAvanzamento.Controls.Add(this.lblStatoAvanzamento);
             this.panelAvanzamento.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelAvanzamento.Location = new System.Drawing.Point(0, 138);
             this.panelAvanzamento.Name = "panelAvanzamento";
@@ -475,8 +461,8 @@ namespace SollaRa
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(355, 262);
             this.ControlBox = false;
-            this.Controls.Add((System.Windows.Forms.Control)this.panel1);
-            this.Controls.Add((System.Windows.Forms.Control)this.orientedTextLabelCUD);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.orientedTextLabelCUD);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = nameof(TaskWaitForm);
             this.Opacity = 0.9;
@@ -513,28 +499,28 @@ namespace SollaRa
 
             public void SetProgress(int value, int max)
             {
-                MethodInvoker method = (MethodInvoker)(() => this.m_waitForm.SetProgress(value, max));
-                this.m_waitForm.BeginInvoke((Delegate)method);
+                MethodInvoker method = () => this.m_waitForm.SetProgress(value, max);
+                this.m_waitForm.BeginInvoke(method);
             }
 
             public void SetStopping()
             {
-                MethodInvoker method = (MethodInvoker)(() => this.m_waitForm.SetStopping());
-                this.m_waitForm.BeginInvoke((Delegate)method);
+                MethodInvoker method = () => this.m_waitForm.SetStopping();
+                this.m_waitForm.BeginInvoke(method);
             }
 
             public void Close()
             {
-                MethodInvoker method = (MethodInvoker)(() => this.m_waitForm.Close());
-                this.m_waitForm.BeginInvoke((Delegate)method);
+                MethodInvoker method = () => this.m_waitForm.Close();
+                this.m_waitForm.BeginInvoke(method);
             }
 
             public void ShowError(string message, string title)
             {
-                MethodInvoker method = (MethodInvoker)(() => this.m_waitForm.ShowError(message, title));
+                MethodInvoker method = () => this.m_waitForm.ShowError(message, title);
                 // Invoke, unlike the other calls, blocks the worker until the message box is
                 // dismissed.
-                this.m_waitForm.Invoke((Delegate)method);
+                this.m_waitForm.Invoke(method);
             }
         }
     }
