@@ -67,8 +67,7 @@ namespace SollaRa.Controls
 			combo.DropDownClosed += comboBox_DropDownClosed;
 			// Drop-down height is capped at 30 rows of the control's height; with no items yet it
 			// is one row.
-			int num = ((combo.Items.Count > 0) ? (Math.Min(combo.Items.Count, 30) * base.Height) : base.Height);
-			combo.DropDownHeight = num;
+			combo.DropDownHeight = ((combo.Items.Count > 0) ? (Math.Min(combo.Items.Count, 30) * base.Height) : base.Height);
 			combo.DropDown += combo_DropDown;
 			combo.SelectedIndexChanged += combo_SelectedIndexChanged;
 			combo.SelectionChangeCommitted += combo_SelectionChangeCommitted;
@@ -203,14 +202,14 @@ namespace SollaRa.Controls
 				// partial text with the full item text.
 				if (!insideCommitted && combo.Text.Length > 0)
 				{
-					int num = combo.FindStringExact(combo.Text);
-					if (num < 0)
+					int index = combo.FindStringExact(combo.Text);
+					if (index < 0)
 					{
-						num = combo.FindString(combo.Text);
+						index = combo.FindString(combo.Text);
 					}
-					if (num >= 0)
+					if (index >= 0)
 					{
-						combo.Text = combo.GetItemText(combo.Items[num]);
+						combo.Text = combo.GetItemText(combo.Items[index]);
 						combo.SelectionLength = 0;
 					}
 				}
@@ -238,21 +237,21 @@ namespace SollaRa.Controls
 			// Selected text is dropped first because the typed key replaces it, as in a normal
 			// text box.
 			string text = ((comboBox.SelectionLength > 0) ? comboBox.Text.Remove(comboBox.SelectionStart, comboBox.SelectionLength) : comboBox.Text);
-			string text2 = text + e.KeyChar;
+			string newText = text + e.KeyChar;
 			switch (e.KeyChar)
 			{
 			case '\r':
 			{
 				if (comboBox.Text.Length > 0)
 				{
-					int num = comboBox.FindStringExact(comboBox.Text);
-					if (num < 0)
+					int index = comboBox.FindStringExact(comboBox.Text);
+					if (index < 0)
 					{
-						num = comboBox.FindString(comboBox.Text);
+						index = comboBox.FindString(comboBox.Text);
 					}
-					if (num >= 0)
+					if (index >= 0)
 					{
-						comboBox.Text = comboBox.GetItemText(comboBox.Items[num]);
+						comboBox.Text = comboBox.GetItemText(comboBox.Items[index]);
 					}
 				}
 				FireOnLeave();
@@ -266,44 +265,44 @@ namespace SollaRa.Controls
 			case '\b':
 				if (text.Length > 0)
 				{
-					text2 = text.Substring(0, text.Length - 1);
+					newText = text.Substring(0, text.Length - 1);
 				}
 				break;
 			default:
 			{
-				if (MustDoQuery(text2))
+				if (MustDoQuery(newText))
 				{
 					// With highlighting on, typing "*" loads the full list instead of filtering.
-					IList iList = ((!AbilitaHighLightDegliElementi || !(text2 == "*")) ? LoadCollection(text2) : FireGenerateDataSource());
-					if (iList != null && iList.Count > 0)
+					IList items = ((!AbilitaHighLightDegliElementi || !(newText == "*")) ? LoadCollection(newText) : FireGenerateDataSource());
+					if (items != null && items.Count > 0)
 					{
-						comboBox.DisplayMember = "Text";
-						comboBox.ValueMember = "Value";
-						comboBox.DataSource = iList;
+						comboBox.DisplayMember = displayMembers;
+						comboBox.ValueMember = valueMembers;
+						comboBox.DataSource = items;
 						if (AbilitaHighLightDegliElementi)
 						{
 							// With highlighting on nothing is preselected, so only the drawing
 							// shows matches.
 							comboBox.SelectedIndex = -1;
 						}
-						int num2 = comboBox.FindStringExact(text2);
-						if (num2 < 0 && !AbilitaHighLightDegliElementi)
+						int matchIndex = comboBox.FindStringExact(newText);
+						if (matchIndex < 0 && !AbilitaHighLightDegliElementi)
 						{
-							num2 = comboBox.FindString(text2);
+							matchIndex = comboBox.FindString(newText);
 						}
-						if (num2 == -1 && iList.Count == 1 && OnSelezionaUnicoElemento(e, comboBox, text2))
+						if (matchIndex == -1 && items.Count == 1 && OnSelezionaUnicoElemento(e, comboBox, newText))
 						{
 							break;
 						}
-						if (num2 >= 0)
+						if (matchIndex >= 0)
 						{
 							try
 							{
 								// Worked example: typed "RO" plus "S", item "ROSSI"; removing
 								// index 2 gives "ROSI", and the text becomes "RO" + "SI" = "ROSI"
 								// with selection starting at 2.
-								string text3 = comboBox.GetItemText(comboBox.Items[num2]).Remove(text.Length, 1);
-								comboBox.Text = text + text3.Substring(text.Length);
+								string itemText = comboBox.GetItemText(comboBox.Items[matchIndex]).Remove(text.Length, 1);
+								comboBox.Text = text + itemText.Substring(text.Length);
 								comboBox.SelectionStart = text.Length;
 								// Saved length covers the completed tail plus the pending key;
 								// comboBox_TextChanged applies it.
@@ -320,12 +319,12 @@ namespace SollaRa.Controls
 						}
 						else
 						{
-							comboBox.Text = text2;
+							comboBox.Text = newText;
 							comboBox.SelectionStart = comboBox.Text.Length;
 							e.Handled = true;
 						}
 						// Opens the drop-down and restores the typed text when highlighting is on.
-						OnAfterRicerca(iList, comboBox, text2);
+						OnAfterRicerca(items, comboBox, newText);
 					}
 					else
 					{
@@ -341,12 +340,12 @@ namespace SollaRa.Controls
 				else
 				{
 					// Below LengthSearchTexts no query runs and any bound list is dropped.
-					comboBox.Text = (AbilitaHighLightDegliElementi ? text2 : text);
+					comboBox.Text = (AbilitaHighLightDegliElementi ? newText : text);
 					comboBox.DataSource = null;
 					comboBox.DisplayMember = null;
 					comboBox.ValueMember = null;
 					comboBox.SelectionStart = comboBox.Text.Length;
-					if (AbilitaHighLightDegliElementi && text2 == "" && comboBox.DroppedDown)
+					if (AbilitaHighLightDegliElementi && newText == "" && comboBox.DroppedDown)
 					{
 						comboBox.DroppedDown = false;
 					}
@@ -382,7 +381,7 @@ namespace SollaRa.Controls
 			return true;
 		}
 
-		private void ComboRagSocialePercettoreControl_DrawItem(object sender, DrawItemEventArgs e)
+		private void comboBox_DrawItem(object sender, DrawItemEventArgs e)
 		{
 			// Background is drawn before the index check so a negative index still clears its
 			// area.
@@ -394,40 +393,40 @@ namespace SollaRa.Controls
 				return;
 			}
 			ComboBox cmb = (ComboBox)sender;
-			object obj = ((e.Index < cmb.Items.Count) ? cmb.Items[e.Index] : null);
-			if (obj == null)
+			object item = ((e.Index < cmb.Items.Count) ? cmb.Items[e.Index] : null);
+			if (item == null)
 			{
 				return;
 			}
-			Font font = GetFontForItem(obj, cmb.Font);
+			Font font = GetFontForItem(item, cmb.Font);
 			if (fontB == null)
 			{
 				fontB = DorroNor.Utils.UtilsWindow.BuildFont(cmb.Font.FontFamily, cmb.Font.Size, FontStyle.Bold);
 			}
-			Brush brush;
-			Brush brush2;
+			Brush backBrush;
+			Brush textBrush;
 			if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
 			{
-				brush = SystemBrushes.Highlight;
-				brush2 = SystemBrushes.HighlightText;
+				backBrush = SystemBrushes.Highlight;
+				textBrush = SystemBrushes.HighlightText;
 			}
 			else
 			{
-				brush = SystemBrushes.Window;
-				brush2 = SystemBrushes.WindowText;
+				backBrush = SystemBrushes.Window;
+				textBrush = SystemBrushes.WindowText;
 			}
-			e.Graphics.FillRectangle(brush, e.Bounds);
+			e.Graphics.FillRectangle(backBrush, e.Bounds);
 			string text = cmb.Text;
 			e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
 			StringFormat stringFormat = StringFormat.GenericTypographic;
 			stringFormat.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces;
-			string text2 = obj.ToString();
-			int num;
+			string itemText = item.ToString();
+			int matchIndex;
 			if (text != "")
 			{
 				// Comparison ignores case, matching the substring test used for filtering.
-				num = ((text2 == null) ? (-1) : text2.ToLower().IndexOf(text.ToLower()));
-				int num2 = 0;
+				matchIndex = ((itemText == null) ? (-1) : itemText.ToLower().IndexOf(text.ToLower()));
+				int segmentStart = 0;
 				int x = e.Bounds.X;
 				if (br == null)
 				{
@@ -435,26 +434,26 @@ namespace SollaRa.Controls
 				}
 				// Each occurrence of the typed text is drawn bold in green between normal
 				// segments; x advances by the measured width of each piece.
-				while (num >= 0)
+				while (matchIndex >= 0)
 				{
-					string s = text2.Substring(num2, num - num2);
-					e.Graphics.DrawString(s, font, brush2, x, e.Bounds.Y, stringFormat);
+					string s = itemText.Substring(segmentStart, matchIndex - segmentStart);
+					e.Graphics.DrawString(s, font, textBrush, x, e.Bounds.Y, stringFormat);
 					x += (int)e.Graphics.MeasureString(s, font, DropDownWidth).Width;
 					// The typed text itself is drawn, not the item's substring, so the item's own
 					// casing is not shown for the match.
 					e.Graphics.DrawString(text, fontB, br, x, e.Bounds.Y, stringFormat);
 					x += (int)e.Graphics.MeasureString(text, fontB, DropDownWidth).Width;
-					num2 = num + text.Length;
-					num = ((text2 == null) ? (-1) : text2.ToLower().IndexOf(text.ToLower(), num2));
+					segmentStart = matchIndex + text.Length;
+					matchIndex = ((itemText == null) ? (-1) : itemText.ToLower().IndexOf(text.ToLower(), segmentStart));
 				}
-				if (num2 < text2.Length)
+				if (segmentStart < itemText.Length)
 				{
-					e.Graphics.DrawString(text2.Substring(num2), font, brush2, x, e.Bounds.Y, stringFormat);
+					e.Graphics.DrawString(itemText.Substring(segmentStart), font, textBrush, x, e.Bounds.Y, stringFormat);
 				}
 			}
 			else
 			{
-				e.Graphics.DrawString(text2, font, brush2, e.Bounds.X, e.Bounds.Y, stringFormat);
+				e.Graphics.DrawString(itemText, font, textBrush, e.Bounds.X, e.Bounds.Y, stringFormat);
 			}
 		}
 
@@ -486,7 +485,7 @@ namespace SollaRa.Controls
 			{
 				inizializzatoOwnerDraw = true;
 				GetCombo().DrawMode = DrawMode.OwnerDrawFixed;
-				GetCombo().DrawItem += ComboRagSocialePercettoreControl_DrawItem;
+				GetCombo().DrawItem += comboBox_DrawItem;
 			}
 		}
 
