@@ -92,7 +92,7 @@ namespace ZalbeLor.Core
             {
                 PdfReader pdfReader = new PdfReader(this.BackgroundDef.PageBackground.Source);
                 this._streamPDF = new MemoryStream();
-                this._pdfStamper = new PdfStamper(pdfReader, (Stream)this._streamPDF);
+                this._pdfStamper = new PdfStamper(pdfReader, this._streamPDF);
                 this._pdfFormFields = this._pdfStamper.AcroFields;
             }
             return this._pdfFormFields;
@@ -124,25 +124,25 @@ namespace ZalbeLor.Core
         }
         public static byte[] AggiungiCodiceBarre(byte[] pdf, string code, int x, int y, int h)
         {
-            string text = null;
-            string text2 = null;
+            string tempFile = null;
+            string pdfFile = null;
             byte[] result;
             try
             {
-                text = ShellExecute.GetTempFileName();
-                text2 = text + ".pdf";
-                File.WriteAllBytes(text2, pdf);
-                result = PrintablePage.AggiungiCodiceBarre(text2, code, x, y, h);
+                tempFile = ShellExecute.GetTempFileName();
+                pdfFile = tempFile + ".pdf";
+                File.WriteAllBytes(pdfFile, pdf);
+                result = PrintablePage.AggiungiCodiceBarre(pdfFile, code, x, y, h);
             }
             finally
             {
-                if (!string.IsNullOrEmpty(text) && File.Exists(text))
+                if (!string.IsNullOrEmpty(tempFile) && File.Exists(tempFile))
                 {
-                    File.Delete(text);
+                    File.Delete(tempFile);
                 }
-                if (!string.IsNullOrEmpty(text2) && File.Exists(text2))
+                if (!string.IsNullOrEmpty(pdfFile) && File.Exists(pdfFile))
                 {
-                    File.Delete(text2);
+                    File.Delete(pdfFile);
                 }
             }
             return result;
@@ -150,25 +150,25 @@ namespace ZalbeLor.Core
 
         public static byte[] AggiungiTesto(byte[] pdf, string txt, int x, int y)
         {
-            string text = null;
-            string text2 = null;
+            string tempFile = null;
+            string pdfFile = null;
             byte[] result;
             try
             {
-                text = ShellExecute.GetTempFileName();
-                text2 = text + ".pdf";
-                File.WriteAllBytes(text2, pdf);
-                result = PrintablePage.AggiungiTesto(text2, txt, x, y);
+                tempFile = ShellExecute.GetTempFileName();
+                pdfFile = tempFile + ".pdf";
+                File.WriteAllBytes(pdfFile, pdf);
+                result = PrintablePage.AggiungiTesto(pdfFile, txt, x, y);
             }
             finally
             {
-                if (!string.IsNullOrEmpty(text) && File.Exists(text))
+                if (!string.IsNullOrEmpty(tempFile) && File.Exists(tempFile))
                 {
-                    File.Delete(text);
+                    File.Delete(tempFile);
                 }
-                if (!string.IsNullOrEmpty(text2) && File.Exists(text2))
+                if (!string.IsNullOrEmpty(pdfFile) && File.Exists(pdfFile))
                 {
-                    File.Delete(text2);
+                    File.Delete(pdfFile);
                 }
             }
             return result;
@@ -210,20 +210,20 @@ namespace ZalbeLor.Core
                     for (int i = 1; i <= pdfInput.NumberOfPages; i++)
                     {
                         Rectangle pageSize = pdfInput.GetPageSize(i);
-                        float num = (pageSize.Width < pageSize.Height) ? PageSize.A4.Width : PageSize.A4.Height;
-                        float num2 = (pageSize.Width < pageSize.Height) ? PageSize.A4.Height : PageSize.A4.Width;
-                        float val = pageSize.Width / num;
-                        float val2 = pageSize.Height / num2;
-                        float num3 = Math.Max(val, val2);
-                        if (num3 < 1f)
+                        float a4Width = (pageSize.Width < pageSize.Height) ? PageSize.A4.Width : PageSize.A4.Height;
+                        float a4Height = (pageSize.Width < pageSize.Height) ? PageSize.A4.Height : PageSize.A4.Width;
+                        float scaleX = pageSize.Width / a4Width;
+                        float scaleY = pageSize.Height / a4Height;
+                        float scale = Math.Max(scaleX, scaleY);
+                        if (scale < 1f)
                         {
-                            num3 = 1f;
+                            scale = 1f;
                         }
                         PdfContentByte overContent = pdfStamper.GetOverContent(i);
                         overContent.BeginText();
                         overContent.SetColorFill(BaseColor.BLACK);
                         overContent.SetColorStroke(BaseColor.BLACK);
-                        Pdf.ITextApplicationDriver.DrawBarCodeFieldSchema(overContent, null, null, 0, 0, pageSize.Height, x, y, h, true, PrintablePage.ALIGN_CENTRO_ALTO, "FontCourier10", false, code, false, (decimal)num3);
+                        Pdf.ITextApplicationDriver.DrawBarCodeFieldSchema(overContent, null, null, 0, 0, pageSize.Height, x, y, h, true, PrintablePage.ALIGN_CENTRO_ALTO, "FontCourier10", false, code, false, (decimal)scale);
                         overContent.EndText();
                     }
                     pdfStamper.FormFlattening = true;
