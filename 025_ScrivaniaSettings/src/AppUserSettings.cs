@@ -1405,8 +1405,7 @@ namespace ScrivaniaSettings
 
         private static string VerificaCtxString(DorroNor.Profiling.IUserContext ctx, string name, string defValue)
         {
-            string flag = ctx?.GetCheckedContextAttribute(name) ?? defValue;
-            return flag;
+            return ctx?.GetCheckedContextAttribute(name) ?? defValue;
         }
 
         public void SetDatiLogin(string userName, string password, string postId, Guid? postCode, string dominio)

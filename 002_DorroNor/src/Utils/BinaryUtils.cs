@@ -141,15 +141,15 @@ namespace DorroNor.Utils
                 using (GZipStream gzInputStream = new GZipStream(inStream, CompressionMode.Decompress))
                 {
                     byte[] buf = new byte[1000]; //Decompress
-                    int num;
+                    int bytesRead;
                     // Each chunk is written before the count is tested; the last read returns 0
                     // and writes nothing.
                     do
                     {
-                        num = gzInputStream.Read(buf, 0, buf.Length);
-                        outStream.Write(buf, 0, num);
+                        bytesRead = gzInputStream.Read(buf, 0, buf.Length);
+                        outStream.Write(buf, 0, bytesRead);
                     }
-                    while (num > 0);
+                    while (bytesRead > 0);
                 }
                 return outStream.ToArray();
             }

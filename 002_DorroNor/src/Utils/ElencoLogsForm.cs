@@ -556,7 +556,7 @@ namespace DorroNor.Utils
             string istanza = cmbIstanze.Text;
             string versione = cmbVersioni.Text;
 
-            int num = 0;
+            int rowNumber = 0;
             foreach (IDatiLog log in logs)
             {
                 if (!string.IsNullOrEmpty(versione) && versione != "*" && string.Compare(versione, log.VersioneSoftware, true) != 0) continue;
@@ -581,8 +581,8 @@ namespace DorroNor.Utils
                 }
                 // Numbers follow fetch order. Each row is inserted at the top, so the last entry
                 // fetched is shown first and carries the highest number.
-                num++;
-                ListViewItem i = new ListViewItem(num.ToString());
+                rowNumber++;
+                ListViewItem i = new ListViewItem(rowNumber.ToString());
                 i.SetValore(columnTipoLog, log.Tipo);
                 i.SetValore(columnNomeOggetto, log.NomeOggetto);
                 i.SetValore(columnApplicativo, log.AppName);
@@ -1153,50 +1153,50 @@ namespace DorroNor.Utils
             {
                 keys.Tipo = "EccezioneNonGestita";
             }
-            int num = 0;
-            IDatiLog[] logs = this.OnGetLogs(keys, ref num);
+            int size = 0;
+            IDatiLog[] logs = this.OnGetLogs(keys, ref size);
             labelOggi.Text = logs.Length.ToString();
             lblTipoStat0.Text = CalcPerc(keys.Tipo, null, null);
             lbl0GiorniFa.Text = keys.LogsDa.Value.ToLongDateString();
 
             keys.LogsDa = oggi.AddDays(-1).AddHours(hours).AddMinutes(minutes);
             keys.LogsA = oggi.AddDays(-1);
-            IDatiLog[] logs1 = this.OnGetLogs(keys, ref num);
+            IDatiLog[] logs1 = this.OnGetLogs(keys, ref size);
             this.lblDayOld1.Text = logs1.Length.ToString();
             lblTipoStat1.Text = CalcPerc(keys.Tipo, logs1, logs);
             lbl1GiornoFa.Text = keys.LogsDa.Value.ToLongDateString();
 
             keys.LogsDa = oggi.AddDays(-2).AddHours(hours).AddMinutes(minutes);
             keys.LogsA = oggi.AddDays(-2);
-            IDatiLog[] logs2 = this.OnGetLogs(keys, ref num);
+            IDatiLog[] logs2 = this.OnGetLogs(keys, ref size);
             this.lblDayOld2.Text = logs2.Length.ToString();
             lblTipoStat2.Text = CalcPerc(keys.Tipo, logs2, logs);
             lbl2GiorniFa.Text = keys.LogsDa.Value.ToLongDateString();
 
             keys.LogsDa = oggi.AddDays(-3).AddHours(hours).AddMinutes(minutes);
             keys.LogsA = oggi.AddDays(-3);
-            IDatiLog[] logs3 = this.OnGetLogs(keys, ref num);
+            IDatiLog[] logs3 = this.OnGetLogs(keys, ref size);
             this.lblDayOld3.Text = logs3.Length.ToString();
             lblTipoStat3.Text = CalcPerc(keys.Tipo, logs3, logs);
             lbl3GiorniFa.Text = keys.LogsDa.Value.ToLongDateString();
 
             keys.LogsDa = oggi.AddDays(-4).AddHours(hours).AddMinutes(minutes);
             keys.LogsA = oggi.AddDays(-4);
-            IDatiLog[] logs4 = this.OnGetLogs(keys, ref num);
+            IDatiLog[] logs4 = this.OnGetLogs(keys, ref size);
             this.lblDayOld4.Text = logs4.Length.ToString();
             lblTipoStat4.Text = CalcPerc(keys.Tipo, logs4, logs);
             lbl4GiorniFa.Text = keys.LogsDa.Value.ToLongDateString();
 
             keys.LogsDa = oggi.AddDays(-5).AddHours(hours).AddMinutes(minutes);
             keys.LogsA = oggi.AddDays(-5);
-            IDatiLog[] logs5 = this.OnGetLogs(keys, ref num);
+            IDatiLog[] logs5 = this.OnGetLogs(keys, ref size);
             this.lblDayOld5.Text = logs5.Length.ToString();
             lblTipoStat5.Text = CalcPerc(keys.Tipo, logs5, logs);
             lbl5GiorniFa.Text = keys.LogsDa.Value.ToLongDateString();
 
             keys.LogsDa = oggi.AddDays(-6).AddHours(hours).AddMinutes(minutes);
             keys.LogsA = oggi.AddDays(-6);
-            IDatiLog[] logs6 = this.OnGetLogs(keys, ref num);
+            IDatiLog[] logs6 = this.OnGetLogs(keys, ref size);
             this.lblDayOld6.Text = logs6.Length.ToString();
             lblTipoStat6.Text = CalcPerc(keys.Tipo, logs6, logs);
             lbl6GiorniFa.Text = keys.LogsDa.Value.ToLongDateString();

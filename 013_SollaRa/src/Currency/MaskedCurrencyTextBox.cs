@@ -54,9 +54,9 @@ namespace SollaRa.Currency
             get { return (_readOnly); }
             set
             {
-                bool flag = !this._readOnly.Equals(value);
+                bool changed = !this._readOnly.Equals(value);
                 this._readOnly = value;
-                if (flag && (m_controller != null))
+                if (changed && (m_controller != null))
                 {
                     m_controller.UpdateView();
                 }

@@ -87,14 +87,14 @@ namespace SollaRa.Currency
         {            
             Text = ReplaceTextSelected(e.KeyChar,Text);
 
-            string str1 = this.Text.Trim();
-            str1 = str1.Replace("_", "");
+            string text = this.Text.Trim();
+            text = text.Replace("_", "");
 
             if (e.KeyChar >= '0' && e.KeyChar <= '9')
             {
                 // Digits are accepted only into an empty field or after existing digits, up to
                 // three. A leading C blocks further digits.
-                if (str1.Length == 0 || (str1.Length < 3 && isNumber(str1[0])))//stringa vuota oppure stringa numerica <3
+                if (text.Length == 0 || (text.Length < 3 && isNumber(text[0])))//stringa vuota oppure stringa numerica <3
                 {
                     base.OnKeyPress(e);
                     return;
@@ -102,7 +102,7 @@ namespace SollaRa.Currency
             }
             else if (e.KeyChar == 'c' || e.KeyChar == 'C')
             {
-                if (str1 == "")
+                if (text == "")
                 {
                     // C is accepted only into an empty field and is stored uppercase.
                     e.KeyChar = 'C';

@@ -278,10 +278,10 @@ namespace SollaRa.Navigation
 		/// </summary>
 		protected bool SpostaRecord(int nextIndex, bool mustVerificaRigo)
 		{
-			bool flag = this.BindingSrc.Current != null && mustVerificaRigo;
+			bool isVerificaRigo = this.BindingSrc.Current != null && mustVerificaRigo;
 			bool result;
 			// With IsScorrimentoQuadri set, the move happens even when validation fails.
-			if (this.OperationSave(flag).Ris != StatoRisultatiValidazione.RisForm.ValidationSucceeded && !this.IsScorrimentoQuadri)
+			if (this.OperationSave(isVerificaRigo).Ris != StatoRisultatiValidazione.RisForm.ValidationSucceeded && !this.IsScorrimentoQuadri)
 			{
 				result = false;
 			}
@@ -310,8 +310,8 @@ namespace SollaRa.Navigation
 			// otherwise it validates, steps back one row and returns false.
 			if (this.BindingSrc.CurrencyManager.Position > 0)
 			{
-				bool flag = this.BindingSrc.Current != null && this.verificaRigo;
-				if (this.OperationSave(flag).Ris != StatoRisultatiValidazione.RisForm.ValidationSucceeded)
+				bool isVerificaRigo = this.BindingSrc.Current != null && this.verificaRigo;
+				if (this.OperationSave(isVerificaRigo).Ris != StatoRisultatiValidazione.RisForm.ValidationSucceeded)
 				{
 					result = false;
 				}
