@@ -395,7 +395,7 @@ namespace DorroNor.CmpModel
 
         public ICmp GetParentCmp()
         {
-            return (ICmp)this.CmpParent;
+            return this.CmpParent;
         }
 
 
@@ -1025,7 +1025,7 @@ namespace DorroNor.CmpModel
         {
             for (int i = 0; i < this.Count; i++)
             {
-                INativeCmp cmp = (INativeCmp)(BaseCmp<ITF_COMPONENT>)this.ChildCmpColl[i];
+                INativeCmp cmp = (BaseCmp<ITF_COMPONENT>)this.ChildCmpColl[i];
                 cmp.SaveCmpDepLookups();
             }
         }
@@ -1035,7 +1035,7 @@ namespace DorroNor.CmpModel
         {
             for (int i = 0; i < this.Count; i++)
             {
-                INativeCmp cmp = (INativeCmp)(BaseCmp<ITF_COMPONENT>)this.ChildCmpColl[i];
+                INativeCmp cmp = (BaseCmp<ITF_COMPONENT>)this.ChildCmpColl[i];
                 cmp.SetSavePointDepLookups();
             }
         }
@@ -1044,7 +1044,7 @@ namespace DorroNor.CmpModel
         {
             for (int i = 0; i < this.Count; i++)
             {
-                INativeCmp cmp = (INativeCmp)(BaseCmp<ITF_COMPONENT>)this.ChildCmpColl[i];
+                INativeCmp cmp = (BaseCmp<ITF_COMPONENT>)this.ChildCmpColl[i];
                 cmp.RestoreFromSavePointDepLookups();
             }
         }

@@ -3498,7 +3498,7 @@ namespace DorroNor.CmpModel
                 {
                     if (strErrs != "")
                         strErrs += "\n";
-                    strErrs += ((CmpValidationError)e).ErrorProperty + ":" + e.Message + " - " + e.ErrorCode.ToString() + " --> " + ((CmpValidationError)e).dErrorCode;
+                    strErrs += e.ErrorProperty + ":" + e.Message + " - " + e.ErrorCode.ToString() + " --> " + e.dErrorCode;
                 }
                 throw new CmpValidationException(strErrs);
             }
@@ -3511,7 +3511,7 @@ namespace DorroNor.CmpModel
                 {
                     if (strErrs != "")
                         strErrs += "\n";
-                    strErrs += ((CmpValidationError)e).ErrorProperty + ":" + e.Message + " - " + e.ErrorCode.ToString() + " --> " + ((CmpValidationError)e).dErrorCode;
+                    strErrs += e.ErrorProperty + ":" + e.Message + " - " + e.ErrorCode.ToString() + " --> " + e.dErrorCode;
                 }
 
                 throw new CmpValidationException(strErrs);

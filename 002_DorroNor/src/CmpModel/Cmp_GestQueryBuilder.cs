@@ -48,7 +48,7 @@ namespace DorroNor.CmpModel
 				try {
 					conn.Open();
 					using(IDataReader rdr = cmd.ExecuteReader(CommandBehavior.SchemaOnly)) {
-						schemaTable = (DataTable)rdr.GetSchemaTable();
+						schemaTable = rdr.GetSchemaTable();
 					}
 				} finally {
 					conn.Dispose();

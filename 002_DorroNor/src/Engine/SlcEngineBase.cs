@@ -983,7 +983,7 @@ namespace DorroNor.Engine
                 if (ExtClass == null)
                     throw new Exception("Oggetto non trovato: " + objclass);
                 ConstructorInfo cinfo = ExtClass.GetConstructor(new Type[] { });
-                return (object)cinfo.Invoke(null);
+                return cinfo.Invoke(null);
             }
             catch (Exception e)
             {

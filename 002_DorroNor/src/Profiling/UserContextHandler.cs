@@ -158,7 +158,7 @@ namespace DorroNor.Profiling
         /// </summary>
         public IUserContext SignonWithUserCtx( IUserContext userCtx )
         {
-            return userCtx as IUserContext;
+            return userCtx;
         }
 
         public IUserContext SignonByGuid( Guid UserUniqueId,

@@ -238,7 +238,7 @@ namespace DorroNor.Serializzazione
             T res;
             if (typeof(IGenericSerializable).IsAssignableFrom(typeof(T)))
                 res = new T();
-            else res = Activator.CreateInstance<T>() as T;
+            else res = Activator.CreateInstance<T>();
 
 
             using (MemoryStream ms = new MemoryStream(dati))
@@ -570,7 +570,7 @@ namespace DorroNor.Serializzazione
                 T tClass;
                 if (typeof(IGenericSerializable).IsAssignableFrom(typeof(T)))
                     tClass = new T();
-                else tClass = Activator.CreateInstance<T>() as T;
+                else tClass = Activator.CreateInstance<T>();
 
                 return (T)typeof(T).InvokeMember(
                     "_FromBinaryFile",
@@ -809,7 +809,7 @@ namespace DorroNor.Serializzazione
             T tClass;
             if (typeof(IGenericSerializable).IsAssignableFrom(typeof(T)))
                 tClass = new T();
-            else tClass = Activator.CreateInstance<T>() as T;
+            else tClass = Activator.CreateInstance<T>();
 
             return (T)typeof(T).InvokeMember(
                 "_FromXmlFile",

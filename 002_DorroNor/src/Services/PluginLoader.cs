@@ -59,7 +59,7 @@ namespace DorroNor.Services
                 catch (Exception e)
                 {
                     UtilsLogs.LoggaOperazione(string.Format("PluginSvc - PluginLoader: Cannot load assembly types for {0} exception log follow", assembly.FullName), TipiLogs.Errore);
-                    UtilsLogs.LoggaEccezione(e, (string) null);
+                    UtilsLogs.LoggaEccezione(e, null);
                 }
             }
 
@@ -99,7 +99,7 @@ namespace DorroNor.Services
                 catch (Exception e)
                 {
                     UtilsLogs.LoggaOperazione(string.Format("PluginSvc - PluginLoader: Cannot load assembly types for {0} exception log follow",assembly.FullName), TipiLogs.Errore);
-                    UtilsLogs.LoggaEccezione(e, (string) null);
+                    UtilsLogs.LoggaEccezione(e, null);
                 }
             }
 

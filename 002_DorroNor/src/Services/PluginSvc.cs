@@ -107,7 +107,7 @@ namespace DorroNor.Services
         public List<PluginDescriptor> GetPluginsOfType<PLUGIN_SERVICE_TYPE>() where PLUGIN_SERVICE_TYPE : class, IPlugin
         {
             Type pluginBaseType = typeof(PLUGIN_SERVICE_TYPE);
-            return GetPluginsOfType((Type)pluginBaseType);
+            return GetPluginsOfType(pluginBaseType);
         }
 
         public List<PluginType> GetPluginTypes()

@@ -283,7 +283,7 @@ namespace DorroNor.Utils
                     // Start and end sit in the same band, so the whole range is counted here and
                     // no later band can add days. The +1 makes both ends count: 1 Jan to 31 Jan
                     // gives 30 + 1 = 31 days.
-                    risultato.Add(new PeriodoTemporaleRisultato<TIPO_VALORE>((int)((TimeSpan)(dtFine - dtInizio)).TotalDays + 1, scaglione.Valore));
+                    risultato.Add(new PeriodoTemporaleRisultato<TIPO_VALORE>((int)(dtFine - dtInizio).TotalDays + 1, scaglione.Valore));
                     break;
                 }
                 else if (scaglione.IsInPeriodo(dtInizio))
@@ -291,19 +291,19 @@ namespace DorroNor.Utils
                     // Range starts in this band and runs past it: days from the start to the
                     // band's end, both included. The cast needs a band end date, so an open-ended
                     // band can only be reached through the first branch.
-                    risultato.Add(new PeriodoTemporaleRisultato<TIPO_VALORE>((int)((TimeSpan)((DateTime)scaglione.DtFine - (DateTime)dtInizio)).TotalDays + 1, scaglione.Valore));
+                    risultato.Add(new PeriodoTemporaleRisultato<TIPO_VALORE>((int)((DateTime)scaglione.DtFine - dtInizio).TotalDays + 1, scaglione.Valore));
                 }
                 else if (scaglione.IsInPeriodo(dtFine))
                 {
                     // Range ends in this band after starting in an earlier one: days from the
                     // band's start to the end date, both included.
-                    risultato.Add(new PeriodoTemporaleRisultato<TIPO_VALORE>((int)((TimeSpan)(dtFine - (DateTime)scaglione.DtInizio)).TotalDays + 1, scaglione.Valore));
+                    risultato.Add(new PeriodoTemporaleRisultato<TIPO_VALORE>((int)(dtFine - (DateTime)scaglione.DtInizio).TotalDays + 1, scaglione.Valore));
                 }
                 else if (scaglione.DtInizio > dtInizio && scaglione.DtFine < dtFine)
                 {
                     // Band lies wholly inside the range: all of its days count, e.g. a band from 1
                     // Jan 2019 to 31 Dec 2019 adds 365.
-                    risultato.Add(new PeriodoTemporaleRisultato<TIPO_VALORE>((int)((TimeSpan)((DateTime)scaglione.DtFine - (DateTime)scaglione.DtInizio)).TotalDays + 1, scaglione.Valore));
+                    risultato.Add(new PeriodoTemporaleRisultato<TIPO_VALORE>((int)((DateTime)scaglione.DtFine - (DateTime)scaglione.DtInizio).TotalDays + 1, scaglione.Valore));
                 }
             }
 
@@ -366,7 +366,7 @@ namespace DorroNor.Utils
         public decimal CalcoloSanzione(decimal importo, DateTime scadenza, DateTime pagamento, decimal sanzioneEntro30gg, decimal sanzioneOltre30gg)
         {
             // TimeSpan.Days truncates toward zero, so partial days are dropped in both directions.
-            int giorni = (int)(pagamento - scadenza).Days;
+            int giorni = (pagamento - scadenza).Days;
 
             //solo se c'è un ritardo, quindi se i gg sono >0 si applica la sanzione
             if (giorni <= 0) return 0.0M;
@@ -407,29 +407,29 @@ namespace DorroNor.Utils
                 case TipoRavvedimentoEnum.RavvedimentoDlgs472_2015_TipoB:
                     // The day count is worked out here from the two dates. The callee uses it only
                     // to reject zero or negative delay.
-                    return CalcoloSanzioneTipoB((int)(pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoB, ImportoSanzioneDLgs472Entro30GGTipoB, ImportoSanzioneDLgs472Entro90GGTipoB, scadenza, pagamento);
+                    return CalcoloSanzioneTipoB((pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoB, ImportoSanzioneDLgs472Entro30GGTipoB, ImportoSanzioneDLgs472Entro90GGTipoB, scadenza, pagamento);
                 case TipoRavvedimentoEnum.RavvedimentoDlgs472_2015_TipoB1:
-                    return CalcoloSanzioneTipoB1((int)(pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoB1, ImportoSanzioneDLgs472Entro30GGTipoB1, ImportoSanzioneDLgs472Entro90GGTipoB1, scadenza, pagamento);
+                    return CalcoloSanzioneTipoB1((pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoB1, ImportoSanzioneDLgs472Entro30GGTipoB1, ImportoSanzioneDLgs472Entro90GGTipoB1, scadenza, pagamento);
                 case TipoRavvedimentoEnum.RavvedimentoDlgs472_2015_TipoC:
-                    return CalcoloSanzioneTipoC((int)(pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoC, ImportoSanzioneDLgs472Entro30GGTipoC, ImportoSanzioneDLgs472Entro90GGTipoC, scadenza, pagamento);
+                    return CalcoloSanzioneTipoC((pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoC, ImportoSanzioneDLgs472Entro30GGTipoC, ImportoSanzioneDLgs472Entro90GGTipoC, scadenza, pagamento);
                 case TipoRavvedimentoEnum.RavvedimentoDlgs472_2015_TipoD:
-                    return CalcoloSanzioneTipoD((int)(pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoD, ImportoSanzioneDLgs472Entro30GGTipoD, ImportoSanzioneDLgs472Entro90GGTipoD, scadenza, pagamento);
+                    return CalcoloSanzioneTipoD((pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoD, ImportoSanzioneDLgs472Entro30GGTipoD, ImportoSanzioneDLgs472Entro90GGTipoD, scadenza, pagamento);
                 case TipoRavvedimentoEnum.RavvedimentoDlgs472_2015_TipoE:
-                    return CalcoloSanzioneTipoE((int)(pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoE, ImportoSanzioneDLgs472Entro30GGTipoE, ImportoSanzioneDLgs472Entro90GGTipoE, scadenza, pagamento);
+                    return CalcoloSanzioneTipoE((pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoE, ImportoSanzioneDLgs472Entro30GGTipoE, ImportoSanzioneDLgs472Entro90GGTipoE, scadenza, pagamento);
                 case TipoRavvedimentoEnum.RavvedimentoDlgs472_2015_TipoE1:
-                    return CalcoloSanzioneTipoE1((int)(pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoE1, ImportoSanzioneDLgs472Entro30GGTipoE1, ImportoSanzioneDLgs472Entro90GGTipoE1, scadenza, pagamento);
+                    return CalcoloSanzioneTipoE1((pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoE1, ImportoSanzioneDLgs472Entro30GGTipoE1, ImportoSanzioneDLgs472Entro90GGTipoE1, scadenza, pagamento);
                 case TipoRavvedimentoEnum.RavvedimentoDlgs472_2015_TipoF:
-                    return CalcoloSanzioneTipoF((int)(pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoF, ImportoSanzioneDLgs472Entro30GGTipoF, ImportoSanzioneDLgs472Entro90GGTipoF, scadenza, pagamento);
+                    return CalcoloSanzioneTipoF((pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoF, ImportoSanzioneDLgs472Entro30GGTipoF, ImportoSanzioneDLgs472Entro90GGTipoF, scadenza, pagamento);
                 case TipoRavvedimentoEnum.RavvedimentoDlgs472_2015_TipoF1:
-                    return CalcoloSanzioneTipoF1((int)(pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoF1, ImportoSanzioneDLgs472Entro30GGTipoF1, ImportoSanzioneDLgs472Entro90GGTipoF1, scadenza, pagamento);
+                    return CalcoloSanzioneTipoF1((pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoF1, ImportoSanzioneDLgs472Entro30GGTipoF1, ImportoSanzioneDLgs472Entro90GGTipoF1, scadenza, pagamento);
                 case TipoRavvedimentoEnum.RavvedimentoDlgs472_2015_TipoG:
-                    return CalcoloSanzioneTipoG((int)(pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoG, ImportoSanzioneDLgs472Entro30GGTipoG, ImportoSanzioneDLgs472Entro90GGTipoG, scadenza, pagamento);
+                    return CalcoloSanzioneTipoG((pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoG, ImportoSanzioneDLgs472Entro30GGTipoG, ImportoSanzioneDLgs472Entro90GGTipoG, scadenza, pagamento);
                 case TipoRavvedimentoEnum.RavvedimentoDlgs472_2015_TipoG1:
-                    return CalcoloSanzioneTipoG1((int)(pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoG1, ImportoSanzioneDLgs472Entro30GGTipoG1, ImportoSanzioneDLgs472Entro90GGTipoG1, scadenza, pagamento);
+                    return CalcoloSanzioneTipoG1((pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoG1, ImportoSanzioneDLgs472Entro30GGTipoG1, ImportoSanzioneDLgs472Entro90GGTipoG1, scadenza, pagamento);
                 case TipoRavvedimentoEnum.RavvedimentoDlgs472_2015_TipoH:
                     // TipoH is the only type with fixed amounts for the later tiers. The other
                     // types drop to 0 after the first deadline.
-                    return CalcoloSanzioneTipoH((int)(pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoH, ImportoSanzioneDLgs472Entro30GGTipoH, ImportoSanzioneDLgs472Entro90GGTipoH, ImportoSanzioneDLgs472Entro365GGTipoH, ImportoSanzioneDLgs472Entro730GGTipoH, ImportoSanzioneDLgs472Oltre730GGTipoH, scadenza, pagamento);
+                    return CalcoloSanzioneTipoH((pagamento - scadenza).Days, ImportoSanzioneDLgs472Entro14GGTipoH, ImportoSanzioneDLgs472Entro30GGTipoH, ImportoSanzioneDLgs472Entro90GGTipoH, ImportoSanzioneDLgs472Entro365GGTipoH, ImportoSanzioneDLgs472Entro730GGTipoH, ImportoSanzioneDLgs472Oltre730GGTipoH, scadenza, pagamento);
                 default:
                     return 0.0M;
             }
@@ -486,7 +486,7 @@ namespace DorroNor.Utils
         public decimal CalcoloSanzioneNew(decimal importo, DateTime scadenza, DateTime pagamento, decimal sanzioneEntro14GG, decimal sanzioneEntro30gg, decimal sanzioneOltre30gg)
         {
             // Whole days late, with any time of day dropped.
-            return CalcoloSanzioneNew(importo, (int)(pagamento - scadenza).Days, sanzioneEntro14GG, sanzioneEntro30gg, sanzioneOltre30gg);
+            return CalcoloSanzioneNew(importo, (pagamento - scadenza).Days, sanzioneEntro14GG, sanzioneEntro30gg, sanzioneOltre30gg);
         }
 
         public enum TipoDataLimiteSanzione
@@ -737,7 +737,7 @@ namespace DorroNor.Utils
         /// </summary>
         public decimal CalcoloSanzioneNew2015(decimal importo, DateTime scadenza, DateTime pagamento, decimal sanzioneEntro14GG, decimal sanzioneEntro30gg, decimal sanzioneEntro90gg, decimal sanzioneEntro365gg, decimal sanzioneEntro730gg, decimal sanzioneOltre730gg, bool isAcconto, TipoRavvedimentoEnum tipoRavvedimento)
         {
-            return CalcoloSanzioneNew(importo, (int)(pagamento - scadenza).Days, sanzioneEntro14GG, sanzioneEntro30gg, sanzioneEntro90gg, sanzioneEntro365gg, sanzioneEntro730gg, sanzioneOltre730gg, isAcconto, tipoRavvedimento, scadenza, pagamento);
+            return CalcoloSanzioneNew(importo, (pagamento - scadenza).Days, sanzioneEntro14GG, sanzioneEntro30gg, sanzioneEntro90gg, sanzioneEntro365gg, sanzioneEntro730gg, sanzioneOltre730gg, isAcconto, tipoRavvedimento, scadenza, pagamento);
         }
 
         /// <summary>
@@ -955,7 +955,7 @@ namespace DorroNor.Utils
         public static decimal Arrotonda(decimal? importo)
         {
             if (importo != null)
-                return (decimal)Math.Round(Convert.ToDecimal(importo), 0, MidpointRounding.AwayFromZero);
+                return Math.Round(Convert.ToDecimal(importo), 0, MidpointRounding.AwayFromZero);
             else
                 return 0.0M;
         }
@@ -1055,7 +1055,7 @@ namespace DorroNor.Utils
 
             if (numArrotondato == 0) return null;
 
-            return (int)numArrotondato;
+            return numArrotondato;
         }
     }
 }

@@ -298,7 +298,7 @@ namespace DorroNor.Utils
                     if (pxStatus == PixelBlack)
                     {
                         // Calcolo riga
-                        int targetByte = (int)(index / 8);
+                        int targetByte = index / 8;
                         // Calcolo posizione
                         int targetPos = index % 8;
                         // Setting
