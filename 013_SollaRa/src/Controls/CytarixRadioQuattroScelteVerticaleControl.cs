@@ -333,12 +333,12 @@ namespace SollaRa.Controls
             byte? v = Value;
             // A current value matching no code checks nothing new, yet the notification still
             // fires below.
-            if (v == null || (byte)v == (byte)ValoreScelta4) radioScelta1.Checked = true;
-            else if ((byte)v == (byte)ValoreScelta1)
+            if (v == null || (byte)v == ValoreScelta4) radioScelta1.Checked = true;
+            else if ((byte)v == ValoreScelta1)
                 radioScelta2.Checked = true;
-            else if ((byte)v == (byte)ValoreScelta2)
+            else if ((byte)v == ValoreScelta2)
                 radioScelta3.Checked = true;
-            else if ((byte)v ==(byte)ValoreScelta3)
+            else if ((byte)v ==ValoreScelta3)
                 radioScelta4.Checked = true;
             CytarixCancelEventArgs ee = new CytarixCancelEventArgs();
             FireSlcEvent(OnCheckedChanged, ee);

@@ -159,8 +159,8 @@ namespace SollaRa.Controls
             // Type and subtype arrays are indexed from column 1, so each must hold at least as
             // many entries as the highest flagged column; without arrays every cell is a currency
             // field.
-            CytarixRepeaterRisultatoRigaCytarixType CytarixType = m_cytarixObjectType != null ? (CytarixRepeaterRisultatoRigaCytarixType)m_cytarixObjectType[column - 1] : CytarixRepeaterRisultatoRigaCytarixType.CurrencyCytarixControl;
-            CytarixRepeaterRisultatoRigaCytarixSubType CytarixSubType = m_cytarixObjectSubType != null ? (CytarixRepeaterRisultatoRigaCytarixSubType)m_cytarixObjectSubType[column - 1] : CytarixRepeaterRisultatoRigaCytarixSubType.Currency;
+            CytarixRepeaterRisultatoRigaCytarixType CytarixType = m_cytarixObjectType != null ? m_cytarixObjectType[column - 1] : CytarixRepeaterRisultatoRigaCytarixType.CurrencyCytarixControl;
+            CytarixRepeaterRisultatoRigaCytarixSubType CytarixSubType = m_cytarixObjectSubType != null ? m_cytarixObjectSubType[column - 1] : CytarixRepeaterRisultatoRigaCytarixSubType.Currency;
             CytarixControl ctrl = null;
             switch (CytarixType)
             {

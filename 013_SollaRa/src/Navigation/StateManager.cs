@@ -277,7 +277,7 @@ namespace SollaRa.Navigation
             if (_DictCtrlGroups.ContainsKey(ctrl))
             {
                 bool AlreadyRegister = false;
-                foreach(int CurrGroup in (List<int>)_DictCtrlGroups[ctrl])
+                foreach(int CurrGroup in _DictCtrlGroups[ctrl])
                     if (CurrGroup == GroupCode)
                     {
                         AlreadyRegister = true;

@@ -80,7 +80,7 @@ namespace ScrivaniaSettings.AbilitazioniServer
         /// </summary>
         public AbbServer this[int index]
         {
-            get { return new AbbServer(index, (AbilitazioniProcedureSuServer)this); }
+            get { return new AbbServer(index, this); }
         }
         public int Count
         {
@@ -99,7 +99,7 @@ namespace ScrivaniaSettings.AbilitazioniServer
             List<AbbServer> tmp = new List<AbbServer>();
             for (int i = 0; i < Count; i++)
             {
-                AbbServer attr = new AbbServer(i, (AbilitazioniProcedureSuServer)this);
+                AbbServer attr = new AbbServer(i, this);
                 if (!string.IsNullOrEmpty(attr.Nome))
                     tmp.Add(attr);
             }

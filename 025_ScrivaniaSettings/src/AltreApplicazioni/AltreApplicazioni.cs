@@ -234,7 +234,7 @@ namespace ScrivaniaSettings.AltreApplicazioni
                     li.Add(appl);
 
                 if (li.Count > 0)
-                    return li.Last() as AltraApplicazioneScrivania;
+                    return li.Last();
                 return null;
             }
         }

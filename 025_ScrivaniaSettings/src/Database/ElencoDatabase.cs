@@ -294,7 +294,7 @@ namespace ScrivaniaSettings.Database
                     if (!m_Dbs.ContainsKey(key))
                         Add(tipoConnessione, "", "", "", "", SmartClientMode.ClientServer);
 
-                    m_Dbs[key].SetStrParametri((string)kvp.Valore, true);
+                    m_Dbs[key].SetStrParametri(kvp.Valore, true);
                     // Depth and priority are copied from the attribute after SetStrParametri, so
                     // they reflect the profile level the value came from.
                     m_Dbs[key].Profondita = kvp.Profondita;
@@ -321,7 +321,7 @@ namespace ScrivaniaSettings.Database
                     if (!m_Dbs.ContainsKey(p.NomeConnessione.Value.ToString()))
                         Add(p.NomeConnessione.Value, "", "", "", "", SmartClientMode.ClientServer);
                     // A later string with the same connection name overwrites the earlier one.
-                    m_Dbs[p.NomeConnessione.Value.ToString()].SetStrParametri((string)connessione, true);
+                    m_Dbs[p.NomeConnessione.Value.ToString()].SetStrParametri(connessione, true);
                 }
                 catch (Exception exc)
                 {

@@ -105,7 +105,7 @@ namespace ScrivaniaSettings.ImpArchSostitutiva
 		/// </summary>
 		[Category("Archiviazione sostitutiva")]
 		[Description("Impostazioni classi documentali archiviazione servizi Legal Doc")]
-		public virtual ImpostazioniClassiDocumentali ClassiDocumentali { get { return (ImpostazioniClassiDocumentali)(GenericSerializable<ImpostazioniClassiDocumentali>.FromHex(GetStr((int)PosizioneParametri.ClassiDocumentali)) ?? new ImpostazioniClassiDocumentali()); } set { string txt = value != null ? value.ToHex() : ""; SetStr((int)PosizioneParametri.ClassiDocumentali, txt); } }
+		public virtual ImpostazioniClassiDocumentali ClassiDocumentali { get { return GenericSerializable<ImpostazioniClassiDocumentali>.FromHex(GetStr((int)PosizioneParametri.ClassiDocumentali)) ?? new ImpostazioniClassiDocumentali(); } set { string txt = value != null ? value.ToHex() : ""; SetStr((int)PosizioneParametri.ClassiDocumentali, txt); } }
 
 
 

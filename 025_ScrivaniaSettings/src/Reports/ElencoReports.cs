@@ -232,7 +232,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.Se730, (bool)value);
+                SetValoreBool((int)PosizioneParametri.Se730, value);
             }
         }
         [Category("730")]
@@ -245,7 +245,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.SePrecompilato, (bool)value);
+                SetValoreBool((int)PosizioneParametri.SePrecompilato, value);
             }
         }
         [Category("730")]
@@ -258,7 +258,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.SeAssistenza, (bool)value);
+                SetValoreBool((int)PosizioneParametri.SeAssistenza, value);
             }
         }
         [Category("730")]
@@ -271,7 +271,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.SeFattura, (bool)value);
+                SetValoreBool((int)PosizioneParametri.SeFattura, value);
             }
         }
         [Category("Iscrizione")]
@@ -284,7 +284,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.SeUtenteIscrittoDalrerel, (bool)value);
+                SetValoreBool((int)PosizioneParametri.SeUtenteIscrittoDalrerel, value);
             }
         }
         [Category("Iscrizione")]
@@ -297,7 +297,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.SeUtenteIscrittoCisl, (bool)value);
+                SetValoreBool((int)PosizioneParametri.SeUtenteIscrittoCisl, value);
             }
         }
         [Category("Iscrizione")]
@@ -310,7 +310,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.SeUtenteIscrittoUil, (bool)value);
+                SetValoreBool((int)PosizioneParametri.SeUtenteIscrittoUil, value);
             }
         }
         [Category("Iscrizione")]
@@ -323,7 +323,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.SeUtenteNuovoIscritto, (bool)value);
+                SetValoreBool((int)PosizioneParametri.SeUtenteNuovoIscritto, value);
             }
         }
         [Category("ICI")]
@@ -336,7 +336,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.SeICI, (bool)value);
+                SetValoreBool((int)PosizioneParametri.SeICI, value);
             }
         }
         [Category("DETRA")]
@@ -349,7 +349,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.SeDetra, (bool)value);
+                SetValoreBool((int)PosizioneParametri.SeDetra, value);
             }
         }
         [Category("BONUS")]
@@ -362,7 +362,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.SeBonus, (bool)value);
+                SetValoreBool((int)PosizioneParametri.SeBonus, value);
             }
         }
         [Category("Coniuge")]
@@ -375,7 +375,7 @@ namespace ScrivaniaSettings.Reports
             }
             set
             {
-                SetValoreBool((int)PosizioneParametri.SeConiuge, (bool)value);
+                SetValoreBool((int)PosizioneParametri.SeConiuge, value);
             }
         }
         [Category("Personalizzazione")]

@@ -212,7 +212,7 @@ namespace ProfilazioneScrivaniaLib.NodiTree.Sistema
             // The parent's component must be an IStrAttributeManager, otherwise the cast throws.
             var snd = (IStrAttributeManager) parent.GetCmp();
             // inserisce il salvataggio:
-            var a = (IStrAttribute) snd.NewAttribute();
+            var a = snd.NewAttribute();
             var applicazioneWrapper = new AltraApplicazioneWrapper(a);
             // Parameters are loaded before the name is read, because NomeParametro depends on
             // them.

@@ -221,7 +221,7 @@ namespace ProfilazioneScrivaniaLib.NodiTree.Sistema
         {
             var snd = (valvivel.sysapp.itfbl.IStrAttributeManager) selectedStrNode.GetCmp();
             // inserisce il salvataggio:
-            var a = (valvivel.sysapp.itfbl.IStrAttribute) snd.NewAttribute();
+            var a = snd.NewAttribute();
             var param = new AttributeWrapper(a);
             snd.Add(a);
             return param;

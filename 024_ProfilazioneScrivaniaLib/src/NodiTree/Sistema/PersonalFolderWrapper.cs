@@ -203,7 +203,7 @@ namespace ProfilazioneScrivaniaLib.NodiTree.Sistema
         {
             var snd = (valvivel.sysapp.itfbl.IStrAttributeManager) selectedStrNode.GetCmp();
             // inserisce il salvataggio:
-            var a = (valvivel.sysapp.itfbl.IStrAttribute) snd.NewAttribute();
+            var a = snd.NewAttribute();
             var personalFolderWrapper = new PersonalFolderWrapper(a);
             // The name comes from the wrapper's parameter name, and the description holds the type
             // marker that the attribute listing checks in order to hide these entries.

@@ -143,7 +143,7 @@ namespace ProfilazioneScrivaniaLib.NodiTree.quaveTix
 
         public BaseParametri GetStandAlone()
         {
-            return (BaseParametri) new AbilitazioniFunzionaliStandAlone();
+            return new AbilitazioniFunzionaliStandAlone();
         }
 
         #endregion Wrapper Members

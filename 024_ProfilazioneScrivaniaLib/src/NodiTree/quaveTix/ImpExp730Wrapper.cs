@@ -135,7 +135,7 @@ namespace ProfilazioneScrivaniaLib.NodiTree.quaveTix
 
         public BaseParametri GetStandAlone()
         {
-            return (BaseParametri) new ImpExp730StandAlone();
+            return new ImpExp730StandAlone();
         }
 
         #endregion Wrapper Members

@@ -150,7 +150,7 @@ namespace ProfilazioneScrivaniaLib.NodiTree.quaveTix
 
         public BaseParametri GetStandAlone()
         {
-            return (BaseParametri) new PortingAnniPrecedentiStandAlone();
+            return new PortingAnniPrecedentiStandAlone();
         }
 
         #endregion Wrapper Members

@@ -69,7 +69,7 @@ namespace SollaRa.StrutturaDatabase.SlcClassUtil.Slc
 					int ActualFieldLen = entry.Value;
 					object objToCheck = rClass.FieldGetValue(i);
 					// A null value counts as length 0 and is written as an empty attribute.
-					int FieldLen = objToCheck == null ? 0 : (int)objToCheck.ToString().Length;
+					int FieldLen = objToCheck == null ? 0 : objToCheck.ToString().Length;
 					if (FieldLen > ActualFieldLen) dict[entry.Key] = FieldLen;
 				}
 			}

@@ -98,7 +98,7 @@ namespace SollaRa.StrutturaDatabase.SlcClassUtil.Slc
 					object objToCheck = rClass.FieldGetValue(i);
 					// Length of the value as text; int and short fields count their digits, so Id
 					// 10 has width 2.
-					int FieldLen = objToCheck == null ? 0 : (int)objToCheck.ToString().Length;
+					int FieldLen = objToCheck == null ? 0 : objToCheck.ToString().Length;
 					if (FieldLen > ActualFieldLen) dict[entry.Key] = FieldLen;
 				}
 			}
