@@ -201,8 +201,7 @@ namespace LoginLib
             VersioneApplicazioneAttribute versione = VersioneApplicazioneAttribute.GetVersione(m_Tipo);
             // Produces text like "X (build del Y rev. N)", where Y comes from VersioneToString and
             // may start with "???" if parsing failed.
-            string ret = versione.VersioneApplicazione + " (build del " + VersioneToString() + " rev. " + versione.Revision.ToString() + ")";
-            return ret;
+            return versione.VersioneApplicazione + " (build del " + VersioneToString() + " rev. " + versione.Revision.ToString() + ")";
         }
 
         public abstract ILastLoginInfo UserLoginInfo { get; }

@@ -88,8 +88,7 @@ namespace LoginLib
         {
             var arr = new List<IndirizzoPortale>();
 
-            ScrivaniaSettings.Login.IndirizzoPortaleBase[] b = arr.ToArray();
-            return b;
+            return arr.ToArray();
         }
         /// <summary>
         /// A non-empty Custom\IndirizziServers.txt wins outright: its entries are returned alone,

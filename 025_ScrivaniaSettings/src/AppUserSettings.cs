@@ -2088,8 +2088,7 @@ namespace ScrivaniaSettings
                     return null;
                 MemoryStream stream = new MemoryStream(data);
                 IFormatter formatter = new BinaryFormatter();
-                IUserContext obj = (IUserContext)formatter.Deserialize(stream);
-                return obj;
+                return (IUserContext)formatter.Deserialize(stream);
             }
             catch
             {

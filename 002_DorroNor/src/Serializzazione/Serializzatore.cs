@@ -691,9 +691,7 @@ namespace DorroNor.Serializzazione
 			if (tipo == TipiObject.Null)
 				return null;
 
-			object o = Deserializza(tipo.FromTipiObject(), mem);
-
-			return o;
+			return Deserializza(tipo.FromTipiObject(), mem);
 		}
 
 		private static object DeserializzaArray(Type type, MemoryStream mem)

@@ -74,8 +74,7 @@ namespace DorroNor.Utils
         }
         public IDatiLog[] ToArray()
         {
-            IDatiLog[] array = m_Lista.ToArray();
-            return array;
+            return m_Lista.ToArray();
         }
 
         public IEnumerator<IDatiLog> GetEnumerator()

@@ -174,8 +174,7 @@ namespace DorroNor.Utils
             Type t = o.GetType();
             System.Reflection.MethodInfo mi = t.GetMethod("EvalCode");
 
-            object s = mi.Invoke(o, null);
-            return s;
+            return mi.Invoke(o, null);
         }
 
         private static CompilerResults CachedCompileAssemblyFromSource(CompilerParameters cp, System.Text.StringBuilder sb, CSharpCodeProvider c)
@@ -185,8 +184,7 @@ namespace DorroNor.Utils
             {
                 cache[key] = c.CompileAssemblyFromSource(cp, new string[] { key });
             }
-            CompilerResults cr = cache[key];
-            return cr;
+            return cache[key];
         }
     }
 }

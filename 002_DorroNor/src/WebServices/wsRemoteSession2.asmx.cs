@@ -196,8 +196,7 @@ namespace DorroNor.WebServices {
         public bool ExistsUserCtx(Guid userContextId) {
             SlcSecureEngine sle = (SlcSecureEngine)Application.Contents["SlcSecureEngine"];
             IExtUserSession userSession = (IExtUserSession)sle.GetUserSession();
-            var ret = userSession.ExistsUserCtx(userContextId);
-            return ret;
+            return userSession.ExistsUserCtx(userContextId);
         }
 
         [WebMethod]
@@ -214,8 +213,7 @@ namespace DorroNor.WebServices {
         public string CreateSecureOtpToken(Guid userContextId) {
             SlcSecureEngine sle = (SlcSecureEngine)Application.Contents["SlcSecureEngine"];
             IExtUserSession userSession = (IExtUserSession)sle.GetUserSession();
-            var ret = userSession.CreateSecureOtpToken(userContextId);
-            return ret;
+            return userSession.CreateSecureOtpToken(userContextId);
         }
 
         #endregion

@@ -159,8 +159,7 @@ namespace ProfilazioneScrivaniaLib.NodiTree.WrapperManager
         {
             var dlr = UtilsWindow.Show("Si conferma la cancellazione?", "Conferma Cancellazione", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             // Any answer other than No counts as a confirmation.
-            bool asfw = dlr != DialogResult.No;
-            return asfw;
+            return dlr != DialogResult.No;
         }
 
         /// <summary>
