@@ -474,7 +474,7 @@ namespace DorroNor.Sincronizzazione
             this.Close();
         }
 
-        private void SincronizzazioneDettagliForm_Load(object sender, EventArgs e)
+        private void SincronizzazioneOggettiForm_Load(object sender, EventArgs e)
         {
             if (DesignMode)
                 return;
@@ -489,7 +489,7 @@ namespace DorroNor.Sincronizzazione
         /// Closing with unconfirmed choices asks the user; No keeps the dialog open, Yes restores
         /// both save points. SalvaModifiche resets isChanged, so after OK this prompt is skipped.
         /// </summary>
-        private void SincronizzazioneDettagliForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void SincronizzazioneOggettiForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (isChanged)        
             {
@@ -660,8 +660,8 @@ namespace DorroNor.Sincronizzazione
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Sincronizzazione Dettagli";
-            this.Load += new System.EventHandler(this.SincronizzazioneDettagliForm_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SincronizzazioneDettagliForm_FormClosing);
+            this.Load += new System.EventHandler(this.SincronizzazioneOggettiForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SincronizzazioneOggettiForm_FormClosing);
             this.panelTestata.ResumeLayout(false);
             this.groupBox4.ResumeLayout(false);
             this.groupBox4.PerformLayout();

@@ -60,8 +60,8 @@ namespace SollaRa.Browser
             this.Name = "BrowserFormIE";
             this.ShowInTaskbar = false;
             this.Text = "Sito web";
-            this.Load += new System.EventHandler(this.BrowserForm_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BrowserForm_FormClosing);
+            this.Load += new System.EventHandler(this.BrowserFormIE_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BrowserFormIE_FormClosing);
             this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
 

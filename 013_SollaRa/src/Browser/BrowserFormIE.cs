@@ -37,7 +37,7 @@ namespace SollaRa.Browser
             m_Titolo = titolo;
         }
 
-        private void BrowserForm_Load(object sender, EventArgs e)
+        private void BrowserFormIE_Load(object sender, EventArgs e)
         {
             if (DesignMode) return;
 
@@ -128,7 +128,7 @@ namespace SollaRa.Browser
             set { m_CanExit = value; }
         }
 
-        private void BrowserForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void BrowserFormIE_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (DesignMode) return;
             if (!m_CanExit)

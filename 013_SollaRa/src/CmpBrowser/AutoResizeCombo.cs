@@ -29,7 +29,7 @@ namespace SollaRa.CmpBrowser {
         }
 
         public AutoResizeCombo() {
-            DropDown += new EventHandler(AutoSizeCombo_DropDown);
+            DropDown += new EventHandler(AutoResizeCombo_DropDown);
             DropDownClosed += new EventHandler(AutoResizeCombo_ExpandedNoLongerNecessary);
             // Choosing an item also shrinks the control back, not only closing the list.
             SelectedIndexChanged += new EventHandler(AutoResizeCombo_ExpandedNoLongerNecessary);
@@ -39,7 +39,7 @@ namespace SollaRa.CmpBrowser {
             Reduce();
         }
 
-        void AutoSizeCombo_DropDown(object sender, EventArgs e) {
+        void AutoResizeCombo_DropDown(object sender, EventArgs e) {
             Expand();
         }
 

@@ -464,7 +464,7 @@ namespace SollaRa.Navigation
 			return result;
 		}
 
-		private void BaseNavSlcMultiRowUserControl_Load(object sender, System.EventArgs e)
+		private void BaseNavSlcMultiRowControl_Load(object sender, System.EventArgs e)
 		{
 			if (this.BindingSrc != null && this.BindingSrc.Count > 0 && this.ControlsToBind != null)
 			{
@@ -580,7 +580,7 @@ namespace SollaRa.Navigation
 				this.dgv.SelectionChanged -= new EventHandler(this.dgv_SelectionChanged);
 				this.dgv.CellMouseDown -= new DataGridViewCellMouseEventHandler(this.dgv_CellMouseDown);
 			}
-			this.Load -= new System.EventHandler(this.BaseNavSlcMultiRowUserControl_Load);
+			this.Load -= new System.EventHandler(this.BaseNavSlcMultiRowControl_Load);
 			if (this.bindingSrc != null)
 			{
 				this.bindingSrc.CurrentChanged -= new System.EventHandler(this.bindingSrc_CurrentChanged);
@@ -607,7 +607,7 @@ namespace SollaRa.Navigation
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.Name = "BaseNavSlcMultiRowUserControl";
-			this.Load += new System.EventHandler(this.BaseNavSlcMultiRowUserControl_Load);
+			this.Load += new System.EventHandler(this.BaseNavSlcMultiRowControl_Load);
 			this.ResumeLayout(false);
 		}
 	}

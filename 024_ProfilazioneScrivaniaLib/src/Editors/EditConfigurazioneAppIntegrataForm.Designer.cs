@@ -43,7 +43,7 @@ namespace ProfilazioneScrivaniaLib.Editors
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Edit Configurazione";
-			this.Load += new System.EventHandler(this.EditSingoloParametroForm_Load);
+			this.Load += new System.EventHandler(this.EditConfigurazioneAppIntegrataForm_Load);
 			this.SizeChanged += new System.EventHandler(this.EditConfigurazioneAppIntegrataForm_SizeChanged);
 			this.ResizeEnd += new System.EventHandler(this.EditConfigurazioneAppIntegrataForm_ResizeEnd);
 			this.ResumeLayout(false);

@@ -26,7 +26,7 @@ namespace ProfilazioneScrivaniaLib.Editors
 		{
 			get { return false; }
 		}
-		private void EditSingoloParametroForm_Load(object sender, EventArgs e)
+		private void EditConfigurazioneAppIntegrataForm_Load(object sender, EventArgs e)
 		{
 			this.Text = _gestConfig.GetNomeConfigurazione();
 			IEditorControl ctrl = _config.BuildEditor();
