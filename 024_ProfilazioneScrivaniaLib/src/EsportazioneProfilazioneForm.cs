@@ -226,7 +226,7 @@ namespace ProfilazioneScrivaniaLib
 				// Cuts the log at the last line break within the first 1000 characters, keeping
 				// whole lines. If there is none there, LastIndexOf returns -1 and the Substring
 				// starts at 1, dropping only the first character.
-				var posOfIndicum = txtLog.Text.LastIndexOf("\r\n", TextBoxRemLogLength, StringComparison.Ordinal);
+				var posOfIndicum = txtLog.Text.LastIndexOf(StrCarReturnLnFeed, TextBoxRemLogLength, StringComparison.Ordinal);
 				txtLog.Text = txtLog.Text.Substring(posOfIndicum + StrCarReturnLnFeed.Length);
 			}
 

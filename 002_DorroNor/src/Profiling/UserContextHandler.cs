@@ -404,9 +404,9 @@ namespace DorroNor.Profiling
 
                         // osUsr is created only once, so the nearest 'S' or 'R' node wins. Its
                         // enabled flag is the one read on that same round.
-                        if ( "S".Equals( (string)rdr[ "STR_NODETYPE" ] )
+                        if ( NODE_ORG.Equals( (string)rdr[ "STR_NODETYPE" ] )
                              ||
-                             "R".Equals( (string)rdr[ "STR_NODETYPE" ] ) )
+                             NODE_ROOT.Equals( (string)rdr[ "STR_NODETYPE" ] ) )
                             if ( osUsr == null )
                                 osUsr = new OrgStruct( Id, OrgDesc, OrgEnabled, UsrEnabled, livUtente, voipIP,
                                     voipPref, voipNumInt, hostRSP );
@@ -414,7 +414,7 @@ namespace DorroNor.Profiling
                         if ( osUsr != null && !OrgEnabled )
                             disableFound = true;
 
-                        if ( "R".Equals( (string)rdr[ "STR_NODETYPE" ] ) )
+                        if ( NODE_ROOT.Equals( (string)rdr[ "STR_NODETYPE" ] ) )
                         {
                             rdr.Close();
                             break;
@@ -892,7 +892,7 @@ namespace DorroNor.Profiling
 
                 rdr.Close();
 
-                if ( "R".Equals( nodeType ) )
+                if ( NODE_ROOT.Equals( nodeType ) )
                     break;
 
                 ids = (Guid)idp;
@@ -1067,7 +1067,7 @@ namespace DorroNor.Profiling
         {
             ArrayList paths = new ArrayList();
 
-            ArrayList ids = GetOrgStructForUser( UserCode, "U", true, cmd );
+            ArrayList ids = GetOrgStructForUser( UserCode, NODE_USRGRP, true, cmd );
             foreach ( Guid idu in ids )
             {
                 ArrayList path = GetPathFromOrgToUserGroup( PathFromRoot, idu, cmd );

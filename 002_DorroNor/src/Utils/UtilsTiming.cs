@@ -151,8 +151,8 @@ namespace DorroNor.Utils
             // Example: 3725.5 seconds gives h = 1, m = 2, s = 5, ms = 500.
             int h = (int)(sec / HOUR);
             int m = (int)(sec / MINUTE) - (h * 60);
-            int s = (int)(sec - h * 3600 - m * 60);
-            int ms = (int)((sec - s - h * 3600 - m * 60) * 1000);
+            int s = (int)(sec - h * HOUR - m * MINUTE);
+            int ms = (int)((sec - s - h * HOUR - m * MINUTE) * 1000);
             return FormattaDurata(new TimeSpan(0, h, m, s, ms), decimiDiSecondo);
         }
 

@@ -103,7 +103,7 @@ namespace ZalbeLor.Core
             
         }
 
-        [TextField(0, 0, 1000, 50, PrintablePage.ALIGN_SINISTRA_ALTO, "FontArial5")]
+        [TextField(0, 0, 1000, 50, PrintablePage.ALIGN_SINISTRA_ALTO, PrintablePage.FONT_ARIAL5)]
         public virtual String TypeName { get; set; }
 
         public byte[] GetFieldPdf()
@@ -223,7 +223,7 @@ namespace ZalbeLor.Core
                         overContent.BeginText();
                         overContent.SetColorFill(BaseColor.BLACK);
                         overContent.SetColorStroke(BaseColor.BLACK);
-                        Pdf.ITextApplicationDriver.DrawBarCodeFieldSchema(overContent, null, null, 0, 0, pageSize.Height, x, y, h, true, PrintablePage.ALIGN_CENTRO_ALTO, "FontCourier10", false, code, false, (decimal)scale);
+                        Pdf.ITextApplicationDriver.DrawBarCodeFieldSchema(overContent, null, null, 0, 0, pageSize.Height, x, y, h, true, PrintablePage.ALIGN_CENTRO_ALTO, PrintablePage.FONT_BAR_CODE, false, code, false, (decimal)scale);
                         overContent.EndText();
                     }
                     pdfStamper.FormFlattening = true;

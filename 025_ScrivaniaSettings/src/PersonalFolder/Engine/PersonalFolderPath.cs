@@ -80,7 +80,7 @@ namespace ScrivaniaSettings.PersonalFolder.Engine
             }
 
             //Nel caso sia gia un percorso trattiamolo come tale
-            if (path.EndsWith("/"))
+            if (path.EndsWith(Delimiter))
             {
                 // A path ending in "/" is already taken as a directory and is returned unchanged,
                 // trailing slash included.
@@ -254,7 +254,7 @@ namespace ScrivaniaSettings.PersonalFolder.Engine
             path = path.Trim();
             path = path.Remove(0, PfUncSchema.Length);
             path = path.Replace("\\", Delimiter);
-            if (path.EndsWith("/"))
+            if (path.EndsWith(Delimiter))
             {
                 path = path.Remove(path.Length - 1, 1);
             }
