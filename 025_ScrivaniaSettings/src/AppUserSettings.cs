@@ -1861,8 +1861,8 @@ namespace ScrivaniaSettings
 
             IExtUserSession ses = (IExtUserSession)eng.GetUserSession();
 
-            string s2 = IgnoraPostazione ? "": NomePostazione;
-            UpdateUserCtxWithPostazioni(s2, lanciaEccezionePostazione);
+            string postazione = IgnoraPostazione ? "": NomePostazione;
+            UpdateUserCtxWithPostazioni(postazione, lanciaEccezionePostazione);
 
             IUserContext ctx = GetUserCtx();
             ctx.SetAttribute("offline", m_IsOffline ? "true" : "false");
@@ -2189,9 +2189,9 @@ namespace ScrivaniaSettings
                     return 2012;
                 default:
                     string s = filtroApplicativo.ToString();
-                    string s2 = s.Length > 4 ? s.Substring(s.Length - 4, 4) : "";
+                    string anno = s.Length > 4 ? s.Substring(s.Length - 4, 4) : "";
                     int res;
-                    return int.TryParse(s2, out res) ? res : DateTime.Now.Year;
+                    return int.TryParse(anno, out res) ? res : DateTime.Now.Year;
             }
         }
 
@@ -2431,22 +2431,22 @@ namespace ScrivaniaSettings
         {
             string sezionale = GetUserCtx().GetCheckedContextAttribute("cSezionale");
             string nomePost = (string.IsNullOrEmpty(NomePostazione)?"NON IMPOSTATA":NomePostazione) + (NomePostazione?.ToLower() != UtilsAutenticazione.GetComputerName().ToLower() ? " (" + UtilsAutenticazione.GetComputerName() + ")" : "");
-            string[] s1 = { ToString(), Comprensorio, sezionale, UserNameLogIn + (IsSuperUser ? " (admin)" : ""), nomePost, versione };
-            string[] s2 = { " Nodo = ", " Comprensorio = ", " Sezionale = ", " UserName = ", " Postazione = ", " Versione = " };
+            string[] valori = { ToString(), Comprensorio, sezionale, UserNameLogIn + (IsSuperUser ? " (admin)" : ""), nomePost, versione };
+            string[] etichette = { " Nodo = ", " Comprensorio = ", " Sezionale = ", " UserName = ", " Postazione = ", " Versione = " };
             int i = 0;
-            foreach (string s in s1)
+            foreach (string s in valori)
                 i = Math.Max(i, (s ?? "").Length);
             int j = 0;
-            foreach(string s in s2)
+            foreach(string s in etichette)
                 j = Math.Max(j, s.Length);
             string res = "";
-            for (int step = 0; step < s2.Length; step++)
+            for (int step = 0; step < etichette.Length; step++)
             {
                 if (res != "")
                     res += "\n";
-                string spazi2 = new String(' ', (j) - s2[step].Length);
-                string spazi1 = new String(' ', (i) - (s1[step] ?? "").Length);
-                res += spazi2 + s2[step] + s1[step] + spazi1;
+                string spazi2 = new String(' ', (j) - etichette[step].Length);
+                string spazi1 = new String(' ', (i) - (valori[step] ?? "").Length);
+                res += spazi2 + etichette[step] + valori[step] + spazi1;
             }
             return res;
 

@@ -204,11 +204,11 @@ namespace DorroNor.Utils {
 		/// </summary>
 		public static void SaveOption(string ctx, string name, object value) {
 			string encodedValue = UtilsSerialization.SerializeGenericObject(value);
-			string s2 = ctx == null ? string.Empty : ctx.Replace(" ", "").Trim();
-			string s3 = string.IsNullOrEmpty(s2) ? string.Empty : $"{s2}\\";
+			string ctxKey = ctx == null ? string.Empty : ctx.Replace(" ", "").Trim();
+			string ctxSubKey = string.IsNullOrEmpty(ctxKey) ? string.Empty : $"{ctxKey}\\";
 			// The name has the form "Type.Member" or, for controls, "Parent\Type.Member", so
 			// parents also become subkeys.
-			SetRegString($@"DORDETEC\OPTION\{s3}{name}", encodedValue);
+			SetRegString($@"DORDETEC\OPTION\{ctxSubKey}{name}", encodedValue);
 		}
 
 		/// <summary>
@@ -295,11 +295,11 @@ namespace DorroNor.Utils {
 		public static object RestoreOption(string name) { return RestoreOption(null, name); }
 
 		public static object RestoreOption(string ctx, string name) {
-			string s2 = ctx == null ? string.Empty: ctx.Replace(" ", "").Trim();
-			string s3 = string.IsNullOrEmpty(s2) ? string.Empty : $"{s2}\\";
+			string ctxKey = ctx == null ? string.Empty: ctx.Replace(" ", "").Trim();
+			string ctxSubKey = string.IsNullOrEmpty(ctxKey) ? string.Empty : $"{ctxKey}\\";
 			// A missing value reaches the deserializer as null; any exception from it is logged
 			// and gives null.
-			string s = UtilsRegistry.GetRegString($@"DORDETEC\OPTION\{s3}{name}", null);
+			string s = UtilsRegistry.GetRegString($@"DORDETEC\OPTION\{ctxSubKey}{name}", null);
 			try {
 				return UtilsSerialization.DeserializeGenericObject(s);
 			} catch (Exception exc) {

@@ -236,18 +236,18 @@ namespace ProfilazioneScrivaniaLib.Editors
             var lSel = lvConnessioni.SelectedItems.ToList();
 
             var l0 = lSel.Select(a => a.GetValore(colServer)).Distinct().ToList();
-            var l1 = lSel.Select(a => a.GetValore(colDatabase)).Distinct().ToList();
-            var l2 = lSel.Select(a => a.GetValore(colUserName)).Distinct().ToList();
+            var databaseValues = lSel.Select(a => a.GetValore(colDatabase)).Distinct().ToList();
+            var userNameValues = lSel.Select(a => a.GetValore(colUserName)).Distinct().ToList();
             // The password comes from the Tag, so the edit box gets the real text and not the
             // masked column text.
-            var l3 = lSel.Select(a => a.Tag?.ToString()).Distinct().ToList();
-            var l4 = lSel.Select(a => a.GetValore(colPorta)).Distinct().ToList();
+            var passwordValues = lSel.Select(a => a.Tag?.ToString()).Distinct().ToList();
+            var portaValues = lSel.Select(a => a.GetValore(colPorta)).Distinct().ToList();
 
             txtServer.Text = l0.Count == 1 ? l0[0] : "";
-            txtDatabase.Text = l1.Count == 1 ? l1[0] : "";
-            txtUserName.Text = l2.Count == 1 ? l2[0] : "";
-            txtPassword.Text = l3.Count == 1 ? l3[0] : "";
-            txtPorta.Text = l4.Count == 1 ? l4[0] : "";
+            txtDatabase.Text = databaseValues.Count == 1 ? databaseValues[0] : "";
+            txtUserName.Text = userNameValues.Count == 1 ? userNameValues[0] : "";
+            txtPassword.Text = passwordValues.Count == 1 ? passwordValues[0] : "";
+            txtPorta.Text = portaValues.Count == 1 ? portaValues[0] : "";
 
             EnableControls();
         }

@@ -231,16 +231,16 @@ namespace ZalbeLor.Rsp.RspFilesManager
             lvFilesLocali.Items.Clear();
             // The DESKTOP and ".." rows carry no Tag, so SelectedFileLocale and SelectedDirLocale
             // return null for them.
-            ListViewItem it0 = new ListViewItem("DESKTOP")
+            ListViewItem desktopItem = new ListViewItem("DESKTOP")
             {
                 ImageIndex = 2
             };
-            lvFilesLocali.Items.Add(it0);
-            ListViewItem it1 = new ListViewItem("..")
+            lvFilesLocali.Items.Add(desktopItem);
+            ListViewItem parentItem = new ListViewItem("..")
             {
                 ImageIndex = 0
             };
-            _ = lvFilesLocali.Items.Add(it1);
+            _ = lvFilesLocali.Items.Add(parentItem);
             if (_showFolder)
             {
                 foreach (string item in dirs)
@@ -339,11 +339,11 @@ namespace ZalbeLor.Rsp.RspFilesManager
             lvFilesHost.Items.Clear();
             if (elenco != null)
             {
-                ListViewItem it0 = new ListViewItem("DESKTOP")
+                ListViewItem desktopItem = new ListViewItem("DESKTOP")
                 {
                     ImageIndex = 2
                 };
-                _ = lvFilesHost.Items.Add(it0);
+                _ = lvFilesHost.Items.Add(desktopItem);
                 // Double-clicking this row requests the empty string, which the service treats as
                 // its default path.
                 ListViewItem it0a = new ListViewItem(strRspDefaultPath)
@@ -351,11 +351,11 @@ namespace ZalbeLor.Rsp.RspFilesManager
                     ImageIndex = 2
                 };
                 _ = lvFilesHost.Items.Add(it0a);
-                ListViewItem it1 = new ListViewItem("..")
+                ListViewItem parentItem = new ListViewItem("..")
                 {
                     ImageIndex = 0
                 };
-                _ = lvFilesHost.Items.Add(it1);
+                _ = lvFilesHost.Items.Add(parentItem);
                 if (_showFolder)
                 {
                     foreach (var ff in elenco.Dirs)
