@@ -254,7 +254,7 @@ namespace DorroNor.Services
             // entries.
             lock (this)
                 return this.m_data == null
-                    ? QryMonitorLogSvc.NullResults
+                    ? QryMonitorLogSvc.EmptyResults
                     : this.m_data.ToList<MonitorMemoryQryItem>();
         }
 
@@ -346,7 +346,7 @@ namespace DorroNor.Services
                                 grp => grp.Sum<MonitorMemoryQryItem>(
                                     log => log.Timing.Elapsed.Ticks))
                             .FirstOrDefault<IGrouping<string, MonitorMemoryQryItem>>()
-                        : QryMonitorLogSvc.NullResults;
+                        : QryMonitorLogSvc.EmptyResults;
             }
         }
 
@@ -362,7 +362,7 @@ namespace DorroNor.Services
                                 grp => grp.Sum<MonitorMemoryQryItem>(
                                     log => log.Timing.Elapsed.Ticks))
                             .FirstOrDefault<IGrouping<string, MonitorMemoryQryItem>>()
-                        : QryMonitorLogSvc.NullResults;
+                        : QryMonitorLogSvc.EmptyResults;
             }
         }
 
@@ -380,7 +380,7 @@ namespace DorroNor.Services
                                 grp =>
                                     grp.Count<MonitorMemoryQryItem>())
                             .FirstOrDefault<IGrouping<string, MonitorMemoryQryItem>>()
-                        : QryMonitorLogSvc.NullResults;
+                        : QryMonitorLogSvc.EmptyResults;
             }
         }
 
@@ -396,7 +396,7 @@ namespace DorroNor.Services
                                 grp =>
                                     grp.Count<MonitorMemoryQryItem>())
                             .FirstOrDefault<IGrouping<string, MonitorMemoryQryItem>>()
-                        : QryMonitorLogSvc.NullResults;
+                        : QryMonitorLogSvc.EmptyResults;
             }
         }
 
@@ -424,7 +424,7 @@ namespace DorroNor.Services
         /// <summary>
         /// A shared empty result that is returned when no data has been collected.
         /// </summary>
-        private static readonly IEnumerable<MonitorMemoryQryItem> NullResults =
+        private static readonly IEnumerable<MonitorMemoryQryItem> EmptyResults =
             new List<MonitorMemoryQryItem>();
     }
 }

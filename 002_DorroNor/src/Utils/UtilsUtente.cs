@@ -130,11 +130,11 @@ namespace DorroNor.Utils
             Caratteri[57, 1] = 9;
 
             // Spaces are removed so that multi-word surnames and names are taken as one word.
-            string temp = Cognome.ToUpper().Replace(" ", "");
-            string temp2 = Nome.ToUpper().Replace(" ", "");
+            string cognomeSenzaSpazi = Cognome.ToUpper().Replace(" ", "");
+            string nomeSenzaSpazi = Nome.ToUpper().Replace(" ", "");
 
-            strCodiceFiscale = calcolaCognome(temp.Trim());
-            strCodiceFiscale += calcolaNome(temp2.Trim());
+            strCodiceFiscale = calcolaCognome(cognomeSenzaSpazi.Trim());
+            strCodiceFiscale += calcolaNome(nomeSenzaSpazi.Trim());
 
             // The two-digit year requires a four-digit year value; a year below 1000 would yield
             // different digits.
