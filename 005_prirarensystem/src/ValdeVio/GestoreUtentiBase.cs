@@ -56,7 +56,6 @@ namespace ValdeVio{
 			get {return false;}
 		}
 
-		/// <remarks>bug 10454</remarks>
 		public virtual bool IsCodiceFiscaleTemporaneoAmmesso
 			{ get { return false; } }
 
@@ -127,16 +126,13 @@ namespace ValdeVio{
 
 
 
-        /// <remarks>aggiunto x bug 11160</remarks>
         public virtual bool IsTipoAnagraficaAbilitata
         { get { return true; } }
 
-        /// <remarks>aggiunto x bug 11160</remarks>
         public virtual bool IsPIVAbilitata
         { get { return true; } }
 
 
-        /// <remarks>bug 12685</remarks>
         public virtual bool GestisciTipoDichiarante
         { get { return false; } }
 
@@ -148,7 +144,6 @@ namespace ValdeVio{
 
 
 
-        /// <remarks>bug 40223</remarks>
         public virtual bool IsModoRicercaSoloPerCF
         {
             get
@@ -245,7 +240,6 @@ namespace ValdeVio{
 			throw new Exception("Operazione non consentita");
 		}
 
-		/// <remarks>bug 41114</remarks>
         public virtual bool IsCancellazioneAmmessa
         { get { return false; } }
 

@@ -63,16 +63,13 @@ namespace ValdeVio{
     }
 
 
-/// <remarks>bug 10868</remarks>
     public override bool IsCreazioneAmmessa
         { get { return true; } }
 
-    /// <remarks>bug 10868</remarks>
     public override IUtentePratica CreaUtente(){
 		return (IUtentePratica) objfct.GetObject<IHomeCmp_Utente>().CreateCmp();
 	}
 
-	/// <remarks>bug 10868</remarks>
 	public override bool IsModificaAmmessa
 		{ get { return true; } }
 
@@ -88,7 +85,6 @@ namespace ValdeVio{
 		return ((ICmp_Utente) utente).Validate( new Vld_AnagraficaFormattazione((ICmp_Utente)utente) , new System.Collections.Hashtable() );
 	}
 
-	/// <remarks>bug 10868</remarks>
 	public override bool AggiornaUtente( IUtentePratica Utente ){
         ICmp_Utente cmp = (ICmp_Utente) Utente;
         // Read before saving, because the save is expected to clear the new and changed state; the
@@ -142,7 +138,6 @@ namespace ValdeVio{
 		return retValue;
 	}
 
-	/// <remarks>bug 10868</remarks>
     public override ModiAperturaRicercaAnagrafica ModoAperturaRicercaAnagrafica
     {
         get

@@ -42,7 +42,6 @@ namespace ValdeVio{
         }
 
 
-        /// <remarks>bug 40223</remarks>
         public override bool IsModoRicercaSoloPerCF
         {
             get

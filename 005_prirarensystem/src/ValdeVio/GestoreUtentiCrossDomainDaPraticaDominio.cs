@@ -17,11 +17,9 @@ namespace ValdeVio{
         public GestoreUtentiCrossDomainDaPraticaDominio(){}
 	    public GestoreUtentiCrossDomainDaPraticaDominio(IObjectFactory objfct) : base(objfct){}
 
-        /// <remarks>bug 41114</remarks>
         public override bool IsCancellazioneAmmessa
             { get { return false; } }
 
-        /// <remarks>bug 10868</remarks>
         public override bool IsModificaAmmessa
             { get { return false; } }
     }

@@ -287,7 +287,7 @@ namespace priraren.system.bl
         protected override void OnPreSave(bool bNewRecord)
         {
             if (String.IsNullOrEmpty(cComprensorioProvenienza))
-                cComprensorioProvenienza = GetObject<AppUserSettings>().Comprensorio; //#20842
+                cComprensorioProvenienza = GetObject<AppUserSettings>().Comprensorio;
 
             if (dtUltimaModificaDati == null || IsChangedWithoutChildren())
                 dtUltimaModificaDati = DateTime.Now; //#MVM_23956 serve x identificare le versioni con notify/pec
@@ -362,7 +362,7 @@ namespace priraren.system.bl
         /// </summary>
         public override bool? IsAssociabileComePertinenza => CategoriaCatastale == "C/2" || CategoriaCatastale == "C/6" || CategoriaCatastale == "C/7";
 
-        public override bool? CanRurale => ImmobiliExtensions.CanRurale(CategoriaCatastale); //#23788
+        public override bool? CanRurale => ImmobiliExtensions.CanRurale(CategoriaCatastale);
         public override bool? CanRuraleStrumentale => true;
 
         /// <summary>
