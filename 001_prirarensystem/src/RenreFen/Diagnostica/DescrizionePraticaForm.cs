@@ -96,17 +96,17 @@ namespace RenreFen.Diagnostica
         {
             this.Cursor = Cursors.WaitCursor;
 
-            var lignaDoc = new List<IDatiDocumentoImmagine>();
+            var listaDoc = new List<IDatiDocumentoImmagine>();
             var pratica = m_Pratiche.FirstOrDefault();
-            var aimage = ((INativeObjectFactory) pratica.GetObject<IObjectFactory>()).GetObject("HomeCmp_RifDocumento") as IHomeRicercaDocumenti;
+            var ricercaDocumenti = ((INativeObjectFactory) pratica.GetObject<IObjectFactory>()).GetObject("HomeCmp_RifDocumento") as IHomeRicercaDocumenti;
             if (chkAnnoCorrente.Checked)
             {
-                aimage.AnnoRiferimento = DateTime.Now.Year;
+                ricercaDocumenti.AnnoRiferimento = DateTime.Now.Year;
             }
             if (chkSoloDocumentiPratica.Checked)
             {
-                aimage.GlobalID = pratica.GlobalID;
-                lignaDoc = ((aimage.FindCmp(0)).OrderBy(a => a.AnnoRiferimento).ThenBy(a => a.cCodiceClasse).ThenBy(a => a.IDAnagrafica)).ToList();
+                ricercaDocumenti.GlobalID = pratica.GlobalID;
+                listaDoc = ((ricercaDocumenti.FindCmp(0)).OrderBy(a => a.AnnoRiferimento).ThenBy(a => a.cCodiceClasse).ThenBy(a => a.IDAnagrafica)).ToList();
             }
             else
             {
@@ -114,41 +114,41 @@ namespace RenreFen.Diagnostica
                 // checked. Union drops results returned for more than one person.
                 foreach (IUtentePratica utentePratica in pratica.GetUtentiPratica())
                 {
-                    aimage.IDAnagrafica = utentePratica.IDAnagrafica;
-                    var find = aimage.FindCmp(0);
-                    lignaDoc = lignaDoc.Union(find).ToList();
+                    ricercaDocumenti.IDAnagrafica = utentePratica.IDAnagrafica;
+                    var find = ricercaDocumenti.FindCmp(0);
+                    listaDoc = listaDoc.Union(find).ToList();
                 }
 
-                lignaDoc = (lignaDoc.OrderBy(a => a.AnnoRiferimento).ThenBy(a => a.cCodiceClasse).ThenBy(a => a.IDAnagrafica)).ToList();
+                listaDoc = (listaDoc.OrderBy(a => a.AnnoRiferimento).ThenBy(a => a.cCodiceClasse).ThenBy(a => a.IDAnagrafica)).ToList();
             }
 
             if (chkDocumentiPluriennali.Checked)
             {
                 // Clear drops the year and GlobalID filters set above, so the multi-year search is
                 // done per person over every year.
-                aimage.Clear();
+                ricercaDocumenti.Clear();
                 var listaDocPluriennalePratica = new List<IDatiDocumentoImmagine>();
                 foreach (IUtentePratica utentePratica in pratica.GetUtentiPratica())
                 {
-                    aimage.IDAnagrafica = utentePratica.IDAnagrafica;
-                    aimage.lPluriennale = true;
-                    var find = aimage.FindCmp(0);
+                    ricercaDocumenti.IDAnagrafica = utentePratica.IDAnagrafica;
+                    ricercaDocumenti.lPluriennale = true;
+                    var find = ricercaDocumenti.FindCmp(0);
                     listaDocPluriennalePratica = listaDocPluriennalePratica.Union(find).ToList();
                 }
 
                 // Union compares whole objects, so it cannot catch a multi-year document that
                 // matches one already listed. This filter drops any that share IDAnagrafica,
                 // AnnoRiferimento and IDDocumento with an entry already present.
-                listaDocPluriennalePratica = listaDocPluriennalePratica.Where(a => lignaDoc.FirstOrDefault(b => b.IDAnagrafica == a.IDAnagrafica && b.AnnoRiferimento == a.AnnoRiferimento && b.IDDocumento == a.IDDocumento) == null).ToList();
+                listaDocPluriennalePratica = listaDocPluriennalePratica.Where(a => listaDoc.FirstOrDefault(b => b.IDAnagrafica == a.IDAnagrafica && b.AnnoRiferimento == a.AnnoRiferimento && b.IDDocumento == a.IDDocumento) == null).ToList();
 
-                lignaDoc = ((lignaDoc.Union(listaDocPluriennalePratica).OrderBy(a => a.AnnoRiferimento).ThenBy(a => a.cCodiceClasse).ThenBy(a => a.IDAnagrafica))).ToList();
+                listaDoc = ((listaDoc.Union(listaDocPluriennalePratica).OrderBy(a => a.AnnoRiferimento).ThenBy(a => a.cCodiceClasse).ThenBy(a => a.IDAnagrafica))).ToList();
             }
 
             // A document with no size counts as 0 toward the total.
             var totalDim = 0;
             this.lvImmagini.BeginUpdate();
             this.lvImmagini.Items.Clear();
-            foreach (IDatiDocumentoImmagine dato in lignaDoc)
+            foreach (IDatiDocumentoImmagine dato in listaDoc)
             {
                 var item = new ListViewItem();
                 item.SetValore(colAnno, dato.AnnoRiferimento);
