@@ -209,4 +209,593 @@ namespace DorroNor.CmpModel
         SearchBeforeRetrieveIfNotLoaded = DefsCmp.idFM_STD,
         TryGetCached = DefsCmp.idFM_STD,
     }
+
+    // More of these names. A model type carries the eModelType of the properties it marks; a
+    // find-mode id is the position of its mode in the find-mode descriptors of the DalCmps that
+    // name it (the reflector reads the ids there as plain ints, so the names written there without
+    // a cast are int constants).
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum CmpPropertyAdvModelType
+    {
+        PositiveInteger = eModelType.type_int,
+        SinacemRefCfPiva = eModelType.type_String,
+        Guid = eModelType.type_Guid,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum FieldModelType
+    {
+        Int = eModelType.type_int,
+        String = eModelType.type_String,
+        Byte = eModelType.type_byte,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum DataType
+    {
+        Int32 = eModelType.type_int,
+        String = eModelType.type_String,
+        Guid = eModelType.type_Guid,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum CmpKeyTypeEnum
+    {
+        INTEGER_KEY = eModelType.type_int,
+        STRING_KEY = eModelType.type_String,
+        GUID_KEY = eModelType.type_Guid,
+    }
+
+    /// <summary>
+    /// Model type of a key property: a flag, a byte code or a key text.
+    /// </summary>
+    public enum CmpDataModelType
+    {
+        Control = eModelType.type_boolean,
+        PKey = eModelType.type_String,
+        Data = eModelType.type_byte,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum eCmpKeyModelType
+    {
+        Text = eModelType.type_String,
+        BufferedLookup = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum eSqlGenericDataType
+    {
+        String = eModelType.type_String,
+        Guid = eModelType.type_Guid,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum CmpKeyModelTypes
+    {
+        UniqueKey = eModelType.type_boolean,
+        PrimaryKey = eModelType.type_String,
+        Search = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum CmpKeyModel
+    {
+        Numeric = eModelType.type_int,
+        Boolean = eModelType.type_boolean,
+        String = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum ModelBaseDataType
+    {
+        Id = eModelType.type_short,
+        DescriptionComp = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property, named by the control that edits it.
+    /// </summary>
+    public enum LightCmpKeyModelType
+    {
+        TextBox = eModelType.type_int,
+        ComboBoxAutoComplete = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum CmpModelDataType
+    {
+        String = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum CmpDbModelType
+    {
+        Int = eModelType.type_int,
+        String = eModelType.type_String,
+        Guid = eModelType.type_Guid,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum CmpDbDataType
+    {
+        Integer = eModelType.type_int,
+        String = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum ePropertyModelType
+    {
+        Int = eModelType.type_int,
+        String = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum SlcModelType
+    {
+        NUMBER = eModelType.type_short,
+        STRING = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum EKeyModelType
+    {
+        Int32 = eModelType.type_int,
+        String = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property: a simple flag or a code from a table.
+    /// </summary>
+    public enum LookupType
+    {
+        Simple = eModelType.type_boolean,
+        Tabled = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum e_OrmDB_ModelTypes
+    {
+        Optional = eModelType.type_int,
+    }
+
+    /// <summary>
+    /// Model types and lookup find modes, under their short names.
+    /// </summary>
+    public static class CmpDefs
+    {
+        public enum eKeyModelType
+        {
+            KeyNullIntProperty = eModelType.type_int,
+            KeyStringProperty = eModelType.type_String,
+            KeyGuidProperty = eModelType.type_Guid,
+        }
+
+        public enum LookupCmpFindMode
+        {
+            Lazy = DefsCmp.idFM_STD,
+        }
+    }
+
+    public static partial class DefsCmp
+    {
+        /// <summary>
+        /// Model type of a key property (as CmpDefs.eKeyModelType).
+        /// </summary>
+        public enum eKeyModelType
+        {
+            KeyNullIntProperty = eModelType.type_int,
+            KeyStringProperty = eModelType.type_String,
+            KeyGuidProperty = eModelType.type_Guid,
+        }
+
+        /// <summary>
+        /// How a lookup finds its component: through the standard find mode of the lookup component.
+        /// </summary>
+        public enum eLookupCmpFindModes
+        {
+            LookupCurrentCmpMergedPriority = idFM_STD,
+        }
+    }
+
+    // Find modes of the DalCmps, numbered by their position in the find-mode descriptors.
+
+    /// <summary>
+    /// Find modes: the standard one, by key, also with a manual sort order.
+    /// </summary>
+    public static class FindMode
+    {
+        public const int ByKey = DefsCmp.idFM_STD;
+        public const int Manual = DefsCmp.idFM_STD;
+    }
+
+    /// <summary>
+    /// Find modes of a DalCmp that has a query, a load and a second load.
+    /// </summary>
+    public enum eFindMode
+    {
+        Query = 0,
+        Load = 1,
+        Load2 = 2,
+    }
+
+    /// <summary>
+    /// Find modes of a DalCmp that searches by its keys or by its description.
+    /// </summary>
+    public enum eIdFindMode
+    {
+        sel = 0,
+        selDescrizione = 1,
+    }
+
+    /// <summary>
+    /// Describes a find mode; its id, as in the find-mode descriptors.
+    /// </summary>
+    public static class FindModeDescriptor
+    {
+        public static class eFindModeId
+        {
+            public const int Default = DefsCmp.idFM_STD;
+            public const int MAN_QUERY_UTENTE = 1;
+        }
+    }
+
+    /// <summary>
+    /// Find modes of a DalCmp: by key, by description, for the search form.
+    /// </summary>
+    public static class DefFindModes
+    {
+        public const int Key = 0;
+        public const int Description = 1;
+        public const int ForFind = 2;
+    }
+
+    /// <summary>
+    /// Find modes of a DalCmp: the standard one, a second one by name or by comprensorio, and the
+    /// manual query of the user after them.
+    /// </summary>
+    public static class ID_FM
+    {
+        public const int NORMAL = 0;
+        public const int NOME = 1;
+        public const int COM_COMPRENSORI = 1;
+        public const int QUERY_UTENTE = 2;
+    }
+
+    /// <summary>
+    /// The standard find mode, also the one through which a lookup finds its component.
+    /// </summary>
+    public static class eFindModes
+    {
+        public const int Default = DefsCmp.idFM_STD;
+        public const int FindFirst = DefsCmp.idFM_STD;
+    }
+
+    /// <summary>
+    /// Find modes of a DalCmp: the standard one and the manual query of the user; Key is the one
+    /// through which a lookup finds its component.
+    /// </summary>
+    public static class FindModes
+    {
+        public const int Key = DefsCmp.idFM_STD;
+
+        public enum eFindModes
+        {
+            idFM_STD = DefsCmp.idFM_STD,
+            idFM_QUERY_UTENTE = 1,
+        }
+    }
+
+    // How a lookup finds its component (see CmpFindMode): each way goes through the standard find
+    // mode of the lookup component.
+
+    public enum eLookupFindMode
+    {
+        search = DefsCmp.idFM_STD,
+    }
+
+    public enum CmpLookupCmpFindModes
+    {
+        IfUniq = DefsCmp.idFM_STD,
+        LookInFwpArchAndLoadParent = DefsCmp.idFM_STD,
+        UsingRelatedCmpKeyProperties = DefsCmp.idFM_STD,
+    }
+
+    public enum LookupFindMode
+    {
+        ByKeyOrSqlWhere = DefsCmp.idFM_STD,
+    }
+
+    public enum CmpLookupFindMode
+    {
+        ByName = DefsCmp.idFM_STD,
+        ExtendLocalKeys = DefsCmp.idFM_STD,
+    }
+
+    public enum CmpLookupFindModes
+    {
+        FindOnCache = DefsCmp.idFM_STD,
+    }
+
+    public enum eLightFindMode
+    {
+        ALWAYS_LIGHTLOAD = DefsCmp.idFM_STD,
+    }
+
+    public enum DataSrcFindMode
+    {
+        CheckValidityOnDB = DefsCmp.idFM_STD,
+    }
+
+    public enum CmpFindModes
+    {
+        FindThenCreate = DefsCmp.idFM_STD,
+    }
 }
+
+namespace DorroNor.CmpModel
+{
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public static class ApplicationModels
+    {
+        public enum eModelType
+        {
+            ID = DorroNor.CmpModel.eModelType.type_int,
+            Name = DorroNor.CmpModel.eModelType.type_String,
+        }
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public static class ModelRefType
+    {
+        public enum Value
+        {
+            Int32 = eModelType.type_int,
+            String = eModelType.type_String,
+            Guid = eModelType.type_Guid,
+        }
+    }
+
+    /// <summary>
+    /// Model type of a key property; the one key that names it is a string.
+    /// </summary>
+    public enum ModelPropertyType
+    {
+        Other = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Model type of a key property, by the kind of primary key; a description key is a string.
+    /// </summary>
+    public static class SqlPrimaryKey
+    {
+        public enum KeyTypes
+        {
+            Descr = eModelType.type_String,
+        }
+    }
+
+    /// <summary>
+    /// Model type of a key property, by the type of the api it maps to.
+    /// </summary>
+    public static class MapToTypeApiAttribute
+    {
+        public enum eTypeApi
+        {
+            INT = eModelType.type_int,
+            STRING = eModelType.type_String,
+            GUID = eModelType.type_Guid,
+        }
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum CmpModelElementType
+    {
+        String = eModelType.type_String,
+    }
+
+    /// <summary>
+    /// Role of a key in the keys of a lookup (see CmpLookupCmpKeysAttribute): a key of the local
+    /// component.
+    /// </summary>
+    public static class CmpKeyRoleAttribute
+    {
+        public enum enumValue
+        {
+            Local = 0,
+        }
+    }
+
+    /// <summary>
+    /// Model type of a key property.
+    /// </summary>
+    public enum DataSourceModelItemType
+    {
+        String = eModelType.type_String,
+        Number = eModelType.type_byte,
+    }
+
+    /// <summary>
+    /// Widths of a property (see CmpPropertyRifLenAttribute): none fixed, or one char for a flag.
+    /// </summary>
+    public static class eDataFieldLength
+    {
+        public const int Unknown = -1;
+        public const int Flag = 1;
+    }
+
+    /// <summary>
+    /// Key index of a lookup key (see CmpLookupCmpKeysAttribute): the first key.
+    /// </summary>
+    public static class CmpLookup
+    {
+        public const int Key0 = 0;
+    }
+
+    /// <summary>
+    /// How a lookup treats a key value that finds nothing: the find stays strict.
+    /// </summary>
+    public enum eFindWrongKeyValueMode
+    {
+        StrictFind = 0,
+    }
+
+    /// <summary>
+    /// Whether a lookup key matches as a regular expression.
+    /// </summary>
+    public enum eMatchKeyAsRegExp
+    {
+        No = 0,
+    }
+
+    /// <summary>
+    /// Find mode of a deep find of a component collection: the standard one, that lookups use.
+    /// </summary>
+    public enum eFindDeepCmpCollModes
+    {
+        FindForLookUp = DefsCmp.idFM_STD,
+    }
+
+    // How a lookup finds its component (see CmpFindMode).
+
+    public enum CmpLookupFindCmpFindMode
+    {
+        Primary = DefsCmp.idFM_STD,
+    }
+
+    public enum BusinessListFindMode
+    {
+        LocalOnly = DefsCmp.idFM_STD,
+    }
+
+    public enum CmpLookupCmpFindModeEnum
+    {
+        FindOneOrNull = DefsCmp.idFM_STD,
+    }
+
+    public enum CmpFindModeTypes
+    {
+        Light = DefsCmp.idFM_STD,
+    }
+}
+
+namespace DorroNor.DBEngine
+{
+    /// <summary>
+    /// How a lookup finds its component (see DorroNor.CmpModel.CmpFindMode).
+    /// </summary>
+    public enum enum_cmp_findmode
+    {
+        FindLastVer = DorroNor.CmpModel.DefsCmp.idFM_STD,
+    }
+}
+
+namespace DorroNor.DbBase
+{
+    /// <summary>
+    /// Model types of the DAL, numbered as DorroNor.CmpModel.eModelType.
+    /// </summary>
+    public static class DalModelTypes
+    {
+        public enum eDalModelType
+        {
+            DalIntModel = DorroNor.CmpModel.eModelType.type_int,
+            DalCharModel = DorroNor.CmpModel.eModelType.type_String,
+        }
+    }
+}
+
+namespace DorroNor.Utilities.ScrivaniaModel
+{
+    /// <summary>
+    /// Model types of the data, numbered as DorroNor.CmpModel.eModelType.
+    /// </summary>
+    public static class ModelData
+    {
+        public enum eModelDataTypes
+        {
+            Int32 = DorroNor.CmpModel.eModelType.type_int,
+            String = DorroNor.CmpModel.eModelType.type_String,
+        }
+    }
+}
+
+namespace DorroNor.DataAccessModel
+{
+    /// <summary>
+    /// Definitions of the DAL: the data types of the columns, numbered as DorroNor.CmpModel.eModelType.
+    /// </summary>
+    public static class DefsDAL
+    {
+        public enum eDbDataTypes
+        {
+            VARCHAR = DorroNor.CmpModel.eModelType.type_String,
+        }
+    }
+}
+
+namespace DorroNor.BLModel
+{
+    /// <summary>
+    /// Definitions of the data filters of a subsystem: how a lookup finds its component (see
+    /// DorroNor.CmpModel.CmpFindMode).
+    /// </summary>
+    public static class DefsSubSysDataFilterAttr
+    {
+        public enum eFindModes
+        {
+            MatchExact = DorroNor.CmpModel.DefsCmp.idFM_STD,
+        }
+    }
+}
+
+// Namespaces that only using lines name.
+namespace DorroNor.DAL.Clients.MsSqlAdo { }
+namespace DorroNor.BaseApplicationDataModel { }
+namespace DorroNor.Comunication.Serialization { }
+namespace DorroNor.DBFacade { }
+
+// Named only by a using alias that nothing reads.
+namespace DorroNor.CmpModel.CmpDalDbInfoHelper { }
+namespace DorroNor.CmpModel.CmpOrderByAsc { }
+namespace DorroNor.CmpModel.CmpOrderByDesc { }
+namespace DorroNor.LogicalDataSourcesManagement.LogicalDataSourcesManager { }
