@@ -120,46 +120,46 @@ namespace Buffering
       }
     }
 
-    internal int Decode(ah.BitReader input)
+    internal int Decode(Bits.BitReader input)
     {
       int bits1;
       // Peeks 9 bits. With fewer bits left it uses what remains and decodes only if the code fits;
       // otherwise it returns -1.
-      if ((bits1 = input.vu(9)) >= 0)
+      if ((bits1 = input.PeekBits(9)) >= 0)
       {
         short entry = this.table[bits1];
         int num1 = (int) entry;
         if ((int) entry >= 0)
         {
-          input.a((int) num1 & 15);
+          input.DropBits((int) num1 & 15);
           return num1 >> 4;
         }
         int num2 = -(num1 >> 4);
         int num3 = num1 & 15;
         int bits2;
-        if ((bits2 = input.vu(num3)) >= 0)
+        if ((bits2 = input.PeekBits(num3)) >= 0)
         {
           int num4 = (int) this.table[num2 | bits2 >> 9];
-          input.a(num4 & 15);
+          input.DropBits(num4 & 15);
           return num4 >> 4;
         }
         int availableBits = input.AvailableBits;
-        int bits3 = input.vu(availableBits);
+        int bits3 = input.PeekBits(availableBits);
         int num5 = (int) this.table[num2 | bits3 >> 9];
         if ((num5 & 15) <= availableBits)
         {
-          input.a(num5 & 15);
+          input.DropBits(num5 & 15);
           return num5 >> 4;
         }
       }
       else
       {
         int availableBits = input.AvailableBits;
-        int bits = input.vu(availableBits);
+        int bits = input.PeekBits(availableBits);
         int num = (int) this.table[bits];
         if (num >= 0 && (num & 15) <= availableBits)
         {
-          input.a(num & 15);
+          input.DropBits(num & 15);
           return num >> 4;
         }
       }

@@ -1,5 +1,5 @@
 using System;
-using ah;
+using Bits;
 
 namespace Buffering
 {
@@ -139,28 +139,28 @@ namespace Buffering
 				{
 					case ReadLiteralCount:
 					{
-						literalCount = reader.vu(5);
+						literalCount = reader.PeekBits(5);
 						if (literalCount < 0)
 						{
 							return false;
 						}
 						// A 5-bit count of 0..31 becomes 257..288 literal/length codes.
 						literalCount += 257;
-						reader.a(5);
+						reader.DropBits(5);
 						state = ReadDistanceCount;
 						break;
 					}
 
 					case ReadDistanceCount:
 					{
-						distanceCount = reader.vu(5);
+						distanceCount = reader.PeekBits(5);
 						if (distanceCount < 0)
 						{
 							return false;
 						}
 						// A 5-bit count of 0..31 becomes 1..32 distance codes.
 						distanceCount++;
-						reader.a(5);
+						reader.DropBits(5);
 						// Both alphabets share one lengths array: literal lengths first, then
 						// distance lengths from index literalCount. For example, 257 + 1 gives 258
 						// entries.
@@ -172,7 +172,7 @@ namespace Buffering
 
 					case ReadCodeLengthCount:
 					{
-						codeLengthCount = reader.vu(4);
+						codeLengthCount = reader.PeekBits(4);
 						if (codeLengthCount < 0)
 						{
 							return false;
@@ -180,7 +180,7 @@ namespace Buffering
 						// A 4-bit count of 0..15 becomes 4..19, which never exceeds the 19 slots
 						// of codeLengthLengths.
 						codeLengthCount += 4;
-						reader.a(4);
+						reader.DropBits(4);
 						codeLengthLengths = new byte[19];
 						index = 0;
 						state = ReadCodeLengths;
@@ -193,12 +193,12 @@ namespace Buffering
 						// and continues from there on the next call.
 						for (; index < codeLengthCount; index++)
 						{
-							int bits = reader.vu(3);
+							int bits = reader.PeekBits(3);
 							if (bits < 0)
 							{
 								return false;
 							}
-							reader.a(3);
+							reader.DropBits(3);
 							// Lengths are stored in CodeLengthOrder. Symbols past codeLengthCount
 							// in that order keep length 0.
 							codeLengthLengths[CodeLengthOrder[index]] = unchecked((byte)bits);
@@ -252,12 +252,12 @@ namespace Buffering
 					case ReadRepeat:
 					{
 						int extraBits = RepeatExtraBits[repeatIndex];
-						int repeat = reader.vu(extraBits);
+						int repeat = reader.PeekBits(extraBits);
 						if (repeat < 0)
 						{
 							return false;
 						}
-						reader.a(extraBits);
+						reader.DropBits(extraBits);
 						// For example, symbol 18 with all 7 extra bits set gives 127 + 11 = 138
 						// copies.
 						repeat += RepeatBase[repeatIndex];

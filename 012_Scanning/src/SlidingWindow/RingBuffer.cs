@@ -1,5 +1,5 @@
 using System;
-using ah;
+using Bits;
 
 namespace SlidingWindow
 {
@@ -85,16 +85,16 @@ namespace SlidingWindow
 			int tail = 32768 - writePosition;
 			if (length > tail)
 			{
-				copied = input.vx(window, writePosition, tail);
+				copied = input.CopyBytes(window, writePosition, tail);
 				// Wrap to index 0 only if the first read filled the whole tail.
 				if (copied == tail)
 				{
-					copied += input.vx(window, 0, length - tail);
+					copied += input.CopyBytes(window, 0, length - tail);
 				}
 			}
 			else
 			{
-				copied = input.vx(window, writePosition, length);
+				copied = input.CopyBytes(window, writePosition, length);
 			}
 			writePosition = (writePosition + copied & 32767);
 			used += copied;

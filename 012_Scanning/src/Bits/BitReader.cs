@@ -1,11 +1,11 @@
 using System;
 
-namespace ah
+namespace Bits
 {
     /// <summary>
     /// Reads a deflate stream bit by bit, least significant bit first, from the byte blocks given
-    /// to SetInput. vu peeks at bits, a drops them, vx copies whole bytes once the bit buffer is
-    /// byte aligned.
+    /// to SetInput. PeekBits peeks at bits, DropBits drops them, CopyBytes copies whole bytes
+    /// once the bit buffer is byte aligned.
     /// </summary>
     internal class BitReader
     {
@@ -36,7 +36,7 @@ namespace ah
         /// The next count bits (at most 16) as a number, without removing them; -1 when fewer are
         /// left.
         /// </summary>
-        internal int vu(int count)
+        internal int PeekBits(int count)
         {
             if (this.bitsInBuffer < count)
             {
@@ -50,8 +50,8 @@ namespace ah
             return (int)(this.buffer & ((1 << count) - 1));
         }
 
-        /// <summary>Removes count bits that vu has shown.</summary>
-        internal void a(int count)
+        /// <summary>Removes count bits that PeekBits has shown.</summary>
+        internal void DropBits(int count)
         {
             this.buffer >>= count;
             this.bitsInBuffer -= count;
@@ -71,7 +71,7 @@ namespace ah
         /// Copies up to length whole bytes into output, first those left in the bit buffer; the
         /// buffer must be byte aligned. Returns the number copied.
         /// </summary>
-        internal int vx(byte[] output, int offset, int length)
+        internal int CopyBytes(byte[] output, int offset, int length)
         {
             if (length < 0)
             {
