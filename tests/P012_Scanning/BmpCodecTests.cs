@@ -30,11 +30,11 @@ namespace Tests.P012
             }
             try
             {
-                object input = Activator.CreateInstance(Lib.GetType("Streams.cr", true), true);
-                Assert.Equal(0, input.GetType().GetMethod("aps", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { path }));
+                object input = Activator.CreateInstance(Lib.GetType("Streams.BinaryFile", true), true);
+                Assert.Equal(0, input.GetType().GetMethod("OpenRead", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { path }));
                 object image = Activator.CreateInstance(Lib.GetType("Bitmaps.BmpImage", true), true);
                 Assert.Equal(0, Call("Bmp.BmpReader", "ReadBmp", image, input));
-                input.GetType().GetMethod("k", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, null);
+                input.GetType().GetMethod("Close", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, null);
 
                 object writer = Call("Bmp.HeaderWriter", "BuildHeader", image);
                 MemoryStream stream = (MemoryStream)writer.GetType().GetProperty("MemStream", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(writer);
@@ -73,11 +73,11 @@ namespace Tests.P012
                 foreach (byte[] file in new[] { zeroHeight, noSignature })
                 {
                     File.WriteAllBytes(path, file);
-                    object input = Activator.CreateInstance(Lib.GetType("Streams.cr", true), true);
-                    Assert.Equal(0, input.GetType().GetMethod("aps", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { path }));
+                    object input = Activator.CreateInstance(Lib.GetType("Streams.BinaryFile", true), true);
+                    Assert.Equal(0, input.GetType().GetMethod("OpenRead", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { path }));
                     object image = Activator.CreateInstance(Lib.GetType("Bitmaps.BmpImage", true), true);
                     Assert.Equal(-1, Call("Bmp.BmpReader", "ReadBmp", image, input));
-                    input.GetType().GetMethod("k", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, null);
+                    input.GetType().GetMethod("Close", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, null);
                 }
             }
             finally
@@ -94,12 +94,12 @@ namespace Tests.P012
             byte[] data = { 0x80, 0, 0, 0, 0, 0, 0, 0 };
             object image = Activator.CreateInstance(Lib.GetType("Bitmaps.BmpImage", true), BindingFlags.Instance | BindingFlags.NonPublic, null,
                 new object[] { 1u, 2u, (ushort)1, 0u, 0u, 0u, data }, null);
-            object output = Activator.CreateInstance(Lib.GetType("Streams.cr", true), true);
+            object output = Activator.CreateInstance(Lib.GetType("Streams.BinaryFile", true), true);
             try
             {
-                Assert.Equal(0, output.GetType().GetMethod("apv", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(output, new object[] { path }));
+                Assert.Equal(0, output.GetType().GetMethod("Create", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(output, new object[] { path }));
                 Assert.Equal(0, Call("App.Viewport.GifWriter", "WriteGif", image, output));
-                output.GetType().GetMethod("k", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(output, null);
+                output.GetType().GetMethod("Close", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(output, null);
                 using (Bitmap gif = new Bitmap(path))
                 {
                     Assert.Equal(Color.Black.ToArgb(), gif.GetPixel(0, 0).ToArgb());

@@ -8,28 +8,28 @@ namespace Bmp
     {
         private const uint BmpSignature = 16973;
 
-        internal static int ReadBmp(BmpImage image, BinaryOutput input)
+        internal static int ReadBmp(BmpImage image, BinaryFile input)
         {
             bool topDown = false;
-            input.apq(0);
+            input.Seek(0);
             RecordHeader fileHeader = new RecordHeader();
-            fileHeader.Signature = input.bvy();
+            fileHeader.Signature = input.ReadUInt16();
             if (fileHeader.Signature != BmpSignature)
                 return -1;
-            fileHeader.Offset = input.bwc(false);
-            fileHeader.Length = input.apq(false);
-            fileHeader.Flags = input.apq(false);
-            fileHeader.Checksum = input.bwc(false);
+            fileHeader.Offset = input.ReadUInt32(false);
+            fileHeader.Length = input.ReadUInt16(false);
+            fileHeader.Flags = input.ReadUInt16(false);
+            fileHeader.Checksum = input.ReadUInt32(false);
             GifImage bitmap = new GifImage();
             bitmap.Header = new BmpHeader();
-            bitmap.Header.l = input.bwc(false);
+            bitmap.Header.l = input.ReadUInt32(false);
             int headerSize = (int)bitmap.Header.l;
             if (bitmap.Header.l == 12)
             {
-                bitmap.Header.L = input.apq(false);
-                bitmap.Header.m = input.apq(false);
-                bitmap.Header.aqj = input.apq(false);
-                bitmap.Header.aqk = input.apq(false);
+                bitmap.Header.L = input.ReadUInt16(false);
+                bitmap.Header.m = input.ReadUInt16(false);
+                bitmap.Header.aqj = input.ReadUInt16(false);
+                bitmap.Header.aqk = input.ReadUInt16(false);
                 bitmap.Header.l = 40;
                 bitmap.Header.M = 0;
                 bitmap.Header.n = ((uint)(BmpUtil.apx((int)bitmap.Header.L, (int)bitmap.Header.aqk) * bitmap.Header.m));
@@ -40,8 +40,8 @@ namespace Bmp
             }
             else
             {
-                bitmap.Header.L = input.bwc(false);
-                int height = input.bwd(false);
+                bitmap.Header.L = input.ReadUInt32(false);
+                int height = input.ReadInt32(false);
                 if (height < 0)
                 {
                     bitmap.Header.m = (uint)(-height);
@@ -51,16 +51,16 @@ namespace Bmp
                 {
                     bitmap.Header.m = (uint)height;
                 }
-                bitmap.Header.aqj = input.apq(false);
-                bitmap.Header.aqk = input.apq(false);
-                bitmap.Header.M = input.bwc(false);
-                bitmap.Header.n = input.bwc(false);
-                bitmap.Header.N = input.bwc(false);
-                bitmap.Header.o = input.bwc(false);
-                bitmap.Header.O = input.bwc(false);
-                bitmap.Header.p = input.bwc(false);
+                bitmap.Header.aqj = input.ReadUInt16(false);
+                bitmap.Header.aqk = input.ReadUInt16(false);
+                bitmap.Header.M = input.ReadUInt32(false);
+                bitmap.Header.n = input.ReadUInt32(false);
+                bitmap.Header.N = input.ReadUInt32(false);
+                bitmap.Header.o = input.ReadUInt32(false);
+                bitmap.Header.O = input.ReadUInt32(false);
+                bitmap.Header.p = input.ReadUInt32(false);
             }
-            input.apq(14 + headerSize);
+            input.Seek(14 + headerSize);
             if (bitmap.Header.aqk <= 8)
             {
                 bitmap.ColorTable = new PaletteEntry[1 << bitmap.Header.aqk];
@@ -71,19 +71,19 @@ namespace Bmp
                 {
                     for (int k = 0; k < bitmap.ColorTable.Length; k++)
                     {
-                        bitmap.ColorTable[k].Blue = input.apq();
-                        bitmap.ColorTable[k].Green = input.apq();
-                        bitmap.ColorTable[k].Red = input.apq();
+                        bitmap.ColorTable[k].Blue = input.ReadByte();
+                        bitmap.ColorTable[k].Green = input.ReadByte();
+                        bitmap.ColorTable[k].Red = input.ReadByte();
                     }
                 }
                 else
                 {
                     for (int k = 0; k < bitmap.ColorTable.Length; k++)
                     {
-                        bitmap.ColorTable[k].Blue = input.apq();
-                        bitmap.ColorTable[k].Green = input.apq();
-                        bitmap.ColorTable[k].Red = input.apq();
-                        bitmap.ColorTable[k].Alpha = input.apq();
+                        bitmap.ColorTable[k].Blue = input.ReadByte();
+                        bitmap.ColorTable[k].Green = input.ReadByte();
+                        bitmap.ColorTable[k].Red = input.ReadByte();
+                        bitmap.ColorTable[k].Alpha = input.ReadByte();
                     }
                 }
             }
@@ -94,14 +94,14 @@ namespace Bmp
                     bitmap.ColorTable[k] = new PaletteEntry();
                 BmpUtil.apy(bitmap);
             }
-            input.apq(fileHeader.Checksum);
+            input.Seek(fileHeader.Checksum);
             if (image.CopyFrom(bitmap) != 0)
                 return -1;
             if (ReadPixelRows(bitmap, input, image, topDown) != 0)
                 return -1;
             return 0;
         }
-        private static int ReadPixelRows(GifImage bitmap, BinaryOutput input, BmpImage image, bool topDown)
+        private static int ReadPixelRows(GifImage bitmap, BinaryFile input, BmpImage image, bool topDown)
         {
             int stride = BmpUtil.apx((int)bitmap.Header.L, (int)bitmap.Header.aqk);
             if (stride <= 0)
@@ -111,7 +111,7 @@ namespace Bmp
             {
                 for (int i = 0; i < bitmap.Header.m; i++)
                 {
-                    input.apt(row, 0, row.Length);
+                    input.Read(row, 0, row.Length);
                     image.WriteRow(row, i, row.Length);
                 }
             }
@@ -119,7 +119,7 @@ namespace Bmp
             {
                 for (int i = (int)(bitmap.Header.m - 1); i >= 0; i--)
                 {
-                    input.apt(row, 0, row.Length);
+                    input.Read(row, 0, row.Length);
                     image.WriteRow(row, i, row.Length);
                 }
             }

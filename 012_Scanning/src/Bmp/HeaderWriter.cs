@@ -10,7 +10,7 @@ namespace Bmp
     /// Writes a complete BMP file: the 14-byte file header, the info header, the palette as
     /// four-byte entries, then the pixel rows from bottom to top.
     /// </summary>
-    internal static int WriteHeader(BmpImage image, ByteSource writer)
+    internal static int WriteHeader(BmpImage image, BinaryFile writer)
     {
       BmpHeader info = image.GetHeader();
       int rowSize = (int)BmpUtil.GetRowSize((int)info.Width, (int)info.BitCount);

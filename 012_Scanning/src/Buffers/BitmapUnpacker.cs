@@ -10,7 +10,7 @@ namespace Buffers
     /// </summary>
     internal class BitmapUnpacker
     {
-        internal static int UnpackRows(BmpImage bitmap, BinaryOutput input, int width, int nRows, int nSourceDepth, int nSize, int nDestBitsPerPixel)
+        internal static int UnpackRows(BmpImage bitmap, BinaryFile input, int width, int nRows, int nSourceDepth, int nSize, int nDestBitsPerPixel)
         {
             int rowWidthInBytes = 0;
             int bitMapWidthInBytes = 0;
@@ -25,7 +25,7 @@ namespace Buffers
 
             byte[] rowHoldingBuf = new byte[nSize + 4000];
 
-            input.apt(rowHoldingBuf, 0, nSize);
+            input.Read(rowHoldingBuf, 0, nSize);
 
             // Compress the row file so that repeating characters are removed
             int nWrite = 0;

@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Runtime.InteropServices;
+using Streams;
 
 namespace Buffers
 {
@@ -15,7 +16,7 @@ namespace Buffers
         internal int Height;
         internal int BitDepth;
         internal byte[] Raster;
-        internal BinaryOutput Output;
+        internal BinaryFile Output;
         internal int Status;
     }
 
@@ -26,7 +27,7 @@ namespace Buffers
     /// </summary>
     internal static class BlockOps
     {
-        internal static void mz(d state, int width, int height, int bitDepth, byte[] raster, BinaryOutput output)
+        internal static void mz(d state, int width, int height, int bitDepth, byte[] raster, BinaryFile output)
         {
             state.Width = width;
             state.Height = height;
@@ -58,7 +59,7 @@ namespace Buffers
                 page.UnlockBits(data);
                 page.Save(ms, System.Drawing.Imaging.ImageFormat.Tiff);
                 byte[] file = ms.ToArray();
-                if (state.Output.apu(file, 0, file.Length) != file.Length)
+                if (state.Output.Write(file, 0, file.Length) != file.Length)
                     state.Status = Scanning.ErrorInfo.UnknownError;
             }
         }

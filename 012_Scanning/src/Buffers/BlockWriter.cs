@@ -51,7 +51,7 @@ namespace Buffers
         {
         }
 
-        internal static int Decode(BinaryOutput source, byte[] inputBuffer, int row, int rowLength, byte[] output, int rowCount, BmpImage image, FileReader table)
+        internal static int Decode(BinaryFile source, byte[] inputBuffer, int row, int rowLength, byte[] output, int rowCount, BmpImage image, FileReader table)
         {
             byte lastByte = 0;
             FileHeader state = new FileHeader();
@@ -211,7 +211,7 @@ namespace Buffers
             }
         }
 
-        private static int ReadCode(BinaryOutput h, byte[] i, FileHeader j)
+        private static int ReadCode(BinaryFile h, byte[] i, FileHeader j)
         {
             int read;
             // Width counts the bits left in the input buffer; the buffer is refilled when fewer
@@ -220,7 +220,7 @@ namespace Buffers
             {
                 if (j.Width == 0)
                 {
-                    read = h.apt(i, 0, 300000);
+                    read = h.Read(i, 0, 300000);
                     if (read == 0)
                         return -12;
                     j.Width = 2400000;
@@ -233,7 +233,7 @@ namespace Buffers
                     // end can still be read.
                     i[0] = i[299998];
                     i[1] = i[299999];
-                    read = h.apt(i, 2, 299998);
+                    read = h.Read(i, 2, 299998);
                     if (read == 0)
                         return -12;
                     j.Width = j.Width + 2399984;
@@ -242,7 +242,7 @@ namespace Buffers
                 else
                 {
                     i[0] = i[299999];
-                    read = h.apt(i, 1, 299999);
+                    read = h.Read(i, 1, 299999);
                     if (read == 0)
                         return -12;
                     j.Width = j.Width + 2399992;

@@ -12,7 +12,7 @@ namespace Buffers
         private static int EndCode = 257;
         private static int BitsPerByte = 8;
         private static int FlushThreshold = 1000;
-        internal static int DecodeFrame(BinaryOutput output, int sourceOffset, int startIndex, int rowCount, int firstRow, BmpImage image, ScanElement[] dictionary)
+        internal static int DecodeFrame(BinaryFile output, int sourceOffset, int startIndex, int rowCount, int firstRow, BmpImage image, ScanElement[] dictionary)
         {
             BmpHeader header = image.GetHeader();
             g writer = new g();
@@ -156,17 +156,17 @@ namespace Buffers
             index = writer.bat >> 3;
             if ((writer.bat & 7) != 0)
                 index++;
-            int written = output.apu(outBuffer, 0, index);
+            int written = output.Write(outBuffer, 0, index);
             if (written != index)
                 return -9;
             return 0;
         }
-        private static int WriteCode(byte[] buffer, short code, g writer, BinaryOutput output)
+        private static int WriteCode(byte[] buffer, short code, g writer, BinaryFile output)
         {
             if ((writer.bat >> 3) >= FlushThreshold)
             {
                 int byteCount = writer.bat >> 3;
-                int written = output.apu(buffer, 0, byteCount);
+                int written = output.Write(buffer, 0, byteCount);
                 if (written != byteCount)
                     return -9;
                 writer.bat &= 7;

@@ -6,6 +6,7 @@ using System.IO;
 using Bitmaps;
 using IndexBuffers;
 using Scanning;
+using Streams;
 
 namespace Buffers
 {
@@ -19,7 +20,7 @@ namespace Buffers
         /// <summary>
         /// Reads every page of the TIFF file in the stream into images, in page order.
         /// </summary>
-        internal static int avo(List<BmpImage> images, BinaryOutput input)
+        internal static int avo(List<BmpImage> images, BinaryFile input)
         {
             byte[] data = ReadAll(input);
             if (data == null)
@@ -68,7 +69,7 @@ namespace Buffers
         /// <summary>
         /// Reads a single-picture file (JPEG) from the stream into the image.
         /// </summary>
-        internal static int ReadSingle(BmpImage image, BinaryOutput input)
+        internal static int ReadSingle(BmpImage image, BinaryFile input)
         {
             byte[] data = ReadAll(input);
             if (data == null)
@@ -90,7 +91,7 @@ namespace Buffers
         /// <summary>
         /// Writes the image to the output in the given file format.
         /// </summary>
-        internal static int WritePicture(BmpImage image, BinaryOutput output, System.Drawing.Imaging.ImageFormat format)
+        internal static int WritePicture(BmpImage image, BinaryFile output, System.Drawing.Imaging.ImageFormat format)
         {
             Streams.ByteWriter writer = Bmp.HeaderWriter.BuildHeader(image);
             if (writer == null || writer.MemStream == null)
@@ -100,7 +101,7 @@ namespace Buffers
             {
                 picture.Save(ms, format);
                 byte[] data = ms.ToArray();
-                return output.apu(data, 0, data.Length) == data.Length ? ErrorInfo.NoError : ErrorInfo.UnknownError;
+                return output.Write(data, 0, data.Length) == data.Length ? ErrorInfo.NoError : ErrorInfo.UnknownError;
             }
         }
 
@@ -115,18 +116,18 @@ namespace Buffers
                     g.DrawImage(picture, 0, 0, picture.Width, picture.Height);
                 }
                 rgb.Save(ms, System.Drawing.Imaging.ImageFormat.Bmp);
-                return Bmp.BmpReader.ReadBmp(image, new Streams.cr(ms));
+                return Bmp.BmpReader.ReadBmp(image, new Streams.BinaryFile(ms));
             }
         }
 
-        private static byte[] ReadAll(BinaryOutput input)
+        private static byte[] ReadAll(BinaryFile input)
         {
             long length = input.Length;
             if (length <= 0)
                 return null;
-            input.apq(0L);
+            input.Seek(0L);
             byte[] data = new byte[length];
-            return input.apt(data, 0, data.Length) == data.Length ? data : null;
+            return input.Read(data, 0, data.Length) == data.Length ? data : null;
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Buffers
     /// </summary>
     internal class RasterDecoder
     {
-        internal static int DecodeImage(BinaryOutput output, GifImage image, BmpImage bitmap)
+        internal static int DecodeImage(BinaryFile output, GifImage image, BmpImage bitmap)
         {
             d bd = new d();
 
@@ -38,9 +38,9 @@ namespace Buffers
             BlockOps.na(bd);
             return 0;
         }
-        internal static void FlushBuffer(byte[] buffer, int length, BinaryOutput output)
+        internal static void FlushBuffer(byte[] buffer, int length, BinaryFile output)
         {
-            output.apu(buffer, 0, length);
+            output.Write(buffer, 0, length);
         }
     }
 }

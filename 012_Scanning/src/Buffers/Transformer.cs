@@ -1,4 +1,5 @@
 using Bitmaps;
+using Streams;
 
 namespace Buffers
 {
@@ -7,7 +8,7 @@ namespace Buffers
     /// </summary>
     internal static class Transformer
     {
-        internal static int td(BmpImage image, BinaryOutput output)
+        internal static int td(BmpImage image, BinaryFile output)
         {
             return PageListLoader.WritePicture(image, output, System.Drawing.Imaging.ImageFormat.Tiff);
         }

@@ -14,7 +14,7 @@ namespace Scanning
     {
         private static bool initialized;
         private Annotation annotation;
-        private Streams.cr stream;
+        private Streams.BinaryFile stream;
         private bool modified;
         private ArrayList pages;
         private Bitmaps.BmpFactory factory;
@@ -112,9 +112,9 @@ namespace Scanning
             try
             {
                 this.annotation = context;
-                this.stream = new Streams.cr();
-                Streams.cr val = this.stream;
-                val.aps( this.annotation.GetLabel() );
+                this.stream = new Streams.BinaryFile();
+                Streams.BinaryFile val = this.stream;
+                val.OpenRead( this.annotation.GetLabel() );
                 this.modified = false;
             }
             catch( System.Exception )
@@ -134,7 +134,7 @@ namespace Scanning
                 throw new System.Exception( "Cannot input NULL stream!" );
             }
             this.annotation = context;
-            this.stream = new Streams.cr();
+            this.stream = new Streams.BinaryFile();
             this.modified = false;
         }
 
@@ -198,9 +198,9 @@ namespace Scanning
         }
 
         /// <summary>
-        /// Returns 12 when no image has been read. Codes 5 and 8 first try apr on the target and
-        /// take the apw path when it does not return -1, otherwise apv; every other code goes
-        /// straight to apv, and a negative result is returned as is.
+        /// Returns 12 when no image has been read. Codes 5 and 8 first try CheckExists on the target
+        /// and take the OpenReadWrite path when it does not return -1, otherwise Create; every other
+        /// code goes straight to Create, and a negative result is returned as is.
         /// </summary>
         internal int ProcessFileWithOptions( string filename, int type, ChannelState extcode )
         {
@@ -212,17 +212,17 @@ namespace Scanning
             else
             {
                 int status = 0;
-                Streams.cr output = new Streams.cr();
+                Streams.BinaryFile output = new Streams.BinaryFile();
                 if( output == null )
                 {
                     throw new ImageException( 6 );
                 }
                 if( type == 5 || type == 8 )
                 {
-                    status = output.apr( filename );
+                    status = output.CheckExists( filename );
                     if( status != -1 )
                     {
-                        status = output.apw( filename );
+                        status = output.OpenReadWrite( filename );
                         if( status < 0 )
                         {
                             return 12;
@@ -230,7 +230,7 @@ namespace Scanning
                     }
                     else
                     {
-                        status = output.apv( filename );
+                        status = output.Create( filename );
                         if( status < 0 )
                         {
                             return 12;
@@ -239,7 +239,7 @@ namespace Scanning
                 }
                 else
                 {
-                    status = output.apv( filename );
+                    status = output.Create( filename );
                     if( status < 0 )
                     {
                         result = status;
@@ -249,12 +249,12 @@ namespace Scanning
                 status = this.WriteImage( output, type );
                 // The output is closed before status is checked, so the handle is released even
                 // when writing fails.
-                output.k();
+                output.Close();
                 if( status != 0 )
                 {
-                    // On a failed write apr is called on the target again, and the write's status
+                    // On a failed write CheckExists is called on the target again, and the write's status
                     // is still returned.
-                    output.apr( filename );
+                    output.CheckExists( filename );
                 }
                 result = status;
             }
@@ -265,7 +265,7 @@ namespace Scanning
         /// Any exception from a writer becomes status 6; unlisted codes such as 8 write nothing and
         /// return 0.
         /// </summary>
-        private int WriteImage( Streams.cr output, int type )
+        private int WriteImage( Streams.BinaryFile output, int type )
         {
             int result = 0;
             try

@@ -1,4 +1,5 @@
 using Bitmaps;
+using Streams;
 
 namespace App.Layout
 {
@@ -7,7 +8,7 @@ namespace App.Layout
     /// </summary>
     internal static class ContentLoader
     {
-        internal static int vm(BmpImage image, BinaryOutput input)
+        internal static int vm(BmpImage image, BinaryFile input)
         {
             return Buffers.PageListLoader.ReadSingle(image, input);
         }

@@ -1,4 +1,5 @@
 using Bitmaps;
+using Streams;
 
 namespace App.Layout
 {
@@ -7,7 +8,7 @@ namespace App.Layout
     /// </summary>
     internal static class ContentWriter
     {
-        internal static int aws(BmpImage image, BinaryOutput output)
+        internal static int aws(BmpImage image, BinaryFile output)
         {
             return Buffers.PageListLoader.WritePicture(image, output, System.Drawing.Imaging.ImageFormat.Jpeg);
         }

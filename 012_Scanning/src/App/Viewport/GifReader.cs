@@ -7,17 +7,17 @@ namespace App.Viewport
 {
     class GifReader
     {
-        internal static int ReadGif(BmpImage image, BinaryOutput input)
+        internal static int ReadGif(BmpImage image, BinaryFile input)
         {
-            input.apq(0);
+            input.Seek(0);
             GifHeader header = new GifHeader();
             header.apg = new byte[6];
-            input.apt(header.apg, 0, 6);
-            header.aph = input.bwb(false);
-            header.api = input.bwb(false);
-            header.apj = input.apq();
-            header.apk = input.apq();
-            header.apl = input.apq();
+            input.Read(header.apg, 0, 6);
+            header.aph = input.ReadInt16(false);
+            header.api = input.ReadInt16(false);
+            header.apj = input.ReadByte();
+            header.apk = input.ReadByte();
+            header.apl = input.ReadByte();
             byte[] palette = new byte[768];
             int paletteIndex = 0;
             for (int offset = 0; offset < 768; offset += 3)
@@ -31,26 +31,26 @@ namespace App.Viewport
             {
                 ReadColorTable(header.apj & 7, palette, input);
             }
-            byte marker = input.apq();
+            byte marker = input.ReadByte();
             GraphicControlBlock control = new GraphicControlBlock();
             control.Flags = 0;
             control.TransparentIndex = 0;
             if (marker == 33)
             {
-                for (; marker == 33; marker = input.apq())
+                for (; marker == 33; marker = input.ReadByte())
                 {
-                    marker = input.apq();
+                    marker = input.ReadByte();
                     if (marker == 249)
                     {
-                        control.BlockSize = input.apq();
-                        control.Flags = input.apq();
-                        control.DelayTime = input.bvz();
-                        control.TransparentIndex = input.apq();
+                        control.BlockSize = input.ReadByte();
+                        control.Flags = input.ReadByte();
+                        control.DelayTime = input.ReadInt16();
+                        control.TransparentIndex = input.ReadByte();
                     }
                     do
                     {
-                        marker = input.apq();
-                        input.apr(marker & 0xFF);
+                        marker = input.ReadByte();
+                        input.Skip(marker & 0xFF);
                     }
                     while (marker != 0);
                 }
@@ -59,16 +59,16 @@ namespace App.Viewport
             {
                 if (marker != 44)
                 {
-                    for (; marker != 44; marker = input.apq())
+                    for (; marker != 44; marker = input.ReadByte())
                         ;
                 }
             }
             CellBounds bounds = new CellBounds();
-            bounds.MinX = input.bwb(false);
-            bounds.MinY = input.bwb(false);
-            bounds.MaxX = input.bwb(false);
-            bounds.MaxY = input.bwb(false);
-            bounds.Stride = (short)((input.apq() & 0xFF));
+            bounds.MinX = input.ReadInt16(false);
+            bounds.MinY = input.ReadInt16(false);
+            bounds.MaxX = input.ReadInt16(false);
+            bounds.MaxY = input.ReadInt16(false);
+            bounds.Stride = (short)((input.ReadByte() & 0xFF));
             GifImage gif = new GifImage();
             gif.Header = new BmpHeader();
             if ((control.Flags & 1) != 0)
@@ -81,7 +81,7 @@ namespace App.Viewport
             }
             if ((bounds.Stride & 128) != 0)
                 ReadColorTable(bounds.Stride & 7, palette, input);
-            marker = input.apq();
+            marker = input.ReadByte();
             bounds.Stride |= (short)((marker & 0xFF) << 8);
             SetupHeader(bounds, gif);
             int colorCount = 1 << gif.Header.aqk;
@@ -104,10 +104,10 @@ namespace App.Viewport
             int decoded = DecodeImage(input, codeBuffer, gif, bounds.Stride, image);
             return decoded;
         }
-        private static int ReadColorTable(int flags, byte[] palette, BinaryOutput input)
+        private static int ReadColorTable(int flags, byte[] palette, BinaryFile input)
         {
             int count = 1 << ((flags & 7) + 1);
-            input.apt(palette, 0, count * 3);
+            input.Read(palette, 0, count * 3);
             return 0;
         }
         private static void SetupHeader(CellBounds bounds, GifImage gif)
@@ -142,7 +142,7 @@ namespace App.Viewport
             gif.Header.p = 0;
             return;
         }
-        private static int DecodeImage(BinaryOutput input, byte[] codeBuffer, GifImage gif, int flags, BmpImage image)
+        private static int DecodeImage(BinaryFile input, byte[] codeBuffer, GifImage gif, int flags, BmpImage image)
         {
             int previous = 0;
             int codeLimit = 0;
@@ -359,7 +359,7 @@ namespace App.Viewport
             }
             return 0;
         }
-        private static int ReadCode(BinaryOutput input, FileHeader state, byte[] buffer)
+        private static int ReadCode(BinaryFile input, FileHeader state, byte[] buffer)
         {
             int filled, source, index, blocksRead, blockLength, maxBlocks;
             byte lengthByte;
@@ -392,11 +392,11 @@ namespace App.Viewport
                         break;
                     }
                     blockLength = 0;
-                    lengthByte = input.apq();
+                    lengthByte = input.ReadByte();
                     blockLength = (int)(lengthByte & 255);
                     if (blockLength != 0)
                     {
-                        read = input.apt(buffer, filled, blockLength);
+                        read = input.Read(buffer, filled, blockLength);
                         if (read != blockLength)
                             return 32767;
                         filled += blockLength;

@@ -8,7 +8,7 @@ namespace App.Viewport {
         /// Writes a GIF89a/87a stream for images of 8 bits or fewer. Deeper images return -1, and
         /// an encoding failure returns -9.
         /// </summary>
-        internal static int WriteGif(BmpImage image, ByteSource writer)
+        internal static int WriteGif(BmpImage image, BinaryFile writer)
         {
             if (image.GetHeader().BitCount > 8)
                 return -1;
@@ -116,7 +116,7 @@ namespace App.Viewport {
 		/// LZW-encodes the pixels into a single sub-block stream. Codes are packed MSB-first and
 		/// bit-reversed per byte on output to give GIF's LSB-first order.
 		/// </summary>
-		private static int EncodeImage(BmpImage image, ByteSource writer, int width, int height, int flags)
+		private static int EncodeImage(BmpImage image, BinaryFile writer, int width, int height, int flags)
 		{
 			short found = 0;
 			Marker[] table = new Marker[0x1000];
@@ -378,7 +378,7 @@ namespace App.Viewport {
 			return 0;
 		}
 
-        private static int WriteCode(byte[] block, int code, FileHeader state, ByteSource writer, byte[] reverseTable)
+        private static int WriteCode(byte[] block, int code, FileHeader state, BinaryFile writer, byte[] reverseTable)
 		{
 			int count;
 			byte lengthByte;

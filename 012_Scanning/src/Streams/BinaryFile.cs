@@ -1,56 +1,53 @@
-global using BinaryOutput = Streams.cr;
-global using ByteSource = Streams.cr;
-
 namespace Streams
 {
     using System;
     using System.IO;
 
     /// <summary>
-    /// A file opened for reading (aps), created for writing (apv) or opened for update (apw), read
-    /// and written in the byte orders of ByteWriter: the bool selects big-endian (true, the default)
-    /// or little-endian. Readers return 0 past the end of the data.
+    /// A file opened for reading (OpenRead), created for writing (Create) or opened for update
+    /// (OpenReadWrite), read and written in the byte orders of ByteWriter: the bool selects
+    /// big-endian (true, the default) or little-endian. Readers return 0 past the end of the data.
     /// </summary>
-    internal class cr
+    internal class BinaryFile
     {
         private Stream stream;
 
-        internal cr()
+        internal BinaryFile()
         {
         }
 
-        internal cr(Stream stream)
+        internal BinaryFile(Stream stream)
         {
             this.stream = stream;
         }
 
         /// <summary>Opens the file for reading; 0 on success, -1 if it cannot be opened.</summary>
-        internal int aps(string fileName)
+        internal int OpenRead(string fileName)
         {
             return this.Open(fileName, FileMode.Open, FileAccess.Read);
         }
 
         /// <summary>Creates (or truncates) the file for writing; 0 on success, -1 on failure.</summary>
-        internal int apv(string fileName)
+        internal int Create(string fileName)
         {
             return this.Open(fileName, FileMode.Create, FileAccess.ReadWrite);
         }
 
         /// <summary>Opens an existing file for reading and writing; 0 on success, -1 on failure.</summary>
-        internal int apw(string fileName)
+        internal int OpenReadWrite(string fileName)
         {
             return this.Open(fileName, FileMode.Open, FileAccess.ReadWrite);
         }
 
         /// <summary>0 when the file exists, -1 when it does not.</summary>
-        internal int apr(string fileName)
+        internal int CheckExists(string fileName)
         {
             return fileName != null && File.Exists(fileName) ? 0 : -1;
         }
 
         private int Open(string fileName, FileMode mode, FileAccess access)
         {
-            this.k();
+            this.Close();
             try
             {
                 this.stream = new FileStream(fileName, mode, access);
@@ -64,7 +61,7 @@ namespace Streams
         }
 
         /// <summary>Closes the file; further reads give 0 and writes nothing.</summary>
-        internal void k()
+        internal void Close()
         {
             if (this.stream != null)
             {
@@ -79,19 +76,19 @@ namespace Streams
         }
 
         /// <summary>Moves to the given offset from the start.</summary>
-        internal long apq(long offset)
+        internal long Seek(long offset)
         {
             return this.stream != null ? this.stream.Seek(offset, SeekOrigin.Begin) : -1;
         }
 
         /// <summary>Skips count bytes forward.</summary>
-        internal long apr(int count)
+        internal long Skip(int count)
         {
             return this.stream != null ? this.stream.Seek(count, SeekOrigin.Current) : -1;
         }
 
         /// <summary>Reads one byte, 0 at the end.</summary>
-        internal byte apq()
+        internal byte ReadByte()
         {
             int b = this.stream != null ? this.stream.ReadByte() : -1;
             return b < 0 ? (byte)0 : (byte)b;
@@ -102,48 +99,48 @@ namespace Streams
             uint value = 0;
             for (int i = 0; i < size; i++)
             {
-                uint b = this.apq();
+                uint b = this.ReadByte();
                 value = bigEndian ? (value << 8) | b : value | (b << (8 * i));
             }
             return value;
         }
 
-        internal ushort bvy()
+        internal ushort ReadUInt16()
         {
-            return this.apq(true);
+            return this.ReadUInt16(true);
         }
 
         /// <summary>Reads an unsigned 16-bit value.</summary>
-        internal ushort apq(bool bigEndian)
+        internal ushort ReadUInt16(bool bigEndian)
         {
             return (ushort)this.ReadUnsigned(2, bigEndian);
         }
 
-        internal short bvz()
+        internal short ReadInt16()
         {
-            return this.bwb(true);
+            return this.ReadInt16(true);
         }
 
         /// <summary>Reads a signed 16-bit value.</summary>
-        internal short bwb(bool bigEndian)
+        internal short ReadInt16(bool bigEndian)
         {
             return (short)this.ReadUnsigned(2, bigEndian);
         }
 
         /// <summary>Reads an unsigned 32-bit value.</summary>
-        internal uint bwc(bool bigEndian)
+        internal uint ReadUInt32(bool bigEndian)
         {
             return this.ReadUnsigned(4, bigEndian);
         }
 
         /// <summary>Reads a signed 32-bit value.</summary>
-        internal int bwd(bool bigEndian)
+        internal int ReadInt32(bool bigEndian)
         {
             return (int)this.ReadUnsigned(4, bigEndian);
         }
 
         /// <summary>Reads up to count bytes into buffer at offset; returns the number read.</summary>
-        internal int apt(byte[] buffer, int offset, int count)
+        internal int Read(byte[] buffer, int offset, int count)
         {
             if (this.stream == null)
             {
@@ -163,7 +160,7 @@ namespace Streams
         }
 
         /// <summary>Writes count bytes of buffer from offset; returns count, or 0 on failure.</summary>
-        internal int apu(byte[] buffer, int offset, int count)
+        internal int Write(byte[] buffer, int offset, int count)
         {
             try
             {
@@ -186,17 +183,17 @@ namespace Streams
             {
                 bytes[bigEndian ? size - 1 - i : i] = (byte)((value >> (8 * i)) & 0xff);
             }
-            return this.apu(bytes, 0, size);
+            return this.Write(bytes, 0, size);
         }
 
         internal byte WriteByte(byte value)
         {
-            return (byte)this.apu(new byte[] { value }, 0, 1);
+            return (byte)this.Write(new byte[] { value }, 0, 1);
         }
 
         internal int WriteBytes(byte[] buffer, int offset, int count)
         {
-            return this.apu(buffer, offset, count);
+            return this.Write(buffer, offset, count);
         }
 
         internal int WriteUInt16(ushort value)
