@@ -51,18 +51,18 @@ namespace Scanning
         internal int CompareOrientation( Connector line1, Connector line2 )
         {
             double tolerance = ( this.start.GetLength() + this.stop.GetLength() ) / 2.0;
-            double distance1 = this.midpoint.agw( line1.midpoint );
-            double distance2 = this.midpoint.agw( line2.midpoint );
+            double distance1 = this.midpoint.DistanceTo( line1.midpoint );
+            double distance2 = this.midpoint.DistanceTo( line2.midpoint );
             int result;
             if( System.Math.Abs( distance1 - distance2 ) < tolerance )
             {
-                double diagonal = line2.midpoint.agw( line1.midpoint );
+                double diagonal = line2.midpoint.DistanceTo( line1.midpoint );
                 if( System.Math.Abs( diagonal - 1.4 * distance1 ) < tolerance )
                 {
-                    double dx1 = line1.midpoint.agu - this.midpoint.agu;
-                    double dy1 = line1.midpoint.agv - this.midpoint.agv;
-                    double dx2 = line2.midpoint.agu - this.midpoint.agu;
-                    double dy2 = line2.midpoint.agv - this.midpoint.agv;
+                    double dx1 = line1.midpoint.X - this.midpoint.X;
+                    double dy1 = line1.midpoint.Y - this.midpoint.Y;
+                    double dx2 = line2.midpoint.X - this.midpoint.X;
+                    double dy2 = line2.midpoint.Y - this.midpoint.Y;
                     if( System.Math.Abs( dx1 ) > System.Math.Abs( dy1 ) )
                     {
                         if( dx1 * dy2 > 0.0 )
@@ -108,29 +108,29 @@ namespace Scanning
             }
             // The offset is rotated by 90 degrees when applied, so a segment of length 30 gives
             // sides 20 deep.
-            double offsetX = ( this.midpoint.agu - line1.midpoint.agu ) * 2.0 / 3.0;
-            double offsetY = ( this.midpoint.agv - line1.midpoint.agv ) * 2.0 / 3.0;
+            double offsetX = ( this.midpoint.X - line1.midpoint.X ) * 2.0 / 3.0;
+            double offsetY = ( this.midpoint.Y - line1.midpoint.Y ) * 2.0 / 3.0;
             int[] xs = new int[ 4 ];
             int[] ys = new int[ 4 ];
-            xs[ 0 ] = (int)this.midpoint.agu;
-            ys[ 0 ] = (int)this.midpoint.agv;
-            xs[ 1 ] = (int)line1.midpoint.agu;
-            ys[ 1 ] = (int)line1.midpoint.agv;
-            xs[ 2 ] = (int)( line1.midpoint.agu - offsetY );
-            ys[ 2 ] = (int)( line1.midpoint.agv + offsetX );
-            xs[ 3 ] = (int)( this.midpoint.agu - offsetY );
-            ys[ 3 ] = (int)( this.midpoint.agv + offsetX );
+            xs[ 0 ] = (int)this.midpoint.X;
+            ys[ 0 ] = (int)this.midpoint.Y;
+            xs[ 1 ] = (int)line1.midpoint.X;
+            ys[ 1 ] = (int)line1.midpoint.Y;
+            xs[ 2 ] = (int)( line1.midpoint.X - offsetY );
+            ys[ 2 ] = (int)( line1.midpoint.Y + offsetX );
+            xs[ 3 ] = (int)( this.midpoint.X - offsetY );
+            ys[ 3 ] = (int)( this.midpoint.Y + offsetX );
             PolygonRegion leftRegion = new PolygonRegion( xs, ys, 4 );
             xs = new int[ 4 ];
             ys = new int[ 4 ];
-            xs[ 0 ] = (int)this.midpoint.agu;
-            ys[ 0 ] = (int)this.midpoint.agv;
-            xs[ 1 ] = (int)line1.midpoint.agu;
-            ys[ 1 ] = (int)line1.midpoint.agv;
-            xs[ 2 ] = (int)( line1.midpoint.agu + offsetY );
-            ys[ 2 ] = (int)( line1.midpoint.agv - offsetX );
-            xs[ 3 ] = (int)( this.midpoint.agu + offsetY );
-            ys[ 3 ] = (int)( this.midpoint.agv - offsetX );
+            xs[ 0 ] = (int)this.midpoint.X;
+            ys[ 0 ] = (int)this.midpoint.Y;
+            xs[ 1 ] = (int)line1.midpoint.X;
+            ys[ 1 ] = (int)line1.midpoint.Y;
+            xs[ 2 ] = (int)( line1.midpoint.X + offsetY );
+            ys[ 2 ] = (int)( line1.midpoint.Y - offsetX );
+            xs[ 3 ] = (int)( this.midpoint.X + offsetY );
+            ys[ 3 ] = (int)( this.midpoint.Y - offsetX );
             PolygonRegion rightRegion = new PolygonRegion( xs, ys, 4 );
             bool hitLeft = false;
             bool hitRight = false;

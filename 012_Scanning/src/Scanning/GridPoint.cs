@@ -1,8 +1,7 @@
 namespace Scanning
 {
     /// <summary>
-    /// Whole-pixel or whole-module location. bam and ban are the same X and Y under the names
-    /// the matrix readers use.
+    /// Whole-pixel or whole-module location.
     /// </summary>
     internal class GridPoint
     {
@@ -13,18 +12,6 @@ namespace Scanning
         {
             this.X = x;
             this.Y = y;
-        }
-
-        internal int bam
-        {
-            get { return this.X; }
-            set { this.X = value; }
-        }
-
-        internal int ban
-        {
-            get { return this.Y; }
-            set { this.Y = value; }
         }
     }
 }

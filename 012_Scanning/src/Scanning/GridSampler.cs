@@ -44,7 +44,7 @@ namespace Scanning
             this.Points = new Position[pts.Length];
             for (int index = 0; index < pts.Length; index++)
             {
-                this.Points[index] = new Position(pts[index].agu, pts[index].agv);
+                this.Points[index] = new Position(pts[index].X, pts[index].Y);
             }
         }
         
@@ -65,14 +65,14 @@ namespace Scanning
         /// </summary>
         private GridPoint MapGridPoint(int column, int row, int rows, int columns)
         {
-            double topX = this.Points[0].agu + (((this.Points[1].agu - this.Points[0].agu) * (column + 1)) / (columns + 2));
-            double topY = this.Points[0].agv + (((this.Points[1].agv - this.Points[0].agv) * (column + 1)) / (columns + 2));
-            double bottomX = this.Points[3].agu + (((this.Points[2].agu - this.Points[3].agu) * (column + 1)) / (columns + 2));
-            double bottomY = this.Points[3].agv + (((this.Points[2].agv - this.Points[3].agv) * (column + 1)) / (columns + 2));
-            double leftX = this.Points[0].agu + (((this.Points[3].agu - this.Points[0].agu) * (row + 1)) / (rows + 2));
-            double leftY = this.Points[0].agv + (((this.Points[3].agv - this.Points[0].agv) * (row + 1)) / (rows + 2));
-            double rightX = this.Points[1].agu + (((this.Points[2].agu - this.Points[1].agu) * (row + 1)) / (rows + 2));
-            double rightY = this.Points[1].agv + (((this.Points[2].agv - this.Points[1].agv) * (row + 1)) / (rows + 2));
+            double topX = this.Points[0].X + (((this.Points[1].X - this.Points[0].X) * (column + 1)) / (columns + 2));
+            double topY = this.Points[0].Y + (((this.Points[1].Y - this.Points[0].Y) * (column + 1)) / (columns + 2));
+            double bottomX = this.Points[3].X + (((this.Points[2].X - this.Points[3].X) * (column + 1)) / (columns + 2));
+            double bottomY = this.Points[3].Y + (((this.Points[2].Y - this.Points[3].Y) * (column + 1)) / (columns + 2));
+            double leftX = this.Points[0].X + (((this.Points[3].X - this.Points[0].X) * (row + 1)) / (rows + 2));
+            double leftY = this.Points[0].Y + (((this.Points[3].Y - this.Points[0].Y) * (row + 1)) / (rows + 2));
+            double rightX = this.Points[1].X + (((this.Points[2].X - this.Points[1].X) * (row + 1)) / (rows + 2));
+            double rightY = this.Points[1].Y + (((this.Points[2].Y - this.Points[1].Y) * (row + 1)) / (rows + 2));
             // The module centre is where the line joining the top and bottom edge points crosses
             // the line joining the left and right edge points; parallel lines give a zero
             // denominator.
@@ -91,8 +91,8 @@ namespace Scanning
         internal int SampleBit(int column, int row, int rows, int columns)
         {
             GridPoint point = this.MapGridPoint(column, row, rows, columns);
-            int x = point.bam;
-            int y = point.ban;
+            int x = point.X;
+            int y = point.Y;
             if ((((x < 0) || (x >= this.pixels.Length)) || (y < 0)) || (y >= this.pixels[0].Length))
             {
                 return 0;
@@ -110,14 +110,14 @@ namespace Scanning
         /// </summary>
         internal int ScoreCandidate(int columns, int rows)
         {
-            double x0 = this.Points[0].agu;
-            double y0 = this.Points[0].agv;
-            double x1 = this.Points[1].agu;
-            double y1 = this.Points[1].agv;
-            double x2 = this.Points[2].agu;
-            double y2 = this.Points[2].agv;
-            double x3 = this.Points[3].agu;
-            double y3 = this.Points[3].agv;
+            double x0 = this.Points[0].X;
+            double y0 = this.Points[0].Y;
+            double x1 = this.Points[1].X;
+            double y1 = this.Points[1].Y;
+            double x2 = this.Points[2].X;
+            double y2 = this.Points[2].Y;
+            double x3 = this.Points[3].X;
+            double y3 = this.Points[3].Y;
             // Each line starts one border module in from its corner, using the same columns + 2
             // division as MapGridPoint.
             double startX = x1 + (((x3 - x1) / ((double)(columns + 2))));
@@ -171,8 +171,8 @@ namespace Scanning
         {
             this.ScoreCandidate(columns, rows);
             Position[] corners = this.Points;
-            double cornerX = corners[2].agu;
-            double cornerY = corners[2].agv;
+            double cornerX = corners[2].X;
+            double cornerY = corners[2].Y;
             double topRightX = 0;
             double topRightY = 0;
             // Corner 1 moves together with corner 2 only for the first block column, and corner 3
@@ -180,15 +180,15 @@ namespace Scanning
             // fixed.
             if (this.blockColumn == 0)
             {
-                topRightX = corners[1].agu;
-                topRightY = corners[1].agv;
+                topRightX = corners[1].X;
+                topRightY = corners[1].Y;
             }
             double bottomLeftX = 0;
             double bottomLeftY = 0;
             if (this.blockRow == 0)
             {
-                bottomLeftX = corners[3].agu;
-                bottomLeftY = corners[3].agv;
+                bottomLeftX = corners[3].X;
+                bottomLeftY = corners[3].Y;
             }
             int bestScore = -1;
             int minDx = -1;
@@ -199,18 +199,18 @@ namespace Scanning
             {
                 for (int dx = -itrLmt; dx <= itrLmt; dx++)
                 {
-                    corners[2].agu = cornerX + dx;
-                    corners[2].agv = cornerY + dy;
+                    corners[2].X = cornerX + dx;
+                    corners[2].Y = cornerY + dy;
                     // Corner 1 is also held in place when the block lies in the last block row.
                     if ((this.blockColumn == 0) && (this.blockRow < (this.rowCount - 1)))
                     {
-                        corners[1].agu = topRightX + dx;
-                        corners[1].agv = topRightY + dy;
+                        corners[1].X = topRightX + dx;
+                        corners[1].Y = topRightY + dy;
                     }
                     if ((this.blockRow == 0) && (this.blockColumn < (this.columnCount - 1)))
                     {
-                        corners[3].agu = bottomLeftX + dx;
-                        corners[3].agv = bottomLeftY + dy;
+                        corners[3].X = bottomLeftX + dx;
+                        corners[3].Y = bottomLeftY + dy;
                     }
                     int score = this.ScoreCandidate(columns, rows);
                     if (score > bestScore)
@@ -245,17 +245,17 @@ namespace Scanning
             // Integer division rounds toward zero, so offsets -1 and 2 give (1)/2 = 0.
             int offsetX = (minDx + maxDx) / 2;
             int offsetY = (minDy + maxDy) / 2;
-            corners[2].agu = cornerX + offsetX;
-            corners[2].agv = cornerY + offsetY;
+            corners[2].X = cornerX + offsetX;
+            corners[2].Y = cornerY + offsetY;
             if ((this.blockColumn == 0) && (this.blockRow < (this.rowCount - 1)))
             {
-                corners[1].agu = topRightX + offsetX;
-                corners[1].agv = topRightY + offsetY;
+                corners[1].X = topRightX + offsetX;
+                corners[1].Y = topRightY + offsetY;
             }
             if ((this.blockRow == 0) && (this.blockColumn < (this.columnCount - 1)))
             {
-                corners[3].agu = bottomLeftX + offsetX;
-                corners[3].agv = bottomLeftY + offsetY;
+                corners[3].X = bottomLeftX + offsetX;
+                corners[3].Y = bottomLeftY + offsetY;
             }
         }
         
@@ -277,10 +277,10 @@ namespace Scanning
                 start = this.MapGridPoint(columns, -1, rows, columns);
                 end = this.MapGridPoint(columns, rows, rows, columns);
             }
-            int startX = start.bam;
-            int startY = start.ban;
-            int endX = end.bam;
-            int endY = end.ban;
+            int startX = start.X;
+            int startY = start.Y;
+            int endX = end.X;
+            int endY = end.Y;
             int deltaX = System.Math.Abs((int)(endX - startX));
             int deltaY = System.Math.Abs((int)(endY - startY));
             bool alongX = deltaX > deltaY;
@@ -375,7 +375,7 @@ namespace Scanning
                 {
                     // Module centres start at centres[3], so the first two runs are skipped; path
                     // points are turned back into absolute image coordinates.
-                    this.columnPoints[column] = new GridPoint(path[centers[column + 3]].bam + this.bounds.X, path[centers[column + 3]].ban + this.bounds.Y);
+                    this.columnPoints[column] = new GridPoint(path[centers[column + 3]].X + this.bounds.X, path[centers[column + 3]].Y + this.bounds.Y);
                     column++;
                 }
             }
@@ -385,7 +385,7 @@ namespace Scanning
                 int row = 0;
                 while (row < rows)
                 {
-                    this.rowPoints[row] = new GridPoint(path[centers[row + 3]].bam + this.bounds.X, path[centers[row + 3]].ban + this.bounds.Y);
+                    this.rowPoints[row] = new GridPoint(path[centers[row + 3]].X + this.bounds.X, path[centers[row + 3]].Y + this.bounds.Y);
                     row++;
                 }
             }

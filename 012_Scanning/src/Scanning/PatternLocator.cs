@@ -81,18 +81,18 @@ namespace Scanning {
                 // extrapolated from the affine fit without a pixel search, and it then takes the
                 // old slot.
                 if (ver < 7) {
-                    PointTracker one = new PointTracker(new GridPoint(this.trackers[1][1].GetOrigin().bam + 3, this.trackers[1][1].GetOrigin().ban + 3));
+                    PointTracker one = new PointTracker(new GridPoint(this.trackers[1][1].GetOrigin().X + 3, this.trackers[1][1].GetOrigin().Y + 3));
                     this.FitTracker(one, this.trackers[1][1], this.trackers[0][1], this.trackers[1][0], false);
                     this.trackers[1][1] = one;
                 }
                 else {
-                    PointTracker two = new PointTracker(new GridPoint(this.trackers[0][0].GetOrigin().bam + 3, this.trackers[0][0].GetOrigin().ban + 3));
+                    PointTracker two = new PointTracker(new GridPoint(this.trackers[0][0].GetOrigin().X + 3, this.trackers[0][0].GetOrigin().Y + 3));
                     this.FitTracker(two, this.trackers[0][0], this.trackers[0][1], this.trackers[1][0], false);
                     this.trackers[0][0] = two;
-                    two = new PointTracker(new GridPoint(this.trackers[0][size - 1].GetOrigin().bam - 3, this.trackers[0][size - 1].GetOrigin().ban + 3));
+                    two = new PointTracker(new GridPoint(this.trackers[0][size - 1].GetOrigin().X - 3, this.trackers[0][size - 1].GetOrigin().Y + 3));
                     this.FitTracker(two, this.trackers[0][size - 1], this.trackers[0][size - 2], this.trackers[1][size - 1], false);
                     this.trackers[0][size - 1] = two;
-                    two = new PointTracker(new GridPoint(this.trackers[size - 1][0].GetOrigin().bam + 3, this.trackers[size - 1][0].GetOrigin().ban - 3));
+                    two = new PointTracker(new GridPoint(this.trackers[size - 1][0].GetOrigin().X + 3, this.trackers[size - 1][0].GetOrigin().Y - 3));
                     this.FitTracker(two, this.trackers[size - 1][0], this.trackers[size - 2][0], this.trackers[size - 1][1], false);
                     this.trackers[size - 1][0] = two;
                 }
@@ -105,21 +105,21 @@ namespace Scanning {
         /// pixels for the pattern.
         /// </summary>
         private void FitTracker(PointTracker target, PointTracker origin, PointTracker horizontal, PointTracker vertical, bool refine) {
-            int num = origin.GetOrigin().bam;
-            int num2 = origin.GetOrigin().ban;
-            double num3 = vertical.GetOrigin().bam - num;
-            double num4 = horizontal.GetOrigin().bam - num;
-            double num5 = vertical.GetOrigin().ban - num2;
-            double num6 = horizontal.GetOrigin().ban - num2;
+            int num = origin.GetOrigin().X;
+            int num2 = origin.GetOrigin().Y;
+            double num3 = vertical.GetOrigin().X - num;
+            double num4 = horizontal.GetOrigin().X - num;
+            double num5 = vertical.GetOrigin().Y - num2;
+            double num6 = horizontal.GetOrigin().Y - num2;
             // num7 is the determinant of the grid offsets. If the three grid origins are collinear
             // it is zero, and the divisions below give infinity or NaN.
             double num7 = (num3 * num6) - (num5 * num4);
-            double agu = origin.GetAnchor().agu;
-            double agv = origin.GetAnchor().agv;
-            double num10 = vertical.GetAnchor().agu - agu;
-            double num11 = vertical.GetAnchor().agv - agv;
-            double num12 = horizontal.GetAnchor().agu - agu;
-            double num13 = horizontal.GetAnchor().agv - agv;
+            double anchorX = origin.GetAnchor().X;
+            double anchorY = origin.GetAnchor().Y;
+            double num10 = vertical.GetAnchor().X - anchorX;
+            double num11 = vertical.GetAnchor().Y - anchorY;
+            double num12 = horizontal.GetAnchor().X - anchorX;
+            double num13 = horizontal.GetAnchor().Y - anchorY;
             // num14 to num17 are the pixels moved per module step. For example, if horizontal is
             // 10 modules right of origin and its anchor is 50 px right, with vertical straight
             // below, then num14 is 5.
@@ -127,10 +127,10 @@ namespace Scanning {
             double num15 = ((num12 * num3) - (num10 * num4)) / num7;
             double num16 = ((num11 * num6) - (num13 * num5)) / num7;
             double num17 = ((num13 * num3) - (num11 * num4)) / num7;
-            int num18 = target.GetOrigin().bam - num;
-            int num19 = target.GetOrigin().ban - num2;
-            double x = agu + (num14 * num18) + (num15 * num19);
-            double y = agv + (num16 * num18) + (num17 * num19);
+            int num18 = target.GetOrigin().X - num;
+            int num19 = target.GetOrigin().Y - num2;
+            double x = anchorX + (num14 * num18) + (num15 * num19);
+            double y = anchorY + (num16 * num18) + (num17 * num19);
             target.SetAnchor(new Position(x, y));
             if (refine) {
                 // Builds a 5x5 lattice of predicted positions one module apart, centred on the
@@ -142,7 +142,7 @@ namespace Scanning {
                 }
                 for (int i = -2; i <= 2; i++) {
                     for (int j = -2; j <= 2; j++) {
-                        qArray[2 + i][2 + j] = new Position(agu + (num14 * (num18 + j)) + (num15 * (num19 + i)), agv + (num16 * (num18 + j)) + (num17 * (num19 + i)));
+                        qArray[2 + i][2 + j] = new Position(anchorX + (num14 * (num18 + j)) + (num15 * (num19 + i)), anchorY + (num16 * (num18 + j)) + (num17 * (num19 + i)));
                     }
                 }
                 int num23 = 1;
@@ -159,7 +159,7 @@ namespace Scanning {
                     num26 = 0;
                     for (num20 = -2; num20 <= 2; num20++) {
                         for (int n = -2; n <= 2; n++) {
-                            bool flag = this.scanner.PixelAt((int)(qArray[2 + num20][2 + n].agu + dx), (int)(qArray[2 + num20][2 + n].agv + dy)) < this.threshold;
+                            bool flag = this.scanner.PixelAt((int)(qArray[2 + num20][2 + n].X + dx), (int)(qArray[2 + num20][2 + n].Y + dy)) < this.threshold;
                             // Each lattice point scores +1 when it matches the expected shape and
                             // -1 otherwise. The shape is a dark outer ring, a light inner ring and
                             // a dark centre, so scores range from -25 to 25.
@@ -212,10 +212,10 @@ namespace Scanning {
                 num29 = Math.Max(Math.Abs(num29), Math.Abs(num16));
                 num29 = Math.Max(Math.Abs(num29), Math.Abs(num17));
                 if (num29 > 3.0) {
-                    int num30 = (int)(pt.agv - num29);
-                    int num31 = (int)(pt.agv + num29);
-                    int num32 = (int)(pt.agu - num29);
-                    int num33 = (int)(pt.agu + num29);
+                    int num30 = (int)(pt.Y - num29);
+                    int num31 = (int)(pt.Y + num29);
+                    int num32 = (int)(pt.X - num29);
+                    int num33 = (int)(pt.X + num29);
                     int num34 = 0;
                     int num35 = 0;
                     int num36 = 0;
@@ -232,8 +232,8 @@ namespace Scanning {
                     }
                     if (num34 > 0) {
                         // Integer division truncates the centroid to whole pixels.
-                        pt.agu = num35 / num34;
-                        pt.agv = num36 / num34;
+                        pt.X = num35 / num34;
+                        pt.Y = num36 / num34;
                     }
                 }
                 target.SetAnchor(pt);
@@ -263,13 +263,13 @@ namespace Scanning {
                 // The search starts at the second-to-last boundary, so xInt+1 and yInt+1 always
                 // stay inside the tracker grid.
                 for (int j = ints.Length - 2; j >= 0; j--) {
-                    if (point.bam > ints[j]) {
+                    if (point.X > ints[j]) {
                         xInt = j;
                         break;
                     }
                 }
                 for (int k = ints.Length - 2; k >= 0; k--) {
-                    if (point.ban > ints[k]) {
+                    if (point.Y > ints[k]) {
                         yInt = k;
                         break;
                     }
@@ -281,12 +281,12 @@ namespace Scanning {
             PointTracker ay_wun_wun = this.trackers[yInt + 1][xInt + 1];
             // num2 and num3 are the fractional position inside the cell. The two lines below blend
             // the four anchors bilinearly.
-            double num2 = ((double)(point.bam - ay_zero_zero.GetOrigin().bam)) / ((double)(ay_zero_wun.GetOrigin().bam - ay_zero_zero.GetOrigin().bam));
-            double num3 = ((double)(point.ban - ay_zero_zero.GetOrigin().ban)) / ((double)(ay_wun_zero.GetOrigin().ban - ay_zero_zero.GetOrigin().ban));
-            double agu = (((ay_zero_zero.GetAnchor().agu * (1.0 - num2)) + (ay_zero_wun.GetAnchor().agu * num2)) * (1.0 - num3)) + (((ay_wun_zero.GetAnchor().agu * (1.0 - num2)) + (ay_wun_wun.GetAnchor().agu * num2)) * num3);
-            double agv = (((ay_zero_zero.GetAnchor().agv * (1.0 - num3)) + (ay_wun_zero.GetAnchor().agv * num3)) * (1.0 - num2)) + (((ay_zero_wun.GetAnchor().agv * (1.0 - num3)) + (ay_wun_wun.GetAnchor().agv * num3)) * num2);
-            result.bam = (int)agu;
-            result.ban = (int)agv;
+            double num2 = ((double)(point.X - ay_zero_zero.GetOrigin().X)) / ((double)(ay_zero_wun.GetOrigin().X - ay_zero_zero.GetOrigin().X));
+            double num3 = ((double)(point.Y - ay_zero_zero.GetOrigin().Y)) / ((double)(ay_wun_zero.GetOrigin().Y - ay_zero_zero.GetOrigin().Y));
+            double anchorX = (((ay_zero_zero.GetAnchor().X * (1.0 - num2)) + (ay_zero_wun.GetAnchor().X * num2)) * (1.0 - num3)) + (((ay_wun_zero.GetAnchor().X * (1.0 - num2)) + (ay_wun_wun.GetAnchor().X * num2)) * num3);
+            double anchorY = (((ay_zero_zero.GetAnchor().Y * (1.0 - num3)) + (ay_wun_zero.GetAnchor().Y * num3)) * (1.0 - num2)) + (((ay_zero_wun.GetAnchor().Y * (1.0 - num3)) + (ay_wun_wun.GetAnchor().Y * num3)) * num2);
+            result.X = (int)anchorX;
+            result.Y = (int)anchorY;
             return result;
         }
 
@@ -295,43 +295,43 @@ namespace Scanning {
         /// distance between finder centres, for example 14 at version 1.
         /// </summary>
         private GridPoint ProjectFromFinders(GridPoint module, GridPoint result, GridPoint offset) {
-            double num = this.secondFinder.GetMidpoint().agu - this.firstFinder.GetMidpoint().agu;
-            double num2 = this.secondFinder.GetMidpoint().agv - this.firstFinder.GetMidpoint().agv;
+            double num = this.secondFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
+            double num2 = this.secondFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
             // Picks which of the second and third finders lies along the image's horizontal axis,
             // so the module x and y axes follow the symbol's rotation.
             bool flag = Math.Abs(num) > Math.Abs(num2);
             double num3 = (this.version * 4) + 10.0;
-            double px = this.firstFinder.GetMidpoint().agu;
-            double py = this.firstFinder.GetMidpoint().agv;
+            double px = this.firstFinder.GetMidpoint().X;
+            double py = this.firstFinder.GetMidpoint().Y;
             double num6 = 0.0;
             double num7 = 0.0;
             if (flag) {
-                num6 = this.secondFinder.GetMidpoint().agu - this.firstFinder.GetMidpoint().agu;
-                double num8 = this.secondFinder.GetMidpoint().agv - this.firstFinder.GetMidpoint().agv;
-                double num9 = this.thirdFinder.GetMidpoint().agu - this.firstFinder.GetMidpoint().agu;
-                num7 = this.thirdFinder.GetMidpoint().agv - this.firstFinder.GetMidpoint().agv;
-                px += (((module.bam - 3) * num6) + ((module.ban - 3) * num9)) / num3;
-                py += (((module.ban - 3) * num7) + ((module.bam - 3) * num8)) / num3;
+                num6 = this.secondFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
+                double num8 = this.secondFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
+                double num9 = this.thirdFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
+                num7 = this.thirdFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
+                px += (((module.X - 3) * num6) + ((module.Y - 3) * num9)) / num3;
+                py += (((module.Y - 3) * num7) + ((module.X - 3) * num8)) / num3;
             }
             else {
-                num6 = this.thirdFinder.GetMidpoint().agu - this.firstFinder.GetMidpoint().agu;
-                double num10 = this.thirdFinder.GetMidpoint().agv - this.firstFinder.GetMidpoint().agv;
-                double num11 = this.secondFinder.GetMidpoint().agu - this.firstFinder.GetMidpoint().agu;
-                num7 = this.secondFinder.GetMidpoint().agv - this.firstFinder.GetMidpoint().agv;
-                px += (((module.ban - 3) * num6) + ((module.bam - 3) * num11)) / num3;
-                py += (((module.bam - 3) * num7) + ((module.ban - 3) * num10)) / num3;
+                num6 = this.thirdFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
+                double num10 = this.thirdFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
+                double num11 = this.secondFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
+                num7 = this.secondFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
+                px += (((module.Y - 3) * num6) + ((module.X - 3) * num11)) / num3;
+                py += (((module.X - 3) * num7) + ((module.Y - 3) * num10)) / num3;
             }
             if (offset != null) {
                 // num12 is the symbol side in modules, for example 21 at version 1. The offset
                 // correction grows with distance from the first finder, scaled by half of
                 // 1/(num3·num12).
                 double num12 = (this.version * 4) + 17.0;
-                px += (((offset.bam * num6) * (module.bam - 3)) / ((num3 * num12) * 2.0));
-                py += (((offset.ban * num7) * (module.ban - 3)) / ((num3 * num12) * 2.0));
+                px += (((offset.X * num6) * (module.X - 3)) / ((num3 * num12) * 2.0));
+                py += (((offset.Y * num7) * (module.Y - 3)) / ((num3 * num12) * 2.0));
             }
             // Casting to int truncates toward zero.
-            result.bam = (int)px;
-            result.ban = (int)py;
+            result.X = (int)px;
+            result.Y = (int)py;
             return result;
         }
     }

@@ -12,7 +12,7 @@ namespace Scanning
 
 		internal bool ContainsPoint(Position point)
         {
-            return IsValidPoint((int)point.agu, (int)point.agv);
+            return IsValidPoint((int)point.X, (int)point.Y);
         }
 
 		// Determine whether the rectangle overlaps this region.

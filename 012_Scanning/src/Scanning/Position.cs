@@ -3,8 +3,7 @@ using System;
 namespace Scanning
 {
     /// <summary>
-    /// Sub-pixel location. agu and agv are the same X and Y under the names the matrix readers
-    /// use, and agw is the distance to another point.
+    /// Sub-pixel location; DistanceTo is the distance to another point.
     /// </summary>
     internal class Position
     {
@@ -17,29 +16,12 @@ namespace Scanning
             this.Y = y;
         }
 
-        internal double agu
-        {
-            get { return this.X; }
-            set { this.X = value; }
-        }
-
-        internal double agv
-        {
-            get { return this.Y; }
-            set { this.Y = value; }
-        }
-
         internal double DistanceTo(Position other)
         {
-            return this.agw(other.X, other.Y);
+            return this.DistanceTo(other.X, other.Y);
         }
 
-        internal double agw(Position other)
-        {
-            return this.agw(other.X, other.Y);
-        }
-
-        internal double agw(double x, double y)
+        internal double DistanceTo(double x, double y)
         {
             double dx = this.X - x;
             double dy = this.Y - y;

@@ -201,8 +201,8 @@ namespace Scanning
 
         /// <summary>
         /// Moves the given point to the next cell and returns that same object. Null starts at the
-        /// bottom-right corner, and null comes back once the walk runs past column 0. ban is the
-        /// first index into modules, bam the second.
+        /// bottom-right corner, and null comes back once the walk runs past column 0. Y is the
+        /// first index into modules, X the second.
         /// </summary>
         internal GridPoint NextModulePosition(GridPoint position)
         {
@@ -210,7 +210,7 @@ namespace Scanning
             {
                 return new GridPoint(this.size - 1, this.size - 1);
             }
-            int column = position.bam;
+            int column = position.X;
             // Shifting columns right of 6 by one skips the timing column when pairing. At size 21,
             // columns 20 and 19 become 19 and 18 and form one pair.
             if (column > 6)
@@ -221,7 +221,7 @@ namespace Scanning
             // the same row.
             if ((column % 2) != 0)
             {
-                position.bam--;
+                position.X--;
                 return position;
             }
             // Pairs whose shifted column over 2 is odd move toward row 0; the others move toward
@@ -230,32 +230,32 @@ namespace Scanning
             {
                 // At row 0 the walk turns into the next pair on the left instead of leaving the
                 // grid.
-                if (position.ban == 0)
+                if (position.Y == 0)
                 {
-                    position.bam--;
+                    position.X--;
                 }
                 else
                 {
-                    position.ban--;
-                    position.bam++;
+                    position.Y--;
+                    position.X++;
                 }
-                byte upKind = this.modules[position.ban][position.bam];
+                byte upKind = this.modules[position.Y][position.X];
                 if (upKind == 2)
                 {
-                    position.ban--;
+                    position.Y--;
                 }
                 else if (upKind == 1)
                 {
-                    position.ban++;
-                    position.bam -= 2;
-                    if (position.bam == 6)
+                    position.Y++;
+                    position.X -= 2;
+                    if (position.X == 6)
                     {
-                        position.bam--;
+                        position.X--;
                     }
-                    if (position.ban == 7)
+                    if (position.Y == 7)
                     {
-                        position.bam--;
-                        position.ban = 0;
+                        position.X--;
+                        position.Y = 0;
                     }
                 }
                 else if (upKind == 3)
@@ -264,50 +264,50 @@ namespace Scanning
                     // cells.
                     do
                     {
-                        if ((position.bam % 2) == 0)
+                        if ((position.X % 2) == 0)
                         {
-                            position.bam--;
+                            position.X--;
                             continue;
                         }
-                        position.ban--;
-                        position.bam++;
+                        position.Y--;
+                        position.X++;
                     }
-                    while ((this.modules[position.ban][position.bam] == 3) || (this.modules[position.ban][position.bam] == 2));
+                    while ((this.modules[position.Y][position.X] == 3) || (this.modules[position.Y][position.X] == 2));
                 }
                 return position;
             }
             // At the last row the walk turns left into the next pair.
-            if (position.ban == (this.size - 1))
+            if (position.Y == (this.size - 1))
             {
-                position.bam--;
+                position.X--;
             }
             else
             {
-                position.ban++;
-                position.bam++;
+                position.Y++;
+                position.X++;
             }
-            byte downKind = this.modules[position.ban][position.bam];
+            byte downKind = this.modules[position.Y][position.X];
             if (downKind == 2)
             {
-                position.ban++;
+                position.Y++;
             }
             else if (downKind == 1)
             {
                 // From column 8, the walk jumps to row size-9, just above the bottom-left block.
-                if (position.bam == 8)
+                if (position.X == 8)
                 {
-                    position.ban = this.size - 9;
+                    position.Y = this.size - 9;
                 }
-                else if (position.ban < 7)
+                else if (position.Y < 7)
                 {
-                    position.bam--;
+                    position.X--;
                 }
                 else
                 {
-                    position.ban--;
-                    position.bam -= 2;
+                    position.Y--;
+                    position.X -= 2;
                     // A column below 0 means every cell has been visited.
-                    if (position.bam < 0)
+                    if (position.X < 0)
                     {
                         position = null;
                     }
@@ -317,20 +317,20 @@ namespace Scanning
             {
                 do
                 {
-                    int adjusted = position.bam;
+                    int adjusted = position.X;
                     if (adjusted < 6)
                     {
                         adjusted++;
                     }
                     if ((adjusted % 2) == 0)
                     {
-                        position.bam--;
+                        position.X--;
                         continue;
                     }
-                    position.ban++;
-                    position.bam++;
+                    position.Y++;
+                    position.X++;
                 }
-                while ((this.modules[position.ban][position.bam] == 3) || (this.modules[position.ban][position.bam] == 2));
+                while ((this.modules[position.Y][position.X] == 3) || (this.modules[position.Y][position.X] == 2));
             }
             return position;
         }

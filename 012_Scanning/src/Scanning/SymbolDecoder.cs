@@ -878,8 +878,8 @@ namespace Scanning
 									// Visits only the border of each ring, so offsets already
 									// tried at a smaller distance are not sampled twice.
 									if (Math.Abs(number234) == number123 || Math.Abs(number345) == number123) {
-										searchStartPositionSmall.bam = number234;
-										searchStartPositionSmall.ban = number345;
+										searchStartPositionSmall.X = number234;
+										searchStartPositionSmall.Y = number345;
 										int[][] result1Two = getDecodedOutputPart1(
 											barcodeSize, barcodeSizeObject, topLeftTransition, field0,
 											field1, searchStartPositionSmall
@@ -924,47 +924,47 @@ namespace Scanning
 			int halfNumberofPixelsDataRowsPlusOne = 17 + numberOfDataRows * 4 - 1;
 			GridPoint topLeft = new GridPoint(0, 0);
 			GridPoint intersectionsA = barcodeSizeObject.LocateModule(topLeft, null, null);
-			xArray[0] = intersectionsA.bam;
-			yArray[0] = intersectionsA.ban;
-			topLeft.bam = 1;
-			topLeft.ban = 1;
+			xArray[0] = intersectionsA.X;
+			yArray[0] = intersectionsA.Y;
+			topLeft.X = 1;
+			topLeft.Y = 1;
 			intersectionsA = barcodeSizeObject.LocateModule(topLeft, null, null);
 			// The module one step inward gives the direction outward; half a module step from the
 			// corner module's center lands on the symbol's outer edge.
-			xArray[0] = xArray[0] + (xArray[0] - intersectionsA.bam) / 2;
-			yArray[0] = yArray[0] + (yArray[0] - intersectionsA.ban) / 2;
-			topLeft.bam = halfNumberofPixelsDataRowsPlusOne; // 17 + numberOfDataRows * 4 - 1
-			topLeft.ban = 0;
+			xArray[0] = xArray[0] + (xArray[0] - intersectionsA.X) / 2;
+			yArray[0] = yArray[0] + (yArray[0] - intersectionsA.Y) / 2;
+			topLeft.X = halfNumberofPixelsDataRowsPlusOne; // 17 + numberOfDataRows * 4 - 1
+			topLeft.Y = 0;
 			// The returned point is ignored and intersectionsA is passed in as the reuse target,
 			// so the corner is read back from intersectionsA, which this call must update.
 			barcodeSizeObject.LocateModule(topLeft, intersectionsA, null);
-			xArray[1] = intersectionsA.bam;
-			yArray[1] = intersectionsA.ban;
-			topLeft.bam = halfNumberofPixelsDataRowsPlusOne - 1; // 17 + numberOfDataRows * 4 - 1 - 1
-			topLeft.ban = 1;
+			xArray[1] = intersectionsA.X;
+			yArray[1] = intersectionsA.Y;
+			topLeft.X = halfNumberofPixelsDataRowsPlusOne - 1; // 17 + numberOfDataRows * 4 - 1 - 1
+			topLeft.Y = 1;
 			intersectionsA = barcodeSizeObject.LocateModule(topLeft, null, null);
-			xArray[1] = xArray[1] + (xArray[1] - intersectionsA.bam) / 2;
-			yArray[1] = yArray[1] + (yArray[1] - intersectionsA.ban) / 2;
-			topLeft.bam = halfNumberofPixelsDataRowsPlusOne; // 17 + numberOfDataRows * 4 - 1
-			topLeft.ban = halfNumberofPixelsDataRowsPlusOne;
+			xArray[1] = xArray[1] + (xArray[1] - intersectionsA.X) / 2;
+			yArray[1] = yArray[1] + (yArray[1] - intersectionsA.Y) / 2;
+			topLeft.X = halfNumberofPixelsDataRowsPlusOne; // 17 + numberOfDataRows * 4 - 1
+			topLeft.Y = halfNumberofPixelsDataRowsPlusOne;
 			barcodeSizeObject.LocateModule(topLeft, intersectionsA, null);
-			xArray[2] = intersectionsA.bam;
-			yArray[2] = intersectionsA.ban;
-			topLeft.bam = halfNumberofPixelsDataRowsPlusOne - 1; // 17 + numberOfDataRows * 4 - 1 - 1
-			topLeft.ban = halfNumberofPixelsDataRowsPlusOne - 1;
+			xArray[2] = intersectionsA.X;
+			yArray[2] = intersectionsA.Y;
+			topLeft.X = halfNumberofPixelsDataRowsPlusOne - 1; // 17 + numberOfDataRows * 4 - 1 - 1
+			topLeft.Y = halfNumberofPixelsDataRowsPlusOne - 1;
 			intersectionsA = barcodeSizeObject.LocateModule(topLeft, null, null);
-			xArray[2] = xArray[2] + (xArray[2] - intersectionsA.bam) / 2;
-			yArray[2] = yArray[2] + (yArray[2] - intersectionsA.ban) / 2;
-			topLeft.bam = 0;
-			topLeft.ban = halfNumberofPixelsDataRowsPlusOne;
+			xArray[2] = xArray[2] + (xArray[2] - intersectionsA.X) / 2;
+			yArray[2] = yArray[2] + (yArray[2] - intersectionsA.Y) / 2;
+			topLeft.X = 0;
+			topLeft.Y = halfNumberofPixelsDataRowsPlusOne;
 			barcodeSizeObject.LocateModule(topLeft, intersectionsA, null);
-			xArray[3] = intersectionsA.bam;
-			yArray[3] = intersectionsA.ban;
-			topLeft.bam = 1;
-			topLeft.ban = halfNumberofPixelsDataRowsPlusOne - 1;
+			xArray[3] = intersectionsA.X;
+			yArray[3] = intersectionsA.Y;
+			topLeft.X = 1;
+			topLeft.Y = halfNumberofPixelsDataRowsPlusOne - 1;
 			intersectionsA = barcodeSizeObject.LocateModule(topLeft, null, null);
-			xArray[3] = xArray[3] + (xArray[3] - intersectionsA.bam) / 2;
-			yArray[3] = yArray[3] + (yArray[3] - intersectionsA.ban) / 2;
+			xArray[3] = xArray[3] + (xArray[3] - intersectionsA.X) / 2;
+			yArray[3] = yArray[3] + (yArray[3] - intersectionsA.Y) / 2;
 			return new PolygonRegion(xArray, yArray, 4);
 		}
 
@@ -994,7 +994,7 @@ namespace Scanning
 					intersections = barcodeSizeObject.LocateModule(topLeft, intersections, argThree);
 					// A module counts as dark, that is a 1 bit, when its sampled pixel is darker
 					// than the black/white threshold.
-					bool data = this.scanner.PixelAt(intersections.bam, intersections.ban) < this.threshold;
+					bool data = this.scanner.PixelAt(intersections.X, intersections.Y) < this.threshold;
 					if (data ^ getActiveMask(topLeft, argOne)) {
 						codewords[0][mask] |= number1;
 					}
@@ -1007,7 +1007,7 @@ namespace Scanning
 		}
 
 		/// <summary>
-		/// Tells whether the given mask pattern flips the module at this position; bam and ban are
+		/// Tells whether the given mask pattern flips the module at this position; X and Y are
 		/// used as the two grid coordinates. A mask number outside 0..7 flips nothing.
 		/// </summary>
 		private bool getActiveMask(GridPoint position, int mask) {
@@ -1015,28 +1015,28 @@ namespace Scanning
 			int result = mask;
 			switch (result) {
 				case 0 :
-					state = (position.bam + position.ban) % 2 == 0;
+					state = (position.X + position.Y) % 2 == 0;
 					break;
 				case 1 :
-					state = position.ban % 2 == 0;
+					state = position.Y % 2 == 0;
 					break;
 				case 2 :
-					state = position.bam % 3 == 0;
+					state = position.X % 3 == 0;
 					break;
 				case 3 :
-					state = (position.bam + position.ban) % 3 == 0;
+					state = (position.X + position.Y) % 3 == 0;
 					break;
 				case 4 :
-					state = (position.ban / 2 + position.bam / 3) % 2 == 0;
+					state = (position.Y / 2 + position.X / 3) % 2 == 0;
 					break;
 				case 5 :
-					state = position.bam * position.ban % 2 + position.bam * position.ban % 3 == 0;
+					state = position.X * position.Y % 2 + position.X * position.Y % 3 == 0;
 					break;
 				case 6 :
-					state = (position.bam * position.ban % 2 + position.bam * position.ban % 3) % 2 == 0;
+					state = (position.X * position.Y % 2 + position.X * position.Y % 3) % 2 == 0;
 					break;
 				case 7 :
-					state = (position.bam * position.ban % 3 + (position.bam + position.ban) % 2) % 2 == 0;
+					state = (position.X * position.Y % 3 + (position.X + position.Y) % 2) % 2 == 0;
 					break;
 			}
 			return state;
@@ -1087,8 +1087,8 @@ namespace Scanning
 			// Works out the version from the distance between two finder centers. The centers are
 			// 4 * version + 10 modules apart, so that version is (distance / module - 10) / 4,
 			// rounded.
-			double xRange = templateOtherCorner.GetMidpoint().agu - templateTopLeft.GetMidpoint().agu;
-			double yRange = templateOtherCorner.GetMidpoint().agv - templateTopLeft.GetMidpoint().agv;
+			double xRange = templateOtherCorner.GetMidpoint().X - templateTopLeft.GetMidpoint().X;
+			double yRange = templateOtherCorner.GetMidpoint().Y - templateTopLeft.GetMidpoint().Y;
 			bool directionFlag = Math.Abs(xRange) > Math.Abs(yRange);
 			double slope = directionFlag ? yRange / xRange : xRange / yRange;
 			int direction = 0;
@@ -1124,7 +1124,7 @@ namespace Scanning
 			// defined result.
 			double patternWidth = templateOtherCorner.GetStart() == null ? centerBarMaximumWidth / (cosRadians + sinRadians) : centerBarMaximumWidth * cosRadians;
 			double moduleSize = patternWidth / 7d; // a finder pattern is 7 modules wide
-			double distance = templateOtherCorner.GetMidpoint().agw(templateTopLeft.GetMidpoint());
+			double distance = templateOtherCorner.GetMidpoint().DistanceTo(templateTopLeft.GetMidpoint());
 			double numberOfRows1Tmp = (distance / moduleSize - 10) / 4d;
 			int numberOfRows1 = (int) (numberOfRows1Tmp + 0.5);
 			// Versions below 7 carry no version information block, so the estimate is final;
@@ -1163,8 +1163,8 @@ namespace Scanning
 							columnModuleOffset = (-currentRowNumberOfModules * moduleSizeSineRadians - currentColumnNumberOfModules * moduleSizeCosineRadians) * direction;
 						}
 					}
-					double testPixelX = templateOtherCorner.GetMidpoint().agu + rowModuleOffset + 0.5;
-					double testPixelY = templateOtherCorner.GetMidpoint().agv + columnModuleOffset + 0.5;
+					double testPixelX = templateOtherCorner.GetMidpoint().X + rowModuleOffset + 0.5;
+					double testPixelY = templateOtherCorner.GetMidpoint().Y + columnModuleOffset + 0.5;
 					// The block is packed into bit order m * 3 + (2 - n). convertBoolArrayToInt
 					// makes index 0 the lowest bit, and the table entries are compared against
 					// that value.
@@ -1218,18 +1218,18 @@ namespace Scanning
 			for (int number1 = 0; number1 < 2; number1++) {
 				intersectionData[number1] = new bool[15];
 			}
-			bool directionFlag = Math.Abs(centerTemplate2.GetMidpoint().agu - centerTemplate1.GetMidpoint().agu) > Math.Abs(centerTemplate2.GetMidpoint().agv - centerTemplate1.GetMidpoint().agv);
+			bool directionFlag = Math.Abs(centerTemplate2.GetMidpoint().X - centerTemplate1.GetMidpoint().X) > Math.Abs(centerTemplate2.GetMidpoint().Y - centerTemplate1.GetMidpoint().Y);
 			// Module distance between finder centers; the samples run 5 modules off a center line,
 			// at offsets from -3 to +5 along it.
 			int barcodeModuleSize = numberOfDataRows * 4 + 10;
 			if (directionFlag) {
-				double xRange = centerTemplate2.GetMidpoint().agu - centerTemplate1.GetMidpoint().agu;
-				double yRange = centerTemplate2.GetMidpoint().agv - centerTemplate1.GetMidpoint().agv;
-				double xRangeTwo = centerTemplate3.GetMidpoint().agu - centerTemplate1.GetMidpoint().agu;
-				double yRangeTwo = centerTemplate3.GetMidpoint().agv - centerTemplate1.GetMidpoint().agv;
+				double xRange = centerTemplate2.GetMidpoint().X - centerTemplate1.GetMidpoint().X;
+				double yRange = centerTemplate2.GetMidpoint().Y - centerTemplate1.GetMidpoint().Y;
+				double xRangeTwo = centerTemplate3.GetMidpoint().X - centerTemplate1.GetMidpoint().X;
+				double yRangeTwo = centerTemplate3.GetMidpoint().Y - centerTemplate1.GetMidpoint().Y;
 				for (int p = 0; p < 9; p++) {
-					double u = centerTemplate1.GetMidpoint().agu + xRange * 5 / barcodeModuleSize + (-3 + p) * xRangeTwo / barcodeModuleSize;
-					double v = centerTemplate1.GetMidpoint().agv + (-3 + p) * yRangeTwo / barcodeModuleSize + yRange * 5 / barcodeModuleSize;
+					double u = centerTemplate1.GetMidpoint().X + xRange * 5 / barcodeModuleSize + (-3 + p) * xRangeTwo / barcodeModuleSize;
+					double v = centerTemplate1.GetMidpoint().Y + (-3 + p) * yRangeTwo / barcodeModuleSize + yRange * 5 / barcodeModuleSize;
 					// Index 6 is skipped (p = 7 and p = 8 are stored at 6 and 7), because the
 					// timing pattern module lies on this line.
 					int number1 = p < 7 ? 0 : -1;
@@ -1239,16 +1239,16 @@ namespace Scanning
 					) < this.threshold;
 				}
 				for (int p = 0; p < 7; p++) {
-					double u = centerTemplate3.GetMidpoint().agu + xRange * 5 / barcodeModuleSize + (-3 + p) * xRangeTwo / barcodeModuleSize;
-					double v = centerTemplate3.GetMidpoint().agv + (-3 + p) * yRangeTwo / barcodeModuleSize + yRange * 5 / barcodeModuleSize;
+					double u = centerTemplate3.GetMidpoint().X + xRange * 5 / barcodeModuleSize + (-3 + p) * xRangeTwo / barcodeModuleSize;
+					double v = centerTemplate3.GetMidpoint().Y + (-3 + p) * yRangeTwo / barcodeModuleSize + yRange * 5 / barcodeModuleSize;
 					intersectionData[1][p + 8] = this.scanner.PixelAt(
 						((int) u),
 						((int) v)
 					) < this.threshold;
 				}
 				for (int p = 0; p < 9; p++) {
-					double u = centerTemplate1.GetMidpoint().agu + (-3 + p) * xRange / barcodeModuleSize + xRangeTwo * 5 / barcodeModuleSize;
-					double v = centerTemplate1.GetMidpoint().agv + yRangeTwo * 5 / barcodeModuleSize + (-3 + p) * yRange / barcodeModuleSize;
+					double u = centerTemplate1.GetMidpoint().X + (-3 + p) * xRange / barcodeModuleSize + xRangeTwo * 5 / barcodeModuleSize;
+					double v = centerTemplate1.GetMidpoint().Y + yRangeTwo * 5 / barcodeModuleSize + (-3 + p) * yRange / barcodeModuleSize;
 					// The same timing module is skipped on the second line, so the 15 bits fill
 					// indices 14 down to 7 without a gap.
 					int number1 = p <= 6 ? 0 : 1;
@@ -1258,21 +1258,21 @@ namespace Scanning
 					) < this.threshold;
 				}
 				for (int p = 0; p < 8; p++) {
-					double u = centerTemplate2.GetMidpoint().agu + (-4 + p) * xRange / barcodeModuleSize + xRangeTwo * 5 / barcodeModuleSize;
-					double v = centerTemplate2.GetMidpoint().agv + yRangeTwo * 5 / barcodeModuleSize + (-4 + p) * yRange / barcodeModuleSize;
+					double u = centerTemplate2.GetMidpoint().X + (-4 + p) * xRange / barcodeModuleSize + xRangeTwo * 5 / barcodeModuleSize;
+					double v = centerTemplate2.GetMidpoint().Y + yRangeTwo * 5 / barcodeModuleSize + (-4 + p) * yRange / barcodeModuleSize;
 					intersectionData[1][7 - p] = this.scanner.PixelAt(
 						((int) u),
 						((int) v)
 					) < this.threshold;
 				}
 			} else {
-				double xRange = centerTemplate3.GetMidpoint().agu - centerTemplate1.GetMidpoint().agu;
-				double yRange = centerTemplate3.GetMidpoint().agv - centerTemplate1.GetMidpoint().agv;
-				double xRangeTwo = centerTemplate2.GetMidpoint().agu - centerTemplate1.GetMidpoint().agu;
-				double yRangeTwo = centerTemplate2.GetMidpoint().agv - centerTemplate1.GetMidpoint().agv;
+				double xRange = centerTemplate3.GetMidpoint().X - centerTemplate1.GetMidpoint().X;
+				double yRange = centerTemplate3.GetMidpoint().Y - centerTemplate1.GetMidpoint().Y;
+				double xRangeTwo = centerTemplate2.GetMidpoint().X - centerTemplate1.GetMidpoint().X;
+				double yRangeTwo = centerTemplate2.GetMidpoint().Y - centerTemplate1.GetMidpoint().Y;
 				for (int p = 0; p < 9; p++) {
-					double u = centerTemplate1.GetMidpoint().agu + (-3 + p) * xRange / barcodeModuleSize + xRangeTwo * 5 / barcodeModuleSize;
-					double v = centerTemplate1.GetMidpoint().agv + yRangeTwo * 5 / barcodeModuleSize + (-3 + p) * yRange / barcodeModuleSize;
+					double u = centerTemplate1.GetMidpoint().X + (-3 + p) * xRange / barcodeModuleSize + xRangeTwo * 5 / barcodeModuleSize;
+					double v = centerTemplate1.GetMidpoint().Y + yRangeTwo * 5 / barcodeModuleSize + (-3 + p) * yRange / barcodeModuleSize;
 					int number1 = p < 7 ? 0 : -1;
 					intersectionData[0][p + number1] = this.scanner.PixelAt(
 						((int) u),
@@ -1280,16 +1280,16 @@ namespace Scanning
 					) < this.threshold;
 				}
 				for (int p = 0; p < 7; p++) {
-					double u = centerTemplate3.GetMidpoint().agu + (-3 + p) * xRange / barcodeModuleSize + xRangeTwo * 5 / barcodeModuleSize;
-					double v = centerTemplate3.GetMidpoint().agv + yRangeTwo * 5 / barcodeModuleSize + (-3 + p) * yRange / barcodeModuleSize;
+					double u = centerTemplate3.GetMidpoint().X + (-3 + p) * xRange / barcodeModuleSize + xRangeTwo * 5 / barcodeModuleSize;
+					double v = centerTemplate3.GetMidpoint().Y + yRangeTwo * 5 / barcodeModuleSize + (-3 + p) * yRange / barcodeModuleSize;
 					intersectionData[1][p + 8] = this.scanner.PixelAt(
 						((int) u),
 						((int) v)
 					) < this.threshold;
 				}
 				for (int p = 0; p < 9; p++) {
-					double u = centerTemplate1.GetMidpoint().agu + xRange * 5 / barcodeModuleSize + (-3 + p) * xRangeTwo / barcodeModuleSize;
-					double v = centerTemplate1.GetMidpoint().agv + (-3 + p) * yRangeTwo / barcodeModuleSize + yRange * 5 / barcodeModuleSize;
+					double u = centerTemplate1.GetMidpoint().X + xRange * 5 / barcodeModuleSize + (-3 + p) * xRangeTwo / barcodeModuleSize;
+					double v = centerTemplate1.GetMidpoint().Y + (-3 + p) * yRangeTwo / barcodeModuleSize + yRange * 5 / barcodeModuleSize;
 					int number1 = p <= 6 ? 0 : 1;
 					intersectionData[0][14 - p + number1] = this.scanner.PixelAt(
 						((int) u),
@@ -1297,8 +1297,8 @@ namespace Scanning
 					) < this.threshold;
 				}
 				for (int p = 0; p < 8; p++) {
-					double u = centerTemplate2.GetMidpoint().agu + xRange * 5 / barcodeModuleSize + (-4 + p) * xRangeTwo / barcodeModuleSize;
-					double v = centerTemplate2.GetMidpoint().agv + (-4 + p) * yRangeTwo / barcodeModuleSize + yRange * 5 / barcodeModuleSize;
+					double u = centerTemplate2.GetMidpoint().X + xRange * 5 / barcodeModuleSize + (-4 + p) * xRangeTwo / barcodeModuleSize;
+					double v = centerTemplate2.GetMidpoint().Y + (-4 + p) * yRangeTwo / barcodeModuleSize + yRange * 5 / barcodeModuleSize;
 					intersectionData[1][7 - p] = this.scanner.PixelAt(
 						((int) u),
 						((int) v)

@@ -29,7 +29,7 @@ namespace Scanning
         private LineSegment segment;            // The qualified start and stop of the bar
         private int gapTotal;
         private int gapCount;
-        private A outline;
+        private BarOutline outline;
         private ArrayList neighbors;
 
         internal TextLine(int direction, int index, Rectangle box, bool inverted, double slope, int count, int label)
@@ -221,10 +221,10 @@ namespace Scanning
             else if (safetyValue == 2)	// 2 = search right
                 if (label == lastType) return false;
             // Midpoints of both bars
-            double cx = (GetStartPoint().agu + GetEndPoint().agu) / 2d;
-            double cy = (GetStartPoint().agv + GetEndPoint().agv) / 2d;
-            double lx = (last.GetStartPoint().agu + last.GetEndPoint().agu) / 2d;
-            double ly = (last.GetStartPoint().agv + last.GetEndPoint().agv) / 2d;
+            double cx = (GetStartPoint().X + GetEndPoint().X) / 2d;
+            double cy = (GetStartPoint().Y + GetEndPoint().Y) / 2d;
+            double lx = (last.GetStartPoint().X + last.GetEndPoint().X) / 2d;
+            double ly = (last.GetStartPoint().Y + last.GetEndPoint().Y) / 2d;
             // The bar must lie on the expected side of the previous bar
             switch (direction)
             {
@@ -263,9 +263,9 @@ namespace Scanning
             {
                 double xDrive;
                 if (vertical)
-                    xDrive = Math.Abs((GetSlope() * GetStartPoint().agv + GetOffset()) - (last.GetSlope() * GetStartPoint().agv + last.GetOffset()));
+                    xDrive = Math.Abs((GetSlope() * GetStartPoint().Y + GetOffset()) - (last.GetSlope() * GetStartPoint().Y + last.GetOffset()));
                 else
-                    xDrive = Math.Abs((GetSlope() * GetStartPoint().agu + GetOffset()) - (last.GetSlope() * GetStartPoint().agu + last.GetOffset()));
+                    xDrive = Math.Abs((GetSlope() * GetStartPoint().X + GetOffset()) - (last.GetSlope() * GetStartPoint().X + last.GetOffset()));
 
                 // The gap between the two fitted lines at this bar's start is compared with length
                 // times the initial slope of each bar, and a difference above four times the
@@ -277,14 +277,14 @@ namespace Scanning
                 if (carry > last.GetLength() * 4)
                     return false;
             }
-            A left, right;
+            BarOutline left, right;
             if (GetOutline() != null && last.GetOutline() != null)
             {
                 left = GetOutline();
                 right = last.GetOutline();
                 if (left == null || right == null)
                     return false;
-                if (!left.lw(right))
+                if (!left.IsParallelTo(right))
                     return false;
             }
             if (!barcode128)
@@ -304,9 +304,9 @@ namespace Scanning
                     x = (s0 * cy + cx - s0 * i1) / (1 + s0 * s1);
                     y = s1 * x + i1;
                 }
-                double th0 = last.GetStartPoint().agw(last.GetEndPoint());
-                double th2 = last.GetStartPoint().agw(x, y);
-                double th3 = last.GetEndPoint().agw(x, y);
+                double th0 = last.GetStartPoint().DistanceTo(last.GetEndPoint());
+                double th2 = last.GetStartPoint().DistanceTo(x, y);
+                double th3 = last.GetEndPoint().DistanceTo(x, y);
                 // The foot lies between the previous bar's ends when it is nearer to both ends
                 // than they are to each other; otherwise it may lie past an end by less than this
                 // bar's length.
@@ -348,8 +348,8 @@ namespace Scanning
 
             // The ends of both bars lie close to each other
             double qualPixels = fixedLength / 4d;
-            if (Math.Abs(segment.GetStart().agu - c1.segment.GetStart().agu) < qualPixels && Math.Abs(segment.GetStart().agv - c1.segment.GetStart().agv) < qualPixels &&
-                Math.Abs(segment.GetEnd().agu - c1.segment.GetEnd().agu) < qualPixels && Math.Abs(segment.GetEnd().agv - c1.segment.GetEnd().agv) < qualPixels)
+            if (Math.Abs(segment.GetStart().X - c1.segment.GetStart().X) < qualPixels && Math.Abs(segment.GetStart().Y - c1.segment.GetStart().Y) < qualPixels &&
+                Math.Abs(segment.GetEnd().X - c1.segment.GetEnd().X) < qualPixels && Math.Abs(segment.GetEnd().Y - c1.segment.GetEnd().Y) < qualPixels)
                 return true;
 
             // Bars can be of a different direction, so compare the distances of every end
@@ -487,8 +487,8 @@ namespace Scanning
                 if (direction == 90 || direction == 360) dx = -dx;
                 else if (direction == 180 || direction == 270) dy = -dy;
             }
-            A Bx = GetOutline();
-            if (Bx != null)
+            BarOutline barOutline = GetOutline();
+            if (barOutline != null)
             {
                 // When an outline exists, a bar that is not inverted is probed twice as far.
                 if (!inverted)
@@ -496,7 +496,7 @@ namespace Scanning
                     dx *= 2;
                     dy *= 2;
                 }
-                Bx.lw(segment, -dx, -dy);
+                barOutline.MoveSegment(segment, -dx, -dy);
             }
             else
             {
@@ -507,8 +507,8 @@ namespace Scanning
                 for (i = 0; i < elementCount - 3; i++) counts[i] = 0;
 
                 int m = (int)(plength * si);
-                int start = (int)(vt ? segment.GetStart().agv : segment.GetStart().agu);
-                int end = (int)(vt ? segment.GetEnd().agv : segment.GetEnd().agu);
+                int start = (int)(vt ? segment.GetStart().Y : segment.GetStart().X);
+                int end = (int)(vt ? segment.GetEnd().Y : segment.GetEnd().X);
                 // Scan all positions along the bar and collect the average profile
                 int j;
                 for (j = start; j <= end; j++)
@@ -807,14 +807,14 @@ namespace Scanning
             neighbors.Add(c1);
         }
 
-        internal A GetOutline()
+        internal BarOutline GetOutline()
         {
             return outline;
         }
 
-        internal void SetOutline(A B)
+        internal void SetOutline(BarOutline outline)
         {
-            outline = B;
+            this.outline = outline;
         }
     }
 }

@@ -116,8 +116,8 @@ namespace Scanning
       // Stretches the sideways step by half again (e.g. 40 becomes 60) so the ray reaches past the
       // add-on.
       xStepX += xStepX / 2;
-      int first = (int) (vertical ? start.agv : start.agu);
-      int last = (int) (vertical ? end.agv : end.agu);
+      int first = (int) (vertical ? start.Y : start.X);
+      int last = (int) (vertical ? end.Y : end.X);
       for (int y = first; y <= last; ++y)
       {
         int x1 = (int) (vertical ? slope * (double) y + intercept : (double) y);

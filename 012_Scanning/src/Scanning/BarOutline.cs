@@ -3,14 +3,15 @@ using System;
 namespace Scanning
 {
     /// <summary>
-    /// Outline of a bar: the edge line it was traced along. lw(A) tells whether two outlines run
-    /// alike (near-parallel), lw(LineSegment, dx, dy) moves a segment onto the far side of the bar.
+    /// Outline of a bar: the edge line it was traced along. IsParallelTo tells whether two
+    /// outlines run alike (near-parallel), MoveSegment moves a segment onto the far side of the
+    /// bar.
     /// </summary>
-    internal class A
+    internal class BarOutline
     {
         private LineSegment edge;
 
-        internal A(LineSegment edge)
+        internal BarOutline(LineSegment edge)
         {
             this.edge = edge;
         }
@@ -20,13 +21,13 @@ namespace Scanning
             return Math.Atan2(this.edge.GetEndY() - this.edge.GetStartY(), this.edge.GetEndX() - this.edge.GetStartX());
         }
 
-        internal bool lw(A other)
+        internal bool IsParallelTo(BarOutline other)
         {
             double diff = Math.Abs(this.Angle() - other.Angle()) % Math.PI;
             return Math.Min(diff, Math.PI - diff) <= 0.3;
         }
 
-        internal void lw(LineSegment segment, int dx, int dy)
+        internal void MoveSegment(LineSegment segment, int dx, int dy)
         {
             segment.Translate(dx, dy);
         }
