@@ -107,54 +107,54 @@ namespace Drawing
             Scanning.ScanOptions specifySwitch = new Scanning.ScanOptions();
             // Each bit of barcodeType turns on one symbology switch. Several bits can be combined.
             if ((barcodeType & CODE128) > 0)
-                specifySwitch.ahh = true;
+                specifySwitch.EnableClosedFilter = true;
             if ((barcodeType & CODE39) > 0)
-                specifySwitch.ahi = true;
+                specifySwitch.EnableCode39 = true;
             if ((barcodeType & CODE39EX) > 0)
-                specifySwitch.ahj = true;
+                specifySwitch.EnableCode39Full = true;
             if ((barcodeType & UPCA) > 0)
-                specifySwitch.ahk = true;
+                specifySwitch.EnableDigitBarcode = true;
             if ((barcodeType & UPCE) > 0)
-                specifySwitch.ahl = true;
+                specifySwitch.EnableUpcEanDecoder = true;
             if ((barcodeType & EAN8) > 0)
-                specifySwitch.ahn = true;
+                specifySwitch.EnableUpcEan = true;
             if ((barcodeType & EAN13) > 0)
-                specifySwitch.ahm = true;
+                specifySwitch.EnableEan13 = true;
             if ((barcodeType & INTERLEAVED25) > 0)
-                specifySwitch.aho = true;
+                specifySwitch.EnableRss14 = true;
             if ((barcodeType & CODABAR) > 0)
-                specifySwitch.ahp = true;
+                specifySwitch.EnableCodabar = true;
             if ((barcodeType & PDF417) > 0)
-                specifySwitch.ahq = true;
+                specifySwitch.EnablePdf417 = true;
             if ((barcodeType & CODE93) > 0)
-                specifySwitch.a = true;
+                specifySwitch.EnableChannelFilter = true;
             if ((barcodeType & PATCH) > 0)
-                specifySwitch.A = true;
+                specifySwitch.EnableReader2 = true;
             if ((barcodeType & POSTNET) > 0)
-                specifySwitch.b = true;
+                specifySwitch.EnableSymbolReader = true;
             if ((barcodeType & PLANET) > 0)
-                specifySwitch.B = true;
+                specifySwitch.EnableLinearDecoder = true;
             if ((barcodeType & RM4SCC) > 0)
-                specifySwitch.c = true;
+                specifySwitch.EnablePatternRowReader = true;
             if ((barcodeType & AUPOST) > 0)
-                specifySwitch.C = true;
+                specifySwitch.EnablePatternDecoder = true;
             if ((barcodeType & ONECODE) > 0)
-                specifySwitch.d = true;
+                specifySwitch.EnableDetector = true;
             if ((barcodeType & DATAMATRIX) > 0)
-                specifySwitch.D = true;
+                specifySwitch.EnableGridScanner = true;
             if ((barcodeType & QRCODE) > 0)
-                specifySwitch.e = true;
-            specifySwitch.E = true;
-            specifySwitch.f = true;
-            specifySwitch.F = false;
-            specifySwitch.ahr = 90;
-            specifySwitch.g = setting.Code39IncFindPtp;
+                specifySwitch.EnableImageScanner2 = true;
+            specifySwitch.ReadTwoDigitSupplement = true;
+            specifySwitch.ReadFiveDigitSupplement = true;
+            specifySwitch.StrictMode = false;
+            specifySwitch.Rotation = 90;
+            specifySwitch.UseGradientScanner = setting.Code39IncFindPtp;
 
             //Max 1 code option
 
             if (setting.IsMaxOneBarcodePerPage())
             {
-                specifySwitch.ahu = 1;
+                specifySwitch.MaxResults = 1;
             }
 
             // The scan is tried at 90, 180, 270 and 360 in that order, and it stops at the first
@@ -163,17 +163,17 @@ namespace Drawing
 
             if (codebarList.Length == 0)
             {
-                specifySwitch.ahr = 180;
+                specifySwitch.Rotation = 180;
                 codebarList = figure2.Scan(specifySwitch);
             }
             if (codebarList.Length == 0)
             {
-                specifySwitch.ahr = 270;
+                specifySwitch.Rotation = 270;
                 codebarList = figure2.Scan(specifySwitch);
             }
             if (codebarList.Length == 0)
             {
-                specifySwitch.ahr = 360;
+                specifySwitch.Rotation = 360;
                 codebarList = figure2.Scan(specifySwitch);
             }
 

@@ -123,14 +123,14 @@ namespace Scanning
 			}
 			// Scan the rows again with another threshold if the state allows it
 			int retryRow, retryCount;
-			if (!state.b())
+			if (!state.IsCalibrated())
 			{
 				// A second row pass runs only when the threshold changes. Otherwise it would find
 				// the same candidates again.
-				state.e();
-				if (state.B() && state.ahe(threshold) != threshold)
+				state.Calibrate();
+				if (state.HasSingleThreshold() && state.AdjustThreshold(threshold) != threshold)
 				{
-					threshold = state.ahe(threshold);
+					threshold = state.AdjustThreshold(threshold);
 					for (retryRow = 0; retryRow < height; retryRow++)
 					{
 						retryCount = scanner.BuildRuns(0, retryRow, runs, threshold, 90, buffer);

@@ -5,8 +5,7 @@ namespace Scanning
 {
     /// <summary>
     /// Grey-level histogram of one image and the black/white thresholds taken from it. The scans
-    /// fill Histogram until Calibrate runs once; b, e, B and ahe are IsCalibrated, Calibrate,
-    /// HasSingleThreshold and AdjustThreshold under the names the matrix locator uses.
+    /// fill Histogram until Calibrate runs once.
     /// </summary>
     internal class PassState
     {
@@ -105,26 +104,6 @@ namespace Scanning
                 }
             }
             this.thresholds = list.ToArray();
-        }
-
-        internal bool b()
-        {
-            return this.IsCalibrated();
-        }
-
-        internal void e()
-        {
-            this.Calibrate();
-        }
-
-        internal bool B()
-        {
-            return this.HasSingleThreshold();
-        }
-
-        internal int ahe(int threshold)
-        {
-            return this.AdjustThreshold(threshold);
         }
     }
 }

@@ -1,11 +1,13 @@
 namespace Scanning
 {
     /// <summary>
-    /// What one ImageScanner.Scan looks for and how. The short names (ahh ... ahu) are the same
-    /// switches under the names the public readers set: ahh Code 128, ahi Code 39, ahj Code 39
-    /// full ASCII, ahk UPC-A, ahl UPC-E, ahm EAN-13, ahn EAN-8, aho Interleaved 2 of 5, ahp
-    /// Codabar, ahq PDF417, a Code 93, A patch code, b POSTNET, B PLANET, c RM4SCC, C Australia
-    /// Post, d OneCode, D DataMatrix, e QR Code.
+    /// What one ImageScanner.Scan looks for and how. The public readers set the switches by
+    /// symbology: EnableClosedFilter Code 128, EnableCode39 Code 39, EnableCode39Full Code 39 full
+    /// ASCII, EnableDigitBarcode UPC-A, EnableUpcEanDecoder UPC-E, EnableEan13 EAN-13,
+    /// EnableUpcEan EAN-8, EnableRss14 Interleaved 2 of 5, EnableCodabar Codabar, EnablePdf417
+    /// PDF417, EnableChannelFilter Code 93, EnableReader2 patch code, EnableSymbolReader POSTNET,
+    /// EnableLinearDecoder PLANET, EnablePatternRowReader RM4SCC, EnablePatternDecoder Australia
+    /// Post, EnableDetector OneCode, EnableGridScanner DataMatrix, EnableImageScanner2 QR Code.
     /// </summary>
     internal class ScanOptions
     {
@@ -40,31 +42,5 @@ namespace Scanning
         /// <summary>Extra threshold passes run only while fewer results than this are found.</summary>
         internal int ExpectedCount = 1;
         internal int MaxResults = int.MaxValue;
-
-        internal bool ahh { get { return EnableClosedFilter; } set { EnableClosedFilter = value; } }
-        internal bool ahi { get { return EnableCode39; } set { EnableCode39 = value; } }
-        internal bool ahj { get { return EnableCode39Full; } set { EnableCode39Full = value; } }
-        internal bool ahk { get { return EnableDigitBarcode; } set { EnableDigitBarcode = value; } }
-        internal bool ahl { get { return EnableUpcEanDecoder; } set { EnableUpcEanDecoder = value; } }
-        internal bool ahm { get { return EnableEan13; } set { EnableEan13 = value; } }
-        internal bool ahn { get { return EnableUpcEan; } set { EnableUpcEan = value; } }
-        internal bool aho { get { return EnableRss14; } set { EnableRss14 = value; } }
-        internal bool ahp { get { return EnableCodabar; } set { EnableCodabar = value; } }
-        internal bool ahq { get { return EnablePdf417; } set { EnablePdf417 = value; } }
-        internal bool a { get { return EnableChannelFilter; } set { EnableChannelFilter = value; } }
-        internal bool A { get { return EnableReader2; } set { EnableReader2 = value; } }
-        internal bool b { get { return EnableSymbolReader; } set { EnableSymbolReader = value; } }
-        internal bool B { get { return EnableLinearDecoder; } set { EnableLinearDecoder = value; } }
-        internal bool c { get { return EnablePatternRowReader; } set { EnablePatternRowReader = value; } }
-        internal bool C { get { return EnablePatternDecoder; } set { EnablePatternDecoder = value; } }
-        internal bool d { get { return EnableDetector; } set { EnableDetector = value; } }
-        internal bool D { get { return EnableGridScanner; } set { EnableGridScanner = value; } }
-        internal bool e { get { return EnableImageScanner2; } set { EnableImageScanner2 = value; } }
-        internal bool E { get { return ReadTwoDigitSupplement; } set { ReadTwoDigitSupplement = value; } }
-        internal bool f { get { return ReadFiveDigitSupplement; } set { ReadFiveDigitSupplement = value; } }
-        internal bool F { get { return StrictMode; } set { StrictMode = value; } }
-        internal bool g { get { return UseGradientScanner; } set { UseGradientScanner = value; } }
-        internal int ahr { get { return Rotation; } set { Rotation = value; } }
-        internal int ahu { get { return MaxResults; } set { MaxResults = value; } }
     }
 }

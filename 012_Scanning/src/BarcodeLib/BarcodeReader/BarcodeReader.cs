@@ -554,82 +554,82 @@ namespace BarcodeLib.BarcodeReader
             switch (barcodeType)
             {
                 case 1:
-                    options.ahh = true;
+                    options.EnableClosedFilter = true;
                     break;
 
                 case 6:
-                    options.ahn = true;
+                    options.EnableUpcEan = true;
                     break;
 
                 case 5:
-                    options.ahm = true;
+                    options.EnableEan13 = true;
                     break;
 
                 case 7:
-                    options.ahk = true;
+                    options.EnableDigitBarcode = true;
                     break;
 
                 case 8:
-                    options.ahl = true;
+                    options.EnableUpcEanDecoder = true;
                     break;
 
                 case 2:
-                    options.ahi = true;
+                    options.EnableCode39 = true;
                     break;
 
                 case 4:
-                    options.aho = true;
+                    options.EnableRss14 = true;
                     break;
 
                 case 0:
-                    options.ahp = true;
+                    options.EnableCodabar = true;
                     break;
 
                 case 3:
-                    options.ahj = true;
+                    options.EnableCode39Full = true;
                     break;
 
                 case 9:
-                    options.e = true;
+                    options.EnableImageScanner2 = true;
                     break;
 
                 case 10:
-                    options.ahq = true;
+                    options.EnablePdf417 = true;
                     break;
 
                 case 11:
-                    options.D = true;
+                    options.EnableGridScanner = true;
                     break;
 
                 default:
                     return null;
             }
-            // ahr starts at 90. The scans below set it to 180, 270 and 360 only while the previous
+            // Rotation starts at 90. The scans below set it to 180, 270 and 360 only while the previous
             // scan found nothing, so the first value that yields candidates decides the result,
             // with at most four scans.
-            options.ahr = 90;
-            options.E = true;
-            options.f = true;
-            options.F = false;
-            // ahu is set to 1 only under the one-code-per-page option.
+            options.Rotation = 90;
+            options.ReadTwoDigitSupplement = true;
+            options.ReadFiveDigitSupplement = true;
+            options.StrictMode = false;
+            // MaxResults is set to 1 only under the one-code-per-page option.
             if (setting.isMaxOneBarcodePerPage())
             {
-                options.ahu = 1;
+                options.MaxResults = 1;
             }
             Scanning.DecodeCandidate[] candidates = scanner.Scan(options);
             if (candidates.Length == 0)
             {
-                options.ahr = 180;
+                options.Rotation = 180;
                 candidates = scanner.Scan(options);
             }
             if (candidates.Length == 0)
             {
-                options.ahr = 270;
+                options.Rotation = 270;
                 candidates = scanner.Scan(options);
             }
             if (candidates.Length == 0)
             {
-                options.ahr = 360;
+                options.Rotation = 360;
                 candidates = scanner.Scan(options);
             }
             // Results keep the order of the candidates.
