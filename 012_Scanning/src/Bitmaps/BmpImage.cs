@@ -45,27 +45,27 @@ namespace Bitmaps
 			image = new GifImage();
 			image.Header = new BmpHeader();
 			// structure size (bytes)
-			image.Header.l = 40u;
+			image.Header.HeaderSize = 40u;
 			// data bounds (pixels)
-			image.Header.L = width;
+			image.Header.Width = width;
 			// data bounds (scan lines)
-			image.Header.m = height;
+			image.Header.Height = height;
 			// planes
-			image.Header.aqj = 1;
+			image.Header.Planes = 1;
 			// bits per pixel
-			image.Header.aqk = bitCount;
+			image.Header.BitCount = bitCount;
 			// compression
-			image.Header.M = compression;
+			image.Header.Compression = compression;
 			// size of pixel data (bytes)
-			image.Header.n = (uint) data.Length;
+			image.Header.ImageSize = (uint) data.Length;
 			// pixels/meter horizontal
-			image.Header.N = xPelsPerMeter;
+			image.Header.XPelsPerMeter = xPelsPerMeter;
 			// pixels/meter vertical
-			image.Header.o = yPelsPerMeter;
+			image.Header.YPelsPerMeter = yPelsPerMeter;
 			// colors used
-			image.Header.O = (uint) 0;
+			image.Header.ColorsUsed = (uint) 0;
 			// colors important
-			image.Header.p = (uint) 0;
+			image.Header.ColorsImportant = (uint) 0;
 			// The data is copied, so the caller's array can change afterwards without affecting
 			// the image.
 			image.Data = new byte[data.Length];
@@ -79,14 +79,14 @@ namespace Bitmaps
 		internal int CheckPalette()
 		{
 			// filter bit sizes
-			if (image.Header.aqk >= 24)
+			if (image.Header.BitCount >= 24)
 			{
 				// no color table required
 				return 1;
 			}
 			else
 			{
-				if (image.Header.aqk == 8)
+				if (image.Header.BitCount == 8)
 				{
 					// is the first color dark?
 					if ((image.ColorTable[0].Blue & unchecked((int) (0xff))) > 40)
@@ -96,7 +96,7 @@ namespace Bitmaps
 					else
 					{
 						// This check is reached only when bits per pixel is 8.
-						if (image.Header.aqk != 1 && (image.ColorTable[255].Blue & unchecked((int) (0xff))) < 128)
+						if (image.Header.BitCount != 1 && (image.ColorTable[255].Blue & unchecked((int) (0xff))) < 128)
 						{
 							// the last color is not light
 							return 1;
@@ -106,7 +106,7 @@ namespace Bitmaps
 			}
 			int index;
 			// test all for r==g==b
-			for (index = 0; index != 1 << image.Header.aqk && index < image.ColorTable.Length; index++)
+			for (index = 0; index != 1 << image.Header.BitCount && index < image.ColorTable.Length; index++)
 			{
 				if (image.ColorTable[index].Blue != image.ColorTable[index].Green)
 				{
@@ -189,34 +189,34 @@ namespace Bitmaps
 		/// </summary>
 		internal int CopyFrom(GifImage source)
 		{
-			if (source.Header.L <= 0)
+			if (source.Header.Width <= 0)
 			{
 				return -1;
 			}
-			if (source.Header.m <= 0)
+			if (source.Header.Height <= 0)
 			{
 				return -1;
 			}
-			if (source.Header.aqk <= 0)
+			if (source.Header.BitCount <= 0)
 			{
 				return -1;
 			}
 			// The header is replaced before the null and zero checks on the data size that follow.
-			image.Header = source.Header.aql();
+			image.Header = source.Header.Clone();
 			if (source.ColorTable != null && source.ColorTable.Length > 0)
 			{
 				image.ColorTable = new PaletteEntry[source.ColorTable.Length];
 				System.Array.Copy((System.Array) source.ColorTable, 0, (System.Array) image.ColorTable, 0, image.ColorTable.Length);
 			}
-			int lineLength = BmpUtil.apx((int) image.Header.L, (int) image.Header.aqk);
-			if (source.Header.n < image.Header.m * (uint)lineLength)
+			int lineLength = BmpUtil.GetRowSize((int) image.Header.Width, (int) image.Header.BitCount);
+			if (source.Header.ImageSize < image.Header.Height * (uint)lineLength)
 			{
 				// data size from line length and height
 				// Writes the computed size back into the source header when it was too small.
-				source.Header.n = image.Header.m * (uint)lineLength;
+				source.Header.ImageSize = image.Header.Height * (uint)lineLength;
 			}
 			// Only the buffer is allocated. Pixel data is filled in later through WriteRow.
-			image.Data = new byte[(int) source.Header.n];
+			image.Data = new byte[(int) source.Header.ImageSize];
 			return 0;
 		}
 
@@ -226,9 +226,9 @@ namespace Bitmaps
 		internal int WriteRow(byte[] row, int line, int count)
 		{
 			// length of line (bytes)
-			int lineLength = BmpUtil.apx((int) image.Header.L, (int) image.Header.aqk);
+			int lineLength = BmpUtil.GetRowSize((int) image.Header.Width, (int) image.Header.BitCount);
 			// offset of current line
-			int offset = (int) (image.Header.m - line - 1) * lineLength;
+			int offset = (int) (image.Header.Height - line - 1) * lineLength;
 			// copy data in [as is]
 			System.Array.Copy((System.Array) row, 0, (System.Array) image.Data, offset, count);
 			return 0;
@@ -241,9 +241,9 @@ namespace Bitmaps
 		internal int ReadRow(byte[] row, int line, int count)
 		{
 			// length of line (bytes)
-			int lineLength = BmpUtil.apx((int) image.Header.L, (int) image.Header.aqk);
+			int lineLength = BmpUtil.GetRowSize((int) image.Header.Width, (int) image.Header.BitCount);
 			// offset of current line
-			int offset = (int) (image.Header.m - line - 1) * lineLength;
+			int offset = (int) (image.Header.Height - line - 1) * lineLength;
 			// copy data out [as is]
 			System.Array.Copy((System.Array) image.Data, offset, (System.Array) row, 0, count);
 			return 0;

@@ -22,48 +22,48 @@ namespace Bmp
             fileHeader.Checksum = input.ReadUInt32(false);
             GifImage bitmap = new GifImage();
             bitmap.Header = new BmpHeader();
-            bitmap.Header.l = input.ReadUInt32(false);
-            int headerSize = (int)bitmap.Header.l;
-            if (bitmap.Header.l == 12)
+            bitmap.Header.HeaderSize = input.ReadUInt32(false);
+            int headerSize = (int)bitmap.Header.HeaderSize;
+            if (bitmap.Header.HeaderSize == 12)
             {
-                bitmap.Header.L = input.ReadUInt16(false);
-                bitmap.Header.m = input.ReadUInt16(false);
-                bitmap.Header.aqj = input.ReadUInt16(false);
-                bitmap.Header.aqk = input.ReadUInt16(false);
-                bitmap.Header.l = 40;
-                bitmap.Header.M = 0;
-                bitmap.Header.n = ((uint)(BmpUtil.apx((int)bitmap.Header.L, (int)bitmap.Header.aqk) * bitmap.Header.m));
-                bitmap.Header.N = 0;
-                bitmap.Header.o = 0;
-                bitmap.Header.O = 0;
-                bitmap.Header.p = 0;
+                bitmap.Header.Width = input.ReadUInt16(false);
+                bitmap.Header.Height = input.ReadUInt16(false);
+                bitmap.Header.Planes = input.ReadUInt16(false);
+                bitmap.Header.BitCount = input.ReadUInt16(false);
+                bitmap.Header.HeaderSize = 40;
+                bitmap.Header.Compression = 0;
+                bitmap.Header.ImageSize = ((uint)(BmpUtil.GetRowSize((int)bitmap.Header.Width, (int)bitmap.Header.BitCount) * bitmap.Header.Height));
+                bitmap.Header.XPelsPerMeter = 0;
+                bitmap.Header.YPelsPerMeter = 0;
+                bitmap.Header.ColorsUsed = 0;
+                bitmap.Header.ColorsImportant = 0;
             }
             else
             {
-                bitmap.Header.L = input.ReadUInt32(false);
+                bitmap.Header.Width = input.ReadUInt32(false);
                 int height = input.ReadInt32(false);
                 if (height < 0)
                 {
-                    bitmap.Header.m = (uint)(-height);
+                    bitmap.Header.Height = (uint)(-height);
                     topDown = true;
                 }
                 else
                 {
-                    bitmap.Header.m = (uint)height;
+                    bitmap.Header.Height = (uint)height;
                 }
-                bitmap.Header.aqj = input.ReadUInt16(false);
-                bitmap.Header.aqk = input.ReadUInt16(false);
-                bitmap.Header.M = input.ReadUInt32(false);
-                bitmap.Header.n = input.ReadUInt32(false);
-                bitmap.Header.N = input.ReadUInt32(false);
-                bitmap.Header.o = input.ReadUInt32(false);
-                bitmap.Header.O = input.ReadUInt32(false);
-                bitmap.Header.p = input.ReadUInt32(false);
+                bitmap.Header.Planes = input.ReadUInt16(false);
+                bitmap.Header.BitCount = input.ReadUInt16(false);
+                bitmap.Header.Compression = input.ReadUInt32(false);
+                bitmap.Header.ImageSize = input.ReadUInt32(false);
+                bitmap.Header.XPelsPerMeter = input.ReadUInt32(false);
+                bitmap.Header.YPelsPerMeter = input.ReadUInt32(false);
+                bitmap.Header.ColorsUsed = input.ReadUInt32(false);
+                bitmap.Header.ColorsImportant = input.ReadUInt32(false);
             }
             input.Seek(14 + headerSize);
-            if (bitmap.Header.aqk <= 8)
+            if (bitmap.Header.BitCount <= 8)
             {
-                bitmap.ColorTable = new PaletteEntry[1 << bitmap.Header.aqk];
+                bitmap.ColorTable = new PaletteEntry[1 << bitmap.Header.BitCount];
                 int entry;
                 for (entry = 0; entry < bitmap.ColorTable.Length; entry++)
                     bitmap.ColorTable[entry] = new PaletteEntry();
@@ -87,12 +87,12 @@ namespace Bmp
                     }
                 }
             }
-            else if (bitmap.Header.aqk == 16)
+            else if (bitmap.Header.BitCount == 16)
             {
                 bitmap.ColorTable = new PaletteEntry[256];
                 for (int k = 0; k < bitmap.ColorTable.Length; k++)
                     bitmap.ColorTable[k] = new PaletteEntry();
-                BmpUtil.apy(bitmap);
+                BmpUtil.FillGreyPalette(bitmap);
             }
             input.Seek(fileHeader.Checksum);
             if (image.CopyFrom(bitmap) != 0)
@@ -103,13 +103,13 @@ namespace Bmp
         }
         private static int ReadPixelRows(GifImage bitmap, BinaryFile input, BmpImage image, bool topDown)
         {
-            int stride = BmpUtil.apx((int)bitmap.Header.L, (int)bitmap.Header.aqk);
+            int stride = BmpUtil.GetRowSize((int)bitmap.Header.Width, (int)bitmap.Header.BitCount);
             if (stride <= 0)
                 return -1;
             byte[] row = new byte[stride];
             if (topDown)
             {
-                for (int i = 0; i < bitmap.Header.m; i++)
+                for (int i = 0; i < bitmap.Header.Height; i++)
                 {
                     input.Read(row, 0, row.Length);
                     image.WriteRow(row, i, row.Length);
@@ -117,7 +117,7 @@ namespace Bmp
             }
             else
             {
-                for (int i = (int)(bitmap.Header.m - 1); i >= 0; i--)
+                for (int i = (int)(bitmap.Header.Height - 1); i >= 0; i--)
                 {
                     input.Read(row, 0, row.Length);
                     image.WriteRow(row, i, row.Length);

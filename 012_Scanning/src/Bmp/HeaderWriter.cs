@@ -13,7 +13,7 @@ namespace Bmp
     internal static int WriteHeader(BmpImage image, BinaryFile writer)
     {
       BmpHeader info = image.GetHeader();
-      int rowSize = (int)BmpUtil.GetRowSize((int)info.Width, (int)info.BitCount);
+      int rowSize = BmpUtil.GetRowSize((int)info.Width, (int)info.BitCount);
       RecordHeader header = new RecordHeader();
       // 16973 is 0x424D; written little-endian, it gives the bytes 'B','M' first.
       header.Signature = 16973;
@@ -75,7 +75,7 @@ namespace Bmp
     internal static ByteWriter BuildHeader(BmpImage image)
     {
       BmpHeader info = image.GetHeader();
-      int rowSize = (int)BmpUtil.GetRowSize((int)info.Width, (int)info.BitCount);
+      int rowSize = BmpUtil.GetRowSize((int)info.Width, (int)info.BitCount);
       RecordHeader header = new RecordHeader();
       header.Signature = 16973;
       header.Length = 0;

@@ -11,7 +11,7 @@ namespace Buffering
         /// The low 16 bits in reverse order: bit 0 becomes bit 15. Deflate codes are stored
         /// least significant bit first, so table indices are built this way.
         /// </summary>
-        internal static short anl(int value)
+        internal static short ReverseBits(int value)
         {
             return (short)(Reverse4[value & 0xF] << 12 | Reverse4[(value >> 4) & 0xF] << 8 | Reverse4[(value >> 8) & 0xF] << 4 | Reverse4[value >> 12 & 0xF]);
         }

@@ -82,7 +82,7 @@ namespace Buffering
         {
           // Bit-reversed prefix slot pointing to the subtable start, with the subtable's bit count
           // in the low nibble.
-          this.table[(int) BitOps.anl(startIndex)] = (short) (-num5 << 4 | index);
+          this.table[(int) BitOps.ReverseBits(startIndex)] = (short) (-num5 << 4 | index);
           num5 += 1 << index - 9;
         }
       }
@@ -92,7 +92,7 @@ namespace Buffering
         if (num3 != 0)
         {
           num1 = numArray2[num3];
-          int code = BitOps.anl(num1);
+          int code = BitOps.ReverseBits(num1);
           if (num3 <= 9)
           {
             // Codes of 9 bits or less fill every slot whose low bits match the code.

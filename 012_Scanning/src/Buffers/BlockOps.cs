@@ -8,9 +8,9 @@ namespace Buffers
 {
     /// <summary>
     /// A bilevel TIFF page being written: the packed rows (no row padding) handed over by
-    /// BlockOps.mz, the target, and the status of the write.
+    /// BlockOps.SetPage, the target, and the status of the write.
     /// </summary>
-    internal class d
+    internal class TiffPage
     {
         internal int Width;
         internal int Height;
@@ -21,13 +21,12 @@ namespace Buffers
     }
 
     /// <summary>
-    /// Writes bilevel TIFF pages for RasterDecoder: mz(state, ...) takes the page, mz(state)
-    /// encodes it to the output (the encoding is handed on to System.Drawing), na(state) releases
-    /// the page.
+    /// Writes bilevel TIFF pages for RasterDecoder: SetPage takes the page, Encode encodes it to
+    /// the output (the encoding is handed on to System.Drawing), Release releases the page.
     /// </summary>
     internal static class BlockOps
     {
-        internal static void mz(d state, int width, int height, int bitDepth, byte[] raster, BinaryFile output)
+        internal static void SetPage(TiffPage state, int width, int height, int bitDepth, byte[] raster, BinaryFile output)
         {
             state.Width = width;
             state.Height = height;
@@ -37,7 +36,7 @@ namespace Buffers
             state.Status = 0;
         }
 
-        internal static void mz(d state)
+        internal static void Encode(TiffPage state)
         {
             if (state.Raster == null || state.Output == null)
             {
@@ -64,7 +63,7 @@ namespace Buffers
             }
         }
 
-        internal static void na(d state)
+        internal static void Release(TiffPage state)
         {
             state.Raster = null;
             state.Output = null;

@@ -96,7 +96,7 @@ namespace Buffers
                 if (code < 0)
                 {
                     while (row - startRow < rowCount)
-                        PageListLoader.avo(output, row++, 0, image, table);
+                        PageListLoader.StoreRow(output, row++, 0, image, table);
                     return code;
                 }
                 if (code == endCode)
@@ -104,7 +104,7 @@ namespace Buffers
                     // On the end code, every remaining row is still emitted so the caller gets
                     // rowCount rows.
                     while (row - startRow < rowCount)
-                        PageListLoader.avo(output, row++, 0, image, table);
+                        PageListLoader.StoreRow(output, row++, 0, image, table);
                     return 1;
                 }
                 if (code == clearCode)
@@ -143,7 +143,7 @@ namespace Buffers
                         if (x >= 0)
                         {
                             while (row - startRow < rowCount)
-                                PageListLoader.avo(output, row++, 0, image, table);
+                                PageListLoader.StoreRow(output, row++, 0, image, table);
                             return -3;
                         }
                         table.Frames[nextCode].Level = lastByte;
@@ -164,7 +164,7 @@ namespace Buffers
                         if (z >= 0)
                         {
                             while (row - startRow < rowCount)
-                                PageListLoader.avo(output, row++, 0, image, table);
+                                PageListLoader.StoreRow(output, row++, 0, image, table);
                             return -3;
                         }
                         table.Frames[nextCode].Level = lastByte;
@@ -174,7 +174,7 @@ namespace Buffers
                     else
                     {
                         while (row - startRow < rowCount)
-                            PageListLoader.avo(output, row++, 0, image, table);
+                            PageListLoader.StoreRow(output, row++, 0, image, table);
                         return -3;
                     }
 
@@ -191,12 +191,12 @@ namespace Buffers
                 else
                 {
                     while (row - startRow < rowCount)
-                        PageListLoader.avo(output, row++, 0, image, table);
+                        PageListLoader.StoreRow(output, row++, 0, image, table);
                     return -3;
                 }
                 while (outputLength >= rowLength)
                 {
-                    int result = PageListLoader.avo(output, row, 0, image, table);
+                    int result = PageListLoader.StoreRow(output, row, 0, image, table);
                     if (result < 0) return result;
 
                     // Bytes beyond one row are shifted to the front to start the next row.

@@ -1,5 +1,4 @@
 using System;
-using g = App.Layout.Flags;
 using Bitmaps;
 using Scanning;
 using Streams;
@@ -15,31 +14,31 @@ namespace Buffers
         internal static int DecodeFrame(BinaryFile output, int sourceOffset, int startIndex, int rowCount, int firstRow, BmpImage image, ScanElement[] dictionary)
         {
             BmpHeader header = image.GetHeader();
-            g writer = new g();
+            App.Layout.Flags writer = new App.Layout.Flags();
             ResetDictionary(dictionary);
 
-            int stride = BmpUtil.apx((int)header.L, header.aqk);
+            int stride = BmpUtil.GetRowSize((int)header.Width, header.BitCount);
             int index = startIndex;
             int rowLength;
-            switch (header.aqk)
+            switch (header.BitCount)
             {
                 case 1:
-                    rowLength = (int)(header.L + 7) / 8;
+                    rowLength = (int)(header.Width + 7) / 8;
                     break;
                 case 4:
-                    rowLength = (int)(header.L + 1) / 2;
+                    rowLength = (int)(header.Width + 1) / 2;
                     break;
                 case 8:
-                    rowLength = (int)(header.L);
+                    rowLength = (int)(header.Width);
                     break;
                 case 16:
-                    rowLength = (int)(header.L * 2);
+                    rowLength = (int)(header.Width * 2);
                     break;
                 case 24:
-                    rowLength = (int)(header.L * 3);
+                    rowLength = (int)(header.Width * 3);
                     break;
                 case 32:
-                    rowLength = (int)(header.L * 4);
+                    rowLength = (int)(header.Width * 4);
                     break;
                 default:
                     rowLength = 0;
@@ -47,9 +46,9 @@ namespace Buffers
             }
             int rows = rowCount;
             int nextCode = 258;
-            writer.bat = 0;
-            writer.bas = 9;
-            int codeLimit = 1 << writer.bas;
+            writer.BitPosition = 0;
+            writer.CodeWidth = 9;
+            int codeLimit = 1 << writer.CodeWidth;
             byte[] rowBuffer = new byte[stride * 6];
             byte[] lineBuffer = new byte[stride * 6];
             byte[] outBuffer = new byte[2100];
@@ -59,7 +58,7 @@ namespace Buffers
             int result = image.ReadRow(lineBuffer, row, stride);
             if (result < 0)
                 return result;
-            if (header.aqk == 24)
+            if (header.BitCount == 24)
             {
                 for (index = 0; index < stride; index += 3)
                 {
@@ -68,7 +67,7 @@ namespace Buffers
                     lineBuffer[index] = swap;
                 }
             }
-            if ((header.M == 200) && (header.aqk == 32))
+            if ((header.Compression == 200) && (header.BitCount == 32))
             {
                 for (index = 0; index < stride; index += 4)
                 {
@@ -92,7 +91,7 @@ namespace Buffers
                         result = image.ReadRow(lineBuffer, row, stride);
                         if (result < 0)
                             return result;
-                        if (header.aqk == 24)
+                        if (header.BitCount == 24)
                         {
                             for (index = 0; index < stride; index += 3)
                             {
@@ -101,7 +100,7 @@ namespace Buffers
                                 lineBuffer[index] = swap;
                             }
                         }
-                        if ((header.M == 200) && (header.aqk == 32))
+                        if ((header.Compression == 200) && (header.BitCount == 32))
                         {
                             for (index = 0; index < stride; index += 4)
                             {
@@ -123,18 +122,18 @@ namespace Buffers
                     nextCode = AddEntry(code, prefix, current, (short)nextCode, dictionary);
                     if (nextCode >= codeLimit)
                     {
-                        if (writer.bas != 12)
-                            writer.bas++;
+                        if (writer.CodeWidth != 12)
+                            writer.CodeWidth++;
                         else
                         {
                             result = WriteCode(outBuffer, (short)ClearCode, writer, output);
                             if (result < 0)
                                 return -9;
-                            writer.bas = 9;
+                            writer.CodeWidth = 9;
                             nextCode = 258;
                             ResetDictionary(dictionary);
                         }
-                        codeLimit = 1 << writer.bas;
+                        codeLimit = 1 << writer.CodeWidth;
                         if (codeLimit == 4096)
                             codeLimit = 4080;
                     }
@@ -148,50 +147,50 @@ namespace Buffers
             result = WriteCode(outBuffer, prefix, writer, output);
             if (result < 0)
                 return -9;
-            if (((nextCode = (nextCode + 1)) == codeLimit) && writer.bas != 12)
-                writer.bas++;
+            if (((nextCode = (nextCode + 1)) == codeLimit) && writer.CodeWidth != 12)
+                writer.CodeWidth++;
             WriteCode(outBuffer, (short)EndCode, writer, output);
             if (result < 0)
                 return -9;
-            index = writer.bat >> 3;
-            if ((writer.bat & 7) != 0)
+            index = writer.BitPosition >> 3;
+            if ((writer.BitPosition & 7) != 0)
                 index++;
             int written = output.Write(outBuffer, 0, index);
             if (written != index)
                 return -9;
             return 0;
         }
-        private static int WriteCode(byte[] buffer, short code, g writer, BinaryFile output)
+        private static int WriteCode(byte[] buffer, short code, App.Layout.Flags writer, BinaryFile output)
         {
-            if ((writer.bat >> 3) >= FlushThreshold)
+            if ((writer.BitPosition >> 3) >= FlushThreshold)
             {
-                int byteCount = writer.bat >> 3;
+                int byteCount = writer.BitPosition >> 3;
                 int written = output.Write(buffer, 0, byteCount);
                 if (written != byteCount)
                     return -9;
-                writer.bat &= 7;
-                if (writer.bat != 0)
+                writer.BitPosition &= 7;
+                if (writer.BitPosition != 0)
                 {
                     buffer[0] = buffer[byteCount];
-                    buffer[0] &= (byte)(0xFF00 >> writer.bat);
+                    buffer[0] &= (byte)(0xFF00 >> writer.BitPosition);
                 }
                 else
                     buffer[0] = 0;
                 for (int n = 1; n < (FlushThreshold + 1); n++)
                     buffer[n] = 0;
             }
-            int offset = writer.bat >> 3;
-            int shift = writer.bat & 7;
-            buffer[offset] |= (byte)(code << (16 - writer.bas) >> (shift + BitsPerByte));
+            int offset = writer.BitPosition >> 3;
+            int shift = writer.BitPosition & 7;
+            buffer[offset] |= (byte)(code << (16 - writer.CodeWidth) >> (shift + BitsPerByte));
             offset++;
-            shift = BitsPerByte - (writer.bat & 7);
-            buffer[offset] = (byte)(code << (16 - writer.bas + shift) >> BitsPerByte);
-            if ((shift += BitsPerByte) < writer.bas)
+            shift = BitsPerByte - (writer.BitPosition & 7);
+            buffer[offset] = (byte)(code << (16 - writer.CodeWidth + shift) >> BitsPerByte);
+            if ((shift += BitsPerByte) < writer.CodeWidth)
             {
                 offset++;
-                buffer[offset] = (byte)(code << (16 - writer.bas + shift) >> BitsPerByte);
+                buffer[offset] = (byte)(code << (16 - writer.CodeWidth + shift) >> BitsPerByte);
             }
-            writer.bat = (short)(writer.bat + writer.bas);
+            writer.BitPosition = (short)(writer.BitPosition + writer.CodeWidth);
             return 0;
         }
         internal static ScanElement[] CreateDictionary()

@@ -20,7 +20,7 @@ namespace Buffers
         /// <summary>
         /// Reads every page of the TIFF file in the stream into images, in page order.
         /// </summary>
-        internal static int avo(List<BmpImage> images, BinaryFile input)
+        internal static int ReadPages(List<BmpImage> images, BinaryFile input)
         {
             byte[] data = ReadAll(input);
             if (data == null)
@@ -53,7 +53,7 @@ namespace Buffers
         /// Stores one decoded row (table.Stride bytes from offset) as line of the image; a line
         /// outside the image gives -1.
         /// </summary>
-        internal static int avo(byte[] buffer, int line, int offset, BmpImage image, FileReader table)
+        internal static int StoreRow(byte[] buffer, int line, int offset, BmpImage image, FileReader table)
         {
             if (line < 0 || line >= (int)image.GetHeader().Height)
                 return -1;

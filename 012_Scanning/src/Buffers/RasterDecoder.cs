@@ -12,17 +12,17 @@ namespace Buffers
     {
         internal static int DecodeImage(BinaryFile output, GifImage image, BmpImage bitmap)
         {
-            d bd = new d();
+            TiffPage page = new TiffPage();
 
-            int nBitsPerPixel = BmpUtil.apx((int)image.Header.L, 1);
+            int nBitsPerPixel = BmpUtil.GetRowSize((int)image.Header.Width, 1);
             // Convert from row based image ( GIF ) into column
             // based image ( TIF ). We remove any row padding
-            int width = (int)(image.Header.L + 7) / 8;
-            byte[] pBuf = new byte[width * image.Header.m];
+            int width = (int)(image.Header.Width + 7) / 8;
+            byte[] pBuf = new byte[width * image.Header.Height];
 
             byte[] row = new byte[nBitsPerPixel];
 
-            for (int i = 0; i < image.Header.m; i++)
+            for (int i = 0; i < image.Header.Height; i++)
             {
                 int nRead = bitmap.ReadRow(row, i, nBitsPerPixel);
                 Array.Copy(row, 0, pBuf, i * width, width);
@@ -31,11 +31,11 @@ namespace Buffers
                     return nRead;
                 }
             }
-            BlockOps.mz(bd, (int)image.Header.L, (int)image.Header.m,
+            BlockOps.SetPage(page, (int)image.Header.Width, (int)image.Header.Height,
                 1, // BIT DEPTH
                 pBuf, output);
-            BlockOps.mz(bd);
-            BlockOps.na(bd);
+            BlockOps.Encode(page);
+            BlockOps.Release(page);
             return 0;
         }
         internal static void FlushBuffer(byte[] buffer, int length, BinaryFile output)

@@ -8,7 +8,7 @@ namespace Buffers
     /// </summary>
     internal static class Transformer
     {
-        internal static int td(BmpImage image, BinaryFile output)
+        internal static int Write(BmpImage image, BinaryFile output)
         {
             return PageListLoader.WritePicture(image, output, System.Drawing.Imaging.ImageFormat.Tiff);
         }

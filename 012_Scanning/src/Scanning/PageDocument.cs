@@ -167,12 +167,12 @@ namespace Scanning
 
 
                 case 3:
-                    status = App.Layout.ContentLoader.vm( this.image, this.stream );
+                    status = App.Layout.ContentLoader.Read( this.image, this.stream );
                     break;
 
 
                 case 5:
-                    status = Buffers.PageListLoader.avo( this.images, this.stream );
+                    status = Buffers.PageListLoader.ReadPages( this.images, this.stream );
                     break;
 
             }
@@ -284,12 +284,12 @@ namespace Scanning
 
 
                     case 3:
-                        result = App.Layout.ContentWriter.aws( this.image, output );
+                        result = App.Layout.ContentWriter.Write( this.image, output );
                         break;
 
 
                     case 5:
-                        result = Buffers.Transformer.td( this.image, output );
+                        result = Buffers.Transformer.Write( this.image, output );
                         break;
 
                 }

@@ -8,7 +8,7 @@ namespace App.Layout
     /// </summary>
     internal static class ContentLoader
     {
-        internal static int vm(BmpImage image, BinaryFile input)
+        internal static int Read(BmpImage image, BinaryFile input)
         {
             return Buffers.PageListLoader.ReadSingle(image, input);
         }

@@ -8,7 +8,7 @@ namespace App.Layout
     /// </summary>
     internal static class ContentWriter
     {
-        internal static int aws(BmpImage image, BinaryFile output)
+        internal static int Write(BmpImage image, BinaryFile output)
         {
             return Buffers.PageListLoader.WritePicture(image, output, System.Drawing.Imaging.ImageFormat.Jpeg);
         }

@@ -11,13 +11,13 @@ namespace App.Viewport
         {
             input.Seek(0);
             GifHeader header = new GifHeader();
-            header.apg = new byte[6];
-            input.Read(header.apg, 0, 6);
-            header.aph = input.ReadInt16(false);
-            header.api = input.ReadInt16(false);
-            header.apj = input.ReadByte();
-            header.apk = input.ReadByte();
-            header.apl = input.ReadByte();
+            header.Signature = new byte[6];
+            input.Read(header.Signature, 0, 6);
+            header.ScreenWidth = input.ReadInt16(false);
+            header.ScreenHeight = input.ReadInt16(false);
+            header.PackedFields = input.ReadByte();
+            header.BackgroundColorIndex = input.ReadByte();
+            header.PixelAspectRatio = input.ReadByte();
             byte[] palette = new byte[768];
             int paletteIndex = 0;
             for (int offset = 0; offset < 768; offset += 3)
@@ -27,9 +27,9 @@ namespace App.Viewport
                 palette[offset + 2] = (byte)paletteIndex;
                 paletteIndex++;
             }
-            if ((header.apj & 128) != 0)
+            if ((header.PackedFields & 128) != 0)
             {
-                ReadColorTable(header.apj & 7, palette, input);
+                ReadColorTable(header.PackedFields & 7, palette, input);
             }
             byte marker = input.ReadByte();
             GraphicControlBlock control = new GraphicControlBlock();
@@ -73,18 +73,18 @@ namespace App.Viewport
             gif.Header = new BmpHeader();
             if ((control.Flags & 1) != 0)
             {
-                gif.Header.O = 0;
+                gif.Header.ColorsUsed = 0;
             }
             else
             {
-                gif.Header.O = 0;
+                gif.Header.ColorsUsed = 0;
             }
             if ((bounds.Stride & 128) != 0)
                 ReadColorTable(bounds.Stride & 7, palette, input);
             marker = input.ReadByte();
             bounds.Stride |= (short)((marker & 0xFF) << 8);
             SetupHeader(bounds, gif);
-            int colorCount = 1 << gif.Header.aqk;
+            int colorCount = 1 << gif.Header.BitCount;
             gif.ColorTable = new PaletteEntry[colorCount];
             for (int n = 0; n < colorCount; n++)
                 gif.ColorTable[n] = new PaletteEntry();
@@ -128,18 +128,18 @@ namespace App.Viewport
             }
             int width = bounds.MaxX;
             short height = bounds.MaxY;
-            width = BmpUtil.apx(width, depth);
+            width = BmpUtil.GetRowSize(width, depth);
             int size = width * height;
-            gif.Header.l = 40;
-            gif.Header.L = (uint)bounds.MaxX;
-            gif.Header.m = (uint)bounds.MaxY;
-            gif.Header.aqj = 1;
-            gif.Header.aqk = depth;
-            gif.Header.M = 0;
-            gif.Header.n = ((uint)size);
-            gif.Header.N = 0;
-            gif.Header.o = 0;
-            gif.Header.p = 0;
+            gif.Header.HeaderSize = 40;
+            gif.Header.Width = (uint)bounds.MaxX;
+            gif.Header.Height = (uint)bounds.MaxY;
+            gif.Header.Planes = 1;
+            gif.Header.BitCount = depth;
+            gif.Header.Compression = 0;
+            gif.Header.ImageSize = ((uint)size);
+            gif.Header.XPelsPerMeter = 0;
+            gif.Header.YPelsPerMeter = 0;
+            gif.Header.ColorsImportant = 0;
             return;
         }
         private static int DecodeImage(BinaryFile input, byte[] codeBuffer, GifImage gif, int flags, BmpImage image)
@@ -171,8 +171,8 @@ namespace App.Viewport
                 interlaced = true;
             else
                 interlaced = false;
-            pixels = new byte[gif.Header.L * 10 + 500];
-            stride = BmpUtil.apx((int)gif.Header.L, (int)gif.Header.aqk);
+            pixels = new byte[gif.Header.Width * 10 + 500];
+            stride = BmpUtil.GetRowSize((int)gif.Header.Width, (int)gif.Header.BitCount);
             pass = 0;
             targetRow = 0;
             rowsDone = 0;
@@ -203,7 +203,7 @@ namespace App.Viewport
                     int entry, outIndex, fillIndex;
                     if ((code = ReadCode(input, state, codeBuffer)) == endCode)
                         break;
-                    if (rowsDone < gif.Header.m)
+                    if (rowsDone < gif.Header.Height)
                     {
                         if (code == clearCode)
                         {
@@ -300,13 +300,13 @@ namespace App.Viewport
                     {
                         return 0;
                     }
-                    while (pixelCount >= gif.Header.L)
+                    while (pixelCount >= gif.Header.Width)
                     {
-                        if (gif.Header.aqk <= 0x0004)
+                        if (gif.Header.BitCount <= 0x0004)
                         {
-                            PackPixels(pixels, (int)gif.Header.L, (int)gif.Header.aqk);
+                            PackPixels(pixels, (int)gif.Header.Width, (int)gif.Header.BitCount);
                         }
-                        if (!interlaced || (gif.Header.m < 8))
+                        if (!interlaced || (gif.Header.Height < 8))
                         {
                             targetRow = rowsDone;
                         }
@@ -315,15 +315,15 @@ namespace App.Viewport
                         {
                             return written;
                         }
-                        if (pixelCount > gif.Header.L)
-                            System.Array.Copy(pixels, gif.Header.L, pixels, 0, pixelCount - gif.Header.L);
-                        pixelCount -= (int)gif.Header.L;
+                        if (pixelCount > gif.Header.Width)
+                            System.Array.Copy(pixels, gif.Header.Width, pixels, 0, pixelCount - gif.Header.Width);
+                        pixelCount -= (int)gif.Header.Width;
                         rowsDone++;
                         if (interlaced)
                         {
                             if (pass == 0)
                             {
-                                if ((targetRow += 8) >= gif.Header.m)
+                                if ((targetRow += 8) >= gif.Header.Height)
                                 {
                                     targetRow = 4;
                                     pass++;
@@ -331,7 +331,7 @@ namespace App.Viewport
                             }
                             else if (pass == 1)
                             {
-                                if ((targetRow += 8) >= gif.Header.m)
+                                if ((targetRow += 8) >= gif.Header.Height)
                                 {
                                     targetRow = 2;
                                     pass++;
@@ -339,7 +339,7 @@ namespace App.Viewport
                             }
                             else if (pass == 2)
                             {
-                                if ((targetRow += 4) >= gif.Header.m)
+                                if ((targetRow += 4) >= gif.Header.Height)
                                 {
                                     targetRow = 1;
                                     pass++;
