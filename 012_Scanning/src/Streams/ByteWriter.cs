@@ -3,8 +3,8 @@ namespace Streams {
     using System.IO;
 
     /// <summary>
-    /// Writes values to an in-memory stream. The bool d selects big-endian (true, the default) or
-    /// little-endian byte order.
+    /// Writes values to an in-memory stream. The bool bigEndian selects big-endian (true, the
+    /// default) or little-endian byte order.
     /// </summary>
     internal class ByteWriter {
         private MemoryStream stream;
@@ -13,30 +13,30 @@ namespace Streams {
             this.stream = new MemoryStream();
         }
 
-        internal ByteWriter(int c) {
-            this.stream = new MemoryStream(c);
+        internal ByteWriter(int capacity) {
+            this.stream = new MemoryStream(capacity);
         }
 
-        internal long SeekFromStart(long c) {
-            return this.stream.Seek(c, SeekOrigin.Begin);
+        internal long SeekFromStart(long offset) {
+            return this.stream.Seek(offset, SeekOrigin.Begin);
         }
 
-        internal long SeekFromCurrent(long c) {
-            return this.stream.Seek(c, SeekOrigin.Current);
+        internal long SeekFromCurrent(long offset) {
+            return this.stream.Seek(offset, SeekOrigin.Current);
         }
 
-        internal long SeekFromEnd(long c) {
-            return this.stream.Seek(c, SeekOrigin.End);
+        internal long SeekFromEnd(long offset) {
+            return this.stream.Seek(offset, SeekOrigin.End);
         }
 
         /// <summary>
         /// Returns 1 on success and 0 if the stream throws. A null stream writes nothing but still
         /// returns 1.
         /// </summary>
-        internal byte WriteByte(byte c) {
+        internal byte WriteByte(byte value) {
             try {
                 if (this.stream != null) {
-                    this.stream.WriteByte(c);
+                    this.stream.WriteByte(value);
                 }
             }
             catch (Exception) {
@@ -45,8 +45,8 @@ namespace Streams {
             return 1;
         }
 
-        internal int WriteUInt16(ushort c) {
-            return this.WriteUInt16(c, true);
+        internal int WriteUInt16(ushort value) {
+            return this.WriteUInt16(value, true);
         }
 
         /// <summary>
@@ -54,16 +54,16 @@ namespace Streams {
         /// value is the byte count, or 0 on an exception, in which case one byte may already be
         /// written.
         /// </summary>
-        internal int WriteUInt16(ushort c, bool d) {
+        internal int WriteUInt16(ushort value, bool bigEndian) {
             try {
                 if (this.stream != null) {
-                    if (d) {
-                        this.stream.WriteByte((byte) ((c >> 8) & 0xff));
-                        this.stream.WriteByte((byte) (c & 0xff));
+                    if (bigEndian) {
+                        this.stream.WriteByte((byte) ((value >> 8) & 0xff));
+                        this.stream.WriteByte((byte) (value & 0xff));
                     }
                     else {
-                        this.stream.WriteByte((byte) (c & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 8) & 0xff));
+                        this.stream.WriteByte((byte) (value & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 8) & 0xff));
                     }
                 }
             }
@@ -73,24 +73,24 @@ namespace Streams {
             return 2;
         }
 
-        internal int WriteInt16(short c) {
-            return this.WriteInt16(c, true);
+        internal int WriteInt16(short value) {
+            return this.WriteInt16(value, true);
         }
 
         /// <summary>
         /// The sign extension from the shift is masked off, so negative values produce their
         /// two's-complement bytes.
         /// </summary>
-        internal int WriteInt16(short c, bool d) {
+        internal int WriteInt16(short value, bool bigEndian) {
             try {
                 if (this.stream != null) {
-                    if (d) {
-                        this.stream.WriteByte((byte) ((c >> 8) & 0xff));
-                        this.stream.WriteByte((byte) (c & 0xff));
+                    if (bigEndian) {
+                        this.stream.WriteByte((byte) ((value >> 8) & 0xff));
+                        this.stream.WriteByte((byte) (value & 0xff));
                     }
                     else {
-                        this.stream.WriteByte((byte) (c & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 8) & 0xff));
+                        this.stream.WriteByte((byte) (value & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 8) & 0xff));
                     }
                 }
             }
@@ -100,28 +100,28 @@ namespace Streams {
             return 2;
         }
 
-        internal int WriteUInt32(uint c) {
-            return this.WriteUInt32(c, true);
+        internal int WriteUInt32(uint value) {
+            return this.WriteUInt32(value, true);
         }
 
         /// <summary>
         /// Same byte layout and return rule as the 16-bit form. An exception partway through can
         /// leave 1–3 bytes written.
         /// </summary>
-        internal int WriteUInt32(uint c, bool d) {
+        internal int WriteUInt32(uint value, bool bigEndian) {
             try {
                 if (this.stream != null) {
-                    if (d) {
-                        this.stream.WriteByte((byte) ((c >> 0x18) & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 0x10) & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 8) & 0xff));
-                        this.stream.WriteByte((byte) (c & 0xff));
+                    if (bigEndian) {
+                        this.stream.WriteByte((byte) ((value >> 0x18) & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 0x10) & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 8) & 0xff));
+                        this.stream.WriteByte((byte) (value & 0xff));
                     }
                     else {
-                        this.stream.WriteByte((byte) (c & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 8) & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 0x10) & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 0x18) & 0xff));
+                        this.stream.WriteByte((byte) (value & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 8) & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 0x10) & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 0x18) & 0xff));
                     }
                 }
             }
@@ -131,24 +131,24 @@ namespace Streams {
             return 4;
         }
 
-        internal int WriteInt32(int c) {
-            return this.WriteInt32(c, true);
+        internal int WriteInt32(int value) {
+            return this.WriteInt32(value, true);
         }
 
-        internal int WriteInt32(int c, bool d) {
+        internal int WriteInt32(int value, bool bigEndian) {
             try {
                 if (this.stream != null) {
-                    if (d) {
-                        this.stream.WriteByte((byte) ((c >> 0x18) & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 0x10) & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 8) & 0xff));
-                        this.stream.WriteByte((byte) (c & 0xff));
+                    if (bigEndian) {
+                        this.stream.WriteByte((byte) ((value >> 0x18) & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 0x10) & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 8) & 0xff));
+                        this.stream.WriteByte((byte) (value & 0xff));
                     }
                     else {
-                        this.stream.WriteByte((byte) (c & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 8) & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 0x10) & 0xff));
-                        this.stream.WriteByte((byte) ((c >> 0x18) & 0xff));
+                        this.stream.WriteByte((byte) (value & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 8) & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 0x10) & 0xff));
+                        this.stream.WriteByte((byte) ((value >> 0x18) & 0xff));
                     }
                 }
             }
@@ -159,17 +159,17 @@ namespace Streams {
         }
 
         /// <summary>
-        /// Returns e whether or not the write succeeded, because exceptions are swallowed.
+        /// Returns count whether or not the write succeeded, because exceptions are swallowed.
         /// </summary>
-        internal int WriteBytes(byte[] c, int d, int e) {
+        internal int WriteBytes(byte[] buffer, int offset, int count) {
             try {
                 if (this.stream != null) {
-                    this.stream.Write(c, d, e);
+                    this.stream.Write(buffer, offset, count);
                 }
             }
             catch (Exception) {
             }
-            return e;
+            return count;
         }
 
         internal MemoryStream MemStream {
