@@ -24,19 +24,19 @@ namespace Buffers
             Position = 0;
         }
 
-        internal static void WriteByte(int h, BufferPool i)
+        internal static void WriteByte(int value, BufferPool pool)
         {
-            BufferPool j = i.selfRef;
+            BufferPool chunk = pool.selfRef;
             // Chunks take up to 3999 bytes; the next byte goes into a new linked chunk, and
             // selfRef moves to that chunk.
-            if (j.length < 3999)
-                j.buffer[j.length++] = (byte)h;
+            if (chunk.length < 3999)
+                chunk.buffer[chunk.length++] = (byte)value;
             else
             {
-                j.nextChunk = new BufferPool();
-                j.nextChunk.previousChunk = j;
-                j.nextChunk.buffer[j.nextChunk.length++] = (byte)h;
-                i.selfRef = j.nextChunk;
+                chunk.nextChunk = new BufferPool();
+                chunk.nextChunk.previousChunk = chunk;
+                chunk.nextChunk.buffer[chunk.nextChunk.length++] = (byte)value;
+                pool.selfRef = chunk.nextChunk;
             }
         }
     }
@@ -211,72 +211,72 @@ namespace Buffers
             }
         }
 
-        private static int ReadCode(BinaryFile h, byte[] i, FileHeader j)
+        private static int ReadCode(BinaryFile input, byte[] buffer, FileHeader state)
         {
             int read;
             // Width counts the bits left in the input buffer; the buffer is refilled when fewer
             // than a code's width remain.
-            if (j.Width < (j.ColorDepth & 65535))
+            if (state.Width < (state.ColorDepth & 65535))
             {
-                if (j.Width == 0)
+                if (state.Width == 0)
                 {
-                    read = h.Read(i, 0, 300000);
+                    read = input.Read(buffer, 0, 300000);
                     if (read == 0)
                         return -12;
-                    j.Width = 2400000;
-                    j.Compression = 0;
-                    j.DataLength = 0;
+                    state.Width = 2400000;
+                    state.Compression = 0;
+                    state.DataLength = 0;
                 }
-                else if (j.Width > 8)
+                else if (state.Width > 8)
                 {
                     // The last two bytes are kept at the front so that a code crossing the buffer
                     // end can still be read.
-                    i[0] = i[299998];
-                    i[1] = i[299999];
-                    read = h.Read(i, 2, 299998);
+                    buffer[0] = buffer[299998];
+                    buffer[1] = buffer[299999];
+                    read = input.Read(buffer, 2, 299998);
                     if (read == 0)
                         return -12;
-                    j.Width = j.Width + 2399984;
-                    j.DataLength = 0;
+                    state.Width = state.Width + 2399984;
+                    state.DataLength = 0;
                 }
                 else
                 {
-                    i[0] = i[299999];
-                    read = h.Read(i, 1, 299999);
+                    buffer[0] = buffer[299999];
+                    read = input.Read(buffer, 1, 299999);
                     if (read == 0)
                         return -12;
-                    j.Width = j.Width + 2399992;
-                    j.DataLength = 0;
+                    state.Width = state.Width + 2399992;
+                    state.DataLength = 0;
                 }
             }
-            int value = i[j.DataLength] & 255;
-            value = value << 8 | (i[j.DataLength + 1] & 255);
-            value = value << 8 | (i[j.DataLength + 2] & 255);
-            value = value << 8 | (i[j.DataLength + 3] & 255);
+            int value = buffer[state.DataLength] & 255;
+            value = value << 8 | (buffer[state.DataLength + 1] & 255);
+            value = value << 8 | (buffer[state.DataLength + 2] & 255);
+            value = value << 8 | (buffer[state.DataLength + 3] & 255);
             // Four bytes are read as a big-endian word, and the code is taken after skipping
             // Compression bits at the start.
-            int shift = 32 - j.ColorDepth - j.Compression;
+            int shift = 32 - state.ColorDepth - state.Compression;
             int bits = value;
             value = bits >> shift;
-            int result = value & j.Height;
-            j.Compression = (short)(j.Compression + (j.ColorDepth - 8));
-            j.DataLength++;
-            while (j.Compression > 7)
+            int result = value & state.Height;
+            state.Compression = (short)(state.Compression + (state.ColorDepth - 8));
+            state.DataLength++;
+            while (state.Compression > 7)
             {
-                j.Compression = (short)(j.Compression - 8);
-                j.DataLength++;
+                state.Compression = (short)(state.Compression - 8);
+                state.DataLength++;
             }
-            j.Width = j.Width - j.ColorDepth;
+            state.Width = state.Width - state.ColorDepth;
             return result;
         }
         // Allocates the code table
-        internal static int InitTable(FileReader o)
+        internal static int InitTable(FileReader table)
         {
-            o.Frames = new CellState[4097];
+            table.Frames = new CellState[4097];
             // new never returns null, so this check never returns -1.
-            if (o.Frames == null) return -1;
+            if (table.Frames == null) return -1;
             for (int i = 0; i < 4097; i++)
-                o.Frames[i] = new CellState();
+                table.Frames[i] = new CellState();
             return 0;
         }
     }
