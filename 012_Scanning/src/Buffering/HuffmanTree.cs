@@ -6,9 +6,9 @@ namespace Buffering
     /// Lookup entry: symbol shifted left by 4, with the code length in the low 4 bits. A negative
     /// entry points to a subtable for codes longer than 9 bits.
     /// </summary>
-    private short[] table = (short[]) null;
-    internal static HuffmanTree FixedLiteralTree = (HuffmanTree) null;
-    internal static HuffmanTree FixedDistanceTree = (HuffmanTree) null;
+    private short[] table = null;
+    internal static HuffmanTree FixedLiteralTree = null;
+    internal static HuffmanTree FixedDistanceTree = null;
     private const int MaxCodeLength = 15;
 
     public HuffmanTree(byte[] codeLengths)
@@ -44,123 +44,123 @@ namespace Buffering
       }
     }
 
-    private void createTableFromLengths(byte[] c)
+    private void createTableFromLengths(byte[] codeLengths)
     {
-      int[] numArray1 = new int[16];
-      int[] numArray2 = new int[16];
-      for (int index = 0; index < c.Length; ++index)
+      int[] lengthCounts = new int[16];
+      int[] nextCodes = new int[16];
+      for (int index = 0; index < codeLengths.Length; ++index)
       {
-        int num = (int) c[index];
-        if (num > 0)
+        int bits = (int) codeLengths[index];
+        if (bits > 0)
         {
-          ++numArray1[num];
+          ++lengthCounts[bits];
         }
       }
-      int num1 = 0;
+      int canonicalCode = 0;
       // The first 512 slots are the 9-bit direct table; subtables for lengths 10-15 are added
       // after it.
-      int num2 = 512;
+      int tableSize = 512;
       for (int index = 1; index <= 15; ++index)
       {
-        numArray2[index] = num1;
-        num1 += numArray1[index] << 16 - index;
+        nextCodes[index] = canonicalCode;
+        canonicalCode += lengthCounts[index] << 16 - index;
         if (index >= 10)
         {
-          int num3 = numArray2[index] & 130944;
-          int num4 = num1 & 130944;
-          num2 += num4 - num3 >> 16 - index;
+          int start = nextCodes[index] & 130944;
+          int end = canonicalCode & 130944;
+          tableSize += end - start >> 16 - index;
         }
       }
-      this.table = new short[num2];
-      int num5 = 512;
+      this.table = new short[tableSize];
+      int subtableStart = 512;
       for (int index = 15; index >= 10; --index)
       {
-        int num3 = num1 & 130944;
-        num1 -= numArray1[index] << 16 - index;
-        int num4 = num1 & 130944;
-        for (int startIndex = num4; startIndex < num3; startIndex += 128)
+        int end = canonicalCode & 130944;
+        canonicalCode -= lengthCounts[index] << 16 - index;
+        int start = canonicalCode & 130944;
+        for (int startIndex = start; startIndex < end; startIndex += 128)
         {
           // Bit-reversed prefix slot pointing to the subtable start, with the subtable's bit count
           // in the low nibble.
-          this.table[(int) BitOps.ReverseBits(startIndex)] = (short) (-num5 << 4 | index);
-          num5 += 1 << index - 9;
+          this.table[(int) BitOps.ReverseBits(startIndex)] = (short) (-subtableStart << 4 | index);
+          subtableStart += 1 << index - 9;
         }
       }
-      for (int index = 0; index < c.Length; ++index)
+      for (int index = 0; index < codeLengths.Length; ++index)
       {
-        int num3 = (int) c[index];
-        if (num3 != 0)
+        int bits = (int) codeLengths[index];
+        if (bits != 0)
         {
-          num1 = numArray2[num3];
-          int code = BitOps.ReverseBits(num1);
-          if (num3 <= 9)
+          canonicalCode = nextCodes[bits];
+          int code = BitOps.ReverseBits(canonicalCode);
+          if (bits <= 9)
           {
             // Codes of 9 bits or less fill every slot whose low bits match the code.
             do
             {
-              this.table[code] = (short) (index << 4 | num3);
-              code += 1 << num3;
+              this.table[code] = (short) (index << 4 | bits);
+              code += 1 << bits;
             }
             while (code < 512);
           }
           else
           {
-            short num4 = this.table[code & 511];
-            int num6 = 1 << ((int) num4 & 15);
-            int num7 = -((int) num4 >> 4);
+            short subtableEntry = this.table[code & 511];
+            int subtableEnd = 1 << ((int) subtableEntry & 15);
+            int subtableOffset = -((int) subtableEntry >> 4);
             do
             {
-              this.table[num7 | code >> 9] = (short) (index << 4 | num3);
-              code += 1 << num3;
+              this.table[subtableOffset | code >> 9] = (short) (index << 4 | bits);
+              code += 1 << bits;
             }
-            while (code < num6);
+            while (code < subtableEnd);
           }
-          numArray2[num3] = num1 + (1 << 16 - num3);
+          nextCodes[bits] = canonicalCode + (1 << 16 - bits);
         }
       }
     }
 
     internal int Decode(Bits.BitReader input)
     {
-      int bits1;
+      int lookahead;
       // Peeks 9 bits. With fewer bits left it uses what remains and decodes only if the code fits;
       // otherwise it returns -1.
-      if ((bits1 = input.PeekBits(9)) >= 0)
+      if ((lookahead = input.PeekBits(9)) >= 0)
       {
-        short entry = this.table[bits1];
-        int num1 = (int) entry;
+        short entry = this.table[lookahead];
+        int symbol = (int) entry;
         if ((int) entry >= 0)
         {
-          input.DropBits((int) num1 & 15);
-          return num1 >> 4;
+          input.DropBits(symbol & 15);
+          return symbol >> 4;
         }
-        int num2 = -(num1 >> 4);
-        int num3 = num1 & 15;
-        int bits2;
-        if ((bits2 = input.PeekBits(num3)) >= 0)
+        int subtableOffset = -(symbol >> 4);
+        int subtableBits = symbol & 15;
+        int subtableLookahead;
+        if ((subtableLookahead = input.PeekBits(subtableBits)) >= 0)
         {
-          int num4 = (int) this.table[num2 | bits2 >> 9];
-          input.DropBits(num4 & 15);
-          return num4 >> 4;
+          int subtableSymbol = (int) this.table[subtableOffset | subtableLookahead >> 9];
+          input.DropBits(subtableSymbol & 15);
+          return subtableSymbol >> 4;
         }
         int availableBits = input.AvailableBits;
-        int bits3 = input.PeekBits(availableBits);
-        int num5 = (int) this.table[num2 | bits3 >> 9];
-        if ((num5 & 15) <= availableBits)
+        int lastBits = input.PeekBits(availableBits);
+        int lastSymbol = (int) this.table[subtableOffset | lastBits >> 9];
+        if ((lastSymbol & 15) <= availableBits)
         {
-          input.DropBits(num5 & 15);
-          return num5 >> 4;
+          input.DropBits(lastSymbol & 15);
+          return lastSymbol >> 4;
         }
       }
       else
       {
         int availableBits = input.AvailableBits;
         int bits = input.PeekBits(availableBits);
-        int num = (int) this.table[bits];
-        if (num >= 0 && (num & 15) <= availableBits)
+        int symbol = (int) this.table[bits];
+        if (symbol >= 0 && (symbol & 15) <= availableBits)
         {
-          input.DropBits(num & 15);
-          return num >> 4;
+          input.DropBits(symbol & 15);
+          return symbol >> 4;
         }
       }
       return -1;
