@@ -129,7 +129,7 @@ namespace Drawing
             if ((barcodeType & CODE93) > 0)
                 specifySwitch.EnableChannelFilter = true;
             if ((barcodeType & PATCH) > 0)
-                specifySwitch.EnableReader2 = true;
+                specifySwitch.EnablePatchCodeReader = true;
             if ((barcodeType & POSTNET) > 0)
                 specifySwitch.EnableSymbolReader = true;
             if ((barcodeType & PLANET) > 0)
@@ -143,7 +143,7 @@ namespace Drawing
             if ((barcodeType & DATAMATRIX) > 0)
                 specifySwitch.EnableGridScanner = true;
             if ((barcodeType & QRCODE) > 0)
-                specifySwitch.EnableImageScanner2 = true;
+                specifySwitch.EnableFinderPatternScanner = true;
             specifySwitch.ReadTwoDigitSupplement = true;
             specifySwitch.ReadFiveDigitSupplement = true;
             specifySwitch.StrictMode = false;

@@ -121,9 +121,9 @@ namespace Scanning
                 bool tf3 = options.StrictMode;
                 barcodeMap.Add(new ChannelFilter(tf3));
             }
-            if (options.EnableReader2)
+            if (options.EnablePatchCodeReader)
             {
-                barcodeMap.Add(new BarcodeReader2());
+                barcodeMap.Add(new PatchCodeReader());
             }
 
             if (options.EnableSymbolReader)
@@ -154,9 +154,9 @@ namespace Scanning
                 int ti3 = options.RowStep;
                 matrixMap.Add(new GridScanner(this.imageWidth, this.imageHeight, ti3));
             }
-            if (options.EnableImageScanner2)
+            if (options.EnableFinderPatternScanner)
             {
-                matrixMap.Add(new ImageScanner2(this.imageWidth, this.imageHeight));
+                matrixMap.Add(new FinderPatternScanner(this.imageWidth, this.imageHeight));
             }
 
 
@@ -397,14 +397,14 @@ namespace Scanning
             }
             for (int i = 0; i < readers.Count; i++)
             {
-                ScanContext i2 = (ScanContext)readers[i];
-                if (i2 is GridScanner)
+                ScanContext reader = (ScanContext)readers[i];
+                if (reader is GridScanner)
                 {
-                    ((GridScanner)i2).TraceBoundaries(this, threshold, results, this.passState);
+                    ((GridScanner)reader).TraceBoundaries(this, threshold, results, this.passState);
                 }
-                if (i2 is ImageScanner2)
+                if (reader is FinderPatternScanner)
                 {
-                    ((ImageScanner2)i2).Locate(this, threshold, results, this.passState);
+                    ((FinderPatternScanner)reader).Locate(this, threshold, results, this.passState);
                 }
             }
         }

@@ -109,7 +109,7 @@ namespace Scanning
                 if (leftWand.GetOrientation() == bartype && leftWand.GetIndex() == widesSum && leftWand.GetLabel() == orientation
                     && leftWand.GetLength() > wide * 2 / 3 && leftWand.GetLength() < wide * 3 / 2)
                 {
-                    if (RelaxedMatching || leftWand.CanAppendBox(roi, (this is ImageScanner2)))
+                    if (RelaxedMatching || leftWand.CanAppendBox(roi, (this is FinderPatternScanner)))
                     {
                         leftWand.AddBox(roi);
                         match = true;

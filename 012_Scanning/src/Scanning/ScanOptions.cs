@@ -5,9 +5,10 @@ namespace Scanning
     /// symbology: EnableClosedFilter Code 128, EnableCode39 Code 39, EnableCode39Full Code 39 full
     /// ASCII, EnableDigitBarcode UPC-A, EnableUpcEanDecoder UPC-E, EnableEan13 EAN-13,
     /// EnableUpcEan EAN-8, EnableRss14 Interleaved 2 of 5, EnableCodabar Codabar, EnablePdf417
-    /// PDF417, EnableChannelFilter Code 93, EnableReader2 patch code, EnableSymbolReader POSTNET,
-    /// EnableLinearDecoder PLANET, EnablePatternRowReader RM4SCC, EnablePatternDecoder Australia
-    /// Post, EnableDetector OneCode, EnableGridScanner DataMatrix, EnableImageScanner2 QR Code.
+    /// PDF417, EnableChannelFilter Code 93, EnablePatchCodeReader patch code, EnableSymbolReader
+    /// POSTNET, EnableLinearDecoder PLANET, EnablePatternRowReader RM4SCC, EnablePatternDecoder
+    /// Australia Post, EnableDetector OneCode, EnableGridScanner DataMatrix,
+    /// EnableFinderPatternScanner QR Code.
     /// </summary>
     internal class ScanOptions
     {
@@ -22,14 +23,14 @@ namespace Scanning
         internal bool EnableCodabar;
         internal bool EnablePdf417;
         internal bool EnableChannelFilter;
-        internal bool EnableReader2;
+        internal bool EnablePatchCodeReader;
         internal bool EnableSymbolReader;
         internal bool EnableLinearDecoder;
         internal bool EnablePatternRowReader;
         internal bool EnablePatternDecoder;
         internal bool EnableDetector;
         internal bool EnableGridScanner;
-        internal bool EnableImageScanner2;
+        internal bool EnableFinderPatternScanner;
 
         internal bool ReadTwoDigitSupplement;
         internal bool ReadFiveDigitSupplement;

@@ -590,7 +590,7 @@ namespace BarcodeLib.BarcodeReader
                     break;
 
                 case 9:
-                    options.EnableImageScanner2 = true;
+                    options.EnableFinderPatternScanner = true;
                     break;
 
                 case 10:

@@ -6,7 +6,7 @@ namespace Scanning
     /// Finds patch-code sheets: every row is searched for seven-element bar/space runs matching one
     /// of six width patterns.
     /// </summary>
-    internal class BarcodeReader2 : ScanContext
+    internal class PatchCodeReader : ScanContext
     {
         private Hashtable patternIndex;
         
@@ -16,7 +16,7 @@ namespace Scanning
         /// </summary>
         private static int[] Patterns = new int[] {2121111, 2111112, 2111211, 1121211, 1111212, 1121112};
         
-        public BarcodeReader2()
+        public PatchCodeReader()
         {
             this.BuildPatternIndex();
             this.CurrentPass = 9;

@@ -9,7 +9,7 @@ namespace Scanning
 	/// <summary>
 	/// Finder pattern detector.
 	/// </summary>
-    internal class ImageScanner2 : ScanContext
+    internal class FinderPatternScanner : ScanContext
     {
 		/// <summary> Image dimensions</summary>
 		private int width;
@@ -20,7 +20,7 @@ namespace Scanning
 		/// </summary>
 		/// <param name="imageWidth">Actual width of the image</param>
 		/// <param name="imageHeight">Actual height of the image</param>
-		public ImageScanner2(int imageWidth, int imageHeight)
+		public FinderPatternScanner(int imageWidth, int imageHeight)
 		{
 			width = imageWidth;
 			height = imageHeight;
