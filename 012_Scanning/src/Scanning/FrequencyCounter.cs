@@ -34,7 +34,7 @@ namespace Scanning
         {
             if (!counts.Contains(value))
             {
-                counts.Add(value, (int)1);
+                counts.Add(value, 1);
                 return;
             }
             // Unboxes, adds one and stores a new boxed count back under the same key.
@@ -61,20 +61,20 @@ namespace Scanning
                 return -1;
 
             // Starts below any possible count so the first key always wins the first comparison.
-            int num = -1;
-            int num2 = 0;
-            int num3;
+            int bestCount = -1;
+            int bestValue = 0;
+            int count;
 
-            foreach (object obj2 in this.counts.Keys)
+            foreach (object key in this.counts.Keys)
             {
-                num3 = (int)counts[obj2];
-                if (num3 > num)
+                count = (int)counts[key];
+                if (count > bestCount)
                 {
-                    num = num3;
-                    num2 = (int)obj2;
+                    bestCount = count;
+                    bestValue = (int)key;
                 }
             }
-            return num2;
+            return bestValue;
         }
         #endregion Instance Methods
 

@@ -76,12 +76,12 @@ namespace Scanning
         /// </summary>
         internal Rectangle Union(Rectangle other)
         {
-            int num = this.X < other.X ? this.X : other.X;
-            int num2 = this.X + this.Width > other.X + other.Width ? this.X + this.Width : other.X + other.Width;
-            int num3 = this.Y < other.Y ? this.Y : other.Y;
-            int num4 = this.Y + this.Height > other.Y + other.Height ? this.Y + this.Height : other.Y + other.Height;
+            int left = this.X < other.X ? this.X : other.X;
+            int right = this.X + this.Width > other.X + other.Width ? this.X + this.Width : other.X + other.Width;
+            int top = this.Y < other.Y ? this.Y : other.Y;
+            int bottom = this.Y + this.Height > other.Y + other.Height ? this.Y + this.Height : other.Y + other.Height;
 
-            return new Rectangle(num, num3, num2 - num, num4 - num3);
+            return new Rectangle(left, top, right - left, bottom - top);
         }
 
         /// <summary>
@@ -111,13 +111,13 @@ namespace Scanning
         /// </summary>
         internal Rectangle Intersection(Rectangle other)
         {
-            int num = this.X > other.X ? this.X : other.X;
-            int num2 = this.X + this.Width < other.X + other.Width ? this.X + this.Width : other.X + other.Width;
-            int num3 = this.Y > other.Y ? this.Y : other.Y;
-            int num4 = this.Y + this.Height < other.Y + other.Height ? this.Y + this.Height : other.Y + other.Height;
+            int left = this.X > other.X ? this.X : other.X;
+            int right = this.X + this.Width < other.X + other.Width ? this.X + this.Width : other.X + other.Width;
+            int top = this.Y > other.Y ? this.Y : other.Y;
+            int bottom = this.Y + this.Height < other.Y + other.Height ? this.Y + this.Height : other.Y + other.Height;
 
-            if (num < num2 && num3 < num4)
-                return new Rectangle(num, num3, num2 - num, num4 - num3);
+            if (left < right && top < bottom)
+                return new Rectangle(left, top, right - left, bottom - top);
             else
                 return new Rectangle(0, 0, 0, 0);
         }
