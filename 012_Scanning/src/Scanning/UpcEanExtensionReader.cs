@@ -26,12 +26,12 @@ namespace Scanning
 
     public UpcEanExtensionReader(int supplementalCodeLen)
     {
-      UpcEanExtensionReader.patternTable = (System.Collections.Hashtable) null;
+      UpcEanExtensionReader.patternTable = null;
       UpcEanExtensionReader.patternTable = new System.Collections.Hashtable();
       for (int index = 0; index < 10; ++index)
-        UpcEanExtensionReader.patternTable[(object) this.oddPatterns[index]] = (object) index;
+        UpcEanExtensionReader.patternTable[this.oddPatterns[index]] = index;
       for (int index = 0; index < 10; ++index)
-        UpcEanExtensionReader.patternTable[(object) this.evenPatterns[index]] = (object) (index + 10);
+        UpcEanExtensionReader.patternTable[this.evenPatterns[index]] = (index + 10);
       this.supplementalLength = supplementalCodeLen;
       this.RelaxedMatching = true;
       // Distinct pass ids for the 2-digit (11) and 5-digit (12) add-on reads.
@@ -257,7 +257,7 @@ namespace Scanning
       }
       TextLine line = (TextLine) this.GetPrimaryCandidates()[bestIndex];
       this.GetPrimaryCandidates().Clear();
-      this.GetPrimaryCandidates().Add((object) line);
+      this.GetPrimaryCandidates().Add(line);
       line.FixLength();
       line.RenderTo(scanner, vals);
       TextLine extension = new TextLine(this.supplementalLength, line);
@@ -281,173 +281,173 @@ namespace Scanning
     /// </summary>
     private int ean5_decodeDigit(int segment, int xStepX, int[] ifNumsIn, int nextFreeIndex)
     {
-      int num1;
-      int num2;
+      int elementCount;
+      int moduleCount;
       if (segment == 0)
       {
-        num1 = 3;
-        num2 = 4;
+        elementCount = 3;
+        moduleCount = 4;
       }
       else if (segment % 2 == 0)
       {
-        num1 = 2;
-        num2 = 2;
+        elementCount = 2;
+        moduleCount = 2;
       }
       else
       {
-        num1 = 4;
-        num2 = 7;
+        elementCount = 4;
+        moduleCount = 7;
       }
-      int num3 = 0;
-      int[] numArray = new int[num1];
-      for (int index = 0; index < num1; ++index)
+      int total = 0;
+      int[] scaled = new int[elementCount];
+      for (int index = 0; index < elementCount; ++index)
       {
-        numArray[index] = ifNumsIn[nextFreeIndex + index] * num2;
-        num3 += ifNumsIn[nextFreeIndex + index];
-        if (num3 > xStepX)
+        scaled[index] = ifNumsIn[nextFreeIndex + index] * moduleCount;
+        total += ifNumsIn[nextFreeIndex + index];
+        if (total > xStepX)
           return -1;
       }
-      int[] ifIn = new int[num1];
-      int[] lErrors = new int[num1];
-      Array.Copy((Array) numArray, 0, (Array) ifIn, 0, num1);
+      int[] ifIn = new int[elementCount];
+      int[] lErrors = new int[elementCount];
+      Array.Copy(scaled, 0, ifIn, 0, elementCount);
       int index1;
       // Rounds each scaled width to whole modules, at least 1, and carries the remainder into the
       // next element so rounding errors don't build up.
-      for (index1 = 0; index1 < num1; ++index1)
+      for (index1 = 0; index1 < elementCount; ++index1)
       {
-        int num4 = ifIn[index1] / num3;
-        int lErrorCorrectedValue = ifIn[index1] % num3;
-        if (num4 == 0 || lErrorCorrectedValue > num3 / 2)
+        int width = ifIn[index1] / total;
+        int lErrorCorrectedValue = ifIn[index1] % total;
+        if (width == 0 || lErrorCorrectedValue > total / 2)
         {
-          ++num4;
-          lErrorCorrectedValue -= num3;
+          ++width;
+          lErrorCorrectedValue -= total;
         }
-        ifIn[index1] = num4;
-        if (index1 < num1 - 1)
+        ifIn[index1] = width;
+        if (index1 < elementCount - 1)
           ifIn[index1 + 1] += lErrorCorrectedValue;
         lErrors[index1] = lErrorCorrectedValue;
       }
-      int num5 = 0;
+      int pattern = 0;
       if (segment == 0)
       {
-        int index2 = ifIn[0] * 100 + ifIn[1] * 10 + ifIn[2];
-        if (index2 != 112)
+        int guard = ifIn[0] * 100 + ifIn[1] * 10 + ifIn[2];
+        if (guard != 112)
           return -1;
         return 112;
       }
       if (segment % 2 == 0)
       {
-        int num4 = ifIn[0] * 10 + ifIn[1];
-        if (num4 != 11)
+        int separator = ifIn[0] * 10 + ifIn[1];
+        if (separator != 11)
           return -1;
         return 1100;
       }
-      num5 = ifIn[0] * 1000 + ifIn[1] * 100 + ifIn[2] * 10 + ifIn[3];
-      if (UpcEanExtensionReader.patternTable.Contains((object) num5))
-        return (int) UpcEanExtensionReader.patternTable[(object) num5];
+      pattern = ifIn[0] * 1000 + ifIn[1] * 100 + ifIn[2] * 10 + ifIn[3];
+      if (UpcEanExtensionReader.patternTable.Contains(pattern))
+        return (int) UpcEanExtensionReader.patternTable[pattern];
       // No table match: finds the element with the largest remainder, skipping the last one, and
       // forces it to round the other way.
       int index3 = 0;
-      int num6 = Math.Abs(lErrors[0]);
-      for (int index2 = 1; index2 < num1 - 1; ++index2)
+      int largestLeftError = Math.Abs(lErrors[0]);
+      for (int index2 = 1; index2 < elementCount - 1; ++index2)
       {
-        if (Math.Abs(lErrors[index2]) > num6)
+        if (Math.Abs(lErrors[index2]) > largestLeftError)
         {
-          num6 = Math.Abs(lErrors[index2]);
+          largestLeftError = Math.Abs(lErrors[index2]);
           index3 = index2;
         }
       }
-      Array.Copy((Array) numArray, 0, (Array) ifIn, 0, num1);
-      for (int index2 = 0; index2 < num1; ++index2)
+      Array.Copy(scaled, 0, ifIn, 0, elementCount);
+      for (int index2 = 0; index2 < elementCount; ++index2)
       {
-        int num4 = ifIn[index2] / num3;
-        int lErrorCorrectedValue = ifIn[index2] % num3;
-        if (num4 == 0)
+        int width = ifIn[index2] / total;
+        int lErrorCorrectedValue = ifIn[index2] % total;
+        if (width == 0)
         {
-          ++num4;
-          lErrorCorrectedValue -= num3;
+          ++width;
+          lErrorCorrectedValue -= total;
         }
         else if (index2 == index3)
         {
-          if (lErrorCorrectedValue <= num3 / 2)
+          if (lErrorCorrectedValue <= total / 2)
           {
-            ++num4;
-            lErrorCorrectedValue -= num3;
+            ++width;
+            lErrorCorrectedValue -= total;
           }
         }
-        else if (lErrorCorrectedValue > num3 / 2)
+        else if (lErrorCorrectedValue > total / 2)
         {
-          ++num4;
-          lErrorCorrectedValue -= num3;
+          ++width;
+          lErrorCorrectedValue -= total;
         }
-        if (index2 < num1 - 1)
+        if (index2 < elementCount - 1)
           ifIn[index2 + 1] += lErrorCorrectedValue;
-        ifIn[index2] = num4;
+        ifIn[index2] = width;
       }
-      num5 = ifIn[0] * 1000 + ifIn[1] * 100 + ifIn[2] * 10 + ifIn[3];
-      if (UpcEanExtensionReader.patternTable.Contains((object) num5))
-        return (int) UpcEanExtensionReader.patternTable[(object) num5];
+      pattern = ifIn[0] * 1000 + ifIn[1] * 100 + ifIn[2] * 10 + ifIn[3];
+      if (UpcEanExtensionReader.patternTable.Contains(pattern))
+        return (int) UpcEanExtensionReader.patternTable[pattern];
       // Still no match: rounds again from the right end, carrying leftward.
-      Array.Copy((Array) numArray, 0, (Array) ifIn, 0, num1);
-      for (int index2 = num1 - 1; index2 >= 0; --index2)
+      Array.Copy(scaled, 0, ifIn, 0, elementCount);
+      for (int index2 = elementCount - 1; index2 >= 0; --index2)
       {
-        int num4 = ifIn[index2] / num3;
-        int lErrorCorrectedValue = ifIn[index2] % num3;
-        if (num4 == 0 || lErrorCorrectedValue > num3 / 2)
+        int width = ifIn[index2] / total;
+        int lErrorCorrectedValue = ifIn[index2] % total;
+        if (width == 0 || lErrorCorrectedValue > total / 2)
         {
-          ++num4;
-          lErrorCorrectedValue -= num3;
+          ++width;
+          lErrorCorrectedValue -= total;
         }
         lErrors[index2] = lErrorCorrectedValue;
         if (index2 > 0)
           ifIn[index2 - 1] += lErrorCorrectedValue;
-        ifIn[index2] = num4;
+        ifIn[index2] = width;
       }
-      num5 = ifIn[0] * 1000 + ifIn[1] * 100 + ifIn[2] * 10 + ifIn[3];
-      if (UpcEanExtensionReader.patternTable.Contains((object) num5))
-        return (int) UpcEanExtensionReader.patternTable[(object) num5];
+      pattern = ifIn[0] * 1000 + ifIn[1] * 100 + ifIn[2] * 10 + ifIn[3];
+      if (UpcEanExtensionReader.patternTable.Contains(pattern))
+        return (int) UpcEanExtensionReader.patternTable[pattern];
       // Last try: forces the element with the largest error from the right pass, skipping the
       // first one, to round the other way.
-      index3 = num1 - 1;
-      int num7 = Math.Abs(lErrors[num1 - 1]);
-      for (int index2 = num1 - 1; index2 > 0; --index2)
+      index3 = elementCount - 1;
+      int largestRightError = Math.Abs(lErrors[elementCount - 1]);
+      for (int index2 = elementCount - 1; index2 > 0; --index2)
       {
-        if (Math.Abs(lErrors[index2]) > num7)
+        if (Math.Abs(lErrors[index2]) > largestRightError)
         {
-          num7 = Math.Abs(lErrors[index2]);
+          largestRightError = Math.Abs(lErrors[index2]);
           index3 = index2;
         }
       }
-      Array.Copy((Array) numArray, 0, (Array) ifIn, 0, num1);
-      for (int index2 = num1 - 1; index2 >= 0; --index2)
+      Array.Copy(scaled, 0, ifIn, 0, elementCount);
+      for (int index2 = elementCount - 1; index2 >= 0; --index2)
       {
-        int num4 = ifIn[index2] / num3;
-        int lErrorCorrectedValue = ifIn[index2] % num3;
-        if (num4 == 0)
+        int width = ifIn[index2] / total;
+        int lErrorCorrectedValue = ifIn[index2] % total;
+        if (width == 0)
         {
-          ++num4;
-          lErrorCorrectedValue -= num3;
+          ++width;
+          lErrorCorrectedValue -= total;
         }
         else if (index2 == index3)
         {
-          if (lErrorCorrectedValue <= num3 / 2)
+          if (lErrorCorrectedValue <= total / 2)
           {
-            ++num4;
-            lErrorCorrectedValue -= num3;
+            ++width;
+            lErrorCorrectedValue -= total;
           }
         }
-        else if (lErrorCorrectedValue > num3 / 2)
+        else if (lErrorCorrectedValue > total / 2)
         {
-          ++num4;
-          lErrorCorrectedValue -= num3;
+          ++width;
+          lErrorCorrectedValue -= total;
         }
         if (index2 > 0)
           ifIn[index2 - 1] += lErrorCorrectedValue;
-        ifIn[index2] = num4;
+        ifIn[index2] = width;
       }
-      num5 = ifIn[0] * 1000 + ifIn[1] * 100 + ifIn[2] * 10 + ifIn[3];
-      if (UpcEanExtensionReader.patternTable.Contains((object) num5))
-        return (int) UpcEanExtensionReader.patternTable[(object) num5];
+      pattern = ifIn[0] * 1000 + ifIn[1] * 100 + ifIn[2] * 10 + ifIn[3];
+      if (UpcEanExtensionReader.patternTable.Contains(pattern))
+        return (int) UpcEanExtensionReader.patternTable[pattern];
       return -1;
     }
 
