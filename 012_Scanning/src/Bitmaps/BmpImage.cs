@@ -165,7 +165,7 @@ namespace Bitmaps
 		/// </summary>
 		internal void ClearPalette()
 		{
-			image.ColorTable = (PaletteEntry[]) null;
+			image.ColorTable = null;
 		}
 
 		/// <summary>

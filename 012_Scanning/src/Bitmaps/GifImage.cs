@@ -14,9 +14,9 @@ namespace Bitmaps
 
     internal GifImage()
     {
-      this.header = (BmpHeader) null;
-      this.colorTable = (PaletteEntry[]) null;
-      this.data = (byte[]) null;
+      this.header = null;
+      this.colorTable = null;
+      this.data = null;
     }
 
     internal BmpHeader Header

@@ -25,30 +25,30 @@ namespace Scanning
     public Ean13Reader()
     {
       this.BuildTables();
-      this.accumulatedRows = (System.Collections.ArrayList) null;
+      this.accumulatedRows = null;
       this.digits = new System.Collections.ArrayList();
       this.CurrentPass = 4;
     }
 
     private void BuildTables()
     {
-      this.ValueTable = (System.Collections.Hashtable) null;
+      this.ValueTable = null;
       this.ValueTable = new System.Collections.Hashtable();
       for (int index = 0; index < 10; ++index)
-        this.ValueTable[(object) this.oddPatterns[index]] = (object) index;
+        this.ValueTable[this.oddPatterns[index]] = index;
       for (int index = 0; index < 10; ++index)
-        this.ValueTable[(object) this.evenPatterns[index]] = (object) (index + 10);
+        this.ValueTable[this.evenPatterns[index]] = (index + 10);
       for (int index = 0; index < 10; ++index)
-        this.ValueTable[(object) this.leadingGuardOddPatterns[index]] = (object) (index + 20);
+        this.ValueTable[this.leadingGuardOddPatterns[index]] = (index + 20);
       for (int index = 0; index < 10; ++index)
-        this.ValueTable[(object) this.leadingGuardEvenPatterns[index]] = (object) (index + 30);
+        this.ValueTable[this.leadingGuardEvenPatterns[index]] = (index + 30);
       for (int index = 0; index < 10; ++index)
-        this.ValueTable[(object) this.trailingGuardOddPatterns[index]] = (object) (index + 40);
+        this.ValueTable[this.trailingGuardOddPatterns[index]] = (index + 40);
       // Center guard of five unit widths maps to 50.
-      this.ValueTable[(object) 11111] = (object) 50;
+      this.ValueTable[11111] = 50;
       this.parityTable = new System.Collections.Hashtable();
       for (int index = 0; index < 10; ++index)
-        this.parityTable[(object) this.firstDigitParities[index]] = (object) index;
+        this.parityTable[this.firstDigitParities[index]] = index;
     }
 
     internal override int GetLevel(int data)
@@ -122,7 +122,7 @@ namespace Scanning
         this.rowCounts = new System.Collections.Hashtable();
       if (row != null)
       {
-        int[] sums = (int[]) null;
+        int[] sums = null;
         foreach (int[] existing in this.accumulatedRows)
         {
           sums = existing;
@@ -132,18 +132,18 @@ namespace Scanning
         if (sums == null || sums.Length != width)
         {
           sums = new int[width];
-          this.accumulatedRows.Add((object) sums);
-          this.rowCounts[(object) sums] = (object) 0;
+          this.accumulatedRows.Add(sums);
+          this.rowCounts[sums] = 0;
         }
         for (int index = 0; index < width; ++index)
           sums[index] += row[index];
-        this.rowCounts[(object) sums] = (object) ((int) this.rowCounts[(object) sums] + 1);
+        this.rowCounts[sums] = ((int) this.rowCounts[sums] + 1);
       }
       else
       {
         foreach (int[] sums in this.accumulatedRows)
         {
-          int readCount = (int) this.rowCounts[(object) sums];
+          int readCount = (int) this.rowCounts[sums];
           this.ean13_doDecode(sums, left, right, readCount);
         }
         this.accumulatedRows.Clear();
@@ -156,7 +156,7 @@ namespace Scanning
       if (value < 20 || value >= 40)
         return false;
       this.digits.Clear();
-      this.digits.Add((object) (value - 20));
+      this.digits.Add((value - 20));
       if (left.GetLabel() == right.GetLabel())
       {
         try
@@ -188,7 +188,7 @@ namespace Scanning
           value = this.DecodeValue(lineToAnalyze, iIdx, 4, 7, 0, 19, false);
           if (value < 0 || value >= 20)
             return false;
-          this.digits.Add((object) value);
+          this.digits.Add(value);
           iIdx += 4;
           ++iNibblePos;
         }
@@ -207,7 +207,7 @@ namespace Scanning
           value = this.DecodeValue(lineToAnalyze, iIdx, 4, 7, 0, 9, false);
           if (value < 0 || value >= 10)
             return false;
-          this.digits.Add((object) value);
+          this.digits.Add(value);
           iIdx += 4;
           ++iNibblePos;
         }
@@ -215,7 +215,7 @@ namespace Scanning
       value = this.DecodeValue(lineToAnalyze, iIdx, 7, 10, 40, 49, false);
       if (value >= 40)
       {
-        this.digits.Add((object) (value - 40));
+        this.digits.Add((value - 40));
         if (this.digits.Count >= 6)
         {
           string s = "";
@@ -223,12 +223,12 @@ namespace Scanning
           // put at the front.
           for (int index = 0; index < 6; ++index)
             s += (int) this.digits[index] < 10 ? "A" : "B";
-          if (this.parityTable[(object) s] != null)
+          if (this.parityTable[s] != null)
           {
-            this.digits.Add(this.parityTable[(object) s]);
+            this.digits.Add(this.parityTable[s]);
             for (int index = this.digits.Count - 1; index > 0; --index)
               this.digits[index] = this.digits[index - 1];
-            this.digits[0] = this.parityTable[(object) s];
+            this.digits[0] = this.parityTable[s];
             DecodeCandidate candidate = this.AddSegment(this.digits, left, right);
             candidate.SetReadCount(readCount);
             return true;
@@ -245,24 +245,24 @@ namespace Scanning
 
     private bool hasValidCheckDigit(string s)
     {
-      int num1 = 0;
+      int sum = 0;
       // Weights digits from the right (3 on the second-last, 1 on the next) with mod 10 on each
       // character code; the sum with the last digit must be a multiple of 10.
       for (int index = s.Length - 2; index >= 0; index -= 2)
-        num1 += (int) s[index] % 10 * 3;
+        sum += (int) s[index] % 10 * 3;
       for (int index = s.Length - 3; index >= 0; index -= 2)
-        num1 += (int) s[index] % 10;
-      return (num1 + (int) s[s.Length - 1]) % 10 == 0;
+        sum += (int) s[index] % 10;
+      return (sum + (int) s[s.Length - 1]) % 10 == 0;
     }
 
     internal override string TransformText(string s)
     {
       if (!this.hasValidCheckDigit(s))
-        return (string) null;
-      string str = "";
+        return null;
+      string digits = "";
       for (int index = 0; index < s.Length; ++index)
-        str = str + (object) (char) ((int) s[index] % 10 + 48);
-      return str;
+        digits = digits + (char) ((int) s[index] % 10 + 48);
+      return digits;
     }
   }
 }

@@ -340,7 +340,7 @@ namespace Scanning
             {
                 hit = new DecodeCandidate(st, l, r, CurrentPass);
 
-                segments.Add((object)hit);
+                segments.Add(hit);
             }
 
             return hit;
