@@ -239,20 +239,20 @@ namespace Scanning
 				sbits[startidx[i]] = '1';
 			}
 
-			string str;
+			string pattern;
 			int chr;
 			if (chr1 == 16 && chr2 == 19) {
-				str = new string(sbits);
-				if (htable.Contains(str)) {
-					chr = (int)htable[str];
+				pattern = new string(sbits);
+				if (htable.Contains(pattern)) {
+					chr = (int)htable[pattern];
 					if (chr >= 16 && chr <= 19) {
 						return chr;
 					}
 				}
 				return -1;
 			} else if (startidx[0] % 2 == 0 && startidx[1] % 2 == 0 && startidx[2] % 2 == 0) {
-				str = new string(sbits);
-				return (int)htable[str];
+				pattern = new string(sbits);
+				return (int)htable[pattern];
 			}
 
 			for (int i = 0; i < CurrentPass; ++i)
@@ -294,10 +294,10 @@ namespace Scanning
 			}
 			sbits[startidx[0]] = '1';
 			sbits[startidx[1]] = '1';
-			string str2 = new string(sbits);
-			if (htable.Contains(str2))
+			string pairedPattern = new string(sbits);
+			if (htable.Contains(pairedPattern))
 			{
-				chr = (int)htable[str2];
+				chr = (int)htable[pairedPattern];
 				if (chr >= 0 && chr <= 15)
 				{
 					return chr;

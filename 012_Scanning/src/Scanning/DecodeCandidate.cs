@@ -222,24 +222,24 @@ namespace Scanning {
 			if (!resolved && context.HasPendingRows())
 			{
 				ArrayList invalid = new ArrayList();
-				foreach (object obj2 in votes.Keys)
+				foreach (object key in votes.Keys)
 				{
-					string candidate = (string)obj2;
+					string candidate = (string)key;
 					if (context.TransformText(candidate) == null)
 					{
 						invalid.Add(candidate);
 					}
 				}
-				foreach (object obj3 in invalid)
+				foreach (object rejected in invalid)
 				{
-					votes.Remove(obj3);
+					votes.Remove(rejected);
 				}
 				if (votes.Count != 0)
 				{
 					int best = 0;
-					foreach (object obj4 in votes.Keys)
+					foreach (object key in votes.Keys)
 					{
-						string candidate = (string)obj4;
+						string candidate = (string)key;
 						int count = (int)votes[candidate];
 						if (count > 10 && count > best)
 						{

@@ -113,8 +113,7 @@ namespace Scanning
             {
                 this.annotation = context;
                 this.stream = new Streams.BinaryFile();
-                Streams.BinaryFile val = this.stream;
-                val.OpenRead( this.annotation.GetLabel() );
+                this.stream.OpenRead( this.annotation.GetLabel() );
                 this.modified = false;
             }
             catch( System.Exception )
