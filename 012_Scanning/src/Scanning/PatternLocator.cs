@@ -16,7 +16,7 @@ namespace Scanning {
         private PointTracker[][] trackers;
 
         public PatternLocator(int ver, ImageScanner mgr, int color, Connector f1, Connector f2, Connector f3) {
-            int num3;
+            int row;
             this.version = ver;
             this.scanner = mgr;
             this.threshold = color;
@@ -28,14 +28,14 @@ namespace Scanning {
             if (ver != 1) {
                 int size = QrSymbolGrid.GetAlignmentCount(ver);
                 this.trackers = new PointTracker[size][];
-                for (num3 = 0; num3 < size; num3++) {
-                    this.trackers[num3] = new PointTracker[size];
+                for (row = 0; row < size; row++) {
+                    this.trackers[row] = new PointTracker[size];
                 }
-                for (num3 = 0; num3 < size; num3++) {
+                for (row = 0; row < size; row++) {
                     for (int j = 0; j < size; j++) {
-                        // Trackers are indexed [row][column], but wm takes (version, column, row),
+                        // Trackers are indexed [row][column], but GetAlignmentCenter takes (version, column, row),
                         // so the two indices swap here.
-                        this.trackers[num3][j] = new PointTracker(QrSymbolGrid.GetAlignmentCenter(ver, j, num3));
+                        this.trackers[row][j] = new PointTracker(QrSymbolGrid.GetAlignmentCenter(ver, j, row));
                     }
                 }
                 // The three corner trackers are built again before the finder midpoints become
@@ -105,135 +105,135 @@ namespace Scanning {
         /// pixels for the pattern.
         /// </summary>
         private void FitTracker(PointTracker target, PointTracker origin, PointTracker horizontal, PointTracker vertical, bool refine) {
-            int num = origin.GetOrigin().X;
-            int num2 = origin.GetOrigin().Y;
-            double num3 = vertical.GetOrigin().X - num;
-            double num4 = horizontal.GetOrigin().X - num;
-            double num5 = vertical.GetOrigin().Y - num2;
-            double num6 = horizontal.GetOrigin().Y - num2;
-            // num7 is the determinant of the grid offsets. If the three grid origins are collinear
-            // it is zero, and the divisions below give infinity or NaN.
-            double num7 = (num3 * num6) - (num5 * num4);
+            int gridX = origin.GetOrigin().X;
+            int gridY = origin.GetOrigin().Y;
+            double vGridX = vertical.GetOrigin().X - gridX;
+            double hGridX = horizontal.GetOrigin().X - gridX;
+            double vGridY = vertical.GetOrigin().Y - gridY;
+            double hGridY = horizontal.GetOrigin().Y - gridY;
+            // The determinant of the grid offsets. If the three grid origins are collinear it is
+            // zero, and the divisions below give infinity or NaN.
+            double determinant = (vGridX * hGridY) - (vGridY * hGridX);
             double anchorX = origin.GetAnchor().X;
             double anchorY = origin.GetAnchor().Y;
-            double num10 = vertical.GetAnchor().X - anchorX;
-            double num11 = vertical.GetAnchor().Y - anchorY;
-            double num12 = horizontal.GetAnchor().X - anchorX;
-            double num13 = horizontal.GetAnchor().Y - anchorY;
-            // num14 to num17 are the pixels moved per module step. For example, if horizontal is
-            // 10 modules right of origin and its anchor is 50 px right, with vertical straight
-            // below, then num14 is 5.
-            double num14 = ((num10 * num6) - (num12 * num5)) / num7;
-            double num15 = ((num12 * num3) - (num10 * num4)) / num7;
-            double num16 = ((num11 * num6) - (num13 * num5)) / num7;
-            double num17 = ((num13 * num3) - (num11 * num4)) / num7;
-            int num18 = target.GetOrigin().X - num;
-            int num19 = target.GetOrigin().Y - num2;
-            double x = anchorX + (num14 * num18) + (num15 * num19);
-            double y = anchorY + (num16 * num18) + (num17 * num19);
+            double vPixelX = vertical.GetAnchor().X - anchorX;
+            double vPixelY = vertical.GetAnchor().Y - anchorY;
+            double hPixelX = horizontal.GetAnchor().X - anchorX;
+            double hPixelY = horizontal.GetAnchor().Y - anchorY;
+            // xPerColumn, xPerRow, yPerColumn and yPerRow are the pixels moved per module step. For
+            // example, if horizontal is 10 modules right of origin and its anchor is 50 px right,
+            // with vertical straight below, then xPerColumn is 5.
+            double xPerColumn = ((vPixelX * hGridY) - (hPixelX * vGridY)) / determinant;
+            double xPerRow = ((hPixelX * vGridX) - (vPixelX * hGridX)) / determinant;
+            double yPerColumn = ((vPixelY * hGridY) - (hPixelY * vGridY)) / determinant;
+            double yPerRow = ((hPixelY * vGridX) - (vPixelY * hGridX)) / determinant;
+            int columnOffset = target.GetOrigin().X - gridX;
+            int rowOffset = target.GetOrigin().Y - gridY;
+            double x = anchorX + (xPerColumn * columnOffset) + (xPerRow * rowOffset);
+            double y = anchorY + (yPerColumn * columnOffset) + (yPerRow * rowOffset);
             target.SetAnchor(new Position(x, y));
             if (refine) {
                 // Builds a 5x5 lattice of predicted positions one module apart, centred on the
                 // target. Row index is i+2 and column index is j+2.
-                Position[][] qArray = new Position[5][];
-                int num20;
-                for (num20 = 0; num20 < 5; num20++) {
-                    qArray[num20] = new Position[5];
+                Position[][] lattice = new Position[5][];
+                int row;
+                for (row = 0; row < 5; row++) {
+                    lattice[row] = new Position[5];
                 }
                 for (int i = -2; i <= 2; i++) {
                     for (int j = -2; j <= 2; j++) {
-                        qArray[2 + i][2 + j] = new Position(anchorX + (num14 * (num18 + j)) + (num15 * (num19 + i)), anchorY + (num16 * (num18 + j)) + (num17 * (num19 + i)));
+                        lattice[2 + i][2 + j] = new Position(anchorX + (xPerColumn * (columnOffset + j)) + (xPerRow * (rowOffset + i)), anchorY + (yPerColumn * (columnOffset + j)) + (yPerRow * (rowOffset + i)));
                     }
                 }
-                int num23 = 1;
-                int num24 = 0;
-                int num25 = 0;
+                int runLength = 1;
+                int step = 0;
+                int direction = 0;
                 double dx = 0.0;
                 double dy = 0.0;
                 Position pt = null;
-                int num28 = int.MinValue;
-                int num26;
-                // Spiral search in half-module steps. The run length num23 grows after every
-                // second turn. The search stops on a perfect score of 25 or once num23 reaches 7.
+                int bestScore = int.MinValue;
+                int score;
+                // Spiral search in half-module steps. The run length grows after every second turn.
+                // The search stops on a perfect score of 25 or once the run length reaches 7.
                 do {
-                    num26 = 0;
-                    for (num20 = -2; num20 <= 2; num20++) {
+                    score = 0;
+                    for (row = -2; row <= 2; row++) {
                         for (int n = -2; n <= 2; n++) {
-                            bool flag = this.scanner.PixelAt((int)(qArray[2 + num20][2 + n].X + dx), (int)(qArray[2 + num20][2 + n].Y + dy)) < this.threshold;
+                            bool isDark = this.scanner.PixelAt((int)(lattice[2 + row][2 + n].X + dx), (int)(lattice[2 + row][2 + n].Y + dy)) < this.threshold;
                             // Each lattice point scores +1 when it matches the expected shape and
                             // -1 otherwise. The shape is a dark outer ring, a light inner ring and
                             // a dark centre, so scores range from -25 to 25.
-                            if ((flag && (((num20 == -2) || (num20 == 2)) || (((n == -2) || (n == 2)) || ((n == 0) && (num20 == 0))))) || (!flag && (((((num20 >= -1) && (num20 <= 1)) && (n >= -1)) && (n <= 1)) && ((n != 0) || (num20 != 0))))) {
-                                num26++;
+                            if ((isDark && (((row == -2) || (row == 2)) || (((n == -2) || (n == 2)) || ((n == 0) && (row == 0))))) || (!isDark && (((((row >= -1) && (row <= 1)) && (n >= -1)) && (n <= 1)) && ((n != 0) || (row != 0))))) {
+                                score++;
                             }
                             else {
-                                num26--;
+                                score--;
                             }
                         }
                     }
                     // The strict comparison keeps the earliest offset with the best score, so a
                     // tie favours the smaller displacement.
-                    if (num26 > num28) {
-                        num28 = num26;
+                    if (score > bestScore) {
+                        bestScore = score;
                         pt = new Position(x + dx, y + dy);
                     }
-                    if (num26 == 25) {
+                    if (score == 25) {
                         break;
                     }
-                    if (++num24 > num23) {
-                        num24 = 1;
-                        if (++num25 == 4) {
-                            num25 = 0;
+                    if (++step > runLength) {
+                        step = 1;
+                        if (++direction == 4) {
+                            direction = 0;
                         }
-                        if ((num25 % 2) == 0) {
-                            num23++;
+                        if ((direction % 2) == 0) {
+                            runLength++;
                         }
                     }
-                    if (num25 == 0) {
-                        dx += num14 / 2.0;
-                        dy += num16 / 2.0;
+                    if (direction == 0) {
+                        dx += xPerColumn / 2.0;
+                        dy += yPerColumn / 2.0;
                     }
-                    else if (num25 == 1) {
-                        dx -= num15 / 2.0;
-                        dy -= num17 / 2.0;
+                    else if (direction == 1) {
+                        dx -= xPerRow / 2.0;
+                        dy -= yPerRow / 2.0;
                     }
-                    else if (num25 == 2) {
-                        dx -= num14 / 2.0;
-                        dy -= num16 / 2.0;
+                    else if (direction == 2) {
+                        dx -= xPerColumn / 2.0;
+                        dy -= yPerColumn / 2.0;
                     }
-                    else if (num25 == 3) {
-                        dx += num15 / 2.0;
-                        dy += num17 / 2.0;
+                    else if (direction == 3) {
+                        dx += xPerRow / 2.0;
+                        dy += yPerRow / 2.0;
                     }
-                } while (num23 < 7);
-                // num29 is the largest coefficient magnitude, roughly the module size in pixels.
+                } while (runLength < 7);
+                // The largest coefficient magnitude, roughly the module size in pixels.
                 // Centroid refinement runs only when modules are wider than 3 px.
-                double num29 = Math.Max(Math.Abs(num14), Math.Abs(num15));
-                num29 = Math.Max(Math.Abs(num29), Math.Abs(num16));
-                num29 = Math.Max(Math.Abs(num29), Math.Abs(num17));
-                if (num29 > 3.0) {
-                    int num30 = (int)(pt.Y - num29);
-                    int num31 = (int)(pt.Y + num29);
-                    int num32 = (int)(pt.X - num29);
-                    int num33 = (int)(pt.X + num29);
-                    int num34 = 0;
-                    int num35 = 0;
-                    int num36 = 0;
-                    // The centroid window spans ±num29 px around the best point and takes dark
-                    // pixels only.
-                    for (int k = num30; k <= num31; k++) {
-                        for (int m = num32; m <= num33; m++) {
+                double moduleSize = Math.Max(Math.Abs(xPerColumn), Math.Abs(xPerRow));
+                moduleSize = Math.Max(Math.Abs(moduleSize), Math.Abs(yPerColumn));
+                moduleSize = Math.Max(Math.Abs(moduleSize), Math.Abs(yPerRow));
+                if (moduleSize > 3.0) {
+                    int top = (int)(pt.Y - moduleSize);
+                    int bottom = (int)(pt.Y + moduleSize);
+                    int left = (int)(pt.X - moduleSize);
+                    int right = (int)(pt.X + moduleSize);
+                    int darkCount = 0;
+                    int sumX = 0;
+                    int sumY = 0;
+                    // The centroid window spans ±moduleSize px around the best point and takes
+                    // dark pixels only.
+                    for (int k = top; k <= bottom; k++) {
+                        for (int m = left; m <= right; m++) {
                             if (this.scanner.PixelAt(m, k) < this.threshold) {
-                                num35 += m;
-                                num36 += k;
-                                num34++;
+                                sumX += m;
+                                sumY += k;
+                                darkCount++;
                             }
                         }
                     }
-                    if (num34 > 0) {
+                    if (darkCount > 0) {
                         // Integer division truncates the centroid to whole pixels.
-                        pt.X = num35 / num34;
-                        pt.Y = num36 / num34;
+                        pt.X = sumX / darkCount;
+                        pt.Y = sumY / darkCount;
                     }
                 }
                 target.SetAnchor(pt);
@@ -279,55 +279,55 @@ namespace Scanning {
             PointTracker ay_zero_wun = this.trackers[yInt][xInt + 1];
             PointTracker ay_wun_zero = this.trackers[yInt + 1][xInt];
             PointTracker ay_wun_wun = this.trackers[yInt + 1][xInt + 1];
-            // num2 and num3 are the fractional position inside the cell. The two lines below blend
-            // the four anchors bilinearly.
-            double num2 = ((double)(point.X - ay_zero_zero.GetOrigin().X)) / ((double)(ay_zero_wun.GetOrigin().X - ay_zero_zero.GetOrigin().X));
-            double num3 = ((double)(point.Y - ay_zero_zero.GetOrigin().Y)) / ((double)(ay_wun_zero.GetOrigin().Y - ay_zero_zero.GetOrigin().Y));
-            double anchorX = (((ay_zero_zero.GetAnchor().X * (1.0 - num2)) + (ay_zero_wun.GetAnchor().X * num2)) * (1.0 - num3)) + (((ay_wun_zero.GetAnchor().X * (1.0 - num2)) + (ay_wun_wun.GetAnchor().X * num2)) * num3);
-            double anchorY = (((ay_zero_zero.GetAnchor().Y * (1.0 - num3)) + (ay_wun_zero.GetAnchor().Y * num3)) * (1.0 - num2)) + (((ay_zero_wun.GetAnchor().Y * (1.0 - num3)) + (ay_wun_wun.GetAnchor().Y * num3)) * num2);
+            // fractionX and fractionY are the fractional position inside the cell. The two lines
+            // below blend the four anchors bilinearly.
+            double fractionX = ((double)(point.X - ay_zero_zero.GetOrigin().X)) / ((double)(ay_zero_wun.GetOrigin().X - ay_zero_zero.GetOrigin().X));
+            double fractionY = ((double)(point.Y - ay_zero_zero.GetOrigin().Y)) / ((double)(ay_wun_zero.GetOrigin().Y - ay_zero_zero.GetOrigin().Y));
+            double anchorX = (((ay_zero_zero.GetAnchor().X * (1.0 - fractionX)) + (ay_zero_wun.GetAnchor().X * fractionX)) * (1.0 - fractionY)) + (((ay_wun_zero.GetAnchor().X * (1.0 - fractionX)) + (ay_wun_wun.GetAnchor().X * fractionX)) * fractionY);
+            double anchorY = (((ay_zero_zero.GetAnchor().Y * (1.0 - fractionY)) + (ay_wun_zero.GetAnchor().Y * fractionY)) * (1.0 - fractionX)) + (((ay_zero_wun.GetAnchor().Y * (1.0 - fractionY)) + (ay_wun_wun.GetAnchor().Y * fractionY)) * fractionX);
             result.X = (int)anchorX;
             result.Y = (int)anchorY;
             return result;
         }
 
         /// <summary>
-        /// Grid module (3,3) maps to the first finder midpoint. num3 = 4·version+10 is the module
-        /// distance between finder centres, for example 14 at version 1.
+        /// Grid module (3,3) maps to the first finder midpoint. finderDistance = 4·version+10 is the
+        /// module distance between finder centres, for example 14 at version 1.
         /// </summary>
         private GridPoint ProjectFromFinders(GridPoint module, GridPoint result, GridPoint offset) {
-            double num = this.secondFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
-            double num2 = this.secondFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
+            double secondDx = this.secondFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
+            double secondDy = this.secondFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
             // Picks which of the second and third finders lies along the image's horizontal axis,
             // so the module x and y axes follow the symbol's rotation.
-            bool flag = Math.Abs(num) > Math.Abs(num2);
-            double num3 = (this.version * 4) + 10.0;
+            bool secondIsHorizontal = Math.Abs(secondDx) > Math.Abs(secondDy);
+            double finderDistance = (this.version * 4) + 10.0;
             double px = this.firstFinder.GetMidpoint().X;
             double py = this.firstFinder.GetMidpoint().Y;
-            double num6 = 0.0;
-            double num7 = 0.0;
-            if (flag) {
-                num6 = this.secondFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
-                double num8 = this.secondFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
-                double num9 = this.thirdFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
-                num7 = this.thirdFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
-                px += (((module.X - 3) * num6) + ((module.Y - 3) * num9)) / num3;
-                py += (((module.Y - 3) * num7) + ((module.X - 3) * num8)) / num3;
+            double spanX = 0.0;
+            double spanY = 0.0;
+            if (secondIsHorizontal) {
+                spanX = this.secondFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
+                double crossY = this.secondFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
+                double crossX = this.thirdFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
+                spanY = this.thirdFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
+                px += (((module.X - 3) * spanX) + ((module.Y - 3) * crossX)) / finderDistance;
+                py += (((module.Y - 3) * spanY) + ((module.X - 3) * crossY)) / finderDistance;
             }
             else {
-                num6 = this.thirdFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
-                double num10 = this.thirdFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
-                double num11 = this.secondFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
-                num7 = this.secondFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
-                px += (((module.Y - 3) * num6) + ((module.X - 3) * num11)) / num3;
-                py += (((module.X - 3) * num7) + ((module.Y - 3) * num10)) / num3;
+                spanX = this.thirdFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
+                double crossY = this.thirdFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
+                double crossX = this.secondFinder.GetMidpoint().X - this.firstFinder.GetMidpoint().X;
+                spanY = this.secondFinder.GetMidpoint().Y - this.firstFinder.GetMidpoint().Y;
+                px += (((module.Y - 3) * spanX) + ((module.X - 3) * crossX)) / finderDistance;
+                py += (((module.X - 3) * spanY) + ((module.Y - 3) * crossY)) / finderDistance;
             }
             if (offset != null) {
-                // num12 is the symbol side in modules, for example 21 at version 1. The offset
+                // symbolSize is the symbol side in modules, for example 21 at version 1. The offset
                 // correction grows with distance from the first finder, scaled by half of
-                // 1/(num3·num12).
-                double num12 = (this.version * 4) + 17.0;
-                px += (((offset.X * num6) * (module.X - 3)) / ((num3 * num12) * 2.0));
-                py += (((offset.Y * num7) * (module.Y - 3)) / ((num3 * num12) * 2.0));
+                // 1/(finderDistance·symbolSize).
+                double symbolSize = (this.version * 4) + 17.0;
+                px += (((offset.X * spanX) * (module.X - 3)) / ((finderDistance * symbolSize) * 2.0));
+                py += (((offset.Y * spanY) * (module.Y - 3)) / ((finderDistance * symbolSize) * 2.0));
             }
             // Casting to int truncates toward zero.
             result.X = (int)px;
