@@ -8,7 +8,7 @@ namespace Scanning{
 
 		private Hashtable patternTable;
 
-		private ArrayList kartPiCode;
+		private ArrayList codes;
 
 		private bool checkSum;
 
@@ -23,7 +23,7 @@ namespace Scanning{
 		public Code39Reader(bool checkSumFlag, bool code39Ex)
 		{
 			SetTable();
-			kartPiCode = new ArrayList();
+			codes = new ArrayList();
 			checkSum = checkSumFlag;
 			extendedMode = code39Ex;
 			CurrentPass = 1;
@@ -65,107 +65,107 @@ namespace Scanning{
 		}
 		
 		/// <summary>
-		/// Slides a 9-element window two elements at a time. P_U holds its width; a star needs
-		/// quiet zones at least half the window wide on the outer side, and a gap under a third of
-		/// it on the inner side.
+		/// Slides a 9-element window two elements at a time. windowWidth holds its width; a star
+		/// needs quiet zones at least half the window wide on the outer side, and a gap under a
+		/// third of it on the inner side.
 		/// </summary>
-		internal override int ScanRow(int rowNumber, int column, int count, int[] P, int width, int mode)
+		internal override int ScanRow(int rowNumber, int column, int count, int[] runs, int width, int mode)
 		{
-			int mrow = P[0] == 0?3:1;
-			int P_U;
-			int P_Len;
-			for (P_U = P[mrow], P_Len = 1; P_Len < 9; P_Len++)
-				P_U += P[mrow + P_Len];
+			int start = runs[0] == 0?3:1;
+			int windowWidth;
+			int offset;
+			for (windowWidth = runs[start], offset = 1; offset < 9; offset++)
+				windowWidth += runs[start + offset];
 			int min = 32767;
-			while (mrow + 9 <= count)
+			while (start + 9 <= count)
 			{
-				if (mrow == 1 || P_U < P[mrow - 1] * 2)
+				if (start == 1 || windowWidth < runs[start - 1] * 2)
 				{
-					if (P[mrow + 9] < P_U / 3)
+					if (runs[start + 9] < windowWidth / 3)
 					{
-						int rep = MatchPattern(P, mrow, true);
-						if (rep == - 1)
+						int code = MatchPattern(runs, start, true);
+						if (code == - 1)
 						{
-							P_U -= P[mrow] + P[mrow + 1];
-							mrow += 2;
-							P_U += P[mrow + 7] + P[mrow + 8];
+							windowWidth -= runs[start] + runs[start + 1];
+							start += 2;
+							windowWidth += runs[start + 7] + runs[start + 8];
 							continue;
 						}
-						AddCandidate(rowNumber, column, P, mrow, 9, width, rep, true, mode);
-						if (P_U >= min)
+						AddCandidate(rowNumber, column, runs, start, 9, width, code, true, mode);
+						if (windowWidth >= min)
 						{
-							P_U -= P[mrow] + P[mrow + 1];
-							mrow += 2;
-							P_U += P[mrow + 7] + P[mrow + 8];
+							windowWidth -= runs[start] + runs[start + 1];
+							start += 2;
+							windowWidth += runs[start + 7] + runs[start + 8];
 							continue;
 						}
-						min = P_U;
-						P_U -= P[mrow] + P[mrow + 1];
-						mrow += 2;
-						P_U += P[mrow + 7] + P[mrow + 8];
+						min = windowWidth;
+						windowWidth -= runs[start] + runs[start + 1];
+						start += 2;
+						windowWidth += runs[start + 7] + runs[start + 8];
 						continue;
 					}
 				}
-				if (P[mrow - 1] < P_U / 3)
+				if (runs[start - 1] < windowWidth / 3)
 				{
-					if (mrow == count - 10 || P_U < P[mrow + 9] * 2)
+					if (start == count - 10 || windowWidth < runs[start + 9] * 2)
 					{
-						int rep = MatchPattern(P, mrow, true);
-						if (rep != - 1)
+						int code = MatchPattern(runs, start, true);
+						if (code != - 1)
 						{
-							AddCandidate(rowNumber, column, P, mrow, 9, width, rep, false, mode);
-							if (P_U < min)
-								min = P_U;
+							AddCandidate(rowNumber, column, runs, start, 9, width, code, false, mode);
+							if (windowWidth < min)
+								min = windowWidth;
 						}
 					}
 				}
-				P_U -= P[mrow] + P[mrow + 1];
-				mrow += 2;
-				P_U += P[mrow + 7] + P[mrow + 8];
+				windowWidth -= runs[start] + runs[start + 1];
+				start += 2;
+				windowWidth += runs[start + 7] + runs[start + 8];
 			}
 			return min;
 		}
 		
-		internal override void  ConnectCandidates(int rowNumber, int[] P, TextLine MAP, TextLine MAJ)
+		internal override void  ConnectCandidates(int rowNumber, int[] runs, TextLine leftWand, TextLine rightWand)
 		{
-			int aN = GetLevel(rowNumber);
-			int aT = 0;
+			int charCount = GetLevel(rowNumber);
+			int totalWidth = 0;
 			for (int j = 0; j < rowNumber; j++)
-				aT += P[j];
+				totalWidth += runs[j];
 			// Every character must be within 20% of the average character width, or the row is
 			// rejected.
-			int uTotal = aT / aN;
-			for (int i = 0; i < aN; i++)
+			int averageWidth = totalWidth / charCount;
+			for (int i = 0; i < charCount; i++)
 			{
 				int total = 0;
 				for (int j = 0; j < 9; j++)
-					total += P[10 * i + j];
-				if (Math.Abs(total - uTotal) > uTotal / 5)
+					total += runs[10 * i + j];
+				if (Math.Abs(total - averageWidth) > averageWidth / 5)
 					return ;
 			}
-			int brCodeN = MatchPattern(P, 0, false);
-			if (brCodeN == - 1)
+			int code = MatchPattern(runs, 0, false);
+			if (code == - 1)
 				return ;
-			kartPiCode.Clear();
-			kartPiCode.Add((Int32) brCodeN);
-			int si = 10;
+			codes.Clear();
+			codes.Add(code);
+			int start = 10;
 			// Collects inner characters; the last one is matched separately, and the segment is
 			// kept only if it ends exactly at the run count.
-			while (rowNumber - si > 9)
+			while (rowNumber - start > 9)
 			{
-				brCodeN = MatchPattern(P, si, false);
-				if (brCodeN < 0 || brCodeN > 43)
-					if (brCodeN != System.UInt16.MaxValue)
+				code = MatchPattern(runs, start, false);
+				if (code < 0 || code > 43)
+					if (code != System.UInt16.MaxValue)
 						return ;
-				kartPiCode.Add((Int32) brCodeN);
-				si += 10;
+				codes.Add(code);
+				start += 10;
 			}
-			brCodeN = MatchPattern(P, si, false);
-			if (brCodeN != - 1)
+			code = MatchPattern(runs, start, false);
+			if (code != - 1)
 			{
-				kartPiCode.Add((Int32) brCodeN);
-				if (rowNumber - si == 9)
-					AddSegment(kartPiCode, MAP, MAJ);
+				codes.Add(code);
+				if (rowNumber - start == 9)
+					AddSegment(codes, leftWand, rightWand);
 			}
 		}
 		
@@ -173,32 +173,32 @@ namespace Scanning{
 		/// Classifies the 9 widths as narrow or wide by rank and looks the result up. Returns -1 on
 		/// failure.
 		/// </summary>
-		private int MatchPattern(int[] tfs_499, int si, bool obfuscating)
+		private int MatchPattern(int[] runs, int start, bool allowSpaceTie)
 		{
-			int[] subtfs_499 = new int[9];
+			int[] widths = new int[9];
 			int total = 0;
 			int min = 32767;
 			int max = - 1;
 			for (int i = 0; i < 9; i++)
 			{
-				subtfs_499[i] = tfs_499[si + i];
-				total += tfs_499[si + i];
-				if (subtfs_499[i] < min)
-					min = subtfs_499[i];
-				if (subtfs_499[i] > max)
-					max = subtfs_499[i];
+				widths[i] = runs[start + i];
+				total += runs[start + i];
+				if (widths[i] < min)
+					min = widths[i];
+				if (widths[i] > max)
+					max = widths[i];
 			}
 			// Rejects a character where one element is over 4/9 of the total or below 1/36 of it.
 			if (max > total * 4 / 9 || min < total / 9 / 4)
 				return - 1;
-			int tfs_4950 = System.Int32.MaxValue;
-			int tfs_495 = - 1;
+			int narrowestSpace = System.Int32.MaxValue;
+			int narrowestSpaceIndex = - 1;
 			for (int i = 1; i < 9; i += 2)
 			{
-				if (subtfs_499[i] < tfs_4950)
+				if (widths[i] < narrowestSpace)
 				{
-					tfs_4950 = subtfs_499[i];
-					tfs_495 = i;
+					narrowestSpace = widths[i];
+					narrowestSpaceIndex = i;
 				}
 			}
 			int j;
@@ -206,92 +206,92 @@ namespace Scanning{
 			// layout means three wide spaces and no wide bar.
 			for (j = 1; j < 9; j += 2)
 			{
-				if (j == tfs_495)
+				if (j == narrowestSpaceIndex)
 					continue;
 				int k;
 				for (k = 0; k < 9; k += 2)
 				{
-					if (subtfs_499[k] >= subtfs_499[j])
+					if (widths[k] >= widths[j])
 						break;
 				}
 				if (k < 9)
 					break;
 			}
-			int widest, m;
-			bool qqb;
-			int p, q, oneo_mod_units, unos;
-            int tot;
+			int widest, widestSpaceIndex;
+			bool unique;
+			int p, widestBar, widestBarIndex, bar;
+            int secondBar;
 			// Otherwise the widest space and the two widest bars are marked wide. A tie for the
 			// second bar always fails, and a tie among spaces fails only when the last argument is
 			// false.
 			if (j < 9)
 			{
 				widest = - 1;
-				m = - 1;
-				qqb = false;
+				widestSpaceIndex = - 1;
+				unique = false;
 				for (p = 1; p < 9; p += 2)
 				{
-					if (subtfs_499[p] > widest)
+					if (widths[p] > widest)
 					{
-						widest = subtfs_499[p];
-						m = p;
-						qqb = true;
+						widest = widths[p];
+						widestSpaceIndex = p;
+						unique = true;
 					}
-					else if (subtfs_499[p] == widest)
-						qqb = false;
+					else if (widths[p] == widest)
+						unique = false;
 				}
-				if (!qqb && !obfuscating)
+				if (!unique && !allowSpaceTie)
 					return - 1;
-				q = - 1; oneo_mod_units = - 1;
-				for (unos = 0; unos < 9; unos += 2)
+				widestBar = - 1; widestBarIndex = - 1;
+				for (bar = 0; bar < 9; bar += 2)
 				{
-					if (subtfs_499[unos] > q)
+					if (widths[bar] > widestBar)
 					{
-						q = subtfs_499[unos];
-						oneo_mod_units = unos;
+						widestBar = widths[bar];
+						widestBarIndex = bar;
 					}
 				}
-				subtfs_499[oneo_mod_units] = - 1;
-				tot = - 1;
-				int tot_mod_units = - 1;
+				widths[widestBarIndex] = - 1;
+				secondBar = - 1;
+				int secondBarIndex = - 1;
 				for (int i = 0; i < 9; i += 2)
 				{
-					if (subtfs_499[i] > tot)
+					if (widths[i] > secondBar)
 					{
-						tot = subtfs_499[i];
-						tot_mod_units = i;
-						qqb = true;
+						secondBar = widths[i];
+						secondBarIndex = i;
+						unique = true;
 					}
-					else if (subtfs_499[i] == tot)
-						qqb = false;
+					else if (widths[i] == secondBar)
+						unique = false;
 				}
-				if (!qqb)
+				if (!unique)
 					return - 1;
 				for (int i = 0; i < 9; i++)
-					subtfs_499[i] = 1;
-				subtfs_499[oneo_mod_units] = subtfs_499[tot_mod_units] = subtfs_499[m] = 2;
+					widths[i] = 1;
+				widths[widestBarIndex] = widths[secondBarIndex] = widths[widestSpaceIndex] = 2;
 			}
 			else
 			{
 				// All bars are narrow, and every space but the narrowest is wide; a tie with the
 				// narrowest space cannot be resolved.
 				for (int i = 0; i < 9; i += 2)
-					subtfs_499[i] = 1;
+					widths[i] = 1;
 				for (int i = 1; i < 9; i += 2)
 				{
-					if (i == tfs_495)
-						subtfs_499[i] = 1;
+					if (i == narrowestSpaceIndex)
+						widths[i] = 1;
 					else
 					{
-						if (subtfs_499[i] == tfs_4950)
+						if (widths[i] == narrowestSpace)
 							return - 1;
-						subtfs_499[i] = 2;
+						widths[i] = 2;
 					}
 				}
 			}
 			int key = 0;
 			for (int i = 0; i < 9; i++)
-				key = key*10 + subtfs_499[i];
+				key = key*10 + widths[i];
 			if (patternTable.Contains(key))
 				return (int) patternTable[key];
 			return - 1;
@@ -303,98 +303,98 @@ namespace Scanning{
 		/// </summary>
 		internal override string TransformText(string s)
 		{
-			System.String UCC = "";
-			int l = s.Length;
-			for (int i = 0; i < l; ++i)
+			System.String text = "";
+			int length = s.Length;
+			for (int i = 0; i < length; ++i)
 			{
-                int brCodeN = s[i];
-				if (brCodeN < 10)
-					UCC = UCC + (char) (48 + brCodeN);
-				else if (brCodeN < 36)
-					UCC = UCC + (char) (65 + brCodeN - 10);
-				else if (brCodeN == 36)
-					UCC = UCC + "-";
-				else if (brCodeN == 37)
-					UCC = UCC + ".";
-				else if (brCodeN == 38)
-					UCC = UCC + " ";
+                int value = s[i];
+				if (value < 10)
+					text = text + (char) (48 + value);
+				else if (value < 36)
+					text = text + (char) (65 + value - 10);
+				else if (value == 36)
+					text = text + "-";
+				else if (value == 37)
+					text = text + ".";
+				else if (value == 38)
+					text = text + " ";
 				// 39 is the start and stop character: it is not part of the text.
-				else if (brCodeN == 39)
+				else if (value == 39)
 					continue;
-				else if (brCodeN == 40)
-					UCC = UCC + "$";
-				else if (brCodeN == 41)
-					UCC = UCC + "/";
-				else if (brCodeN == 42)
-					UCC = UCC + "+";
-				else if (brCodeN == 43)
-					UCC = UCC + "%";
+				else if (value == 40)
+					text = text + "$";
+				else if (value == 41)
+					text = text + "/";
+				else if (value == 42)
+					text = text + "+";
+				else if (value == 43)
+					text = text + "%";
 			}
             if (!extendedMode)
-                return UCC;
+                return text;
 			else
-				return DecodeExtended(UCC);
+				return DecodeExtended(text);
 		}
 		
 		/// <summary> Resolves full ASCII shift pairs ($, %, +, /) into single characters
 		/// </summary>
-		private System.String DecodeExtended(string such)
+		private System.String DecodeExtended(string encoded)
 		{
-			System.String jan = "";
-			int kdv = 0;
-			int nopki = 0;
-			for (int i = 0; i < such.Length; i++)
+			System.String decoded = "";
+			int shiftPending = 0;
+			int shift = 0;
+			for (int i = 0; i < encoded.Length; i++)
 			{
-				char spoc = such[i];
-				if (kdv == 0)
+				char ch = encoded[i];
+				if (shiftPending == 0)
 				{
-					if (spoc == '$' || spoc == '%' || spoc == '+' || spoc == '/')
+					if (ch == '$' || ch == '%' || ch == '+' || ch == '/')
 					{
-						kdv = 1;
-						nopki = spoc;
+						shiftPending = 1;
+						shift = ch;
 						continue;
 					}
-					if (spoc >= 'A' && spoc <= 'Z' || spoc >= '0' && spoc <= '9' || spoc == ' ' || spoc == '-' || spoc == '.')
+					if (ch >= 'A' && ch <= 'Z' || ch >= '0' && ch <= '9' || ch == ' ' || ch == '-' || ch == '.')
 					{
-						jan = jan + spoc;
+						decoded = decoded + ch;
 						continue;
 					}
 					return null;
 				}
 				// '$' maps A-Z to control codes 1-26. For example, '$'+'M' gives 77 - 64 = 13.
-				if (nopki == '$')
-					jan = jan + (char) (spoc - 64);
-				else if (nopki == '%')
+				if (shift == '$')
+					decoded = decoded + (char) (ch - 64);
+				else if (shift == '%')
 				{
-					if (spoc >= 'A' && spoc <= 'E')
-						jan = jan + (char) (spoc - 38);
-					else if (spoc >= 'F' && spoc <= 'J')
-						jan = jan + (char) (spoc - 11);
-					else if (spoc >= 'K' && spoc <= 'O')
-						jan = jan + (char) (spoc + 16);
-					else if (spoc >= 'P' && spoc <= 'T')
-						jan = jan + (char) (spoc + 43);
-					else if (spoc == 'U')
-						jan = jan + (char) 0;
-					else if (spoc == 'V')
-						jan = jan + '@';
-					else if (spoc == 'W')
-						jan = jan + '`';
-					else if (spoc >= 'X' && spoc <= 'Z')
-						jan = jan + (char) 127; // 0x007F;
+					if (ch >= 'A' && ch <= 'E')
+						decoded = decoded + (char) (ch - 38);
+					else if (ch >= 'F' && ch <= 'J')
+						decoded = decoded + (char) (ch - 11);
+					else if (ch >= 'K' && ch <= 'O')
+						decoded = decoded + (char) (ch + 16);
+					else if (ch >= 'P' && ch <= 'T')
+						decoded = decoded + (char) (ch + 43);
+					else if (ch == 'U')
+						decoded = decoded + (char) 0;
+					else if (ch == 'V')
+						decoded = decoded + '@';
+					else if (ch == 'W')
+						decoded = decoded + '`';
+					else if (ch >= 'X' && ch <= 'Z')
+						decoded = decoded + (char) 127; // 0x007F;
 				}
-				else if (nopki == '/')
-					jan = jan + (char) (spoc - 32);
-				else if (nopki == '+')
-					jan = jan + (char) (spoc + 32);
+				else if (shift == '/')
+					decoded = decoded + (char) (ch - 32);
+				else if (shift == '+')
+					decoded = decoded + (char) (ch + 32);
 				else
 					// bogus character
 					return null;
-				kdv = 0;
+				shiftPending = 0;
 			}
 			
 			// A shift character at the end of the input is dropped without any error.
-			return jan;
+			return decoded;
 		}
 	}
 }
