@@ -36,10 +36,10 @@ namespace Scanning {
             for (int z = 0; z < 10; z++) {
                 this.ValueTable[this.oddPatterns[z]] = z;
             }
-            int num3 = 0;
-            while (num3 < 10) {
-                this.ValueTable[this.evenPatterns[num3]] = num3 + 10;
-                num3++;
+            int index = 0;
+            while (index < 10) {
+                this.ValueTable[this.evenPatterns[index]] = index + 10;
+                index++;
             }
             for (int j = 0; j < 10; j++) {
                 this.ValueTable[this.oddStartPatterns[j]] = j + 20;
@@ -56,16 +56,16 @@ namespace Scanning {
             // Parity strings map to 0–9 and 10–19. TransformText uses the tens digit as the
             // number-system digit and the ones digit as the check digit.
             this.parityTable = new Hashtable();
-            for (int num8 = 0; num8 < 10; num8++) {
-                this.parityTable[this.firstParities[num8]] = num8;
+            for (int i = 0; i < 10; i++) {
+                this.parityTable[this.firstParities[i]] = i;
             }
-            for (int num9 = 0; num9 < 10; num9++) {
-                this.parityTable[this.secondParities[num9]] = num9 + 10;
+            for (int i = 0; i < 10; i++) {
+                this.parityTable[this.secondParities[i]] = i + 10;
             }
         }
 
-        internal override int GetLevel(int z) {
-            if (z == 0x21) {
+        internal override int GetLevel(int count) {
+            if (count == 0x21) {
                 return 0x21;
             }
             return -1;
@@ -84,44 +84,44 @@ namespace Scanning {
         }
 
         internal override int ScanRow(int row, int column, int count, int[] widths, int step, int pass) {
-            // Scanning starts at index 3 when the first width is zero, otherwise at 1. num2 sums a
-            // 7-width window and num4 a 10-width window.
-            int num = (widths[0] == 0) ? 3 : 1;
-            int num2 = widths[num];
+            // Scanning starts at index 3 when the first width is zero, otherwise at 1. startWindow
+            // sums a 7-width window and endWindow a 10-width window.
+            int start = (widths[0] == 0) ? 3 : 1;
+            int startWindow = widths[start];
             for (int i = 1; i < 7; i++) {
-                num2 += widths[num + i];
+                startWindow += widths[start + i];
             }
-            int num4 = 0;
+            int endWindow = 0;
             for (int j = 0; j < 10; j++) {
-                num4 += widths[j];
+                endWindow += widths[j];
             }
             // 0x7fff stands for "nothing found". Any match lowers it to the window width.
-            int num6 = 0x7fff;
-            int num7 = 1;
-            while ((num + 7) <= count) {
+            int minWidth = 0x7fff;
+            int quietRatio = 1;
+            while ((start + 7) <= count) {
                 // A run counts as a quiet zone when it is wider than 70% of the 7-width start
                 // window.
-                int num8 = ((num2 * 7) / 10);
-                if ((num == 1) || (widths[num - 1] > (num8 / num7))) {
-                    if (widths[num + 7] < num8) {
-                        int num9 = this.DecodeValue(widths, num, 7, 10, 20, 0x27, true);
-                        if (num9 >= 0) {
-                            this.AddCandidate(row, column, widths, num, 7, step, num9, true, pass);
-                            if (num2 < num6) {
-                                num6 = num2;
+                int limit = ((startWindow * 7) / 10);
+                if ((start == 1) || (widths[start - 1] > (limit / quietRatio))) {
+                    if (widths[start + 7] < limit) {
+                        int startValue = this.DecodeValue(widths, start, 7, 10, 20, 0x27, true);
+                        if (startValue >= 0) {
+                            this.AddCandidate(row, column, widths, start, 7, step, startValue, true, pass);
+                            if (startWindow < minWidth) {
+                                minWidth = startWindow;
                             }
                         }
                     }
                 }
-                if ((num > 3) && (num <= (count - 7))) {
-                    num8 = ((num4 * 7) / 13);
-                    if (widths[num - 4] < num8) {
-                        if ((num == (count - 8)) || (num8 < (widths[num + 7] * num7))) {
-                            int num10 = this.DecodeValue(widths, num - 3, 10, 13, 40, 0x3b, true);
-                            if (num10 >= 0) {
-                                this.AddCandidate(row, column, widths, num - 3, 10, step, num10, false, pass);
-                                if (num2 < num6) {
-                                    num6 = num2;
+                if ((start > 3) && (start <= (count - 7))) {
+                    limit = ((endWindow * 7) / 13);
+                    if (widths[start - 4] < limit) {
+                        if ((start == (count - 8)) || (limit < (widths[start + 7] * quietRatio))) {
+                            int endValue = this.DecodeValue(widths, start - 3, 10, 13, 40, 0x3b, true);
+                            if (endValue >= 0) {
+                                this.AddCandidate(row, column, widths, start - 3, 10, step, endValue, false, pass);
+                                if (startWindow < minWidth) {
+                                    minWidth = startWindow;
                                 }
                             }
                         }
@@ -129,17 +129,17 @@ namespace Scanning {
                 }
                 // The windows slide by two widths, one bar and one space, so runs of the same
                 // colour stay aligned.
-                num2 -= widths[num] + widths[num + 1];
-                if (num >= 3) {
-                    num4 -= widths[num - 3] + widths[num - 2];
+                startWindow -= widths[start] + widths[start + 1];
+                if (start >= 3) {
+                    endWindow -= widths[start - 3] + widths[start - 2];
                 }
-                num += 2;
-                num2 += widths[num + 5] + widths[num + 6];
-                if (num >= 5) {
-                    num4 += widths[num + 5] + widths[num + 6];
+                start += 2;
+                startWindow += widths[start + 5] + widths[start + 6];
+                if (start >= 5) {
+                    endWindow += widths[start + 5] + widths[start + 6];
                 }
             }
-            return num6;
+            return minWidth;
         }
 
         /// <summary>
@@ -147,22 +147,22 @@ namespace Scanning {
         /// when the end pattern decodes.
         /// </summary>
         internal override void ConnectCandidates(int row, int[] widths, TextLine first, TextLine last) {
-            int num = this.DecodeValue(widths, 0, 7, 10, 20, 0x27, true);
-            if ((num >= 20) && (num < 40)) {
+            int value = this.DecodeValue(widths, 0, 7, 10, 20, 0x27, true);
+            if ((value >= 20) && (value < 40)) {
                 this.digits.Clear();
-                this.digits.Add(num - 20);
+                this.digits.Add(value - 20);
                 int index = 7;
                 for (int i = 1; i < 5; i++) {
-                    num = this.DecodeValue(widths, index, 4, 7, 0, 0x13, true);
-                    if ((num < 0) || (num >= 20)) {
+                    value = this.DecodeValue(widths, index, 4, 7, 0, 0x13, true);
+                    if ((value < 0) || (value >= 20)) {
                         break;
                     }
-                    this.digits.Add(num);
+                    this.digits.Add(value);
                     index += 4;
                 }
-                num = this.DecodeValue(widths, index, 10, 13, 40, 0x3b, true);
-                if (num >= 40) {
-                    this.digits.Add(num - 40);
+                value = this.DecodeValue(widths, index, 10, 13, 40, 0x3b, true);
+                if (value >= 40) {
+                    this.digits.Add(value - 40);
                     this.AddSegment(this.digits, first, last);
                 }
             }
@@ -174,17 +174,17 @@ namespace Scanning {
         /// 10. The text must be non-empty ASCII digits.
         /// </summary>
         internal bool PassesChecksum(string text) {
-            int num = 0;
-            int num2 = text.Length - 2;
-            while (num2 >= 0) {
-                num += (text[num2] - '0') * 3;
-                num2 -= 2;
+            int sum = 0;
+            int index = text.Length - 2;
+            while (index >= 0) {
+                sum += (text[index] - '0') * 3;
+                index -= 2;
             }
             for (int i = text.Length - 3; i >= 0; i -= 2) {
-                num += text[i] - '0';
+                sum += text[i] - '0';
             }
-            num += text[text.Length - 1] - '0';
-            return ((num % 10) == 0);
+            sum += text[text.Length - 1] - '0';
+            return ((sum % 10) == 0);
         }
 
         /// <summary>
@@ -192,68 +192,68 @@ namespace Scanning {
         /// digits are expanded to the full 12-digit form only to verify the checksum.
         /// </summary>
         internal override string TransformText(string values) {
-            string str = "";
-            string str2 = "";
+            string digits = "";
+            string parity = "";
             for (int i = 0; i < 6; i++) {
-                int ch2 = values[i];
-                if (ch2 >= 10) {
-                    ch2 -= 10;
-                    str2 = str2 + "E";
+                int value = values[i];
+                if (value >= 10) {
+                    value -= 10;
+                    parity = parity + "E";
                 }
                 else {
-                    str2 = str2 + "O";
+                    parity = parity + "O";
                 }
-                str = str + ((char)(ch2 + 0x30));
+                digits = digits + ((char)(value + 0x30));
             }
-            int num3 = -1;
+            int parityValue = -1;
             // An unknown parity string rejects the whole read.
-            if (this.parityTable.Contains(str2)) {
-                num3 = (int)this.parityTable[str2];
+            if (this.parityTable.Contains(parity)) {
+                parityValue = (int)this.parityTable[parity];
             }
             else {
                 return null;
             }
-            string str3 = "";
-            str3 = str3 + ((char)((num3 / 10) + 0x30));
-            str3 = str3 + str[0];
-            str3 = str3 + str[1];
-            char ch3 = str[5];
+            string expanded = "";
+            expanded = expanded + ((char)((parityValue / 10) + 0x30));
+            expanded = expanded + digits[0];
+            expanded = expanded + digits[1];
+            char last = digits[5];
             // A last digit of 0–2 goes after the first two digits, followed by 0000 and the
             // remaining three digits.
-            if (((ch3 == '0') || (ch3 == '1')) || (ch3 == '2')) {
-                str3 = str3 + ch3;
-                str3 = str3 + "0000";
-                str3 = str3 + str[2];
-                str3 = str3 + str[3];
-                str3 = str3 + str[4];
+            if (((last == '0') || (last == '1')) || (last == '2')) {
+                expanded = expanded + last;
+                expanded = expanded + "0000";
+                expanded = expanded + digits[2];
+                expanded = expanded + digits[3];
+                expanded = expanded + digits[4];
             }
-            else if (ch3 == '3') {
-                str3 = str3 + str[2];
-                str3 = str3 + "00000";
-                str3 = str3 + str[3];
-                str3 = str3 + str[4];
+            else if (last == '3') {
+                expanded = expanded + digits[2];
+                expanded = expanded + "00000";
+                expanded = expanded + digits[3];
+                expanded = expanded + digits[4];
             }
-            else if (ch3 == '4') {
-                str3 = str3 + str[2];
-                str3 = str3 + str[3];
-                str3 = str3 + "00000";
-                str3 = str3 + str[4];
+            else if (last == '4') {
+                expanded = expanded + digits[2];
+                expanded = expanded + digits[3];
+                expanded = expanded + "00000";
+                expanded = expanded + digits[4];
             }
             else {
-                str3 = str3 + str[2];
-                str3 = str3 + str[3];
-                str3 = str3 + str[4];
-                str3 = str3 + "0000";
-                str3 = str3 + ch3;
+                expanded = expanded + digits[2];
+                expanded = expanded + digits[3];
+                expanded = expanded + digits[4];
+                expanded = expanded + "0000";
+                expanded = expanded + last;
             }
-            str3 = str3 + ((char)((num3 % 10) + 0x30));
-            if (!this.PassesChecksum(str3)) {
+            expanded = expanded + ((char)((parityValue % 10) + 0x30));
+            if (!this.PassesChecksum(expanded)) {
                 return null;
             }
             // Only the six digits plus the parity-derived check digit are returned, not the
             // expanded form.
-            str = str + ((char)((num3 % 10) + 0x30));
-            return str;
+            digits = digits + ((char)((parityValue % 10) + 0x30));
+            return digits;
         }
     }
 }
