@@ -308,14 +308,14 @@ namespace Scanning
         /// newest segment on the same edge pair whose text matches, and otherwise records a new
         /// segment for the current pass.
         /// </summary>
-        internal DecodeCandidate AddSegment(ArrayList ca, TextLine l, TextLine r)
+        internal DecodeCandidate AddSegment(ArrayList values, TextLine leftWand, TextLine rightWand)
         {
 
-            string st = "";
+            string text = "";
 
-            foreach (object obj in ca)
+            foreach (object obj in values)
             {
-                st += Convert.ToChar(obj);
+                text += Convert.ToChar(obj);
             }
 
             DecodeCandidate hit = null;
@@ -325,11 +325,11 @@ namespace Scanning
             {
                 hit = (DecodeCandidate)segments[i];
 
-                if (hit.GetStartEdge() == l && hit.GetStopEdge() == r)
+                if (hit.GetStartEdge() == leftWand && hit.GetStopEdge() == rightWand)
                 {
-                    if (hit.MatchesText(st))
+                    if (hit.MatchesText(text))
                     {
-                        hit.AddVote(st);
+                        hit.AddVote(text);
                         toNew = false;
                         break;
                     }
@@ -338,7 +338,7 @@ namespace Scanning
 
             if (toNew)
             {
-                hit = new DecodeCandidate(st, l, r, CurrentPass);
+                hit = new DecodeCandidate(text, leftWand, rightWand, CurrentPass);
 
                 segments.Add(hit);
             }

@@ -462,7 +462,7 @@ namespace Scanning
             return true;
         }
 
-        internal void RenderTo(ImageScanner b, int[] array)
+        internal void RenderTo(ImageScanner scanner, int[] array)
         {
             // If things are finalized there is no point in running the below
             if (Rendered) return;
@@ -515,7 +515,7 @@ namespace Scanning
                 {
                     int x = (int)(vt ? slope * j + offset : j);
                     int y = (int)(vt ? j : slope * j + offset);
-                    int runs = b.TraceEdge(x - dx, y - dy, x + dx, y + dy, array, label, label);
+                    int runs = scanner.TraceEdge(x - dx, y - dy, x + dx, y + dy, array, label, label);
                     // The first pass with n == -1 only sums element widths; the averages are
                     // divided out below.
                     if (MatchesProfile(-1, counts, runs, array, m)) n++;
@@ -532,7 +532,7 @@ namespace Scanning
                 {
                     int x = (int)(vt ? slope * y1 + offset : y1);
                     int y = (int)(vt ? y1 : slope * y1 + offset);
-                    int runs = b.TraceEdge(x - dx, y - dy, x + dx, y + dy, array, label, label);
+                    int runs = scanner.TraceEdge(x - dx, y - dy, x + dx, y + dy, array, label, label);
 
                     if (MatchesProfile(n, counts, runs, array, m))
                     {
@@ -573,7 +573,7 @@ namespace Scanning
                 {
                     int x = (int)(vt ? slope * y1 + offset : y1);
                     int y = (int)(vt ? y1 : slope * y1 + offset);
-                    int runs = b.TraceEdge(x - dx, y - dy, x + dx, y + dy, array, label, label);
+                    int runs = scanner.TraceEdge(x - dx, y - dy, x + dx, y + dy, array, label, label);
 
                     if (MatchesProfile(n, counts, runs, array, m))
                     {
@@ -607,38 +607,38 @@ namespace Scanning
         // Returns true if the runs hold the bar followed by the expected number of elements.
         // With n == -1 the element widths are added to the profile, with n > 0 they are
         // compared to the averaged profile.
-        private bool MatchesProfile(int n, double[] c, int m, int[] array, int vt1)
+        private bool MatchesProfile(int n, double[] profile, int runCount, int[] array, int barWidth)
         {
             int i = 0, j;
 
-            for (j = 0; j < m; j++)
+            for (j = 0; j < runCount; j++)
             {
                 i += array[j];
-                // The first element reaching three quarters of vt1 marks the bar; it must sit at
-                // an odd run index and be at least half of vt1 wide.
-                if (i >= vt1 * 3 / 4) break;
+                // The first element reaching three quarters of barWidth marks the bar; it must sit
+                // at an odd run index and be at least half of barWidth wide.
+                if (i >= barWidth * 3 / 4) break;
             }
-            if (j == m) return false;
+            if (j == runCount) return false;
             if (j % 2 == 0) return false;
-            if (array[j] < vt1 / 2) return false;
+            if (array[j] < barWidth / 2) return false;
             int k = j + 1;
 
-            int l = m - k;
+            int trailing = runCount - k;
             // The elements after the bar must number elementCount within plus or minus 2.
-            if (l < (elementCount - 2) || l > (elementCount + 2)) return false;
+            if (trailing < (elementCount - 2) || trailing > (elementCount + 2)) return false;
 
             if (n == -1)
             {
                 for (int i1 = k; i1 < k + (elementCount - 3); i1++)
-                    c[i1 - k] += array[i1];
+                    profile[i1 - k] += array[i1];
             }
             else if (n > 0)
             {
                 for (int i1 = 0; i1 < elementCount - 3; i1++)
                 {
                     // An element more than twice or less than half its average breaks the match.
-                    if ((array[i1 + k] * 2 < c[i1]) ||
-                        (array[i1 + k] > c[i1] * 2))
+                    if ((array[i1 + k] * 2 < profile[i1]) ||
+                        (array[i1 + k] > profile[i1] * 2))
                         return false;
                 }
             }
@@ -755,26 +755,26 @@ namespace Scanning
         }
         // Adds a box to the bar unless it starts where the last one started, and
         // records its edge point for the line fit
-        internal void AddBox(Rectangle a)
+        internal void AddBox(Rectangle box)
         {
             if (boxes.Count > 0)
             {
                 Rectangle prev = (Rectangle)boxes[boxes.Count - 1];
                 // A box starting where the previous one started is dropped, so it is not counted
                 // twice in the sums.
-                if (prev.X == a.X && prev.Y == a.Y) return;
+                if (prev.X == box.X && prev.Y == box.Y) return;
             }
 
-            totalLength += (direction == 90 || direction == 270) ? a.Width : a.Height;
-            int x = a.X;
-            int y = a.Y;
+            totalLength += (direction == 90 || direction == 270) ? box.Width : box.Height;
+            int x = box.X;
+            int y = box.Y;
             if ((direction == 90 && !inverted) || (direction == 270 && inverted))
-                x += a.Width - 1;
+                x += box.Width - 1;
             else if ((direction == 180 && !inverted) || (direction == 360 && inverted))
-                y += a.Height - 1;
+                y += box.Height - 1;
 
             AddSample(x, y);
-            boxes.Add(a);
+            boxes.Add(box);
         }
 
         internal Rectangle GetBounds()
