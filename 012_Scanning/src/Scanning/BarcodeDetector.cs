@@ -506,7 +506,7 @@ namespace Scanning {
 		{
 			int[] codewords = new int[10];
 			int inverted = 0;
-			int flag = 1;
+			int wordBit = 1;
 			int i;
 			for (i = 0; i < 10; i++)
 			{
@@ -524,7 +524,7 @@ namespace Scanning {
 				{
 					// 8191 is 13 ones, so XOR flips every bit. 8 set bits become 5, 11 become 2.
 					bars[i] ^= 8191;
-					inverted |= flag;
+					inverted |= wordBit;
 					bitCount = 13 - bitCount;
 				}
 				else
@@ -534,7 +534,7 @@ namespace Scanning {
 						return null;
 					}
 				}
-				flag <<= 1;
+				wordBit <<= 1;
 				codewords[i] = LookupCodeword(bars[i], bitCount);
 			}
 			// A first codeword at or above 659 carries an extra flag in bit 1024 of the inverted

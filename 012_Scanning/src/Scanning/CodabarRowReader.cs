@@ -19,7 +19,7 @@ namespace Scanning
 		private int[] startidx;
 
 		//Matrix of the encodation of characters
-		private string[] ITFCodeLetters_Renamed = { "0000011", //0
+		private string[] ITFCodeLetters = { "0000011", //0
 									   "0000110", //1
 									   "0001001", //2 
 									   "1100000", //3
@@ -55,9 +55,9 @@ namespace Scanning
 		{
 			htable = null;
 			htable = new System.Collections.Hashtable();
-			for (int i = 0; i < ITFCodeLetters_Renamed.Length; i++)
+			for (int i = 0; i < ITFCodeLetters.Length; i++)
 			{
-				htable[ITFCodeLetters_Renamed[i]] = i;
+				htable[ITFCodeLetters[i]] = i;
 			}
 			sbits = new char[7];
 			counters = new int[7];

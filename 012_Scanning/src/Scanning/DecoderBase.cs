@@ -29,22 +29,22 @@ namespace Scanning{
 			int[] tmpd = new int[10];
 			int[] tmpr = new int[10];
 			Array.Copy(saveTbl, 0, tmpd, 0, len);
-			int j_Renamed, k, l;
+			int j, k, l;
 			// The remainder is carried into the next element, so rounding errors do not add up
 			// along the pattern. A zero module count is always rounded up to 1.
-			for (j_Renamed = 0; j_Renamed < len; j_Renamed++)
+			for (j = 0; j < len; j++)
 			{
-				k = tmpd[j_Renamed] / saveTotal;
-				l = tmpd[j_Renamed] % saveTotal;
+				k = tmpd[j] / saveTotal;
+				l = tmpd[j] % saveTotal;
 				if (k == 0 || l > saveTotal >> 1)
 				{
 					k++;
 					l -= saveTotal;
 				}
-				tmpd[j_Renamed] = k;
-                if (j_Renamed < len - 1)
-                    tmpd[j_Renamed + 1] += l;
-                tmpr[j_Renamed] = l;
+				tmpd[j] = k;
+                if (j < len - 1)
+                    tmpd[j + 1] += l;
+                tmpr[j] = l;
             }
 			// The module counts are joined as decimal digits, forming a table key like 3211.
 			long v = tmpd[0]; // may have overflow on 32bit and negative result if no interger promotion

@@ -11,7 +11,7 @@ namespace Scanning
 	/// </summary>
 	class Rss14RowReader : ScanContext
 	{
-		private string[] ITFCodeLetters_Renamed = { "00110",
+		private string[] ITFCodeLetters = { "00110",
 											 "10001",
 											 "01001",
 											 "11000",
@@ -36,9 +36,9 @@ namespace Scanning
 		{
 			htable = null;
 			htable = new System.Collections.Hashtable();
-			for (int i = 0; i < ITFCodeLetters_Renamed.Length; i++)
+			for (int i = 0; i < ITFCodeLetters.Length; i++)
 			{
-				htable[ITFCodeLetters_Renamed[i]] = i;
+				htable[ITFCodeLetters[i]] = i;
 			}
 			sbits = new char[14];
 			sbits1 = new char[5];
@@ -196,22 +196,22 @@ namespace Scanning
 
 		bool FindSubChecksumString(string subChecksumString)
 		{
-			int num1 = 0; //odd 
-			int num2 = 0; //even
+			int oddSum = 0; //odd 
+			int evenSum = 0; //even
 			// The last digit is the check digit. Starting from the digit before it, every other
 			// digit is weighted 3 and the rest 1, so the total must end in 0. For example, 1234
 			// plus check digit 4: 3*(4+2)+(3+1)+4 = 26, which fails.
 			char lastNumber = subChecksumString[subChecksumString.Length - 1];
 			for (int i = subChecksumString.Length - 2; i >= 0; i -= 2)
 			{
-				num1 = num1 + (int)subChecksumString[i];
+				oddSum = oddSum + (int)subChecksumString[i];
 			}
 			for (int i = subChecksumString.Length - 3; i >= 0; i -= 2)
 			{
-				num2 = num2 + (int)subChecksumString[i];
+				evenSum = evenSum + (int)subChecksumString[i];
 			}
 
-			if ((num1 * 3 + num2 + (int)lastNumber) % 10 == 0)
+			if ((oddSum * 3 + evenSum + (int)lastNumber) % 10 == 0)
 			{
 				return true;
 			}
