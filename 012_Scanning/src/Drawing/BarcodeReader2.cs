@@ -388,7 +388,7 @@ namespace Drawing
             List<System.Drawing.Bitmap> retlist = new List<System.Drawing.Bitmap>();
             try
             {
-                Scanning.PageDocument frameW = Scanning.PageDocument.OpenFileAs(fileName, 5);
+                Scanning.PageDocument frameW = Scanning.PageDocument.OpenFileAs(fileName, Scanning.ImageFormat.Tiff);
                 if (frameW == null) return retlist;
 
                 Scanning.Annotation ti = new Scanning.Annotation();

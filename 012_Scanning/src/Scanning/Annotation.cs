@@ -3,53 +3,53 @@ namespace Scanning
     using System.Collections.Generic;
     
     /// <summary>
-    /// A label and priority pair carrying an enabled flag, which is always true because nothing
-    /// sets it to false, and an integer list that starts empty.
+    /// A file name and image format pair carrying an enabled flag, which is always true because
+    /// nothing sets it to false, and an integer list that starts empty.
     /// </summary>
     internal class Annotation
     {
-        private string label;
+        private string fileName;
         
-        private int priority;
+        private int format;
         
         private bool enabled;
         
         private List<int> values;
         
         /// <summary>
-        /// The default constructor gives a null label and priority 0.
+        /// The default constructor gives a null file name and format 0.
         /// </summary>
         internal Annotation() : 
                 this(null, 0)
         {
         }
         
-        internal Annotation(string label, int priority)
+        internal Annotation(string fileName, int format)
         {
-            this.label = label;
-            this.priority = priority;
+            this.fileName = fileName;
+            this.format = format;
             this.enabled = true;
             this.values = new List<int>();
         }
         
-        internal string GetLabel()
+        internal string GetFileName()
         {
-            return label;
+            return fileName;
         }
         
-        internal void SetLabel(string label)
+        internal void SetFileName(string fileName)
         {
-            this.label = label;
+            this.fileName = fileName;
         }
         
-        internal int GetPriority()
+        internal int GetFormat()
         {
-            return priority;
+            return format;
         }
         
-        internal void SetPriority(int priority)
+        internal void SetFormat(int format)
         {
-            this.priority = priority;
+            this.format = format;
         }
         
         internal bool IsEnabled()

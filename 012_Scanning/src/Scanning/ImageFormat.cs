@@ -34,23 +34,23 @@ namespace Scanning
         {
             switch (format)
             {
-                case -1:
+                case Invalid:
                     return "Invalid";
-                case 1:
+                case Bmp:
                     return "BMP";
-                case 2:
+                case Gif:
                     return "GIF";
-                case 3:
+                case Jpeg:
                     return "JPEG";
-                case 4:
+                case Png:
                     return "PNG";
-                case 5:
+                case Tiff:
                     return "TIFF";
-                case 6:
+                case Jp2:
                     return "JP2";
-                case 7:
+                case Dicom:
                     return "DICOM";
-                case 8:
+                case Pdf:
                     return "PDF";
                 default:
                     return "Undefined";
@@ -62,37 +62,37 @@ namespace Scanning
             fileName = fileName.ToLower();
             if (fileName.EndsWith(".bmp"))
             {
-                return 1;
+                return Bmp;
             }
             if (fileName.EndsWith(".gif"))
             {
-                return 2;
+                return Gif;
             }
             if (fileName.EndsWith(".jpg") || fileName.EndsWith(".jpeg"))
             {
-                return 3;
+                return Jpeg;
             }
             if (fileName.EndsWith(".png"))
             {
-                return 4;
+                return Png;
             }
             if (fileName.EndsWith(".tif") || fileName.EndsWith(".tiff"))
             {
-                return 5;
+                return Tiff;
             }
             if (fileName.EndsWith(".dcm"))
             {
-                return 7;
+                return Dicom;
             }
             if (fileName.EndsWith(".jp2"))
             {
-                return 6;
+                return Jp2;
             }
             if (fileName.EndsWith(".pdf"))
             {
-                return 8;
+                return Pdf;
             }
-            return -1;
+            return Invalid;
         }
     }
 

@@ -113,7 +113,7 @@ namespace Scanning
             {
                 this.annotation = context;
                 this.stream = new Streams.BinaryFile();
-                this.stream.OpenRead( this.annotation.GetLabel() );
+                this.stream.OpenRead( this.annotation.GetFileName() );
                 this.modified = false;
             }
             catch( System.Exception )
@@ -144,33 +144,33 @@ namespace Scanning
         /// </summary>
         internal int ReadDocument( Annotation context )
         {
-            if( this.annotation.GetPriority() == 0 )
+            if( this.annotation.GetFormat() == 0 )
             {
-                this.annotation.SetPriority( context.GetPriority() );
+                this.annotation.SetFormat( context.GetFormat() );
             }
             int status = 0;
             // These are replaced on every call, so earlier results are discarded.
             this.image = new Bitmaps.BmpImage();
             this.factory = new Bitmaps.BmpFactory();
             this.images = new List<Bitmaps.BmpImage>();
-            switch( this.annotation.GetPriority() )
+            switch( this.annotation.GetFormat() )
             {
-                case 1:
+                case ImageFormat.Bmp:
                     status = Bmp.BmpReader.ReadBmp( this.image, this.stream );
                     break;
 
 
-                case 2:
+                case ImageFormat.Gif:
                     status = App.Viewport.GifReader.ReadGif( this.image, this.stream );
                     break;
 
 
-                case 3:
+                case ImageFormat.Jpeg:
                     status = App.Layout.ContentLoader.Read( this.image, this.stream );
                     break;
 
 
-                case 5:
+                case ImageFormat.Tiff:
                     status = Buffers.PageListLoader.ReadPages( this.images, this.stream );
                     break;
 
@@ -181,7 +181,7 @@ namespace Scanning
         internal int ProcessFile( string fileName )
         {
             int type = ImageFormat.FormatFromExtension( fileName );
-            if( type == -1 )
+            if( type == ImageFormat.Invalid )
             {
                 return -1;
             }
@@ -216,7 +216,7 @@ namespace Scanning
                 {
                     throw new ImageException( 6 );
                 }
-                if( type == 5 || type == 8 )
+                if( type == ImageFormat.Tiff || type == ImageFormat.Pdf )
                 {
                     status = output.CheckExists( filename );
                     if( status != -1 )
@@ -272,22 +272,22 @@ namespace Scanning
                 int format = type;
                 switch( format )
                 {
-                    case 1:
+                    case ImageFormat.Bmp:
                         result = Bmp.HeaderWriter.WriteHeader( this.image, output );
                         break;
 
 
-                    case 2:
+                    case ImageFormat.Gif:
                         result = App.Viewport.GifWriter.WriteGif( this.image, output );
                         break;
 
 
-                    case 3:
+                    case ImageFormat.Jpeg:
                         result = App.Layout.ContentWriter.Write( this.image, output );
                         break;
 
 
-                    case 5:
+                    case ImageFormat.Tiff:
                         result = Buffers.Transformer.Write( this.image, output );
                         break;
 
