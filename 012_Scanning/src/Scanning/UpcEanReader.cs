@@ -13,7 +13,7 @@ namespace Scanning{
 		
 		private const int MiddleGuard = 11111;
 		
-		private System.Collections.ArrayList kartPiCode;
+		private System.Collections.ArrayList codes;
 
         private int[] digitPatterns = new int[] { 3211, 2221, 2122, 1411, 1132, 1231, 1114, 1312, 1213, 3112 };
 
@@ -26,7 +26,7 @@ namespace Scanning{
 		{
 			SetTable();
 
-			kartPiCode = new System.Collections.ArrayList();
+			codes = new System.Collections.ArrayList();
 			CurrentPass = 5;
 		}
 		
@@ -74,120 +74,120 @@ namespace Scanning{
 		
 		/// <summary>
 		/// Slides a 7-element window two elements at a time, so it always starts on the same
-		/// colour. TF1 holds the window width and is updated in place rather than summed again.
+		/// colour. windowWidth holds its width and is updated in place rather than summed again.
 		/// </summary>
-		internal override int ScanRow(int rowNumber, int column, int count, int[] TF1_499, int width, int mode)
+		internal override int ScanRow(int rowNumber, int column, int count, int[] runs, int width, int mode)
 		{
-			int mrow = TF1_499[0] == 0?3:1;
-			int TF1 = TF1_499[mrow];
-			int TF1len;
-			for (TF1len = 1; TF1len < 7; TF1len++)
-				TF1 += TF1_499[mrow + TF1len];
+			int start = runs[0] == 0?3:1;
+			int windowWidth = runs[start];
+			int offset;
+			for (offset = 1; offset < 7; offset++)
+				windowWidth += runs[start + offset];
 			int min = 32767;
-			int wtm = 1;
-            while (mrow + 7 <= count)
+			int quietRatio = 1;
+            while (start + 7 <= count)
             {
                 // A start guard needs a wide quiet zone before it (at least 70% of the window) and
                 // a narrow element after it.
-                if (mrow == 1 || TF1 * 70 / 100 < TF1_499[mrow - 1] * wtm)
+                if (start == 1 || windowWidth * 70 / 100 < runs[start - 1] * quietRatio)
                 {
-                    if (TF1_499[mrow + 7] < TF1 * 70 / 100)
+                    if (runs[start + 7] < windowWidth * 70 / 100)
                     {
-                        int brCodeN = DecodeValue(TF1_499, mrow, 7, 10, 10, 19, false);
-                        if (brCodeN < 0)
+                        int startCode = DecodeValue(runs, start, 7, 10, 10, 19, false);
+                        if (startCode < 0)
                         {
                             // Moving the window drops the first two elements and adds the next
-                            // two, so TF1 remains the sum of the seven elements from mrow.
-                            TF1 -= TF1_499[mrow] + TF1_499[mrow + 1];
-                            mrow += 2;
-                            TF1 += TF1_499[mrow + 5] + TF1_499[mrow + 6];
+                            // two, so windowWidth remains the sum of the seven elements from start.
+                            windowWidth -= runs[start] + runs[start + 1];
+                            start += 2;
+                            windowWidth += runs[start + 5] + runs[start + 6];
                             continue;
                         }
-                        AddCandidate(rowNumber, column, TF1_499, mrow, 7, width, brCodeN, true, mode);
-                        if (TF1 >= min)
+                        AddCandidate(rowNumber, column, runs, start, 7, width, startCode, true, mode);
+                        if (windowWidth >= min)
                         {
-                            TF1 -= TF1_499[mrow] + TF1_499[mrow + 1];
-                            mrow += 2;
-                            TF1 += TF1_499[mrow + 5] + TF1_499[mrow + 6];
+                            windowWidth -= runs[start] + runs[start + 1];
+                            start += 2;
+                            windowWidth += runs[start + 5] + runs[start + 6];
                             continue;
                         }
-                        min = TF1;
-                        TF1 -= TF1_499[mrow] + TF1_499[mrow + 1];
-                        mrow += 2;
-                        TF1 += TF1_499[mrow + 5] + TF1_499[mrow + 6];
+                        min = windowWidth;
+                        windowWidth -= runs[start] + runs[start + 1];
+                        start += 2;
+                        windowWidth += runs[start + 5] + runs[start + 6];
                         continue;
                     }
                 }
                 // An end guard is checked the other way round: a narrow element before it and a
                 // quiet zone after it.
-                if (TF1_499[mrow - 1] < TF1 * 70 / 100)
+                if (runs[start - 1] < windowWidth * 70 / 100)
                 {
-                    if (mrow == count - 8 || TF1 * 70 / 100 < TF1_499[mrow + 7] * wtm)
+                    if (start == count - 8 || windowWidth * 70 / 100 < runs[start + 7] * quietRatio)
                     {
-                        int brCodeP = DecodeValue(TF1_499, mrow, 7, 10, 20, 29, false);
-                        if (brCodeP >= 0)
+                        int endCode = DecodeValue(runs, start, 7, 10, 20, 29, false);
+                        if (endCode >= 0)
                         {
-                            AddCandidate(rowNumber, column, TF1_499, mrow, 7, width, brCodeP, false, mode);
-                            if (TF1 < min)
-                                min = TF1;
+                            AddCandidate(rowNumber, column, runs, start, 7, width, endCode, false, mode);
+                            if (windowWidth < min)
+                                min = windowWidth;
                         }
                     }
                 }
-                TF1 -= TF1_499[mrow] + TF1_499[mrow + 1];
-                mrow += 2;
-                TF1 += TF1_499[mrow + 5] + TF1_499[mrow + 6];
+                windowWidth -= runs[start] + runs[start + 1];
+                start += 2;
+                windowWidth += runs[start + 5] + runs[start + 6];
             }
             // Returns the smallest accepted guard width, or 32767 if none matched.
             return min;
 		}
 		
-		internal override void  ConnectCandidates(int rowNumber, int[] TF1_499bck, TextLine guardsout, TextLine resultsout)
+		internal override void  ConnectCandidates(int rowNumber, int[] runs, TextLine leftWand, TextLine rightWand)
 		{
-			int brCodeN = DecodeValue(TF1_499bck, 0, 7, 10, 10, 19, false);
-			if (brCodeN < 10 || brCodeN >= 20)
+			int code = DecodeValue(runs, 0, 7, 10, 10, 19, false);
+			if (code < 10 || code >= 20)
 				return ;
-			kartPiCode.Clear();
-			kartPiCode.Add((Int32) (brCodeN - 10));
-			int mrow = 7;
-			int doneCs = 1;
+			codes.Clear();
+			codes.Add(code - 10);
+			int start = 7;
+			int position = 1;
 			while (true)
 			{
-				// doneCs tracks the position: 1-3 are left digits after the start digit, 4 expects
-				// the middle guard, and 5-7 are right digits.
-				if (doneCs > 0 && doneCs < 4)
+				// position tracks where the read is: 1-3 are left digits after the start digit, 4
+				// expects the middle guard, and 5-7 are right digits.
+				if (position > 0 && position < 4)
 				{
-					brCodeN = DecodeValue(TF1_499bck, mrow, 4, 7, 0, 9, false);
-					if (brCodeN < 0 || brCodeN >= 10)
+					code = DecodeValue(runs, start, 4, 7, 0, 9, false);
+					if (code < 0 || code >= 10)
 						return ;
-					kartPiCode.Add((Int32) brCodeN);
-					mrow += 4;
-                    ++doneCs;
+					codes.Add(code);
+					start += 4;
+                    ++position;
 				}
-				else if (doneCs == 4)
+				else if (position == 4)
 				{
-					brCodeN = DecodeValue(TF1_499bck, mrow, 5, 5, 30, 30, false);
-					if (brCodeN != 30)
+					code = DecodeValue(runs, start, 5, 5, 30, 30, false);
+					if (code != 30)
 						return ;
-					mrow += 5;
-					doneCs = 5;
+					start += 5;
+					position = 5;
 				}
-				else if (doneCs > 4 && doneCs < 8)
+				else if (position > 4 && position < 8)
 				{
-					brCodeN = DecodeValue(TF1_499bck, mrow, 4, 7, 0, 9, false);
-					if (brCodeN < 0 || brCodeN >= 10)
+					code = DecodeValue(runs, start, 4, 7, 0, 9, false);
+					if (code < 0 || code >= 10)
 						return ;
-					kartPiCode.Add((Int32) brCodeN);
-					mrow += 4;
-                    ++doneCs;
+					codes.Add(code);
+					start += 4;
+                    ++position;
 				}
 				else
 					break;
 			}
-			brCodeN = DecodeValue(TF1_499bck, mrow, 7, 10, 20, 29, false);
-			if (brCodeN >= 20)
+			code = DecodeValue(runs, start, 7, 10, 20, 29, false);
+			if (code >= 20)
 			{
-				kartPiCode.Add((Int32) (brCodeN - 20));
-				AddSegment(kartPiCode, guardsout, resultsout);
+				codes.Add(code - 20);
+				AddSegment(codes, leftWand, rightWand);
 			}
 		}
 		
@@ -197,12 +197,12 @@ namespace Scanning{
 		/// </summary>
 		private bool IsChecksumValid(string brCode)
 		{
-			int F1 = 0, pos;
+			int sum = 0, pos;
 			for (pos = brCode.Length - 2; pos >= 0; pos -= 2)
-				F1 += (brCode[pos] % 10) * 3;
+				sum += (brCode[pos] % 10) * 3;
 			for (pos = brCode.Length - 3; pos >= 0; pos -= 2)
-				F1 += (brCode[pos] % 10);
-			return (F1 + brCode[brCode.Length - 1]) % 10 == 0;
+				sum += (brCode[pos] % 10);
+			return (sum + brCode[brCode.Length - 1]) % 10 == 0;
 		}
 		
 		internal override string TransformText(string brCode)
@@ -210,10 +210,10 @@ namespace Scanning{
             if (IsChecksumValid(brCode) == false)
 				return null;
 			// Maps the digit codes 0-9 to the characters '0'-'9'.
-			System.String UCC = "";
+			System.String text = "";
             for (int i = 0; i < brCode.Length; i++)
-                UCC = UCC + (char)(48 + brCode[i]);
-			return UCC;
+                text = text + (char)(48 + brCode[i]);
+			return text;
 		}
 	}
 
