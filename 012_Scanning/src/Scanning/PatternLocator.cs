@@ -33,8 +33,8 @@ namespace Scanning {
                 }
                 for (row = 0; row < size; row++) {
                     for (int j = 0; j < size; j++) {
-                        // Trackers are indexed [row][column], but GetAlignmentCenter takes (version, column, row),
-                        // so the two indices swap here.
+                        // Trackers are indexed [row][column], but GetAlignmentCenter takes
+                        // (version, column, row), so the two indices swap here.
                         this.trackers[row][j] = new PointTracker(QrSymbolGrid.GetAlignmentCenter(ver, j, row));
                     }
                 }
