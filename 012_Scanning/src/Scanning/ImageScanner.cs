@@ -118,8 +118,7 @@ namespace Scanning
             }
             if (options.EnableChannelFilter)
             {
-                bool tf3 = options.StrictMode;
-                barcodeMap.Add(new ChannelFilter(tf3));
+                barcodeMap.Add(new ChannelFilter(options.StrictMode));
             }
             if (options.EnablePatchCodeReader)
             {
@@ -151,8 +150,7 @@ namespace Scanning
             System.Collections.ArrayList matrixMap = new System.Collections.ArrayList();
             if (options.EnableGridScanner)
             {
-                int ti3 = options.RowStep;
-                matrixMap.Add(new GridScanner(this.imageWidth, this.imageHeight, ti3));
+                matrixMap.Add(new GridScanner(this.imageWidth, this.imageHeight, options.RowStep));
             }
             if (options.EnableFinderPatternScanner)
             {
@@ -416,9 +414,9 @@ namespace Scanning
         /// </summary>
         private int ScanLines(System.Collections.ArrayList readers, int[] runs, int threshold, int rotation, int baseStep)
         {
-            bool orientationTf = rotation == 90 || rotation == 270;
-            int width = orientationTf ? this.imageWidth : this.imageHeight;
-            int height = orientationTf ? this.imageHeight : this.imageWidth;
+            bool vertical = rotation == 90 || rotation == 270;
+            int width = vertical ? this.imageWidth : this.imageHeight;
+            int height = vertical ? this.imageHeight : this.imageWidth;
             // For 90 and 180 runs go in image order; otherwise they are read in reverse.
             int row = rotation == 90 || rotation == 180 ? 0 : width - 1;
             int[] theRow = new int[runs.Length];
@@ -427,8 +425,8 @@ namespace Scanning
             int skippedRows = 0;
             for (int rowStep = 0; rowStep < height; rowStep += inc)
             {
-                int currentRow = orientationTf ? row : rowStep;
-                int currentColumn = orientationTf ? rowStep : row;
+                int currentRow = vertical ? row : rowStep;
+                int currentColumn = vertical ? rowStep : row;
                 int step = this.BuildRuns(currentRow, currentColumn, runs, threshold, rotation, column);
 
                 int step2 = step;
@@ -520,14 +518,14 @@ namespace Scanning
         private void ConnectLines(ScanContext reader, TextLine first, TextLine second, int[] runs, int mode)
         {
             int rotate = first.GetOrientation();
-            int fps = first.GetLabel();
-            int fpr = second.GetLabel();
+            int firstLabel = first.GetLabel();
+            int secondLabel = second.GetLabel();
 
-            bool roatateTf = (rotate == 90 || rotate == 270);
-            int left1 = roatateTf ? (int)first.GetStartPoint().Y : (int)first.GetStartPoint().X;
-            int top1 = roatateTf ? (int)first.GetEndPoint().Y : (int)first.GetEndPoint().X;
-            int left2 = roatateTf ? (int)second.GetStartPoint().Y : (int)second.GetStartPoint().X;
-            int top2 = roatateTf ? (int)second.GetEndPoint().Y : (int)second.GetEndPoint().X;
+            bool vertical = (rotate == 90 || rotate == 270);
+            int left1 = vertical ? (int)first.GetStartPoint().Y : (int)first.GetStartPoint().X;
+            int top1 = vertical ? (int)first.GetEndPoint().Y : (int)first.GetEndPoint().X;
+            int left2 = vertical ? (int)second.GetStartPoint().Y : (int)second.GetStartPoint().X;
+            int top2 = vertical ? (int)second.GetEndPoint().Y : (int)second.GetEndPoint().X;
 
 
             int distX = top1 - left1; // x Col
@@ -574,7 +572,7 @@ namespace Scanning
                 int row = 0;
                 int row2 = 0;
                 int col2 = 0;
-                if (roatateTf)
+                if (vertical)
                 {
 
                     row = left1 + i;
@@ -596,80 +594,80 @@ namespace Scanning
                     // from the other edge, so the traced line starts and ends on dark pixels.
                     if (rotate == 90)
                     {
-                        if (this.IsAbove(col, row, fps))
+                        if (this.IsAbove(col, row, firstLabel))
                         {
                             do
                             {
                                 col++;
-                            } while (col < this.imageWidth && IsAbove(col, row, fps));
+                            } while (col < this.imageWidth && IsAbove(col, row, firstLabel));
                         }
-                        if (this.IsAbove(col2, row2, fpr))
+                        if (this.IsAbove(col2, row2, secondLabel))
                         {
                             do
                             {
                                 col2--;
                                 if (col2 < 0)
                                     break;
-                            } while (IsAbove(col2, row2, fpr));
+                            } while (IsAbove(col2, row2, secondLabel));
                         }
                     }
                     else if (rotate == 180)
                     {
-                        if (this.IsAbove(col, row, fps))
+                        if (this.IsAbove(col, row, firstLabel))
                         {
                             do
                             {
                                 row++;
-                            } while (row < this.imageHeight && IsAbove(col, row, fps));
+                            } while (row < this.imageHeight && IsAbove(col, row, firstLabel));
                         }
-                        if (this.IsAbove(col2, row2, fpr))
+                        if (this.IsAbove(col2, row2, secondLabel))
                         {
                             do
                             {
                                 row2--;
                                 if (row2 < 0)
                                     break;
-                            } while (IsAbove(col2, row2, fpr));
+                            } while (IsAbove(col2, row2, secondLabel));
                         }
                     }
                     else if (rotate == 270)
                     {
-                        if (this.IsAbove(col, row, fps))
+                        if (this.IsAbove(col, row, firstLabel))
                         {
                             do
                             {
                                 col--;
-                            } while (col >= 0 && IsAbove(col, row, fps));
+                            } while (col >= 0 && IsAbove(col, row, firstLabel));
                         }
-                        if (this.IsAbove(col2, row2, fpr))
+                        if (this.IsAbove(col2, row2, secondLabel))
                         {
                             do
                             {
                                 col2++;
                                 if (col2 >= this.imageWidth)
                                     break;
-                            } while (IsAbove(col2, row2, fpr));
+                            } while (IsAbove(col2, row2, secondLabel));
                         }
                     }
                     else if (rotate == 360)
                     {
-                        if (this.IsAbove(col, row, fps))
+                        if (this.IsAbove(col, row, firstLabel))
                         {
                             do
                             {
                                 row--;
-                            } while (row >= 0 && IsAbove(col, row, fps));
+                            } while (row >= 0 && IsAbove(col, row, firstLabel));
                         }
-                        if (this.IsAbove(col2, row2, fpr))
+                        if (this.IsAbove(col2, row2, secondLabel))
                         {
                             do
                             {
                                 row2++;
-                            } while (row2 < this.imageHeight && IsAbove(col2, row2, fpr));
+                            } while (row2 < this.imageHeight && IsAbove(col2, row2, secondLabel));
                         }
                     }
 
-                    int step = TraceEdge(col, row, col2, row2, runs, fps, fpr);
+                    int step = TraceEdge(col, row, col2, row2, runs, firstLabel, secondLabel);
                     // GetLevel returns -1 when the reader does not accept this run count.
                     // One-pixel runs after wider runs are then merged away, and if the count is
                     // still rejected, a three-pixel-wide trace is tried instead.
@@ -709,7 +707,7 @@ namespace Scanning
                         }
                         else
                         {
-                            step = this.TraceCurve(col, row, col2, row2, runs, fps, fpr);
+                            step = this.TraceCurve(col, row, col2, row2, runs, firstLabel, secondLabel);
                             if (reader.GetLevel(step) == -1)
                             {
                                 continue;
@@ -758,7 +756,7 @@ namespace Scanning
             int output = 0;
 
 
-            bool matchesFormatTF = this.passState.IsCalibrated();
+            bool calibrated = this.passState.IsCalibrated();
 
             int prevColourKey = 1;
 
@@ -777,7 +775,7 @@ namespace Scanning
                 int attempt = row;
                 // Before calibration every scanned pixel is counted in the histogram; GetPixel
                 // values must stay within its range.
-                if (!matchesFormatTF)
+                if (!calibrated)
                     this.passState.Histogram[attempt]++;
 
                 int colourKey = (attempt < threshold) ? 0 : 1;
@@ -808,9 +806,9 @@ namespace Scanning
         {
             int high = System.Math.Abs(x2 - x1);
             int normalWidth = System.Math.Abs(y2 - y1);
-            bool tflow = high > normalWidth;
-            int normalHeight = tflow ? high : normalWidth;
-            int mediumHeight = tflow ? normalWidth : high;
+            bool xMajor = high > normalWidth;
+            int normalHeight = xMajor ? high : normalWidth;
+            int mediumHeight = xMajor ? normalWidth : high;
             int error = normalHeight / 2;
             int col = x1;
             int row = y1;
@@ -819,13 +817,13 @@ namespace Scanning
             runs[0] = 0;
             // A fixed threshold is used when both ends are equal or when the coordinate sum does
             // not change, which also avoids dividing by zero below.
-            bool inianf = (startThreshold == endThreshold) || ((x2 - x1) + (y2 - y1)) == 0;
+            bool constantThreshold = (startThreshold == endThreshold) || ((x2 - x1) + (y2 - y1)) == 0;
             int colour = startThreshold;  
             int prevSwitch = 0;
             int prevRow = 0;
             while (true)
             {    
-                if (!inianf)
+                if (!constantThreshold)
                     colour = (endThreshold + ((startThreshold - endThreshold) * (x2 - col + y2 - row) / (x2 - x1 + y2 - y1)));
                 int currSwitch;
                 if ((col < 0) || (row < 0) || (col >= imageWidth) || (row >= imageHeight))
@@ -857,7 +855,7 @@ namespace Scanning
                     switchFlow = true;
                     error += normalHeight;
                 }
-                if (tflow)
+                if (xMajor)
                 {
                     if (col == x2)
                         break;
@@ -948,20 +946,20 @@ namespace Scanning
         {
             int high = System.Math.Abs(x2 - x1);
             int mediumHeight = System.Math.Abs(y2 - y1);
-            bool tflow = high > mediumHeight;
-            int normalHeight = tflow ? high : mediumHeight;
-            int normalWidth = tflow ? mediumHeight : high;
+            bool xMajor = high > mediumHeight;
+            int normalHeight = xMajor ? high : mediumHeight;
+            int normalWidth = xMajor ? mediumHeight : high;
             int error = normalHeight / 2;
             int col = x1;
             int row = y1;
             int prevColourKey = 0;
             runs[0] = 0;
-            bool inianf = (startThreshold == endThreshold) || ((x2 - x1) + (y2 - y1)) == 0;
+            bool constantThreshold = (startThreshold == endThreshold) || ((x2 - x1) + (y2 - y1)) == 0;
             int colour = startThreshold;           
             int prevClr = 0;
             while (true)
             {                
-                if (!inianf)
+                if (!constantThreshold)
                     colour = (endThreshold + ((startThreshold - endThreshold) * (x2 - col + y2 - row) / (x2 - x1 + y2 - y1)));
 
                 int currSwitch;
@@ -972,7 +970,7 @@ namespace Scanning
                 else
                 {
                     currSwitch = this.Threshold(col, row, colour);
-                    if (tflow)
+                    if (xMajor)
                     {
                         currSwitch += this.Threshold(col, row - 1, colour);
                         currSwitch += this.Threshold(col, row + 1, colour);
@@ -999,7 +997,7 @@ namespace Scanning
                     switchFlow = true;
                     error += normalHeight;
                 }
-                if (tflow)
+                if (xMajor)
                 {
                     if (col == x2)
                         break;
@@ -1043,42 +1041,42 @@ namespace Scanning
         internal void MarkColumn(int index, int[] pixels)
         {
             DecodeCandidate candidate;
-            Rectangle cha;
-            PolygonRegion scA;
-            int startr;
-            int endr;
-            int lr;
+            Rectangle bounds;
+            PolygonRegion quad;
+            int start;
+            int end;
+            int position;
             foreach (object obj in this.previousResults)
             {
                 candidate = (DecodeCandidate)obj;
-                cha = candidate.GetBounds();
+                bounds = candidate.GetBounds();
 
-                if (index >= cha.X && index < (cha.X + cha.Width))
+                if (index >= bounds.X && index < (bounds.X + bounds.Width))
                 {
-                    scA = candidate.GetQuad();
+                    quad = candidate.GetQuad();
 
-                    for (startr = cha.Y; startr < (cha.Y + cha.Height - 1); startr++)
+                    for (start = bounds.Y; start < (bounds.Y + bounds.Height - 1); start++)
                     {
-                        if (!scA.IsValidPoint(index, startr))
+                        if (!quad.IsValidPoint(index, start))
                         {
                             break;
                         }
                     }
-                    if (startr < 0)
-                        startr = 0;
-                    endr = cha.Y + cha.Height - 1;
-                    for (; endr > cha.Y; endr--)
+                    if (start < 0)
+                        start = 0;
+                    end = bounds.Y + bounds.Height - 1;
+                    for (; end > bounds.Y; end--)
                     {
-                        if (!scA.IsValidPoint(index, endr))
+                        if (!quad.IsValidPoint(index, end))
                         {
                             break;
                         }
                     }
-                    if (endr >= pixels.Length)
-                        endr = pixels.Length;
-                    for (lr = startr; lr < endr; lr++)
+                    if (end >= pixels.Length)
+                        end = pixels.Length;
+                    for (position = start; position < end; position++)
                     {
-                        pixels[lr] = 255;
+                        pixels[position] = 255;
                     }
                 }
             }
@@ -1090,42 +1088,42 @@ namespace Scanning
         internal void MarkRow(int index, int[] pixels)
         {
             DecodeCandidate candidate;
-            Rectangle cha;
-            PolygonRegion scA;
-            int startr;
-            int endr;
-            int lr;
+            Rectangle bounds;
+            PolygonRegion quad;
+            int start;
+            int end;
+            int position;
             foreach (object obj in this.previousResults)
             {
                 candidate = (DecodeCandidate)obj;
-                cha = candidate.GetBounds();
+                bounds = candidate.GetBounds();
 
-                if (index >= cha.Y && index < (cha.Y + cha.Height))
+                if (index >= bounds.Y && index < (bounds.Y + bounds.Height))
                 {
-                    scA = candidate.GetQuad();
+                    quad = candidate.GetQuad();
 
-                    for (startr = cha.X; startr < (cha.X + cha.Width - 1); startr++)
+                    for (start = bounds.X; start < (bounds.X + bounds.Width - 1); start++)
                     {
-                        if (!scA.IsValidPoint(startr, index))
+                        if (!quad.IsValidPoint(start, index))
                         {
                             break;
                         }
                     }
-                    if (startr < 0)
-                        startr = 0;
-                    endr = cha.X + cha.Width - 1;
-                    for (; endr > cha.X; endr--)
+                    if (start < 0)
+                        start = 0;
+                    end = bounds.X + bounds.Width - 1;
+                    for (; end > bounds.X; end--)
                     {
-                        if (!scA.IsValidPoint(endr, index))
+                        if (!quad.IsValidPoint(end, index))
                         {
                             break;
                         }
                     }
-                    if (endr >= pixels.Length)
-                        endr = pixels.Length;
-                    for (lr = startr; lr < endr; lr++)
+                    if (end >= pixels.Length)
+                        end = pixels.Length;
+                    for (position = start; position < end; position++)
                     {
-                        pixels[lr] = 255;
+                        pixels[position] = 255;
                     }
                 }
             }
@@ -1166,22 +1164,22 @@ namespace Scanning
             if (x <= 0 || y <= 0 || x >= imageWidth - 1 || y >= imageHeight - 1)
                 return false;
 
-            int ilc = Threshold(x, y, threshold);
-            if (Threshold(x - 1, y - 1, threshold) == ilc)
+            int centre = Threshold(x, y, threshold);
+            if (Threshold(x - 1, y - 1, threshold) == centre)
                 return false;
-            if (Threshold(x, y - 1, threshold) == ilc)
+            if (Threshold(x, y - 1, threshold) == centre)
                 return false;
-            if (Threshold(x + 1, y - 1, threshold) == ilc)
+            if (Threshold(x + 1, y - 1, threshold) == centre)
                 return false;
-            if (Threshold(x - 1, y, threshold) == ilc)
+            if (Threshold(x - 1, y, threshold) == centre)
                 return false;
-            if (Threshold(x + 1, y, threshold) == ilc)
+            if (Threshold(x + 1, y, threshold) == centre)
                 return false;
-            if (Threshold(x - 1, y + 1, threshold) == ilc)
+            if (Threshold(x - 1, y + 1, threshold) == centre)
                 return false;
-            if (Threshold(x, y + 1, threshold) == ilc)
+            if (Threshold(x, y + 1, threshold) == centre)
                 return false;
-            if (Threshold(x + 1, y + 1, threshold) == ilc)
+            if (Threshold(x + 1, y + 1, threshold) == centre)
                 return false;
 
             return true;
