@@ -22,21 +22,21 @@ namespace Buffering
       {
         // Fixed code lengths: literals 0-143 use 8 bits, 144-255 use 9, 256-279 use 7, 280-287 use
         // 8; all 32 distance codes use 5.
-        byte[] length1 = new byte[288];
-        int index1 = 0;
-        while (index1 < 144)
-          length1[index1++] = (byte) 8;
-        while (index1 < 256)
-          length1[index1++] = (byte) 9;
-        while (index1 < 280)
-          length1[index1++] = (byte) 7;
-        while (index1 < 288)
-          length1[index1++] = (byte) 8;
-        HuffmanTree.FixedLiteralTree = new HuffmanTree(length1);
-        byte[] length2 = new byte[32];
-        for (int index2 = 0; index2 < 32; ++index2)
-          length2[index2] = (byte) 5;
-        HuffmanTree.FixedDistanceTree = new HuffmanTree(length2);
+        byte[] literalLengths = new byte[288];
+        int literal = 0;
+        while (literal < 144)
+          literalLengths[literal++] = (byte) 8;
+        while (literal < 256)
+          literalLengths[literal++] = (byte) 9;
+        while (literal < 280)
+          literalLengths[literal++] = (byte) 7;
+        while (literal < 288)
+          literalLengths[literal++] = (byte) 8;
+        HuffmanTree.FixedLiteralTree = new HuffmanTree(literalLengths);
+        byte[] distanceLengths = new byte[32];
+        for (int distance = 0; distance < 32; ++distance)
+          distanceLengths[distance] = (byte) 5;
+        HuffmanTree.FixedDistanceTree = new HuffmanTree(distanceLengths);
       }
       catch (System.Exception)
       {
