@@ -130,17 +130,17 @@ namespace Buffers
                     // End.
                     if (code >= 0 && code < nextCode && outputLength + table.Frames[code].End <= output.Length)
                     {
-                        int x = code;
+                        int link = code;
                         outputLength += table.Frames[code].End;
-                        int y = outputLength - 1;
-                        while (x >= 0 && y >= 0)
+                        int outIndex = outputLength - 1;
+                        while (link >= 0 && outIndex >= 0)
                         {
-                            output[y] = table.Frames[x].Level;
-                            lastByte = output[y];
-                            y--;
-                            x = table.Frames[x].Start;
+                            output[outIndex] = table.Frames[link].Level;
+                            lastByte = output[outIndex];
+                            outIndex--;
+                            link = table.Frames[link].Start;
                         }
-                        if (x >= 0)
+                        if (link >= 0)
                         {
                             while (row - startRow < rowCount)
                                 PageListLoader.StoreRow(output, row++, 0, image, table);
@@ -151,17 +151,17 @@ namespace Buffers
                     }
                     else if (code == nextCode && table.Frames[nextCode].End >= 1 && outputLength + table.Frames[nextCode].End <= output.Length)
                     {
-                        int z = previousCode;
+                        int link = previousCode;
                         outputLength += table.Frames[nextCode].End;
                         int position = outputLength - 2;
-                        while (z >= 0 && position >= 0)
+                        while (link >= 0 && position >= 0)
                         {
-                            output[position] = table.Frames[z].Level;
+                            output[position] = table.Frames[link].Level;
                             lastByte = output[position];
                             position--;
-                            z = table.Frames[z].Start;
+                            link = table.Frames[link].Start;
                         }
-                        if (z >= 0)
+                        if (link >= 0)
                         {
                             while (row - startRow < rowCount)
                                 PageListLoader.StoreRow(output, row++, 0, image, table);
