@@ -113,8 +113,6 @@ namespace RenreFen
                 AppUserSettings settings = fact.GetObject<AppUserSettings>();
                 UserNameLogIn = settings.UserNameLogIn;
                 NomePostazione = settings.NomePostazione;
-                // This cast requires the settings filter to be a NodoFiltroApplicativo. Any other
-                // type throws and ends the method in the catch.
                 FiltroApplicativo = settings.FiltroApplicativo.TipoApplicativo.ToString();
                 ComputerMittente = UtilsAutenticazione.GetComputerName();
                 Dominio = settings.Dominio;
