@@ -62,8 +62,7 @@ namespace priraren.system.itfbl
                     objStatoVariazione.NomeStazione = objInfo.NomePostazione;
                     objStatoVariazione.IDPratica = p.IDPratica;
                     objStatoVariazione.IDAnagrafica = p.IDAnagraficaTitolare;
-                    // The cast throws if FiltroApplicativo is not a NodoFiltroApplicativo. The
-                    // stored value is the application type, a space, then the software version.
+                    // The stored value is the application type, a space, then the software version.
                     objStatoVariazione.VersioneSoftware = objInfo.FiltroApplicativo.TipoApplicativo.ToString() + " " + objInfo.VersioneSoftware;
                     objStatoVariazione.cTipoPratica = p.cTipoPratica;
                     objStatoVariazione.cComprensorioProprieta = p.cComprensorioProprieta;
