@@ -1301,8 +1301,8 @@ ALLA TELEVISIONE PER USO PRIVATO")]
 
             var NomeFilePdf = tipo?.GetNomeFilePDF();
             // The alternative single-mandate background is used only when SmartSign signing is off
-            // and the operative setting asks for it. Both the setting and the cast to
-            // ImpostazioniOperative are reached only in that case, because && short-circuits.
+            // and the operative setting asks for it. The setting is read only in that case,
+            // because && short-circuits.
             if (!PrintableDocumentBase.AttivaFirmaSmartSign && NomeFilePdf == TipoTemplate.DelegaUnica.GetNomeFilePDF()
                 && fact.GetObject<AppUserSettings>().ImpostazioniOperative.StampaDelegaUnicaPerEasyTax)
             {
