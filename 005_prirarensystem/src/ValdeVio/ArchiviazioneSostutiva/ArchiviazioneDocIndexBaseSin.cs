@@ -78,8 +78,7 @@ namespace ValdeVio.ArchiviazioneSostutiva
         protected IUtentePratica UtenteTitolare => PraticaDominio.UtenteTitolareCD;
 
         /// <summary>
-        /// The cast assumes the practice record also implements IPraticaDominioUtenti; for joint
-        /// practices a record without it throws InvalidCastException.
+        /// The spouse of a joint return, read from the practice record; null otherwise.
         /// </summary>
         protected virtual IUtentePratica UtenteConiuge => IsCongiunta ? PraticaDominio.GetUtente(TipiSoggettiAnagrafica.Coniuge) : null;
 
