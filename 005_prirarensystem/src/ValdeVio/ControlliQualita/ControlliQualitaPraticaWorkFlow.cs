@@ -36,8 +36,7 @@ namespace ValdeVio.ControlliQualita
 		{
 			/// <summary>
 			/// Compares the logged-in user's role, mapped to a check-role code, with the given
-			/// code; the settings object is cast directly, so it must be an
-			/// ImpostazioniControlliQualita.
+			/// code.
 			/// </summary>
 			public ControlliQualitaCondizioneLogin(string ruolo) : base(new CondizioneControlliQualita((p, q, s) => s.ImpostazioniControlliQualita.RuoloUtente.ToRuoloControlloQualita() == ruolo), $@"Il ruolo corrente deve essere {ruolo.GetCodiceDescrizioneRuolo()}") { }
 		}
