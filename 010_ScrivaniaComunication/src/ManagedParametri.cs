@@ -395,7 +395,7 @@ namespace ScrivaniaComunication
         /// </summary>
         public static IObjectFactory ObjectFactory
         {
-            // Same result as Factory but without the cast; also throws if no session is loaded.
+            // Same result as Factory; also throws if no session is loaded.
             get{return m_Session.GetObjectFactory();}
         }
 
