@@ -235,7 +235,7 @@ namespace ProfilazioneScrivaniaLib.Editors
         {
             var lSel = lvConnessioni.SelectedItems.ToList();
 
-            var l0 = lSel.Select(a => a.GetValore(colServer)).Distinct().ToList();
+            var serverValues = lSel.Select(a => a.GetValore(colServer)).Distinct().ToList();
             var databaseValues = lSel.Select(a => a.GetValore(colDatabase)).Distinct().ToList();
             var userNameValues = lSel.Select(a => a.GetValore(colUserName)).Distinct().ToList();
             // The password comes from the Tag, so the edit box gets the real text and not the
@@ -243,7 +243,7 @@ namespace ProfilazioneScrivaniaLib.Editors
             var passwordValues = lSel.Select(a => a.Tag?.ToString()).Distinct().ToList();
             var portaValues = lSel.Select(a => a.GetValore(colPorta)).Distinct().ToList();
 
-            txtServer.Text = l0.Count == 1 ? l0[0] : "";
+            txtServer.Text = serverValues.Count == 1 ? serverValues[0] : "";
             txtDatabase.Text = databaseValues.Count == 1 ? databaseValues[0] : "";
             txtUserName.Text = userNameValues.Count == 1 ? userNameValues[0] : "";
             txtPassword.Text = passwordValues.Count == 1 ? passwordValues[0] : "";
