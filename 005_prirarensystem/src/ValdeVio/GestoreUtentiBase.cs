@@ -162,7 +162,6 @@ namespace ValdeVio{
         }
 
 
-        /// <remarks>aggiunto per 14412 e 14415</remarks>
         public virtual ModiAperturaRicercaAnagrafica ModoAperturaRicercaAnagrafica
         {
             get {
@@ -178,7 +177,7 @@ namespace ValdeVio{
         }
 
         /// <summary>
-        /// 14412: Annullamento del codice fiscale provvisorio.
+        /// Annullamento del codice fiscale provvisorio.
         /// 001 Occorre modificare/implementare la maschera di verifica del codice fiscale (RT13590) in modo tale da consentire la cancellazione di tale stesso codice.
         /// 002 Nella cella "Codice fiscale" seguirà il pulsante per attivare la funzione "Annulla codice fiscale".
         /// 003 Selezionando "No" viene disabilitata la maschera dove compare il pulsante "Forza codice fiscale"
