@@ -290,10 +290,10 @@ namespace priraren.system.bl
                 cComprensorioProvenienza = GetObject<AppUserSettings>().Comprensorio;
 
             if (dtUltimaModificaDati == null || IsChangedWithoutChildren())
-                dtUltimaModificaDati = DateTime.Now; //#MVM_23956 serve x identificare le versioni con notify/pec
+                dtUltimaModificaDati = DateTime.Now; // serve x identificare le versioni con notify/pec
         }
 
-        public IDatiVademecum DatiVademecum //#MVM_23956
+        public IDatiVademecum DatiVademecum
         {
             get { return ParametriTributiLocali?.DatiVademecum; }
         }
