@@ -128,39 +128,39 @@ namespace Buffering
       if ((lookahead = input.PeekBits(9)) >= 0)
       {
         short entry = this.table[lookahead];
-        int symbol = (int) entry;
+        int entryValue = (int) entry;
         if ((int) entry >= 0)
         {
-          input.DropBits(symbol & 15);
-          return symbol >> 4;
+          input.DropBits(entryValue & 15);
+          return entryValue >> 4;
         }
-        int subtableOffset = -(symbol >> 4);
-        int subtableBits = symbol & 15;
+        int subtableOffset = -(entryValue >> 4);
+        int subtableBits = entryValue & 15;
         int subtableLookahead;
         if ((subtableLookahead = input.PeekBits(subtableBits)) >= 0)
         {
-          int subtableSymbol = (int) this.table[subtableOffset | subtableLookahead >> 9];
-          input.DropBits(subtableSymbol & 15);
-          return subtableSymbol >> 4;
+          int longEntry = (int) this.table[subtableOffset | subtableLookahead >> 9];
+          input.DropBits(longEntry & 15);
+          return longEntry >> 4;
         }
         int availableBits = input.AvailableBits;
         int lastBits = input.PeekBits(availableBits);
-        int lastSymbol = (int) this.table[subtableOffset | lastBits >> 9];
-        if ((lastSymbol & 15) <= availableBits)
+        int lastEntry = (int) this.table[subtableOffset | lastBits >> 9];
+        if ((lastEntry & 15) <= availableBits)
         {
-          input.DropBits(lastSymbol & 15);
-          return lastSymbol >> 4;
+          input.DropBits(lastEntry & 15);
+          return lastEntry >> 4;
         }
       }
       else
       {
         int availableBits = input.AvailableBits;
         int bits = input.PeekBits(availableBits);
-        int symbol = (int) this.table[bits];
-        if (symbol >= 0 && (symbol & 15) <= availableBits)
+        int entryValue = (int) this.table[bits];
+        if (entryValue >= 0 && (entryValue & 15) <= availableBits)
         {
-          input.DropBits(symbol & 15);
-          return symbol >> 4;
+          input.DropBits(entryValue & 15);
+          return entryValue >> 4;
         }
       }
       return -1;
