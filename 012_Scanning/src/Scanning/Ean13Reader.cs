@@ -259,10 +259,10 @@ namespace Scanning
     {
       if (!this.hasValidCheckDigit(s))
         return null;
-      string digits = "";
+      string text = "";
       for (int index = 0; index < s.Length; ++index)
-        digits = digits + (char) ((int) s[index] % 10 + 48);
-      return digits;
+        text = text + (char) ((int) s[index] % 10 + 48);
+      return text;
     }
   }
 }

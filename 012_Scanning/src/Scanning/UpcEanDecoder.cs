@@ -192,7 +192,7 @@ namespace Scanning {
         /// digits are expanded to the full 12-digit form only to verify the checksum.
         /// </summary>
         internal override string TransformText(string values) {
-            string digits = "";
+            string text = "";
             string parity = "";
             for (int i = 0; i < 6; i++) {
                 int value = values[i];
@@ -203,7 +203,7 @@ namespace Scanning {
                 else {
                     parity = parity + "O";
                 }
-                digits = digits + ((char)(value + 0x30));
+                text = text + ((char)(value + 0x30));
             }
             int parityValue = -1;
             // An unknown parity string rejects the whole read.
@@ -215,34 +215,34 @@ namespace Scanning {
             }
             string expanded = "";
             expanded = expanded + ((char)((parityValue / 10) + 0x30));
-            expanded = expanded + digits[0];
-            expanded = expanded + digits[1];
-            char last = digits[5];
+            expanded = expanded + text[0];
+            expanded = expanded + text[1];
+            char last = text[5];
             // A last digit of 0–2 goes after the first two digits, followed by 0000 and the
             // remaining three digits.
             if (((last == '0') || (last == '1')) || (last == '2')) {
                 expanded = expanded + last;
                 expanded = expanded + "0000";
-                expanded = expanded + digits[2];
-                expanded = expanded + digits[3];
-                expanded = expanded + digits[4];
+                expanded = expanded + text[2];
+                expanded = expanded + text[3];
+                expanded = expanded + text[4];
             }
             else if (last == '3') {
-                expanded = expanded + digits[2];
+                expanded = expanded + text[2];
                 expanded = expanded + "00000";
-                expanded = expanded + digits[3];
-                expanded = expanded + digits[4];
+                expanded = expanded + text[3];
+                expanded = expanded + text[4];
             }
             else if (last == '4') {
-                expanded = expanded + digits[2];
-                expanded = expanded + digits[3];
+                expanded = expanded + text[2];
+                expanded = expanded + text[3];
                 expanded = expanded + "00000";
-                expanded = expanded + digits[4];
+                expanded = expanded + text[4];
             }
             else {
-                expanded = expanded + digits[2];
-                expanded = expanded + digits[3];
-                expanded = expanded + digits[4];
+                expanded = expanded + text[2];
+                expanded = expanded + text[3];
+                expanded = expanded + text[4];
                 expanded = expanded + "0000";
                 expanded = expanded + last;
             }
@@ -252,8 +252,8 @@ namespace Scanning {
             }
             // Only the six digits plus the parity-derived check digit are returned, not the
             // expanded form.
-            digits = digits + ((char)((parityValue % 10) + 0x30));
-            return digits;
+            text = text + ((char)((parityValue % 10) + 0x30));
+            return text;
         }
     }
 }
