@@ -20,7 +20,7 @@ namespace Scanning
         /// The default constructor gives a null file name and format 0.
         /// </summary>
         internal Annotation() : 
-                this(null, 0)
+                this(null, ImageFormat.Undefined)
         {
         }
         

@@ -43,7 +43,7 @@ namespace Scanning
             PageDocument result = null;
             try
             {
-                result = new PageDocument( new Annotation( fileName, 0 ) );
+                result = new PageDocument( new Annotation( fileName, ImageFormat.Undefined ) );
             }
             catch( System.Exception )
             {
@@ -59,7 +59,7 @@ namespace Scanning
             PageDocument result = null;
             try
             {
-                result = new PageDocument( memStream, new Annotation( null, 0 ) );
+                result = new PageDocument( memStream, new Annotation( null, ImageFormat.Undefined ) );
             }
             catch( System.Exception )
             {
@@ -144,7 +144,7 @@ namespace Scanning
         /// </summary>
         internal int ReadDocument( Annotation context )
         {
-            if( this.annotation.GetFormat() == 0 )
+            if( this.annotation.GetFormat() == ImageFormat.Undefined )
             {
                 this.annotation.SetFormat( context.GetFormat() );
             }
