@@ -63,8 +63,7 @@ namespace Tests.P001
         {
             // A loaded case builds its child collections, named after the case's kind: every business
             // class and data layer is given.
-            IObjectFactory f = SqlRecorder.Start(typeof(Cmp_PraticaGenerica730).Assembly.GetTypes()
-                .Where(t => t.IsPublic && !t.IsAbstract && (t.Namespace == "priraren.system.bl" || t.Namespace == "priraren.system.daldb")).ToArray());
+            IObjectFactory f = SqlRecorder.StartWithAllComponents();
             IHomeCmp_PraticaGenerica730 home = f.GetObject<IHomeCmp_PraticaGenerica730>();
             home.IDPratica = 12;
             Assert.Equal(0, home.FindCmp().Count);

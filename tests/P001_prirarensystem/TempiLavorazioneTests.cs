@@ -4,7 +4,6 @@ using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using DorroNor.Engine;
 using FnUtils.Interfaces;
-using priraren.system.bl;
 using ValdeVio;
 using Xunit;
 
@@ -29,8 +28,7 @@ namespace Tests.P001
         [Fact]
         public void HistoryThenOwnTimings_OwnTimingsKeepTheCaseFilter()
         {
-            IObjectFactory f = SqlRecorder.Start(typeof(Cmp_PraticaGenerica730).Assembly.GetTypes()
-                .Where(t => t.IsPublic && !t.IsAbstract && (t.Namespace == "priraren.system.bl" || t.Namespace == "priraren.system.daldb")).ToArray());
+            IObjectFactory f = SqlRecorder.StartWithAllComponents();
             var tl = new TempiLavorazione(f, (IPraticaDominio)new Pratica().GetTransparentProxy());
 
             tl.GetHistoryTempiLavorazione("730");

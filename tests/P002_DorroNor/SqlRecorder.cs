@@ -60,6 +60,17 @@ namespace Tests
             return new SlcEngine(cfg).GetObjectFactory();
         }
 
+        /// <summary>
+        /// Starts the engine with every business class and data layer of the tax-case components
+        /// (the public classes of priraren.system.bl and priraren.system.daldb), for components that
+        /// build others by name, such as their child collections.
+        /// </summary>
+        public static IObjectFactory StartWithAllComponents()
+        {
+            return Start(typeof(priraren.system.bl.Cmp_Utente).Assembly.GetTypes()
+                .Where(t => t.IsPublic && !t.IsAbstract && (t.Namespace == "priraren.system.bl" || t.Namespace == "priraren.system.daldb")).ToArray());
+        }
+
         private class Connection : IDbConnection
         {
             public string ConnectionString { get; set; }

@@ -1,6 +1,5 @@
 using System.Linq;
 using DorroNor.Engine;
-using priraren.system.bl;
 using priraren.system.itfbl;
 using Xunit;
 
@@ -12,8 +11,7 @@ namespace Tests.P005
         [Fact]
         public void FindByTipoAnagrafica_MatchesThatKindOnly()
         {
-            IObjectFactory f = SqlRecorder.Start(typeof(Cmp_Utente).Assembly.GetTypes()
-                .Where(t => t.IsPublic && !t.IsAbstract && (t.Namespace == "priraren.system.bl" || t.Namespace == "priraren.system.daldb")).ToArray());
+            IObjectFactory f = SqlRecorder.StartWithAllComponents();
             IHomeCmp_Utente home = f.GetObject<IHomeCmp_Utente>();
             home.cTipoAnagrafica = 1;
 
