@@ -17,6 +17,17 @@ namespace Tests.P012
             return Lib.GetType(type, true).GetMethod(method, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(null, args);
         }
 
+        // Reads the BMP file at path into a new image; gives the reader's result, 0 when the file is read.
+        private static int ReadBmp(string path, out object image)
+        {
+            object input = Activator.CreateInstance(Lib.GetType("Streams.BinaryFile", true), true);
+            Assert.Equal(0, input.GetType().GetMethod("OpenRead", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { path }));
+            image = Activator.CreateInstance(Lib.GetType("Bitmaps.BmpImage", true), true);
+            int result = (int)Call("Bmp.BmpReader", "ReadBmp", image, input);
+            input.GetType().GetMethod("Close", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, null);
+            return result;
+        }
+
         [Fact]
         public void BmpFileIsReadAndWrittenBackWithSamePixels()
         {
@@ -30,11 +41,7 @@ namespace Tests.P012
             }
             try
             {
-                object input = Activator.CreateInstance(Lib.GetType("Streams.BinaryFile", true), true);
-                Assert.Equal(0, input.GetType().GetMethod("OpenRead", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { path }));
-                object image = Activator.CreateInstance(Lib.GetType("Bitmaps.BmpImage", true), true);
-                Assert.Equal(0, Call("Bmp.BmpReader", "ReadBmp", image, input));
-                input.GetType().GetMethod("Close", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, null);
+                Assert.Equal(0, ReadBmp(path, out object image));
 
                 object writer = Call("Bmp.HeaderWriter", "BuildHeader", image);
                 MemoryStream stream = (MemoryStream)writer.GetType().GetProperty("MemStream", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(writer);
@@ -73,11 +80,7 @@ namespace Tests.P012
                 foreach (byte[] file in new[] { zeroHeight, noSignature })
                 {
                     File.WriteAllBytes(path, file);
-                    object input = Activator.CreateInstance(Lib.GetType("Streams.BinaryFile", true), true);
-                    Assert.Equal(0, input.GetType().GetMethod("OpenRead", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, new object[] { path }));
-                    object image = Activator.CreateInstance(Lib.GetType("Bitmaps.BmpImage", true), true);
-                    Assert.Equal(-1, Call("Bmp.BmpReader", "ReadBmp", image, input));
-                    input.GetType().GetMethod("Close", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(input, null);
+                    Assert.Equal(-1, ReadBmp(path, out _));
                 }
             }
             finally
