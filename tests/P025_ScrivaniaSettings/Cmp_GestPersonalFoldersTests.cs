@@ -13,18 +13,6 @@ namespace Tests.P025
     {
         private readonly string m_Root = Path.Combine(Path.GetTempPath(), "P025_" + Guid.NewGuid().ToString("N"));
 
-        private class Fabbrica : IObjectFactory
-        {
-            private readonly AppUserSettings m_Settings = new AppUserSettings();
-            public IConfigInfoEngine ConfigInfoEngine => null;
-            public T GetObject<T>() => (T)(object)m_Settings;
-            public T TryGetObject<T>() => GetObject<T>();
-            public T GetObject<T>(object[] args) => GetObject<T>();
-            public T GetInjService<T>() => default(T);
-            public T TryGetInjService<T>() where T : class => null;
-            public void SetExternalObjectHandler(GetExternalObjectHandler h) { }
-        }
-
         public void Dispose()
         {
             Directory.Delete(m_Root, true);
@@ -33,10 +21,13 @@ namespace Tests.P025
         [Fact]
         public void RemoveFolder_KeepsTheUsersRootFolder()
         {
+            var settings = new AppUserSettings();
+            var factory = new StdObjectFactory();
+            factory.SetExternalObjectHandler(name => name == "AppUserSettings" ? settings : null);
             var cmp = new Cmp_GestPersonalFolders
             {
                 WorkingPath = m_Root,
-                ObjectFactory = new Fabbrica(),
+                ObjectFactory = factory,
                 UserContext = new UserContext(Guid.NewGuid(), "mario", Guid.Empty, "", null, "", new Hashtable(), new Hashtable(), new Hashtable()),
             };
             string nota = Path.Combine(m_Root, "mario", "nota.txt");
