@@ -524,9 +524,9 @@ namespace SIN.Client.Model
                     if (this.DataDecesso != null)
                     hash = hash * 59 + this.DataDecesso.GetHashCode();
                     if (this.Contatti != null)
-                    hash = hash * 59 + this.Contatti.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Contatti);
                     if (this.DettagliDocumenti != null)
-                    hash = hash * 59 + this.DettagliDocumenti.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.DettagliDocumenti);
                     if (this.IdOrigine != null)
                     hash = hash * 59 + this.IdOrigine.GetHashCode();
                     if (this.IdFonte != null)
@@ -540,7 +540,7 @@ namespace SIN.Client.Model
                     if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                     if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Proprieta);
                 // The value depends on every member, so changing any property after the object has
                 // been placed in a hash-based collection leaves it filed under its old hash.
                 return hash;

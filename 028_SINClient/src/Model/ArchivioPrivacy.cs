@@ -254,7 +254,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.TrattamentoDati.GetHashCode();
                 // The list adds a value built from its items, in order.
                 if (this.MisureSicurezza != null)
-                    hash = hash * 59 + this.MisureSicurezza.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.MisureSicurezza);
                 return hash;
             }
         }

@@ -432,7 +432,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Annotazioni.GetHashCode();
                 // The list contributes a value computed from its documents, in order.
                 if (this.DocumentiAttivitaSindacale != null)
-                    hash = hash * 59 + this.DocumentiAttivitaSindacale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.DocumentiAttivitaSindacale);
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 if (this.UtenteCreazione != null)

@@ -644,17 +644,17 @@ namespace SIN.Client.Model
                 // The collection members are folded in through the hashes of their items, in the
                 // same order as in Equals.
                 if (this.Fatturati != null)
-                    hash = hash * 59 + SequenceHash(this.Fatturati);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Fatturati);
                 if (this.FontiAzienda != null)
-                    hash = hash * 59 + SequenceHash(this.FontiAzienda);
+                    hash = hash * 59 + ModelHash.OfSequence(this.FontiAzienda);
                 if (this.UnitaLocali != null)
-                    hash = hash * 59 + SequenceHash(this.UnitaLocali);
+                    hash = hash * 59 + ModelHash.OfSequence(this.UnitaLocali);
                 if (this.Documenti != null)
-                    hash = hash * 59 + SequenceHash(this.Documenti);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Documenti);
                 if (this.AttributiAzienda != null)
-                    hash = hash * 59 + SequenceHash(this.AttributiAzienda);
+                    hash = hash * 59 + ModelHash.OfSequence(this.AttributiAzienda);
                 if (this.Reparti != null)
-                    hash = hash * 59 + SequenceHash(this.Reparti);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Reparti);
                 if (this.IntegrazioneDaSostitutoImposta != null)
                     hash = hash * 59 + this.IntegrazioneDaSostitutoImposta.GetHashCode();
                 if (this.Provvisoria != null)
@@ -672,20 +672,9 @@ namespace SIN.Client.Model
                 if (this.DataModifica != null)
                     hash = hash * 59 + this.DataModifica.GetHashCode();
                 if (this.RowVersion != null)
-                    hash = hash * 59 + SequenceHash(this.RowVersion);
+                    hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
                 // The result depends on member order. Moving a member changes every hash it
                 // affects.
-                return hash;
-            }
-        }
-
-        private static int SequenceHash<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 41;
-                foreach (var item in items)
-                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }

@@ -433,7 +433,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Istat.GetHashCode();
                     // Lists hash through their elements, in order.
                     if (this.Frazioni != null)
-                    hash = hash * 59 + ListHash(this.Frazioni);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Frazioni);
                     if (this.RegioneId != null)
                     hash = hash * 59 + this.RegioneId.GetHashCode();
                     if (this.Regione != null)
@@ -447,9 +447,9 @@ namespace SIN.Client.Model
                     if (this.ValidazioneForzabile != null)
                     hash = hash * 59 + this.ValidazioneForzabile.GetHashCode();
                     if (this.ComuniLingue != null)
-                    hash = hash * 59 + ListHash(this.ComuniLingue);
+                    hash = hash * 59 + ModelHash.OfSequence(this.ComuniLingue);
                     if (this.AzzonamentiComune != null)
-                    hash = hash * 59 + ListHash(this.AzzonamentiComune);
+                    hash = hash * 59 + ModelHash.OfSequence(this.AzzonamentiComune);
                     if (this.UtenteCreazione != null)
                     hash = hash * 59 + this.UtenteCreazione.GetHashCode();
                     if (this.DataCreazione != null)
@@ -462,18 +462,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                     // The byte array hashes through its bytes.
                     if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
-                return hash;
-            }
-        }
-
-        private static int ListHash<T>(List<T> list)
-        {
-            unchecked
-            {
-                int hash = 41;
-                foreach (var item in list)
-                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                    hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
                 return hash;
             }
         }

@@ -214,7 +214,7 @@ namespace SIN.Client.Model
                 hash = hash * 59 + this.IsHtml.GetHashCode();
             // The list contributes a value built from its tokens, in order.
             if (this.TokensAllegati != null)
-                hash = hash * 59 + this.TokensAllegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                hash = hash * 59 + ModelHash.OfSequence(this.TokensAllegati);
             return hash;
         }
 

@@ -176,7 +176,7 @@ namespace SIN.Client.Model
             if (this.ImpostazioniComunicazione != null)
                 hash = hash * 59 + this.ImpostazioniComunicazione.GetHashCode();
             if (this.Allegati != null)
-                hash = hash * 59 + this.Allegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                hash = hash * 59 + ModelHash.OfSequence(this.Allegati);
             if (this.IsHtml != null)
                 hash = hash * 59 + this.IsHtml.GetHashCode();
             if (this.Storicizza != null)

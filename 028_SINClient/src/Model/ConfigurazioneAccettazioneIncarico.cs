@@ -162,7 +162,7 @@ namespace SIN.Client.Model
             if (this.Testo != null)
                 hash = hash * 59 + this.Testo.GetHashCode();
             if (this.DocumentiAccettazioneIncarico != null)
-                hash = hash * 59 + this.DocumentiAccettazioneIncarico.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                hash = hash * 59 + ModelHash.OfSequence(this.DocumentiAccettazioneIncarico);
             return hash;
         }
 

@@ -543,13 +543,13 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.CodiceComprensorio.GetHashCode();
                 // Each list adds a value built from its codes, in order.
                 if (this.CodiciFiliali != null)
-                    hash = hash * 59 + this.CodiciFiliali.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.CodiciFiliali);
                 if (this.CodiciFilialiTuttofila != null)
-                    hash = hash * 59 + this.CodiciFilialiTuttofila.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.CodiciFilialiTuttofila);
                 if (this.CodiciGruppiserviziPrenotabili != null)
-                    hash = hash * 59 + this.CodiciGruppiserviziPrenotabili.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.CodiciGruppiserviziPrenotabili);
                 if (this.CodiciServiziPrenotabili != null)
-                    hash = hash * 59 + this.CodiciServiziPrenotabili.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.CodiciServiziPrenotabili);
                 // Flags set to false still contribute false.GetHashCode(), which is zero, so the
                 // hash is still multiplied by 59.
                 if (this.Planning != null)

@@ -344,9 +344,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.DataModifica.GetHashCode();
                     // The array adds a value built from its bytes.
                     if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
                     if (this.FontiContattoPersona != null)
-                    hash = hash * 59 + this.FontiContattoPersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.FontiContattoPersona);
                     if (this.DataAffidabilita != null)
                     hash = hash * 59 + this.DataAffidabilita.GetHashCode();
                 return hash;

@@ -145,9 +145,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Descrizione.GetHashCode();
                 // Each list adds a value built from its items, in order.
                 if (this.TrattamentiDati != null)
-                    hash = hash * 59 + this.TrattamentiDati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.TrattamentiDati);
                 if (this.TerminiCancellazione != null)
-                    hash = hash * 59 + this.TerminiCancellazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.TerminiCancellazione);
                 return hash;
             }
         }

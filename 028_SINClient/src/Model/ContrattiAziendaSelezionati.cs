@@ -110,9 +110,9 @@ namespace SIN.Client.Model {
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Contratti != null)
-                    hash = hash * 59 + this.Contratti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Contratti);
                 if (this.ContrattiSelezionabili != null)
-                    hash = hash * 59 + this.ContrattiSelezionabili.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ContrattiSelezionabili);
                 return hash;
             }
         }

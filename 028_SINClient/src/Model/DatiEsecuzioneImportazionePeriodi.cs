@@ -787,35 +787,35 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.ResultValue.GetHashCode();
                 // Each list and dictionary adds a value built from its items, in order.
                 if (this.ListaPeriodiImportati != null)
-                    hash = hash * 59 + this.ListaPeriodiImportati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaPeriodiImportati);
                 if (this.TotalePeriodiImportati != null)
                     hash = hash * 59 + this.TotalePeriodiImportati.GetHashCode();
                 if (this.ListaDatiTestoFileSorgente != null)
-                    hash = hash * 59 + this.ListaDatiTestoFileSorgente.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaDatiTestoFileSorgente);
                 if (this.TotaleDatiTestoFileSorgente != null)
                     hash = hash * 59 + this.TotaleDatiTestoFileSorgente.GetHashCode();
                 if (this.ListaDatiAnagrafica != null)
-                    hash = hash * 59 + this.ListaDatiAnagrafica.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaDatiAnagrafica);
                 if (this.TotaleDatiAnagrafica != null)
                     hash = hash * 59 + this.TotaleDatiAnagrafica.GetHashCode();
                 if (this.ListaDatiCommentiNote != null)
-                    hash = hash * 59 + this.ListaDatiCommentiNote.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaDatiCommentiNote);
                 if (this.TotaleDatiCommentiNote != null)
                     hash = hash * 59 + this.TotaleDatiCommentiNote.GetHashCode();
                 if (this.Note != null)
-                    hash = hash * 59 + this.Note.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
+                    hash = hash * 59 + ModelHash.OfSequence(this.Note);
                 if (this.ListaDatiAziende != null)
-                    hash = hash * 59 + this.ListaDatiAziende.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaDatiAziende);
                 if (this.TotaleDatiAziende != null)
                     hash = hash * 59 + this.TotaleDatiAziende.GetHashCode();
                 if (this.ListaDatiContributi != null)
-                    hash = hash * 59 + this.ListaDatiContributi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaDatiContributi);
                 if (this.TotaleDatiContributi != null)
                     hash = hash * 59 + this.TotaleDatiContributi.GetHashCode();
                 if (this.Contributi != null)
-                    hash = hash * 59 + this.Contributi.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
+                    hash = hash * 59 + ModelHash.OfSequence(this.Contributi);
                 if (this.ListaDatiErrori != null)
-                    hash = hash * 59 + this.ListaDatiErrori.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaDatiErrori);
                 if (this.TotaleDatiErrori != null)
                     hash = hash * 59 + this.TotaleDatiErrori.GetHashCode();
                 if (this.Nominativo != null)

@@ -652,13 +652,13 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.CodiceUlGeco.GetHashCode();
                     // Each list adds a value built from its elements, in order.
                     if (this.RilieviAddetti != null)
-                    hash = hash * 59 + this.RilieviAddetti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.RilieviAddetti);
                     if (this.FontiDettaglioCategoriaUnitaLocale != null)
-                    hash = hash * 59 + this.FontiDettaglioCategoriaUnitaLocale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.FontiDettaglioCategoriaUnitaLocale);
                     if (this.ContrattiDettagliCategoriaUnitaLocale != null)
-                    hash = hash * 59 + this.ContrattiDettagliCategoriaUnitaLocale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ContrattiDettagliCategoriaUnitaLocale);
                     if (this.SettoriContrattualiDettagliCategoriaUnitaLocale != null)
-                    hash = hash * 59 + this.SettoriContrattualiDettagliCategoriaUnitaLocale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.SettoriContrattualiDettagliCategoriaUnitaLocale);
                     // TotaleIscritti and Eliminato are normally non-null after either constructor,
                     // so they usually take part in the hash. They are still guarded, because their
                     // public setters accept null.
@@ -680,7 +680,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                     // The array adds a value built from its bytes.
                     if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
                 // The value returned here reflects the current field values. It changes whenever a
                 // property is set, so an instance used as a dictionary key or in a set should not
                 // be changed while it is stored there.

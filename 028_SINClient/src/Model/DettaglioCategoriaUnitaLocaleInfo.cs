@@ -488,9 +488,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.AnnoCorrezione.GetHashCode();
                     // Each list adds a value built from its elements, in order.
                     if (this.Contratti != null)
-                    hash = hash * 59 + this.Contratti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Contratti);
                     if (this.SettoriContrattuali != null)
-                    hash = hash * 59 + this.SettoriContrattuali.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.SettoriContrattuali);
                     if (this.AssociazioneImprenditoriale != null)
                     hash = hash * 59 + this.AssociazioneImprenditoriale.GetHashCode();
                     if (this.Canalizzata != null)
@@ -518,7 +518,7 @@ namespace SIN.Client.Model
                     if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                     if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Proprieta);
                 return hash;
             }
         }

@@ -360,7 +360,7 @@ namespace SIN.Client.Model
                     if (this.DocumentoLogicoId != null)
                     hash = hash * 59 + this.DocumentoLogicoId.GetHashCode();
                     if (this.Ricevuta != null)
-                    hash = hash * 59 + this.Ricevuta.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Ricevuta);
                     if (this.NomeFileRicevuta != null)
                     hash = hash * 59 + this.NomeFileRicevuta.GetHashCode();
                     if (this.NumeroRicevuta != null)

@@ -612,37 +612,37 @@ namespace SIN.Client.Model
                     hashCode = hashCode * 59 + this.Privato.GetHashCode();
                 // List members contribute a value built from their elements, in order.
                 if (this.Modelli != null)
-                    hashCode = hashCode * 59 + this.Modelli.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.Modelli);
                 if (this.DocumentiComunicazione != null)
-                    hashCode = hashCode * 59 + this.DocumentiComunicazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.DocumentiComunicazione);
                 if (this.DocumentiContratto != null)
-                    hashCode = hashCode * 59 + this.DocumentiContratto.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.DocumentiContratto);
                 if (this.DocumentiAzienda != null)
-                    hashCode = hashCode * 59 + this.DocumentiAzienda.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.DocumentiAzienda);
                 if (this.DocumentiPersona != null)
-                    hashCode = hashCode * 59 + this.DocumentiPersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.DocumentiPersona);
                 if (this.DocumentiIdentita != null)
-                    hashCode = hashCode * 59 + this.DocumentiIdentita.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.DocumentiIdentita);
                 if (this.MessaggiDelGiorno != null)
-                    hashCode = hashCode * 59 + this.MessaggiDelGiorno.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.MessaggiDelGiorno);
                 if (this.NodiBacheca != null)
-                    hashCode = hashCode * 59 + this.NodiBacheca.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.NodiBacheca);
                 if (this.Importazioni != null)
-                    hashCode = hashCode * 59 + this.Importazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.Importazioni);
                 if (this.OperazioniMassive != null)
-                    hashCode = hashCode * 59 + this.OperazioniMassive.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.OperazioniMassive);
                 if (this.OperazioniMassiveDocumentiModello != null)
-                    hashCode = hashCode * 59 + this.OperazioniMassiveDocumentiModello.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.OperazioniMassiveDocumentiModello);
                 if (this.DocumentiPraticaTools != null)
-                    hashCode = hashCode * 59 + this.DocumentiPraticaTools.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.DocumentiPraticaTools);
                 if (this.DocumentiMessaggioDelGiorno != null)
-                    hashCode = hashCode * 59 + this.DocumentiMessaggioDelGiorno.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.DocumentiMessaggioDelGiorno);
                 if (this.DocumentiRichiesta != null)
-                    hashCode = hashCode * 59 + this.DocumentiRichiesta.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.DocumentiRichiesta);
                 if (this.DocumentiObism != null)
-                    hashCode = hashCode * 59 + this.DocumentiObism.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.DocumentiObism);
                 if (this.DocumentiAttivitaSindacali != null)
-                    hashCode = hashCode * 59 + this.DocumentiAttivitaSindacali.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.DocumentiAttivitaSindacali);
                 return hashCode;
             }
         }

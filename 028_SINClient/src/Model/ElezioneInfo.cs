@@ -461,7 +461,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Organizzazione.GetHashCode();
                     // The list adds a value built from its items, in order.
                     if (this.ListeElezione != null)
-                    hash = hash * 59 + this.ListeElezione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListeElezione);
                     if (this.AventiDiritto != null)
                     hash = hash * 59 + this.AventiDiritto.GetHashCode();
                     if (this.VotantiTotali != null)
@@ -481,7 +481,7 @@ namespace SIN.Client.Model
                     if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                     if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Proprieta);
                 return hash;
             }
         }

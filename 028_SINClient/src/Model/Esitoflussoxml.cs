@@ -202,11 +202,11 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.EsitoFlussoField.GetHashCode();
                     // A list contributes a value built from its elements, in order.
                     if (this.ListaEsitiInvioDomandeField != null)
-                    hash = hash * 59 + this.ListaEsitiInvioDomandeField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaEsitiInvioDomandeField);
                     if (this.ListaEsitiModelloRidottoRDCComField != null)
-                    hash = hash * 59 + this.ListaEsitiModelloRidottoRDCComField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaEsitiModelloRidottoRDCComField);
                     if (this.ListaEsitiInvioModelloEstesoRDCComField != null)
-                    hash = hash * 59 + this.ListaEsitiInvioModelloEstesoRDCComField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaEsitiInvioModelloEstesoRDCComField);
                 return hash;
             }
         }

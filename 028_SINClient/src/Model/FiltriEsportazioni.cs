@@ -1195,13 +1195,13 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Contabilizza.GetHashCode();
                 // List members contribute a value built from their elements, in order.
                 if (this.Anni != null)
-                    hash = hash * 59 + this.Anni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Anni);
                 if (this.Mesi != null)
-                    hash = hash * 59 + this.Mesi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Mesi);
                 if (this.OrganizzazioneCodici != null)
-                    hash = hash * 59 + this.OrganizzazioneCodici.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.OrganizzazioneCodici);
                 if (this.TipologieElezione != null)
-                    hash = hash * 59 + this.TipologieElezione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.TipologieElezione);
                 // The hash of an enum comes from its numeric value (No = 0, Si = 1, SiConDoc = 2),
                 // not from its EnumMember string. Renumbering the members changes the hashes.
                 if (this.Privacy != null)
@@ -1209,15 +1209,15 @@ namespace SIN.Client.Model
                 if (this.TipologiaPrivacy != null)
                     hash = hash * 59 + this.TipologiaPrivacy.GetHashCode();
                 if (this.TipologieRiepilogoStampaTessere != null)
-                    hash = hash * 59 + this.TipologieRiepilogoStampaTessere.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
+                    hash = hash * 59 + ModelHash.OfSequence(this.TipologieRiepilogoStampaTessere);
                 if (this.AzzonamentiEstrazione != null)
-                    hash = hash * 59 + this.AzzonamentiEstrazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.AzzonamentiEstrazione);
                 if (this.ContrattiEstrazione != null)
-                    hash = hash * 59 + this.ContrattiEstrazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ContrattiEstrazione);
                 if (this.SettoriContrattualiEstrazione != null)
-                    hash = hash * 59 + this.SettoriContrattualiEstrazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.SettoriContrattualiEstrazione);
                 if (this.RaggruppamentiEstrazione != null)
-                    hash = hash * 59 + this.RaggruppamentiEstrazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.RaggruppamentiEstrazione);
                 if (this.DataCreazione != null)
                     hash = hash * 59 + this.DataCreazione.GetHashCode();
                 // UtenteCreazione is the last member mixed in. The order of these steps is part of

@@ -196,7 +196,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.DataCreazioneA.GetHashCode();
                     // The list contributes a value built from the zones it holds, in order.
                     if (this.AzzonamentiEstrazione != null)
-                    hash = hash * 59 + this.AzzonamentiEstrazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.AzzonamentiEstrazione);
                     if (this.DataCreazione != null)
                     hash = hash * 59 + this.DataCreazione.GetHashCode();
                     if (this.UtenteCreazione != null)

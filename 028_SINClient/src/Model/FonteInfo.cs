@@ -303,7 +303,7 @@ namespace SIN.Client.Model {
           hash = hash * 59 + this.TempoMedio.GetHashCode();
         // The list adds a value built from its items, in order.
         if (this.Statistiche != null)
-          hash = hash * 59 + this.Statistiche.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+          hash = hash * 59 + ModelHash.OfSequence(this.Statistiche);
         return hash;
       }
     }

@@ -248,7 +248,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Richiesto.GetHashCode();
                 // The list adds a value built from its items, in order.
                 if (this.ValoriPossibili != null)
-                    hash = hash * 59 + this.ValoriPossibili.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ValoriPossibili);
                 if (this.Errore != null)
                     hash = hash * 59 + this.Errore.GetHashCode();
             return hash;

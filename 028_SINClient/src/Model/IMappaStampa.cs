@@ -123,7 +123,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Categoria.GetHashCode();
                 // The list adds a value built from its items, in order.
                 if (this.CampiSupportati != null)
-                    hash = hash * 59 + this.CampiSupportati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.CampiSupportati);
             return hash;
           }
         }

@@ -250,17 +250,17 @@ namespace SIN.Client.Model
                 if (this.CodiceFiscale != null)
                     hashCode = hashCode * 59 + this.CodiceFiscale.GetHashCode();
                 if (this.Gruppi != null)
-                    hashCode = hashCode * 59 + this.Gruppi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.Gruppi);
                 if (this.CategorieAbilitate != null)
-                    hashCode = hashCode * 59 + this.CategorieAbilitate.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.CategorieAbilitate);
                 if (this.CategorieAbilitateCancellazione != null)
-                    hashCode = hashCode * 59 + this.CategorieAbilitateCancellazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.CategorieAbilitateCancellazione);
                 if (this.NomeStruttura != null)
                     hashCode = hashCode * 59 + this.NomeStruttura.GetHashCode();
                 if (this.IdStruttura != null)
                     hashCode = hashCode * 59 + this.IdStruttura.GetHashCode();
                 if (this.Attributi != null)
-                    hashCode = hashCode * 59 + this.Attributi.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.Attributi);
                 return hashCode;
         }
 

@@ -411,9 +411,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Azzonamento.GetHashCode();
                 // Each list adds a value built from its items, in order.
                 if (this.LogImportazioni != null)
-                    hash = hash * 59 + this.LogImportazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.LogImportazioni);
                 if (this.Bonifiche != null)
-                    hash = hash * 59 + this.Bonifiche.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Bonifiche);
                 if (this.Index != null)
                     hash = hash * 59 + this.Index.GetHashCode();
                 if (this.Count != null)

@@ -175,7 +175,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Fine.GetHashCode();
                 // The list adds a value built from its items, in order.
                 if (this.Dettagli != null)
-                    hash = hash * 59 + this.Dettagli.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Dettagli);
                 return hash;
             }
         }

@@ -111,7 +111,7 @@ namespace SIN.Client.Model
                 // before adding each non-null field, and lets overflow wrap.
                 int hash = 41;
                     if (this.Parametri != null)
-                    hash = hash * 59 + this.Parametri.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Parametri);
                     if (this.DocumentClass != null)
                     hash = hash * 59 + this.DocumentClass.GetHashCode();
                     if (this.NumeroRisultati != null)

@@ -336,7 +336,7 @@ namespace SIN.Client.Model
                 if (this.Azzonamento != null)
                     hash = hash * 59 + this.Azzonamento.GetHashCode();
                 if (this.GerarchiaAzzonamento != null)
-                    hash = hash * 59 + this.GerarchiaAzzonamento.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.GerarchiaAzzonamento);
                 if (this.AzzonamentoCompleto != null)
                     hash = hash * 59 + this.AzzonamentoCompleto.GetHashCode();
                 return hash;

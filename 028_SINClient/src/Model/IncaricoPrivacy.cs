@@ -318,7 +318,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.UtentiAbilitati.GetHashCode();
                     // Finalita contributes a combination of its items' hashes, in list order.
                     if (this.Finalita != null)
-                    hash = hash * 59 + this.Finalita.Aggregate(41, (h, f) => unchecked(h * 59 + (f == null ? 0 : f.GetHashCode())));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Finalita);
                 // Instances used as keys must not be modified while they are stored.
                 return hash;
             }

@@ -127,7 +127,7 @@ namespace SIN.Client.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.File != null)
-                    hash = hash * 59 + this.File.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.File);
                     if (this.FileName != null)
                     hash = hash * 59 + this.FileName.GetHashCode();
                     if (this.Token != null)

@@ -303,7 +303,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                 // The list adds a value built from its items, in order.
                 if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Proprieta);
                 if (this.TipoIndirizzoInfo != null)
                     hash = hash * 59 + this.TipoIndirizzoInfo.GetHashCode();
                 if (this.ComuneIrpef != null)

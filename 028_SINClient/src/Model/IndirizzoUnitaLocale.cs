@@ -537,7 +537,7 @@ namespace SIN.Client.Model
                 // a dictionary key or a set member changes its hash. The entry then can no longer
                 // be found.
                 if (this.FontiIndirizzoUnitaLocale != null)
-                    hash = hash * 59 + this.FontiIndirizzoUnitaLocale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.FontiIndirizzoUnitaLocale);
                 if (this.DataAffidabilita != null)
                     hash = hash * 59 + this.DataAffidabilita.GetHashCode();
                 if (this.UtenteCreazione != null)
@@ -549,7 +549,7 @@ namespace SIN.Client.Model
                 if (this.DataModifica != null)
                     hash = hash * 59 + this.DataModifica.GetHashCode();
                 if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 // All 26 members contribute, mirroring the member list in Equals. A member added

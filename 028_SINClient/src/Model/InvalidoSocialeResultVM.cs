@@ -147,7 +147,7 @@ namespace SIN.Client.Model
             // silently unless the build turns on checked arithmetic.
             int hashCode = 41;
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hashCode = hashCode * 59 + ModelHash.OfSequence(this.Results);
                 if (this.TotAnnuo != null)
                     hashCode = hashCode * 59 + this.TotAnnuo.GetHashCode();
                 if (this.TotMensile != null)

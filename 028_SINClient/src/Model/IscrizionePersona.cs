@@ -918,15 +918,15 @@ namespace SIN.Client.Model {
                 if (this.Codice != null)
                     hash = hash * 59 + this.Codice.GetHashCode();
                 if (this.AccontiBreviManu != null)
-                    hash = hash * 59 + this.AccontiBreviManu.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.AccontiBreviManu);
                 if (this.FontiIscrizionePersona != null)
-                    hash = hash * 59 + this.FontiIscrizionePersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.FontiIscrizionePersona);
                 if (this.DataAffidabilita != null)
                     hash = hash * 59 + this.DataAffidabilita.GetHashCode();
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
                 if (this.UtenteCreazione != null)
                     hash = hash * 59 + this.UtenteCreazione.GetHashCode();
                 if (this.DataCreazione != null)

@@ -163,7 +163,7 @@ namespace SIN.Client.Model {
                 if (this.Path != null)
                     hash = hash * 59 + this.Path.GetHashCode();
                 if (this.Dati != null)
-                    hash = hash * 59 + this.Dati.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Dati);
                 if (this.Indici != null)
                     hash = hash * 59 + this.Indici.GetHashCode();
                 if (this.IdC != null)

@@ -351,7 +351,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Scadenza.GetHashCode();
                     // Utenti contributes a combination of its items' hashes, in list order.
                     if (this.Utenti != null)
-                    hash = hash * 59 + this.Utenti.Aggregate(41, (h, u) => h * 59 + (u == null ? 0 : u.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Utenti);
                     if (this.UtenteCreazione != null)
                     hash = hash * 59 + this.UtenteCreazione.GetHashCode();
                     if (this.DataCreazione != null)

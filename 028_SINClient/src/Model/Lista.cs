@@ -471,9 +471,9 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.QuotaTessera.GetHashCode();
                     // Each list adds a value built from the hash codes of its items, in order.
                     if (this.ListeAllegati != null)
-                    hash = hash * 59 + this.ListeAllegati.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListeAllegati);
                     if (this.Movimenti != null)
-                    hash = hash * 59 + this.Movimenti.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Movimenti);
                     if (this.BeneficiarioId != null)
                     hash = hash * 59 + this.BeneficiarioId.GetHashCode();
                     if (this.Beneficiario != null)

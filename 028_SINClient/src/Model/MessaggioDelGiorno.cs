@@ -498,7 +498,7 @@ namespace SIN.Client.Model {
            hashCode = hashCode * 59 + this.DocumentoLogico.GetHashCode();
         // The list contributes a value built from the items it holds, in order.
         if (this.DocumentiMessaggioDelGiorno != null)
-           hashCode = hashCode * 59 + this.DocumentiMessaggioDelGiorno.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+           hashCode = hashCode * 59 + ModelHash.OfSequence(this.DocumentiMessaggioDelGiorno);
         if (this.ComprensorioId != null)
            hashCode = hashCode * 59 + this.ComprensorioId.GetHashCode();
         if (this.PuntoId != null)

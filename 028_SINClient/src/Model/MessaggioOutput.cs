@@ -128,7 +128,7 @@ namespace SIN.Client.Model
                 int hash = 41;
                 // The array adds a value built from its bytes.
                 if (this.CertificatoField != null)
-                    hash = hash * 59 + this.CertificatoField.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.CertificatoField);
                 if (this.CodiceField != null)
                     hash = hash * 59 + this.CodiceField.GetHashCode();
                 if (this.DescrizioneField != null)

@@ -433,7 +433,7 @@ namespace  SIN.Client.Model {
                     if (this.Padre != null)
                     hash = hash * 59 + this.Padre.GetHashCode();
                     if (this.Figli != null)
-                    hash = hash * 59 + this.Figli.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Figli);
                     if (this.Nome != null)
                     hash = hash * 59 + this.Nome.GetHashCode();
                     if (this.Descrizione != null)

@@ -243,9 +243,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.ProRataEstero.GetHashCode();
                 // Each list adds a value built from its items, in order.
                 if (this.Pensioni != null)
-                    hash = hash * 59 + this.Pensioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Pensioni);
                 if (this.PensioniEstere != null)
-                    hash = hash * 59 + this.PensioniEstere.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.PensioniEstere);
                 if (this.Invalido100 != null)
                     hash = hash * 59 + this.Invalido100.GetHashCode();
                 if (this.SuperstiteDescrizione != null)

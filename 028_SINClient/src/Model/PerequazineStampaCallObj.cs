@@ -131,7 +131,7 @@ namespace SIN.Client.Model
                 
                 // The list adds a value built from its items, in order.
                 if (this.PerequazionData != null)
-                    hash = hash * 59 + this.PerequazionData.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.PerequazionData);
                 
                 if (this.Esito != null)
                     hash = hash * 59 + this.Esito.GetHashCode();

@@ -117,7 +117,7 @@ namespace SIN.Client.Model
                 
                 // This uses a value built from the list's contents, in order.
                 if (this.ListaPerequazioni != null)
-                    hash = hash * 59 + this.ListaPerequazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaPerequazioni);
                 
                 return hash;
             }

@@ -927,36 +927,36 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Annotazioni.GetHashCode();
                 // Each list adds a value built from its items, in order.
                 if (this.StatusLavorativi != null)
-                    hash = hash * 59 + this.StatusLavorativi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.StatusLavorativi);
                 if (this.Candidature != null)
-                    hash = hash * 59 + this.Candidature.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Candidature);
                 if (this.Indirizzi != null)
-                    hash = hash * 59 + this.Indirizzi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Indirizzi);
                 if (this.Attributi != null)
-                    hash = hash * 59 + this.Attributi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Attributi);
                 if (this.Documenti != null)
-                    hash = hash * 59 + this.Documenti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Documenti);
                 if (this.Promemoria != null)
-                    hash = hash * 59 + this.Promemoria.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Promemoria);
                 if (this.Fonti != null)
-                    hash = hash * 59 + this.Fonti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Fonti);
                 if (this.RelazioniOrigine != null)
-                    hash = hash * 59 + this.RelazioniOrigine.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.RelazioniOrigine);
                 if (this.RelazioniDestinazione != null)
-                    hash = hash * 59 + this.RelazioniDestinazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.RelazioniDestinazione);
                 if (this.Comunicazioni != null)
-                    hash = hash * 59 + this.Comunicazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Comunicazioni);
                 if (this.Credenziali != null)
-                    hash = hash * 59 + this.Credenziali.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Credenziali);
                 if (this.ContattiPersona != null)
-                    hash = hash * 59 + this.ContattiPersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ContattiPersona);
                 if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 if (this.DataAffidabilita != null)
                     hash = hash * 59 + this.DataAffidabilita.GetHashCode();
                 // The array adds a value built from its bytes.
                 if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
                 if (this.UtenteCreazione != null)
                     hash = hash * 59 + this.UtenteCreazione.GetHashCode();
                 if (this.DataCreazione != null)

@@ -140,7 +140,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.FileName.GetHashCode();
                     // The array adds a value built from its bytes.
                     if (this.Dati != null)
-                    hash = hash * 59 + this.Dati.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Dati);
                 return hash;
             }
         }

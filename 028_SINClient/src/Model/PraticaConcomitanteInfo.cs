@@ -799,7 +799,7 @@ namespace SIN.Client.Model {
                 if (this.DataAggiornamento != null)
                     hash = hash * 59 + this.DataAggiornamento.GetHashCode();
                 if (this.Proprieta != null)
-                    hash = hash * 59 + this.Proprieta.Aggregate(41, (h, p) => h * 59 + (p == null ? 0 : p.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Proprieta);
                 // The result depends on the current property values. A record used as a dictionary
                 // key or in a HashSet must not be changed while it is stored there, or it can no
                 // longer be found.

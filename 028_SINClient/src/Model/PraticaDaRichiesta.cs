@@ -532,7 +532,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Richiedente.GetHashCode();
                     // The list contributes a hash built from its members, in order.
                     if (this.Familiari != null)
-                    hash = hash * 59 + HashOfList(this.Familiari);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Familiari);
                     if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                     if (this.CfOperatore != null)
@@ -557,21 +557,10 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Note.GetHashCode();
                     // As with Familiari, the hash here comes from the attachments the list holds.
                     if (this.Allegati != null)
-                    hash = hash * 59 + HashOfList(this.Allegati);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Allegati);
                     if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 return hash;
-            }
-        }
-
-        private static int HashOfList<T>(List<T> list)
-        {
-            unchecked
-            {
-                int h = 41;
-                foreach (var item in list)
-                    h = h * 59 + (item == null ? 0 : EqualityComparer<T>.Default.GetHashCode(item));
-                return h;
             }
         }
 

@@ -233,7 +233,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.DataScadenza.GetHashCode();
                     // The array adds a value built from its bytes.
                     if (this.Documento != null)
-                    hash = hash * 59 + this.Documento.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Documento);
                     if (this.Md5 != null)
                     hash = hash * 59 + this.Md5.GetHashCode();
                 return hash;

@@ -444,7 +444,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Richiedente.GetHashCode();
                     // This mixes in a value built from the list's items, in order.
                     if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Familiari);
                     if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                     if (this.CfOperatore != null)
@@ -469,7 +469,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Note.GetHashCode();
                     // As with Familiari, the value is built from the attachments, in order.
                     if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Allegati);
                     if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 return hash;

@@ -1228,7 +1228,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Richiedente.GetHashCode();
                 // Each list adds a value built from its items, in order.
                 if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Familiari);
                 if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                 if (this.CfOperatore != null)
@@ -1252,7 +1252,7 @@ namespace SIN.Client.Model {
                 if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
                 if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Allegati);
                 if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 // The order of the steps matters because each step multiplies everything before it

@@ -147,7 +147,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Richiedente.GetHashCode();
                 // The list adds a value built from its items, in order.
                 if (this.AttivitaLavorative != null)
-                    hash = hash * 59 + this.AttivitaLavorative.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.AttivitaLavorative);
                 if (this.PresaAttoResponsabilita != null)
                     hash = hash * 59 + this.PresaAttoResponsabilita.GetHashCode();
                 return hash;

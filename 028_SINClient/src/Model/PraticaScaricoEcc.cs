@@ -536,7 +536,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Richiedente.GetHashCode();
                     // List hash codes are built from their items, in order.
                     if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Familiari);
                     if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                     if (this.CfOperatore != null)
@@ -560,7 +560,7 @@ namespace SIN.Client.Model {
                     if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
                     if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Allegati);
                     // The order of these steps matters. Reordering members changes every hash, so
                     // stored hashes would no longer match.
                     if (this.RicevutaInpsInviata != null)

@@ -575,7 +575,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Richiedente.GetHashCode();
                     // The list adds a value built from its elements, in order.
                     if (this.Familiari != null)
-                    hash = hash * 59 + this.Familiari.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Familiari);
                     if (this.Operatore != null)
                     hash = hash * 59 + this.Operatore.GetHashCode();
                     if (this.CfOperatore != null)
@@ -600,7 +600,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Note.GetHashCode();
                     // Allegati is hashed from its elements in the same way as Familiari.
                     if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Allegati);
                     if (this.RicevutaInpsInviata != null)
                     hash = hash * 59 + this.RicevutaInpsInviata.GetHashCode();
                 // All members have public setters, so the hash changes whenever a field is

@@ -401,7 +401,7 @@ namespace SIN.Client.Model{
                     if (this.ComprensorioPunto != null)
                     hash = hash * 59 + this.ComprensorioPunto.GetHashCode();
                     if (this.DocumentiPratica != null)
-                    hash = hash * 59 + this.DocumentiPratica.Aggregate(41, (h, d) => unchecked(h * 59 + (d != null ? d.GetHashCode() : 0)));
+                    hash = hash * 59 + ModelHash.OfSequence(this.DocumentiPratica);
                 
                 return hash;
             }

@@ -908,7 +908,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.TicketProgressivo.GetHashCode();
                     // This adds a value built from the list's items, in order.
                     if (this.Prestazioni != null)
-                    hash = hash * 59 + this.Prestazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Prestazioni);
                     if (this.Sessione != null)
                     hash = hash * 59 + this.Sessione.GetHashCode();
                     if (this.NumeroMassimoProposte != null)

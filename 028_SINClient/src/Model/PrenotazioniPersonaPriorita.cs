@@ -156,7 +156,7 @@ namespace SIN.Client.Model {
             unchecked { // Overflow is fine, just wrap
                 int hash = 41;
                 if (this.ListaPrenotazioniPersona != null)
-                    hash = hash * 59 + this.ListaPrenotazioniPersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaPrenotazioniPersona);
                 // A null field is skipped rather than mixed in as zero, so 41 stays the base when
                 // both fields are null.
                 if (this.PrioritaRicercaProposte != null)

@@ -658,11 +658,11 @@ namespace SIN.Client.Model {
                 if (this.DataModifica != null)
                     hash = hash * 59 + this.DataModifica.GetHashCode();
                 if (this.ProblematicheStrutturaDiInoltro != null)
-                    hash = hash * 59 + this.ProblematicheStrutturaDiInoltro.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ProblematicheStrutturaDiInoltro);
                 if (this.Commenti != null)
-                    hash = hash * 59 + this.Commenti.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Commenti);
                 if (this.Documenti != null)
-                    hash = hash * 59 + this.Documenti.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Documenti);
                 return hash;
             }
         }

@@ -253,7 +253,7 @@ namespace SIN.Client.Model
         if (this.Eliminato != null)
           hash = hash * 59 + this.Eliminato.GetHashCode();
         if (this.RowVersion != null)
-          hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
+          hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
         return hash;
       }
     }

@@ -224,7 +224,7 @@ namespace SIN.Client.Model
         if (this.Eliminato != null)
           hash = hash * 59 + this.Eliminato.GetHashCode();
         if (this.StatusLavorativi != null)
-          hash = hash * 59 + this.StatusLavorativi.Aggregate(41, (h, s) => unchecked(h * 59 + (s == null ? 0 : s.GetHashCode())));
+          hash = hash * 59 + ModelHash.OfSequence(this.StatusLavorativi);
         return hash;
       }
     }

@@ -151,7 +151,7 @@ namespace SIN.Client.Model
                 var hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.DettaglioMatricolaField != null)
-                    hash = hash * 59 + this.DettaglioMatricolaField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.DettaglioMatricolaField);
                     // String hashes are not guaranteed stable across processes. Do not persist
                     // these values.
                     if (this.CodiceFiscaleField != null)

@@ -137,7 +137,7 @@ namespace SIN.Client.Model
                 var hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.AnagraficaField != null)
-                    hash = hash * 59 + this.AnagraficaField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.AnagraficaField);
                     if (this.PensioniTitolareField != null)
                     hash = hash * 59 + this.PensioniTitolareField.GetHashCode();
                     if (this.ElencoInformativeField != null)

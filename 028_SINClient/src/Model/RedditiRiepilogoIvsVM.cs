@@ -131,7 +131,7 @@ namespace SIN.Client.Model {
                 // double hashes.
                 int hash = 41;
                 if (this.RangeAnni != null)
-                    hash = hash * 59 + this.RangeAnni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.RangeAnni);
                 if (this.RedditiTitolare != null)
                     hash = hash * 59 + this.RedditiTitolare.GetHashCode();
                 if (this.RedditiConiuge != null)

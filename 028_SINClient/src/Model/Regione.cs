@@ -241,7 +241,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 // RowVersion contributes a value built from its bytes.
                 if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
                 // New fields must be added both here and in Equals to keep the two consistent.
                 return hash;
             }

@@ -245,7 +245,7 @@ namespace SIN.Client.Model
                     
                 // The list adds a value built from its items, in order.
                 if (this.StatusLavorativi != null)
-                    hash = hash * 59 + this.StatusLavorativi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.StatusLavorativi);
                 
                 // Because the record is mutable, changing a field after it is placed in a
                 // hash-based collection changes this value.

@@ -175,7 +175,7 @@ namespace SIN.Client.Model
                     
                 // The list adds a value built from its items, in order.
                 if (this.Results != null)
-                    hash = hash * 59 + this.Results.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Results);
                     
                 if (this.TotAnnuo != null)
                     hash = hash * 59 + this.TotAnnuo.GetHashCode();

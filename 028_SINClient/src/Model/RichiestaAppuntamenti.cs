@@ -579,7 +579,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Pomeriggio.GetHashCode();
                 // Each list adds a value built from its items, in order.
                 if (this.GiorniSettimana != null)
-                    hash = hash * 59 + this.GiorniSettimana.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.GiorniSettimana);
                 if (this.OperatoreDaSessione != null)
                     hash = hash * 59 + this.OperatoreDaSessione.GetHashCode();
                 if (this.NumeroPrestazioni != null)
@@ -587,7 +587,7 @@ namespace SIN.Client.Model
                 if (this.NumeroProposte != null)
                     hash = hash * 59 + this.NumeroProposte.GetHashCode();
                 if (this.Prestazioni != null)
-                    hash = hash * 59 + this.Prestazioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Prestazioni);
                 if (this.Confermato != null)
                     hash = hash * 59 + this.Confermato.GetHashCode();
                 if (this.IdPrenotazione != null)

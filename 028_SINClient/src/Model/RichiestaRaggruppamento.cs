@@ -456,7 +456,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.ModelloCalcolo.GetHashCode();
                 // The list contributes a value built from its items, in order.
                 if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Allegati);
                 if (this.TipoPraticaSiinca3 != null)
                     hash = hash * 59 + this.TipoPraticaSiinca3.GetHashCode();
                 if (this.ProdottoAperturaSiinca3 != null)

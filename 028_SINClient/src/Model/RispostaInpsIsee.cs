@@ -132,7 +132,7 @@ namespace SIN.Client.Model {
                 if (this.DescErrore != null)
                     hash = hash * 59 + this.DescErrore.GetHashCode();
                 if (this.Documento != null)
-                    hash = hash * 59 + this.Documento.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Documento);
                 // Members are hashed in the same order as in Equals.
                 return hash;
             }

@@ -142,7 +142,7 @@ namespace SIN.Client.Model {
                 if (this.Messaggio != null)
                     hash = hash * 59 + this.Messaggio.GetHashCode();
                 if (this.Xml != null)
-                    hash = hash * 59 + this.Xml.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Xml);
                 if (this.Errore != null)
                     hash = hash * 59 + this.Errore.GetHashCode();
                 // Members are hashed in the same order as in Equals.

@@ -430,7 +430,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.Percentuale.GetHashCode();
                 // Dettaglio contributes a value built from its items, in order.
                 if (this.Dettaglio != null)
-                    hash = hash * 59 + this.Dettaglio.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Dettaglio);
                 if (this.GenFeb != null)
                     hash = hash * 59 + this.GenFeb.GetHashCode();
                 if (this.MarNov != null)

@@ -156,11 +156,11 @@ namespace SIN.Client.Model {
                 if (this.Anagrafica != null)
                     hash = hash * 59 + this.Anagrafica.GetHashCode();
                 if (this.Contatti != null)
-                    hash = hash * 59 + this.Contatti.Aggregate(41, (h, c) => h * 59 + (c == null ? 0 : c.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Contatti);
                 if (this.Documenti != null)
-                    hash = hash * 59 + this.Documenti.Aggregate(41, (h, d) => h * 59 + (d == null ? 0 : d.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Documenti);
                 if (this.Anagrafiche != null)
-                    hash = hash * 59 + this.Anagrafiche.Aggregate(41, (h, a) => h * 59 + (a == null ? 0 : a.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Anagrafiche);
                 return hash;
             }
         }

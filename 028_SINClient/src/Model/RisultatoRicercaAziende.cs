@@ -112,7 +112,7 @@ namespace SIN.Client.Model {
                 if (this.Aggiorna != null)
                     hash = hash * 59 + this.Aggiorna.GetHashCode();
                 if (this.Aziende != null)
-                    hash = hash * 59 + this.Aziende.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Aziende);
                 return hash;
             }
         }

@@ -110,9 +110,9 @@ namespace SIN.Client.Model {
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Storico != null)
-                    hash = hash * 59 + this.Storico.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Storico);
                 if (this.Correnti != null)
-                    hash = hash * 59 + this.Correnti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Correnti);
                 return hash;
             }
         }

@@ -422,7 +422,7 @@ namespace SIN.Client.Model
                 
                 // This uses a value derived from the list's items, in order.
                 if (this.ServiziGruppiServizi != null)
-                    hash = hash * 59 + this.ServiziGruppiServizi.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ServiziGruppiServizi);
                 
                 if (this.Abilitato != null)
                     hash = hash * 59 + this.Abilitato.GetHashCode();

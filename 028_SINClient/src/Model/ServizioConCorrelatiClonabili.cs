@@ -172,7 +172,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.VerificaDiritto.GetHashCode();
                 
                 if (this.ListaDescrizioniServiziCorrelati != null)
-                    hash = hash * 59 + this.ListaDescrizioniServiziCorrelati.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaDescrizioniServiziCorrelati);
                 
                 return hash;
             }

@@ -177,9 +177,9 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                 // Each list adds a value built from its items, in order.
                 if (this.ContrattiSettoriContrattuali != null)
-                    hash = hash * 59 + this.ContrattiSettoriContrattuali.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ContrattiSettoriContrattuali);
                 if (this.SettoriContrattualiDettagliCategoriaUnitaLocale != null)
-                    hash = hash * 59 + this.SettoriContrattualiDettagliCategoriaUnitaLocale.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.SettoriContrattualiDettagliCategoriaUnitaLocale);
                 return hash;
             }
         }

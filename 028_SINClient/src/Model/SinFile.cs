@@ -102,7 +102,7 @@ namespace SIN.Client.Model {
                 if (this.FileName != null)
                     hash = hash * 59 + this.FileName.GetHashCode();
                 if (this.File != null)
-                    hash = hash * 59 + this.File.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.File);
                 return hash;
             }
         }

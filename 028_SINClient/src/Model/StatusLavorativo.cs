@@ -968,15 +968,15 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.IscrizioneAlbo.GetHashCode();
                 // The list members contribute a value computed from their items, in order.
                 if (this.IscrizioniPersona != null)
-                    hash = hash * 59 + this.IscrizioniPersona.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.IscrizioniPersona);
                 if (this.PraticheConcomitanti != null)
-                    hash = hash * 59 + this.PraticheConcomitanti.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.PraticheConcomitanti);
                 if (this.Pensioni != null)
-                    hash = hash * 59 + this.Pensioni.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Pensioni);
                 if (this.UnitaLocaliFruitrici != null)
-                    hash = hash * 59 + this.UnitaLocaliFruitrici.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.UnitaLocaliFruitrici);
                 if (this.FontiStatusLavorativo != null)
-                    hash = hash * 59 + this.FontiStatusLavorativo.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.FontiStatusLavorativo);
                 if (this.PartTime != null)
                     hash = hash * 59 + this.PartTime.GetHashCode();
                 if (this.Provvisorio != null)
@@ -989,7 +989,7 @@ namespace SIN.Client.Model
                     hash = hash * 59 + this.DataAffidabilita.GetHashCode();
                 // RowVersion contributes a value computed from its bytes.
                 if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
                 if (this.UtenteCreazione != null)
                     hash = hash * 59 + this.UtenteCreazione.GetHashCode();
                 if (this.DataCreazione != null)

@@ -400,7 +400,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.Al.GetHashCode();
                     // The list contributes a hash of its elements, in order.
                     if (this.AzzonamentiStrada != null)
-                    hash = hash * 59 + this.AzzonamentiStrada.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.AzzonamentiStrada);
                     if (this.Provvisoria != null)
                     hash = hash * 59 + this.Provvisoria.GetHashCode();
                     if (this.UtenteCreazione != null)
@@ -414,7 +414,7 @@ namespace SIN.Client.Model {
                     if (this.Eliminato != null)
                     hash = hash * 59 + this.Eliminato.GetHashCode();
                     if (this.RowVersion != null)
-                    hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
+                    hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
                 return hash;
             }
         }

@@ -356,30 +356,19 @@ namespace SIN.Client.Model {
                 // compares lists by content, which matters when records are used as dictionary
                 // keys or in hash sets.
                 if (this.Archivi != null)
-                    hash = hash * 59 + ListHash(this.Archivi);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Archivi);
                 if (this.Contenuti != null)
-                    hash = hash * 59 + ListHash(this.Contenuti);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Contenuti);
                 if (this.Finalita != null)
-                    hash = hash * 59 + ListHash(this.Finalita);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Finalita);
                 if (this.Destinatari != null)
-                    hash = hash * 59 + ListHash(this.Destinatari);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Destinatari);
                 if (this.Titolari != null)
-                    hash = hash * 59 + ListHash(this.Titolari);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Titolari);
                 if (this.Nomine != null)
-                    hash = hash * 59 + ListHash(this.Nomine);
+                    hash = hash * 59 + ModelHash.OfSequence(this.Nomine);
                 if (this.Incarichi != null)
-                    hash = hash * 59 + ListHash(this.Incarichi);
-                return hash;
-            }
-        }
-
-        private static int ListHash<T>(List<T> list)
-        {
-            unchecked
-            {
-                int hash = 41;
-                foreach (var item in list)
-                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                    hash = hash * 59 + ModelHash.OfSequence(this.Incarichi);
                 return hash;
             }
         }

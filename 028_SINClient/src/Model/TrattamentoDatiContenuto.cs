@@ -180,7 +180,7 @@ namespace SIN.Client.Model {
                 if (this.Contenuto != null)
                     hash = hash * 59 + this.Contenuto.GetHashCode();
                 if (this.TerminiCancellazione != null)
-                    hash = hash * 59 + this.TerminiCancellazione.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.TerminiCancellazione);
                 return hash;
             }
         }

@@ -179,7 +179,7 @@ namespace SIN.Client.Model {
                 if (this.Destinatario != null)
                     hash = hash * 59 + this.Destinatario.GetHashCode();
                 if (this.BasiGiuridiche != null)
-                    hash = hash * 59 + this.BasiGiuridiche.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.BasiGiuridiche);
                 return hash;
             }
         }

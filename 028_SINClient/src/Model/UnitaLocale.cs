@@ -773,7 +773,7 @@ namespace SIN.Client.Model
           hash = hash * 59 + this.Eliminato.GetHashCode();
         // The byte array adds a value built from its bytes.
         if (this.RowVersion != null)
-          hash = hash * 59 + this.RowVersion.Aggregate(41, (h, b) => h * 59 + b);
+          hash = hash * 59 + ModelHash.OfSequence(this.RowVersion);
         // The result depends on every non-null member, including the mutable lists and audit
         // fields. Changing a property after the instance is placed in a hash set or used as a
         // dictionary key changes its hash.

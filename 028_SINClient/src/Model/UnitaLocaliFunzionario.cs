@@ -256,17 +256,17 @@ namespace SIN.Client.Model {
                     if (this.OrganizzazioneCodiceDestinazione != null)
                     hash = hash * 59 + this.OrganizzazioneCodiceDestinazione.GetHashCode();
                     if (this.RagioniSocialiAziendeDaAggiungere != null)
-                    hash = hash * 59 + this.RagioniSocialiAziendeDaAggiungere.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.RagioniSocialiAziendeDaAggiungere);
                     if (this.UnitaLocaliIdDaAggiungere != null)
-                    hash = hash * 59 + this.UnitaLocaliIdDaAggiungere.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.UnitaLocaliIdDaAggiungere);
                     if (this.NomiUnitaLocaliDaAggiungere != null)
-                    hash = hash * 59 + this.NomiUnitaLocaliDaAggiungere.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.NomiUnitaLocaliDaAggiungere);
                     if (this.RagioniSocialiAziendeOrigine != null)
-                    hash = hash * 59 + this.RagioniSocialiAziendeOrigine.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.RagioniSocialiAziendeOrigine);
                     if (this.UnitaLocaliIdDaRimuovere != null)
-                    hash = hash * 59 + this.UnitaLocaliIdDaRimuovere.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.UnitaLocaliIdDaRimuovere);
                     if (this.NomiUnitaLocaliDaRimuovere != null)
-                    hash = hash * 59 + this.NomiUnitaLocaliDaRimuovere.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.NomiUnitaLocaliDaRimuovere);
                     if (this.UnitaLocaliAggiunte != null)
                     hash = hash * 59 + this.UnitaLocaliAggiunte.GetHashCode();
                     if (this.UnitaLocaliRimosse != null)

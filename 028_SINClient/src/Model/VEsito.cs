@@ -111,7 +111,7 @@ namespace SIN.Client.Model {
                 if (this.CodiceField != null)
                     hash = hash * 59 + this.CodiceField.GetHashCode();
                 if (this.ListaDescrizioniField != null)
-                    hash = hash * 59 + this.ListaDescrizioniField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaDescrizioniField);
                 return hash;
             }
         }

@@ -128,7 +128,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.CfiscaleRichiedenteRDCField.GetHashCode();
                 // The list adds a value built from its items, in order.
                 if (this.EsitoField != null)
-                    hash = hash * 59 + this.EsitoField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.EsitoField);
                 return hash;
             }
         }

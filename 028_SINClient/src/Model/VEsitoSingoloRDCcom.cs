@@ -140,7 +140,7 @@ namespace SIN.Client.Model {
                     hash = hash * 59 + this.CodiceField.GetHashCode();
                 // This takes a value built from the list's elements, in order.
                 if (this.ListaDescrizioniField != null)
-                    hash = hash * 59 + this.ListaDescrizioniField.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.ListaDescrizioniField);
                 if (this.IdRDCComField != null)
                     hash = hash * 59 + this.IdRDCComField.GetHashCode();
                 return hash;

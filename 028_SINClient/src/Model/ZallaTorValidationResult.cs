@@ -113,7 +113,7 @@ namespace SIN.Client.Model
                 int hash = 41;
                 // This hashes the items of Errors in order, as Equals compares them.
                 if (this.Errors != null)
-                    hash = hash * 59 + this.Errors.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
+                    hash = hash * 59 + ModelHash.OfSequence(this.Errors);
                 if (this.IsValid != null)
                     hash = hash * 59 + this.IsValid.GetHashCode();
                 return hash;
