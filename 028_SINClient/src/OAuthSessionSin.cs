@@ -13,18 +13,11 @@ namespace SIN.Client
     /// </summary>
     public class OAuthSessionSin : OAuthSession
     {
-        /// <summary>
-        /// Stays null when the parameterless constructor is used; refreshing then goes through
-        /// OauthClient, which BuildClient creates.
-        /// </summary>
-        private readonly IOAuthClientSin _oauthClientSin;
-
         #region Constructor
 
         public OAuthSessionSin(IOAuthClientSin client)
             : base(client)
         {
-            _oauthClientSin = client;
         }
 
         public OAuthSessionSin(string baseUri)
@@ -52,9 +45,9 @@ namespace SIN.Client
 
         #region Methods
 
-        protected override void RefreshTokenClient() => (_oauthClientSin ?? (IOAuthClientSin)OauthClient).RefreshToken(this);
+        protected override void RefreshTokenClient() => ((IOAuthClientSin)OauthClient).RefreshToken(this);
 
-        protected override Task RefreshTokenClientAsync() => (_oauthClientSin ?? (IOAuthClientSin)OauthClient).RefreshTokenAsync(this);
+        protected override Task RefreshTokenClientAsync() => ((IOAuthClientSin)OauthClient).RefreshTokenAsync(this);
 
         /// <summary>
         /// Ends the session on the server by calling Disconnetti through an API bound to this
