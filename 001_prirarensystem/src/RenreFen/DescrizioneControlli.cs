@@ -302,10 +302,11 @@ namespace RenreFen
         public static string CalcolaHashParametri(this IEnumerable<DescrizioneControllo> controlli)
         {
             StringBuilder sb = new StringBuilder();
-            int numControlli = controlli.OrderBy(c => c.Tag).ToList().Count;
+            var ordinati = controlli.OrderBy(c => c.Tag).ToList();
+            int numControlli = ordinati.Count;
             for (int i = 0; i < numControlli; i++)
             {
-                var controllo = controlli.OrderBy(c => c.Tag).ToList()[i];
+                var controllo = ordinati[i];
                 decimal?[] arr = controllo.GetValoriCondizione();
                 if (arr != null)
                 {
