@@ -68,7 +68,6 @@ namespace priraren.system.bl
             }
 
             var res = new List<ICmp_TblCapGrandeCitta>();
-            bool bOk = false;
             try
             {
                 var home = fact.GetObject<IHomeCmp_TblCapGrandeCitta>();
@@ -86,24 +85,17 @@ namespace priraren.system.bl
                         res.Add(t);
                 }
                 
-                bOk = true;
+                // Caches only on success, so later calls with the same key retry after an exception.
+                lock (m_CacheCaps)
+                {
+                    m_CacheCaps[chiave] = res;
+                }
                 return res;
             }
             catch (Exception ex)
             {
                 UtilsLogs.LoggaEccezione(ex);
                 return res;
-            }
-            finally
-            {   
-                // Caches only on success, so later calls with the same key retry after an exception.
-                if (bOk)
-                {
-                    lock (m_CacheCaps)
-                    {
-                        m_CacheCaps[chiave] = res;
-                    }
-                }
             }
         }
         /// <summary>
