@@ -159,9 +159,7 @@ namespace SollaRa.StrutturaDatabase
                 // earlier one.
                 sqlTran = cn.BeginTransaction();
 
-                // The text is split on lines holding only GO because GO is a batch separator, not
-                // T-SQL; only the "GO" and "go" casings are recognised.
-                string[] cmds = System.Text.RegularExpressions.Regex.Split(this.txtCommand.Text.Trim(), @"^\s*(?:GO|go)\s*$", System.Text.RegularExpressions.RegexOptions.Multiline);
+                string[] cmds = InfoDatabaseForm.DividiScriptInBatch(this.txtCommand.Text.Trim());
 				foreach (string cmdText in cmds)
 				{
 					if (cmdText.Trim() != "")

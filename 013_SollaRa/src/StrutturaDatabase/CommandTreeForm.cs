@@ -391,7 +391,7 @@ namespace SollaRa.StrutturaDatabase
 				// first failing batch, everything already run is rolled back.
 				trans = conn.BeginTransaction( );
 				//
-				string[] sqlCommands = System.Text.RegularExpressions.Regex.Split(txtCommand.Text.Trim( ), @"^\s*(?:GO|go)\s*$", System.Text.RegularExpressions.RegexOptions.Multiline);
+				string[] sqlCommands = InfoDatabaseForm.DividiScriptInBatch(txtCommand.Text.Trim( ));
 				foreach (string sqlCommand in sqlCommands) {
 					//
 					if (sqlCommand.Trim( ) == "") {

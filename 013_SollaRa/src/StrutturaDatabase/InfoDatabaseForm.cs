@@ -1334,6 +1334,16 @@ namespace SollaRa.StrutturaDatabase
         }
 
         /// <summary>
+        /// Splits the script run by CommandForm and CommandTreeForm into batches on lines holding
+        /// only GO, because GO is a batch separator, not T-SQL; only the "GO" and "go" casings are
+        /// recognised. Empty pieces can result; callers skip them.
+        /// </summary>
+        internal static string[] DividiScriptInBatch(string script)
+        {
+            return System.Text.RegularExpressions.Regex.Split(script, @"^\s*(?:GO|go)\s*$", System.Text.RegularExpressions.RegexOptions.Multiline);
+        }
+
+        /// <summary>
         /// Builds the SQL for one table action and returns the main commands. It also appends them
         /// to comandiAccodatiSQL, which callers pass through every helper so that a command already
         /// queued is not generated twice. Foreign-key commands go to comandiForeignKey rather than
