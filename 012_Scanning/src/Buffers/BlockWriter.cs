@@ -95,16 +95,14 @@ namespace Buffers
                 code = ReadCode(source, inputBuffer, state);
                 if (code < 0)
                 {
-                    while (row - startRow < rowCount)
-                        PageListLoader.StoreRow(output, row++, 0, image, table);
+                    StoreRemainingRows(output, row, startRow, rowCount, image, table);
                     return code;
                 }
                 if (code == endCode)
                 {
                     // On the end code, every remaining row is still emitted so the caller gets
                     // rowCount rows.
-                    while (row - startRow < rowCount)
-                        PageListLoader.StoreRow(output, row++, 0, image, table);
+                    StoreRemainingRows(output, row, startRow, rowCount, image, table);
                     return 1;
                 }
                 if (code == clearCode)
@@ -142,8 +140,7 @@ namespace Buffers
                         }
                         if (link >= 0)
                         {
-                            while (row - startRow < rowCount)
-                                PageListLoader.StoreRow(output, row++, 0, image, table);
+                            StoreRemainingRows(output, row, startRow, rowCount, image, table);
                             return -3;
                         }
                         table.Frames[nextCode].Level = lastByte;
@@ -163,8 +160,7 @@ namespace Buffers
                         }
                         if (link >= 0)
                         {
-                            while (row - startRow < rowCount)
-                                PageListLoader.StoreRow(output, row++, 0, image, table);
+                            StoreRemainingRows(output, row, startRow, rowCount, image, table);
                             return -3;
                         }
                         table.Frames[nextCode].Level = lastByte;
@@ -173,8 +169,7 @@ namespace Buffers
                     }
                     else
                     {
-                        while (row - startRow < rowCount)
-                            PageListLoader.StoreRow(output, row++, 0, image, table);
+                        StoreRemainingRows(output, row, startRow, rowCount, image, table);
                         return -3;
                     }
 
@@ -190,8 +185,7 @@ namespace Buffers
                 }
                 else
                 {
-                    while (row - startRow < rowCount)
-                        PageListLoader.StoreRow(output, row++, 0, image, table);
+                    StoreRemainingRows(output, row, startRow, rowCount, image, table);
                     return -3;
                 }
                 while (outputLength >= rowLength)
@@ -209,6 +203,16 @@ namespace Buffers
                         return 1;
                 }
             }
+        }
+
+        /// <summary>
+        /// Emits the rows from row up to startRow + rowCount from what is left in output, so the
+        /// caller still gets rowCount rows when decoding stops early.
+        /// </summary>
+        private static void StoreRemainingRows(byte[] output, int row, int startRow, int rowCount, BmpImage image, FileReader table)
+        {
+            while (row - startRow < rowCount)
+                PageListLoader.StoreRow(output, row++, 0, image, table);
         }
 
         private static int ReadCode(BinaryFile input, byte[] buffer, FileHeader state)
