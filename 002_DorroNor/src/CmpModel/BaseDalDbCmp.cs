@@ -36,7 +36,6 @@ namespace DorroNor.CmpModel
     protected ITrxMgrSvc trxmgr;
     protected IUserContext uctx;
     protected string userIpAddr;
-    private int? _indexConnessione;
 
 
     public BaseDalDbCmp()
@@ -1403,7 +1402,6 @@ namespace DorroNor.CmpModel
         if (rowState == DataRowState.Added || bAddForExport == true)
         {
           int iCn = CheckConnectionPerPersistenzaDato(cd, true);
-          _indexConnessione = iCn;
           cn = cnutils.GetConnection(CurrentDataSource, iCn, DefsTrxDefinition.Behaviour.WRITE);
 
           DateTime dtAgg = DateTime.Now;
@@ -1848,7 +1846,7 @@ namespace DorroNor.CmpModel
 
         if (rowState == DataRowState.Modified)
         {
-          int iCn = (_indexConnessione = CheckConnectionPerPersistenzaDato(cd, false)).Value;
+          int iCn = CheckConnectionPerPersistenzaDato(cd, false);
 
           cn = cnutils.GetConnection(CurrentDataSource, iCn, DefsTrxDefinition.Behaviour.WRITE);
 
@@ -2041,7 +2039,7 @@ namespace DorroNor.CmpModel
 
         if (rowState == DataRowState.Deleted)
         {
-          int iCn = (_indexConnessione = CheckConnectionPerPersistenzaDato(cd, false)).Value;
+          int iCn = CheckConnectionPerPersistenzaDato(cd, false);
           cn = cnutils.GetConnection(CurrentDataSource, iCn, DefsTrxDefinition.Behaviour.WRITE);
 
           IDbCommand cmd = cn.CreateCommand();
