@@ -270,17 +270,7 @@ namespace DorroNor.Engine
                 //Find the Object Classname
                 string objName = objClasses[refName];                
                 //buils a DIP 
-                lock(syncobj)
-                {
-                    if (depInjector == null)
-                    {                                                           
-                        Hashtable specObjects = GetRtObjectsRefs();
-                        specObjects = (specObjects == null) ? new Hashtable() : new Hashtable(specObjects);
-                        specObjects.Remove("ObjectFactory");
-                        specObjects.Add("ObjectFactory", this);                        
-                        depInjector = injFactory.GetDepInjector(null, specObjects);
-                    }
-                }
+                EnsureDepInjector();
                 object ObjInstance;
                 try
                 {
@@ -392,18 +382,25 @@ namespace DorroNor.Engine
         /// <returns>Servizio o eccezione</returns>
         protected virtual object NativeGetInjService(string SvcName)
         {
+            return EnsureDepInjector().GetInjService(SvcName);
+        }
+        /// <summary>
+        /// Builds the dependency injector on first use, from a copy of the run-time objects with
+        /// this factory as "ObjectFactory", so the caller's table is left as it is.
+        /// </summary>
+        private IDepInjector EnsureDepInjector()
+        {
             lock (syncobj)
             {
                 if (depInjector == null)
-                {                    
+                {
                     Hashtable specObjects = GetRtObjectsRefs();
                     specObjects = (specObjects == null) ? new Hashtable() : new Hashtable(specObjects);
-                    specObjects.Remove("ObjectFactory");
-                    specObjects.Add("ObjectFactory", this);                    
+                    specObjects["ObjectFactory"] = this;
                     depInjector = injFactory.GetDepInjector(null, specObjects);
                 }
+                return depInjector;
             }
-            return depInjector.GetInjService(SvcName);
         }
         /// <summary>
         /// Istanzia un oggetto cercandolo al suo interno (default) o dall'eventuale context
