@@ -85,6 +85,16 @@ namespace DorroNor.Utils
         }
 
         /// <summary>
+        /// Position of the '.' that starts the extension of the file name, or -1 when the name has
+        /// none; a '.' in a folder name, before the last '\\' or '/', does not count.
+        /// </summary>
+        private static int PosizioneEstensione(string path)
+        {
+            int pos = path.LastIndexOf('.');
+            return pos < path.LastIndexOfAny(new[] { '\\', '/' }) ? -1 : pos;
+        }
+
+        /// <summary>
         /// Restituisce l'estensione del path
         /// </summary>
         /// <param name="path"></param>
@@ -92,10 +102,10 @@ namespace DorroNor.Utils
         public static String GetExtension(string path)
         {
             // Mi posiziono alla fine del file
-            int pos = path.Trim().LastIndexOf('.');
+            int pos = PosizioneEstensione(path.Trim());
 
             // se l'estensione e' vuota restituisco un ""
-            if (pos == -1 || pos < path.Trim().LastIndexOfAny(new[] { '\\', '/' }))
+            if (pos == -1)
                 return string.Empty;
 
             // restituisco l'estensione
@@ -126,10 +136,10 @@ namespace DorroNor.Utils
             path = path.Trim();
 
             // Mi posiziono alla fine del file
-            int pos = path.LastIndexOf('.');
+            int pos = PosizioneEstensione(path);
 
             // Se il file non ha l'estensione la assegno e esco
-            if (pos == -1 || pos < path.LastIndexOfAny(new[] { '\\', '/' }))
+            if (pos == -1)
                 return path + newExt;
 
             // restituisco il nuovo path 
@@ -147,10 +157,10 @@ namespace DorroNor.Utils
         public static String RemoveExtension(string path)
         {
             // Mi posiziono alla fine del file
-            int pos = path.LastIndexOf('.');
+            int pos = PosizioneEstensione(path);
 
             // restituisco il path senz'esensione
-            if (pos == -1 || pos < path.LastIndexOfAny(new[] { '\\', '/' }))
+            if (pos == -1)
                 return path;
 
             // Everything from the last '.' onward is removed, for example "a.tar.gz" becomes
