@@ -256,24 +256,39 @@ namespace DorroNor.Utils
 		}
 
 		/// <summary>
+		/// Finds the bracketed table name after CREATE TABLE, past any bracketed schema: the
+		/// positions of its '[' and ']'. False when the script has no such name.
+		/// </summary>
+		private static bool TrovaNomeTabella(string sql, out int iPosNomeTabella, out int iPosNomeTabellaFine)
+		{
+			iPosNomeTabella = iPosNomeTabellaFine = -1;
+			int iPosCreateTable = sql.IndexOf("CREATE TABLE ");
+			if (iPosCreateTable == -1)
+				return false;
+			iPosNomeTabella = sql.IndexOf('[', iPosCreateTable);
+			if (iPosNomeTabella == -1)
+				return false;
+			iPosNomeTabellaFine = sql.IndexOf(']', iPosNomeTabella + 1);
+			if (iPosNomeTabellaFine == -1)
+				return false;
+			if (iPosNomeTabellaFine + 2 < sql.Length && sql[iPosNomeTabellaFine + 1] == '.' && sql[iPosNomeTabellaFine + 2] == '[')
+			{
+				iPosNomeTabella = iPosNomeTabellaFine + 2;
+				iPosNomeTabellaFine = sql.IndexOf(']', iPosNomeTabella + 1);
+				if (iPosNomeTabellaFine == -1)
+					return false;
+			}
+			return true;
+		}
+
+		/// <summary>
 		/// Runs the script only when the bracketed table name after CREATE TABLE, past any bracketed
 		/// schema, cannot be read. A schema-only SELECT that succeeds is taken to mean the table exists.
 		/// </summary>
 		private static void VerificaEsistenzaTabella(string sql, SqlConnection conn)
 		{
-			int iPosCreateTable = sql.IndexOf("CREATE TABLE ");
-			if (iPosCreateTable == -1)
-				return;
-			int iPosNomeTabella = sql.IndexOf('[', iPosCreateTable);
-			if (iPosNomeTabella == -1) return;
-			int iPosNomeTabellaFine = sql.IndexOf(']', iPosNomeTabella + 1);
-			if (iPosNomeTabellaFine == -1) return;
-			if (iPosNomeTabellaFine + 2 < sql.Length && sql[iPosNomeTabellaFine + 1] == '.' && sql[iPosNomeTabellaFine + 2] == '[')
-			{
-				iPosNomeTabella = iPosNomeTabellaFine + 2;
-				iPosNomeTabellaFine = sql.IndexOf(']', iPosNomeTabella + 1);
-				if (iPosNomeTabellaFine == -1) return;
-			}
+			int iPosNomeTabella, iPosNomeTabellaFine;
+			if (!TrovaNomeTabella(sql, out iPosNomeTabella, out iPosNomeTabellaFine)) return;
             try
             {
                 string nomeTabella = sql.Substring(iPosNomeTabella, iPosNomeTabellaFine - iPosNomeTabella + 1).Replace("[", "").Replace("]", "");
@@ -299,22 +314,9 @@ namespace DorroNor.Utils
 		/// </summary>
 		private static void VerificaEsistenzaColonne(string sql, SqlConnection conn)
 		{
-			int iPosCreateTable = sql.IndexOf("CREATE TABLE ");
-			if (iPosCreateTable == -1)
+			int iPosNomeTabella, iPosNomeTabellaFine;
+			if (!TrovaNomeTabella(sql, out iPosNomeTabella, out iPosNomeTabellaFine))
 				return;
-			int iPosNomeTabella = sql.IndexOf('[', iPosCreateTable);
-			if (iPosNomeTabella == -1)
-				return;
-			int iPosNomeTabellaFine = sql.IndexOf(']', iPosNomeTabella + 1);
-			if (iPosNomeTabellaFine == -1)
-				return;
-			if (iPosNomeTabellaFine + 2 < sql.Length && sql[iPosNomeTabellaFine + 1] == '.' && sql[iPosNomeTabellaFine + 2] == '[')
-			{
-				iPosNomeTabella = iPosNomeTabellaFine + 2;
-				iPosNomeTabellaFine = sql.IndexOf(']', iPosNomeTabella + 1);
-				if (iPosNomeTabellaFine == -1)
-					return;
-			}
 			int iBracket1Pos = sql.IndexOf('(', iPosNomeTabellaFine + 1);
 			if (iBracket1Pos == -1)
 				return;
