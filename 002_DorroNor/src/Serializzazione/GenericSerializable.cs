@@ -597,68 +597,16 @@ namespace DorroNor.Serializzazione
                 }
 
                 using (var strmFile = new FileStream(filePath, FileMode.Open)) {
-                    int pos = 0;
-                    List<byte> tempBin = new List<byte>();
-                    byte[] buffer = new byte[10];
-                    List<byte> bufferAttuale = new List<byte>();
-
                     if (notificatore != null && !notificatore(strmFile.Position, strmFile.Length, result.Count)) {
                         return result;
                     }
 
-                    int cnt;
-
-                    do {
-                        cnt = strmFile.Read(buffer, 0, buffer.Length);
-
-                        for (int i = 0; i < cnt; i++) {
-                            if (pos == BinaryUtils.SeparatoreDati.Length) {
-                                string temp = ShellExecute.GetTempFileName();
-                                File.WriteAllBytes(temp, tempBin.ToArray());
-                                result.Add(temp);
-                                tempBin.Clear();
-
-                                pos = 0;
-                                bufferAttuale.Clear();
-
-                                if (notificatore != null && !notificatore(strmFile.Position, strmFile.Length, result.Count)) {
-                                    return result;
-                                }
-                            }
-
-                            if (buffer[i] == BinaryUtils.SeparatoreDati[pos]) {
-                                pos++;
-                                bufferAttuale.Add(buffer[i]);
-                            }
-                            else {
-                                tempBin.AddRange(bufferAttuale);
-                                bufferAttuale.Clear();
-                                if (buffer[i] == BinaryUtils.SeparatoreDati[0]) {
-                                    pos = 1;
-                                    bufferAttuale.Add(buffer[i]);
-                                }
-                                else {
-                                    pos = 0;
-                                    tempBin.Add(buffer[i]);
-                                }
-                            }
-
-                        }
-
-                    } while (cnt >= buffer.Length);
-
-                    if (pos != BinaryUtils.SeparatoreDati.Length) {
-                        tempBin.AddRange(bufferAttuale);
-                    }
-
-                    string temp2 = ShellExecute.GetTempFileName();
-                    File.WriteAllBytes(temp2, tempBin.ToArray());
-                    result.Add(temp2);
-                    tempBin.Clear();
-
-                    if (notificatore != null && !notificatore(strmFile.Position, strmFile.Length, result.Count)) {
-                        return result;
-                    }
+                    LeggiParti(strmFile, parte => {
+                        string temp = ShellExecute.GetTempFileName();
+                        File.WriteAllBytes(temp, parte);
+                        result.Add(temp);
+                        return notificatore == null || notificatore(strmFile.Position, strmFile.Length, result.Count);
+                    });
                 }
             }
             catch (Exception ex) {
@@ -677,48 +625,10 @@ namespace DorroNor.Serializzazione
                 }
 
                 using (var strmFile = new FileStream(filePath, FileMode.Open)) {
-                    int pos = 0;
-                    List<byte> tempBin = new List<byte>();
-                    byte[] buffer = new byte[10];
-                    List<byte> bufferAttuale = new List<byte>();
-                    int cnt;
-
-                    do {
-                        cnt = strmFile.Read(buffer, 0, buffer.Length);
-
-                        for (int i = 0; i < cnt; i++) {
-                            if (pos == BinaryUtils.SeparatoreDati.Length) {
-                                result.Add(tempBin.ToArray());
-                                tempBin.Clear();
-
-                                pos = 0;
-                                bufferAttuale.Clear();
-                            }
-
-                            if (buffer[i] == BinaryUtils.SeparatoreDati[pos]) {
-                                pos++;
-                                bufferAttuale.Add(buffer[i]);
-                            } else {
-                                tempBin.AddRange(bufferAttuale);
-                                bufferAttuale.Clear();
-                                if (buffer[i] == BinaryUtils.SeparatoreDati[0]) {
-                                    pos = 1;
-                                    bufferAttuale.Add(buffer[i]);
-                                } else {
-                                    pos = 0;
-                                    tempBin.Add(buffer[i]);
-                                }
-                            }
-
-                        }
-
-                    } while (cnt >= buffer.Length);
-
-                    if (pos != BinaryUtils.SeparatoreDati.Length) {
-                        tempBin.AddRange(bufferAttuale);
-                    }
-
-                    result.Add(tempBin.ToArray());
+                    LeggiParti(strmFile, parte => {
+                        result.Add(parte);
+                        return true;
+                    });
                 }
             } catch (Exception ex) {
                 UtilsLogs.LoggaEccezione(ex);
@@ -742,54 +652,13 @@ namespace DorroNor.Serializzazione
                 
                 
                 using (var strmFile = new FileStream(filePath, FileMode.Open)) {
-                    int pos = 0;
-                    List<byte> tempBin = new List<byte>();
-                    byte[] buffer = new byte[10];
-                    List<byte> bufferAttuale = new List<byte>();
-                    int cnt;
-
-                    do {
-                        cnt = strmFile.Read(buffer, 0, buffer.Length);
-
-                        for (int i = 0; i < cnt; i++) {
-                            if (pos == BinaryUtils.SeparatoreDati.Length) {
-                                T cl = FromBinary(tempBin.ToArray());
-                                if (cl != null) {
-                                    result.Add(cl);
-                                }
-                                tempBin.Clear();
-
-                                pos = 0;
-                                bufferAttuale.Clear();
-                            }
-
-                            if (buffer[i] == BinaryUtils.SeparatoreDati[pos]) {
-                                pos++;
-                                bufferAttuale.Add(buffer[i]);
-                            } else {
-                                tempBin.AddRange(bufferAttuale);
-                                bufferAttuale.Clear();
-                                if (buffer[i] == BinaryUtils.SeparatoreDati[0]) {
-                                    pos = 1;
-                                    bufferAttuale.Add(buffer[i]);
-                                } else {
-                                    pos = 0;
-                                    tempBin.Add(buffer[i]);
-                                }
-                            }
-
+                    LeggiParti(strmFile, parte => {
+                        T cl = FromBinary(parte);
+                        if (cl != null) {
+                            result.Add(cl);
                         }
-
-                    } while (cnt >= buffer.Length);
-
-                    if (pos != BinaryUtils.SeparatoreDati.Length) {
-                        tempBin.AddRange(bufferAttuale);
-                    }
-
-                    T cl2 = FromBinary(tempBin.ToArray());
-                    if (cl2 != null) {
-                        result.Add(cl2);
-                    }
+                        return true;
+                    });
                 }
             }
             catch (Exception ex) {
@@ -797,6 +666,62 @@ namespace DorroNor.Serializzazione
             }
 
             return result.ToArray();
+        }
+
+        /// <summary>
+        /// Reads the stream, in blocks of 10 bytes, up to its end and hands each piece between two
+        /// BinaryUtils.SeparatoreDati to onParte, the last piece included. A byte that breaks a
+        /// partial match may itself start a new one. A piece is handed over only when a byte follows
+        /// its separator. Stops, returning false, as soon as onParte returns false.
+        /// </summary>
+        private static bool LeggiParti(Stream strm, Func<byte[], bool> onParte) {
+            byte[] sep = BinaryUtils.SeparatoreDati;
+            int pos = 0;
+            List<byte> tempBin = new List<byte>();
+            byte[] buffer = new byte[10];
+            List<byte> bufferAttuale = new List<byte>();
+            int cnt;
+
+            do {
+                cnt = strm.Read(buffer, 0, buffer.Length);
+
+                for (int i = 0; i < cnt; i++) {
+                    if (pos == sep.Length) {
+                        byte[] parte = tempBin.ToArray();
+                        tempBin.Clear();
+
+                        pos = 0;
+                        bufferAttuale.Clear();
+
+                        if (!onParte(parte)) {
+                            return false;
+                        }
+                    }
+
+                    if (buffer[i] == sep[pos]) {
+                        pos++;
+                        bufferAttuale.Add(buffer[i]);
+                    } else {
+                        tempBin.AddRange(bufferAttuale);
+                        bufferAttuale.Clear();
+                        if (buffer[i] == sep[0]) {
+                            pos = 1;
+                            bufferAttuale.Add(buffer[i]);
+                        } else {
+                            pos = 0;
+                            tempBin.Add(buffer[i]);
+                        }
+                    }
+
+                }
+
+            } while (cnt >= buffer.Length);
+
+            if (pos != sep.Length) {
+                tempBin.AddRange(bufferAttuale);
+            }
+
+            return onParte(tempBin.ToArray());
         }
 
         /// <summary>
