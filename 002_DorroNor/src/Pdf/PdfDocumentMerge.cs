@@ -329,6 +329,20 @@ namespace DorroNor.Pdf
         }
 
         /// <summary>
+        /// Renames every AcroField of the reader to "NameField" followed by the running counter, so
+        /// the fields of merged documents do not clash; the counter goes on across documents.
+        /// </summary>
+        private static void RinominaCampi(PdfReader reader, ref int suffissoCampi)
+        {
+            // The names are copied first, since renaming changes the field collection.
+            foreach (var field in reader.AcroFields.Fields.ToList())
+            {
+                reader.AcroFields.RenameField(field.Key, "NameField" + suffissoCampi.ToString());
+                suffissoCampi++;
+            }
+        }
+
+        /// <summary>
         /// Restituisce un document ordinato come dall'elenco dei file passati
         /// Non produce errori con AccroField ereditate
         /// non usa PdfCopy perchè genera errori con Font non embeddati se copiati con questa classe!
@@ -364,13 +378,7 @@ namespace DorroNor.Pdf
                 reader.ConsolidateNamedDestinations();
 
                 if (rinominaAcroFields)
-                {
-                    foreach (var field in reader.AcroFields.Fields.ToList())
-                    {
-                        reader.AcroFields.RenameField(field.Key, "NameField" + suffissoCampi.ToString());
-                        suffissoCampi++;
-                    }
-                }
+                    RinominaCampi(reader, ref suffissoCampi);
 
                 Document document = new Document(reader.GetPageSizeWithRotation(1));
                 PdfWriter writer = PdfWriter.GetInstance(document, ms);
@@ -417,13 +425,7 @@ namespace DorroNor.Pdf
                         reader = new PdfReader(sourcePdf[fileNo]);
                         reader.ConsolidateNamedDestinations();
                         if (rinominaAcroFields)
-                        {
-                            foreach (var field in reader.AcroFields.Fields.ToList())
-                            {
-                                reader.AcroFields.RenameField(field.Key, "NameField" + suffissoCampi.ToString());
-                                suffissoCampi++;
-                            }
-                        }
+                            RinominaCampi(reader, ref suffissoCampi);
                         n = reader.NumberOfPages;
                         numPagine += n;
                     }
@@ -526,13 +528,7 @@ namespace DorroNor.Pdf
                             PdfReader reader = new PdfReader(src);
                             reader.ConsolidateNamedDestinations();
                             if (rinominaAcroFields)
-                            {
-                                foreach (var field in reader.AcroFields.Fields.ToList())
-                                {
-                                    reader.AcroFields.RenameField(field.Key, "NameField" + suffissoCampi.ToString());
-                                    suffissoCampi++;
-                                }
-                            }
+                                RinominaCampi(reader, ref suffissoCampi);
 
                             currentPageBookmarks = SimpleBookmark.GetBookmark(reader);
                             // Bookmark targets are moved by the pages already copied, and this
