@@ -446,55 +446,47 @@ namespace DorroNor.Pdf
         }
         public static void MergeFiles(string destinationFile, string[] sourceFiles, DateTime? dataCreazione)
         {
-            try
+            int f = 0;
+            PdfReader reader = new PdfReader(sourceFiles[f]);
+            int n = reader.NumberOfPages;
+            Document document = new Document(reader.GetPageSizeWithRotation(1));
+            PdfWriter writer = PdfWriter.GetInstance(document, new FileStream(destinationFile, FileMode.Create));
+            document.Open();
+            PdfContentByte cb = writer.DirectContent;
+            while (f < sourceFiles.Length)
             {
-                int f = 0;
-                PdfReader reader = new PdfReader(sourceFiles[f]);
-                int n = reader.NumberOfPages;
-                Document document = new Document(reader.GetPageSizeWithRotation(1));
-                PdfWriter writer = PdfWriter.GetInstance(document, new FileStream(destinationFile, FileMode.Create));
-                document.Open();
-                PdfContentByte cb = writer.DirectContent;
-                while (f < sourceFiles.Length)
+                int i = 0;
+                while (i < n)
                 {
-                    int i = 0;
-                    while (i < n)
+                    i++;
+                    document.SetPageSize(reader.GetPageSizeWithRotation(i));
+                    document.NewPage();
+                    PdfImportedPage page = writer.GetImportedPage(reader, i);
+                    int rotation = reader.GetPageRotation(i);
+                    if (rotation == 90 || rotation == 270)
                     {
-                        i++;
-                        document.SetPageSize(reader.GetPageSizeWithRotation(i));
-                        document.NewPage();
-                        PdfImportedPage page = writer.GetImportedPage(reader, i);
-                        int rotation = reader.GetPageRotation(i);
-                        if (rotation == 90 || rotation == 270)
-                        {
-                            cb.AddTemplate(page, 0, -1f, 1f, 0, 0, reader.GetPageSizeWithRotation(i).Height);
-                        }
-                        else
-                        {
-                            cb.AddTemplate(page, 1f, 0, 0, 1f, 0, 0);
-                        }
+                        cb.AddTemplate(page, 0, -1f, 1f, 0, 0, reader.GetPageSizeWithRotation(i).Height);
                     }
-                    f++;
-                    if (f < sourceFiles.Length)
+                    else
                     {
-                        reader = new PdfReader(sourceFiles[f]);
-                        n = reader.NumberOfPages;
+                        cb.AddTemplate(page, 1f, 0, 0, 1f, 0, 0);
                     }
                 }
-
-                if (dataCreazione.HasValue)
+                f++;
+                if (f < sourceFiles.Length)
                 {
-                    writer.Info.Put(PdfName.Creationdate, new PdfDate(dataCreazione.Value));
-                    writer.Info.Put(PdfName.Moddate, new PdfDate(dataCreazione.Value));
+                    reader = new PdfReader(sourceFiles[f]);
+                    n = reader.NumberOfPages;
                 }
+            }
 
-                document.Close();
-            }
-            catch (Exception e)
+            if (dataCreazione.HasValue)
             {
-                string err = e.Message;
-                throw;
+                writer.Info.Put(PdfName.Creationdate, new PdfDate(dataCreazione.Value));
+                writer.Info.Put(PdfName.Moddate, new PdfDate(dataCreazione.Value));
             }
+
+            document.Close();
         }
 
 
