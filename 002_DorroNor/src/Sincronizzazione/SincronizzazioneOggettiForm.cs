@@ -56,8 +56,8 @@ namespace DorroNor.Sincronizzazione
         }
 
         /// <summary>
-        /// These two constructors mark the run one-way and then tell the whole-record confirm row,
-        /// which PopolaProperties has already built.
+        /// This constructor, and the next one through it, mark the run one-way and then tell the
+        /// whole-record confirm row, which PopolaProperties has already built.
         /// </summary>
         public SincronizzazioneOggettiForm(Control parent, IOggettoSincronizzabile obj1, IOggettoSincronizzabile obj2) : this(Find(parent), obj1, obj2,false)
         {
@@ -71,12 +71,8 @@ namespace DorroNor.Sincronizzazione
         /// obj1 must not be null here, since GetOggettoAbbinato is called on it before the main
         /// constructor runs.
         /// </summary>
-        public SincronizzazioneOggettiForm(Control parent, IOggettoSincronizzabile obj1)  : this(Find(parent), obj1, obj1.GetOggettoAbbinato(), false)
+        public SincronizzazioneOggettiForm(Control parent, IOggettoSincronizzabile obj1)  : this(parent, obj1, obj1.GetOggettoAbbinato())
         {
-            m_Parent = parent;
-            unidirezionale = true;
-            if (conferme != null)
-                conferme.SetUnidirezionale();
         }
 
         public SincronizzazioneOggettiForm(Control parent, IOggettoSincronizzabile obj1, IOggettoSincronizzabile obj2, bool ignoreStringNullOrEmpty) : this(Find(parent), obj1, obj2, ignoreStringNullOrEmpty)
