@@ -29,11 +29,21 @@ namespace AutoUpdate
 			return (this.m_Applicativo.HasValue? this.m_Applicativo.Value.ToString() : "");
 		}
 		
+		/// <summary>
+		/// Whether the address is an http or https URL, reached through this web-service proxy;
+		/// any other address is served by AutoUpdateSrv.
+		/// </summary>
+		public static bool IsIndirizzoWeb(string url)
+		{
+			string urlMinuscolo = url.ToLower();
+			return urlMinuscolo.StartsWith("http://") || urlMinuscolo.StartsWith("https://");
+		}
+
 		private refAutoUpdateSrv.wsAutoUpdateSrv wsAutoUpdate
 		{
 			get
 			{
-				if (m_Url != null && !m_Url.ToLower().StartsWith("http://") && !m_Url.ToLower().StartsWith("https://")) 
+				if (m_Url != null && !IsIndirizzoWeb(m_Url)) 
 				{
 					return null;
 				}

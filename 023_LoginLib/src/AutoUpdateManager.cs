@@ -945,7 +945,7 @@ namespace LoginLib
             if (addr == null || addr.Trim() == "")
                 return null;
 
-            if (!addr.ToLower().StartsWith("http://") && !addr.ToLower().StartsWith("https://"))
+            if (!AutoUpdateProxy.IsIndirizzoWeb(addr))
                 return new AutoUpdateSrv(addr, descr);
             
             return new AutoUpdateProxy(us.Token.Value, m_FiltroApplicativo, addr, descr);
