@@ -1881,30 +1881,34 @@ namespace ScrivaniaSettings
             return ses;
         }
 
+        /// <summary>
+        /// True for a 730 application (named like the first six letters of DUE730) or a CND one:
+        /// these use the COM_ tables and the general registry service.
+        /// </summary>
+        private bool IsApplicativo730OCnd()
+        {
+            string tipo = FiltroApplicativo.TipoApplicativo.ToString();
+            return tipo.StartsWith(TipoApplicazioni.DUE730.ToString().Substring(0, 6)) ||
+                tipo.StartsWith(TipoApplicazioni.CND.ToString());
+        }
+
         private string GetNomeTabellaPostazioni()
         {
-            bool f = FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.DUE730.ToString().Substring(0, 6));
-            bool a = FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.CND.ToString());
-            if (f ||
-                a)
+            if (IsApplicativo730OCnd())
                 return "COM_Postazioni";
             return "O_Postazioni";
         }
 
         private string GetNomeTabellaPunti()
         {
-            bool f = FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.DUE730.ToString().Substring(0, 6));
-            bool a = FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.CND.ToString());
-            if (f ||
-                a)
+            if (IsApplicativo730OCnd())
                 return "COM_Punti";
             return "O_Punti";
         }
 
         public BaseParametriDB GetServizio()
         {
-            if (FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.DUE730.ToString().Substring(0, 6)) ||
-                FiltroApplicativo.TipoApplicativo.ToString().StartsWith(TipoApplicazioni.CND.ToString()))
+            if (IsApplicativo730OCnd())
             {
                 return Dbs.StrConnSvcAnagraficaGenerale;
             }
