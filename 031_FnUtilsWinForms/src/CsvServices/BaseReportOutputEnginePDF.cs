@@ -169,8 +169,12 @@ namespace FnUtilsWinForms.CsvServices {
       if (!_triggerBreak1 && !_triggerBreak2)
         return;
 
-      // Flushes subtotals on every break, but prints them only for groups of two or more rows,
-      // since one row would repeat itself.
+      flushSubTotals();
+    }
+
+    void flushSubTotals() {
+      // Flushes subtotals on every break, and at the end for the last group, but prints them only
+      // for groups of two or more rows, since one row would repeat itself.
       var cellSubValues = new object[1, _rptColumnList.Count];
       for (var i = 0; i < _rptColumnList.Count; i++) {
         cellSubValues[0, i] = formatValue(_subTotals[i]);
@@ -216,11 +220,8 @@ namespace FnUtilsWinForms.CsvServices {
     }
 
     public override void OutputFooter() {
-      if (_rptColumnList != null && _breakColumns != null && _breakColumns.Length > 0) {
-        _triggerBreak1 = true;
-        createSubTotals();
-        _triggerBreak1 = false;
-      }
+      if (_rptColumnList != null && _breakColumns != null && _breakColumns.Length > 0)
+        flushSubTotals();
       createTotalRow();
     }
 
