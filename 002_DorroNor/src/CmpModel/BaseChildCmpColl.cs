@@ -231,15 +231,9 @@ namespace DorroNor.CmpModel
                 CheckComponentReadOnly();
 
                 int pos = this.ChildCmpColl.Add(value);
-                // Re-adding a child that was removed earlier takes it off the pending removal
-                // list, so the save will not delete it.
-                if (this.ChildCmpCollRemoved.Contains(value)) this.ChildCmpCollRemoved.Remove(value);
-
                 CmpState state = ((INativeCmp)value).GetState();
                 m_state.Collection.Add(state);
-                // This only works when GetState returns the same state instance that was recorded
-                // at removal, because Contains compares by reference.
-                if (m_state.CollectionRemoved.Contains(state)) m_state.CollectionRemoved.Remove(state);
+                TogliDaiRimossi(value, state);
 
                 this.OnComponentAdded(value as ITF_COMPONENT);
                 this.OnCollectionChanged();
@@ -295,13 +289,10 @@ namespace DorroNor.CmpModel
 
                 if (!(value is ITF_COMPONENT)) throw new Exception("Tipo oggetto non conforme");
 
-                // Like Add, Insert takes a re-added child off ChildCmpCollRemoved and
-                // m_state.CollectionRemoved, so the save will not delete it.
                 this.ChildCmpColl.Insert(index, value);
-                if (this.ChildCmpCollRemoved.Contains(value)) this.ChildCmpCollRemoved.Remove(value);
                 CmpState state = ((INativeCmp) value).GetState();
                 this.m_state.Collection.Insert(index, state);
-                if (m_state.CollectionRemoved.Contains(state)) m_state.CollectionRemoved.Remove(state);
+                TogliDaiRimossi(value, state);
 
                 this.OnComponentAdded(value as ITF_COMPONENT);
                 this.OnCollectionChanged();
@@ -310,6 +301,18 @@ namespace DorroNor.CmpModel
                 return;
             }
             throw new CmpOperationNotAllowedException();
+        }
+
+        /// <summary>
+        /// Re-adding (by Add or Insert) a child that was removed earlier takes it and its state off
+        /// the pending removal lists, so the save will not delete it. This only works when GetState
+        /// returns the same state instance that was recorded at removal, because Contains compares
+        /// by reference.
+        /// </summary>
+        private void TogliDaiRimossi(object value, CmpState state)
+        {
+            if (this.ChildCmpCollRemoved.Contains(value)) this.ChildCmpCollRemoved.Remove(value);
+            if (m_state.CollectionRemoved.Contains(state)) m_state.CollectionRemoved.Remove(state);
         }
 
         void IList.Remove(object value)
