@@ -333,39 +333,28 @@ namespace ScrivaniaSettings.Login
 		}
 		public AppUserSettings	ConnettiSecureToken(string secureToken)
 		{
-			AppUserSettings token = null;
-			try
-			{
-				token = CreaUserSettingsDaSecureToken(secureToken);
-			}
-			catch(Exception e)
-			{
-				UtilsLogs.LoggaEccezione(e);
-				m_Errori = "Errore nelle login: " + e.Message;
-			}
-			if (token != null && Connetti(token))
-				return token;
-
-			if (m_Errori == null)
-				m_Errori = "";
-			if (m_Errori != "")
-				m_Errori += "\n";
-
-			m_Errori += "Token sicuro per signon non valido=" + secureToken;
-
-			if (m_View != null)
-				m_View.OnNotifyGenericError(m_Errori);
-
-			return null;
+			return ConnettiSettingsDaSignon(() => CreaUserSettingsDaSecureToken(secureToken),
+				"Token sicuro per signon non valido=" + secureToken);
 		}
 		
 
 		public AppUserSettings	ConnettiUserContextId(string userContextId)
 		{
+			return ConnettiSettingsDaSignon(() => CreaUserSettingsDaUserContextId(userContextId),
+				"User Context Id per signon non valido=" + userContextId);
+		}
+
+		/// <summary>
+		/// Connects with the settings built by creaSettings. A failure to build them is logged and
+		/// put in Errori; when there are no settings or they do not connect, erroreNonValido is
+		/// appended to Errori on its own line and shown.
+		/// </summary>
+		private AppUserSettings ConnettiSettingsDaSignon(Func<AppUserSettings> creaSettings, string erroreNonValido)
+		{
 			AppUserSettings token = null;
 			try
 			{
-				token = CreaUserSettingsDaUserContextId(userContextId);
+				token = creaSettings();
 			}
 			catch(Exception e)
 			{
@@ -380,7 +369,7 @@ namespace ScrivaniaSettings.Login
 			if (m_Errori != "")
 				m_Errori += "\n";
 
-			m_Errori += "User Context Id per signon non valido=" + userContextId;
+			m_Errori += erroreNonValido;
 
 			if (m_View != null)
 				m_View.OnNotifyGenericError(m_Errori);
