@@ -69,6 +69,14 @@ namespace Tests.P002
             Assert.Equal(1, result.Count);
             Assert.Equal("Ns.Foo@a.dll", result["obj.A.class"]);
         }
+
+        [Fact]
+        public void Encrypter_GivesBackAccentedText()
+        {
+            var enc = new Encrypter("chiave");
+
+            Assert.Equal("Perché1", enc.Decrypt(enc.Encrypt("Perché1")));
+        }
     }
 }
 

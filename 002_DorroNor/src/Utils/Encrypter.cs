@@ -82,7 +82,7 @@ namespace DorroNor.Utils
         public string Encrypt(string plainText)
         {
             //Translate our text value into a byte array.
-            Byte[] bytes = Encoding.ASCII.GetBytes(plainText);
+            Byte[] bytes = Encoding.UTF8.GetBytes(plainText);
 
             //Get our secret key
             Byte[] key = GetLegalKey();
