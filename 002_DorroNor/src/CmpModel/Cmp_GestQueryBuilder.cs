@@ -139,8 +139,10 @@ namespace DorroNor.CmpModel
 						switch(rdr.GetFieldType(0).Name) {
 							case "String":
 							case "Double":
+							case "Decimal":
 							case "Int16":
 							case "Int32":
+							case "Byte":
 							case "Guid":
 								itm.Add(rdr.GetValue(0).ToString());
 								break;
