@@ -118,7 +118,7 @@ namespace RenreFen.Diagnostica
                     datiComposti.ChiavePratica = datiPrat.ChiavePratica;
             }
             datiComposti.SaveToPath(FolderDiagnostica);
-            SalvaPraticaSuDB(null,null, datiPratica);
+            SalvaPraticaSuDB(UserNameAmministratore, PasswordAmministratore, datiPratica);
         }
 
         [WebMethod]
@@ -175,9 +175,13 @@ namespace RenreFen.Diagnostica
 
         #region Metodi di accesso al database
 
+        // The administrator is the one named in the service settings; without it nobody is let in.
+        private static string UserNameAmministratore => System.Configuration.ConfigurationManager.AppSettings["UserNameAmministratoreDiagnostica"];
+        private static string PasswordAmministratore => System.Configuration.ConfigurationManager.AppSettings["PasswordAmministratoreDiagnostica"];
+
         private bool ValidaUtente(string username, string password)
         {
-            return true;
+            return !string.IsNullOrEmpty(UserNameAmministratore) && username == UserNameAmministratore && password == PasswordAmministratore;
         }
 
         [WebMethod]
