@@ -160,15 +160,14 @@ namespace RenreFen
             if(praticaDestDominio != null && praticaDestDominio.PraticaCrossDomain.IsBloccata())
                 throw new DichiarazioneBloccataException($"Utente di origine cTipoPratica={importDominio.cTipoPratica} ChiavePratica={importDominio.ChiavePratica} -> non aggiornato perche' la dichiarazione e' bloccata dalla stazione {praticaDestDominio.PraticaCrossDomain.BloccoNomeStazione}.");
 
-            // This is the only mode that ignores both the archived state and the already-sent
-            // state.
+            // This is the only mode that ignores the archived state, and the already-sent state
+            // for the types COBA, PS and DSU.
             bool bAncheSeArchiviata = iMode == ImportMode.ReplaceIfExistsAndIfArchiviata;
 
-            // In ReplaceIfExistsAndIfArchiviata mode the sent check is skipped entirely. With
-            // praticaDestDominio null, CheckPraticaSpedita returns at once, so this call is
-            // harmless before the null test that follows.
-            if (!bAncheSeArchiviata)
-                CheckPraticaSpedita(praticaDestDominio);
+            // The sent check runs in every mode; CheckPraticaSpedita itself lets the exempt types
+            // through. With praticaDestDominio null it returns at once, so this call is harmless
+            // before the null test that follows.
+            CheckPraticaSpedita(praticaDestDominio);
 
             // If no local copy exists, the incoming case goes straight to the save path with none
             // of the archived, newer or removal steps.
