@@ -176,6 +176,15 @@ namespace RenreFen.GestStampeConsensi
 			// CAAF/RAF per stampa
 			var cq = UtentePraticaHelper.GetCAAF(fact);
 			var rq = UtentePraticaHelper.GetRAF(fact);
+			DUR_CaafDenominazione = cq?.RagSocialeCognome;
+			DUR_CaafDenominazione2 = cq?.RagSocialeCognome;
+			DUR_CaafCodiceFiscale = cq?.cFiscale;
+			DUR_CaafIscrizione = cq?.cIscrizioneAlbo;
+			DUR_CaafCodiceFiscaleResponsabile = rq?.cFiscale;
+			DUR_CaafComune = cq?.Comune?.NomeComune;
+			DUR_CaafProv = cq?.Comune?.cProvincia;
+			DUR_CaafCap = cq?.Cap;
+			DUR_CaafIndirizzo = cq?.Indirizzo;
 			// The return value is discarded, so this line only matters for what the call does
 			// internally.
 			tipoDoc.GetTipoDelegaPerStampa();
@@ -195,6 +204,7 @@ namespace RenreFen.GestStampeConsensi
             DUR_REDAnno1 = annoCompetenzaStr;
             DUR_REDAnno2 = annoContabileStr;
             DUR_ICRIAnno = annoCompetenzaStr;
+            DUR_AnnoConferimento = annoCompetenzaStr;
 
             // dati soggetto delegante (se c'è un tutore)
             IUtentePratica deleganteStampa = tutore ?? utente;
@@ -243,6 +253,16 @@ namespace RenreFen.GestStampeConsensi
 
             // registro la scelta
             utente?.GetIncaricoDelegaNelRegistro(tipoDoc, anno, simboloScelta);
+
+            // The form revokes the single mandate; a service is ticked when it had consent and now
+            // carries a cancellation date.
+            var incaricoDelegaUnica = utente?.GetIncaricoDelegaUnica(anno);
+            DUR_RevocaDelega = "X";
+            DUR_FlagICRI = incaricoDelegaUnica?.ICRI_lConsenso == true && incaricoDelegaUnica?.ICRI_dtDisdetta != null ? "X" : "";
+            DUR_FlagRED = incaricoDelegaUnica?.RED_lConsenso == true && incaricoDelegaUnica?.RED_dtDisdetta != null ? "X" : "";
+            DUR_FlagCU = incaricoDelegaUnica?.CU_lConsenso == true && incaricoDelegaUnica?.CU_dtDisdetta != null ? "X" : "";
+            DUR_FlagISEE = incaricoDelegaUnica?.DSU_lConsenso == true && incaricoDelegaUnica?.DSU_dtDisdetta != null ? "X" : "";
+            DUR_FlagCATASTO = incaricoDelegaUnica?.Catasto_lConsenso == true && incaricoDelegaUnica?.Catasto_dtDisdetta != null ? "X" : "";
 
             // data di stampa (dall'incarico se non indicata)
             dtStampa = dtStampa ?? ficonsDel?.dtStampa ?? ficonsDel?.dtInizio;
