@@ -37,11 +37,10 @@ namespace priraren.system.itfbl
             // Searches tax-case documents for the same client and the same object GUID.
             List<IDatiDocumentoImmagine> lsScansioniDaRif = hcmpRifDocumento.FindCmp(HomeRicercaDocumenti.eTipoRicerca.Strutturata).ToList();
 
-            hcmpRifDocumento.cCodiceClasse = (int?)CodiceClasse.eCodiciClasse.CodiceClasse_PraticheTributarie;
+            hcmpRifDocumento.cCodiceClasse = (int?)RenreFen.TipiDocumentiGestiti.Dich730;
             List<IDatiDocumentoImmagine> lsScansioniSul730 = hcmpRifDocumento.FindCmp(HomeRicercaDocumenti.eTipoRicerca.Strutturata).ToList();
 
-            // Both result lists are merged without removing duplicates, so one document can appear
-            // twice in the array.
+            // The two searches cover different classes, so the merged lists hold each document once.
             lsScansioniDaRif.AddRange(lsScansioniSul730);
 
             return lsScansioniDaRif.Cast<DorroNor.Utils.IDatiDocumentoBuffer>().ToArray();
