@@ -1165,10 +1165,8 @@ namespace ScrivaniaSettings.ImpostazioniOpp
         [HideInApplication, Category("COBA"), Description("Password Utente di dominio del Mittente per l'invio dei documenti per Email")]
         public string EMAILpwdmittentePraticaCOBA
         {
-            // This is stored through plain SetStr, unlike PathFlussi_Password and
-            // PasswordTroubleTicketing, which go through SetPassword/GetPassword.
-            get { return GetStr((int)PosizioneParametri.EMAILpwdmittentePraticaCOBA); }
-            set { SetStr((int)PosizioneParametri.EMAILpwdmittentePraticaCOBA, value); }
+            get { return GetPassword((int)PosizioneParametri.EMAILpwdmittentePraticaCOBA); }
+            set { SetPassword((int)PosizioneParametri.EMAILpwdmittentePraticaCOBA, value); }
         }
 
         [HideInApplication, Category("COBA"), Description("Indirizzo Email Ccn per l'invio dei documenti per Email")]
