@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DorroNor.Utils;
 using DorroNor.Ws;
 using Leadtools;
 using Leadtools.Codecs;
@@ -91,6 +92,19 @@ namespace Tests.P020
 			Assert.Equal("Tipo Documento non specificato", Esegui(con).Errori);
 			Assert.Equal("Tipo Documento non specificato", Esegui(da).Errori);
 			Assert.StartsWith("Nessuno scarico", Esegui(da).Errori);
+		}
+
+		[Fact]
+		public void Password_IsStoredEncryptedAndReadsBack()
+		{
+			var prima = UtilsRegistry.GetRegString("RspMainForm", "Password", "");
+			try
+			{
+				_form.Password = "segreta";
+				Assert.NotEqual("segreta", UtilsRegistry.GetRegString("RspMainForm", "Password", ""));
+				Assert.Equal("segreta", _form.Password);
+			}
+			finally { UtilsRegistry.SetRegString("RspMainForm", "Password", prima); }
 		}
 	}
 }

@@ -619,8 +619,8 @@ namespace RemoteGalrorelProvider
 
         public string Password
         {
-            get { return UtilsRegistry.GetRegString(this.GetType().Name, "Password", ""); }
-            set { UtilsRegistry.SetRegString(this.GetType().Name, "Password", value); }
+            get { return UtilsCrypto.TryDecriptString3Des(UtilsRegistry.GetRegString(this.GetType().Name, "Password", ""), "{CRYPTO-KEY-PLACEHOLDER}"); }
+            set { UtilsRegistry.SetRegString(this.GetType().Name, "Password", string.IsNullOrEmpty(value) ? "" : UtilsCrypto.EncriptString3Des(value, "{CRYPTO-KEY-PLACEHOLDER}")); }
         }
 
         public string Postazione
