@@ -2091,7 +2091,7 @@ namespace ScrivaniaSettings
                 if (data == null || data.Length == 0)
                     return null;
                 MemoryStream stream = new MemoryStream(data);
-                IFormatter formatter = new BinaryFormatter { Binder = new DorroNor.WebServices.UserContextBinder() };
+                IFormatter formatter = new BinaryFormatter { Binder = new UserContextBinder() };
                 return (IUserContext)formatter.Deserialize(stream);
             }
             catch
