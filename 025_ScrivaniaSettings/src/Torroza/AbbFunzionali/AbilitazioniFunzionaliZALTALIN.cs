@@ -238,9 +238,9 @@ namespace ScrivaniaSettings.Torroza.AbbFunzionali
             string[] listaGruppiUtente = parameters.GruppiCertificatori.Split(',');
             AppUserSettings us = GetSettings();
 
-            string dominio = us.Dominio;
-            string userNameLogIn = us.UserNameLogIn;
-            string passWordLogIn = us.PassWordLogIn;
+            string dominio = us?.Dominio;
+            string userNameLogIn = us?.UserNameLogIn;
+            string passWordLogIn = us?.PassWordLogIn;
 
             // A null group list becomes an empty array, so membership is then false and certifying
             // groups, when enabled, keep both menus disabled.
