@@ -1,4 +1,5 @@
 using AutoUpdate;
+using ProfilazioneScrivaniaLib.NodiTree.Nodo;
 using ProfilazioneScrivaniaLib.NodiTree.WrapperManager;
 using Xunit;
 
@@ -17,6 +18,15 @@ namespace Tests.P024
             Assert.True(new DatiMenuProfilazione("", 0, "*", null).IsVisibile(TipoApplicazioni.ZallaTor));
             // An entry with no application list is never shown, not even without a filter.
             Assert.False(new DatiMenuProfilazione("", 0, "", null).IsVisibile(null));
+        }
+
+        [Fact]
+        public void NuovoNodo_NonSottoSistema()
+        {
+            // "Sistema" has no data object to build a new node from.
+            var nodo = new NodoWrapper(null);
+            Assert.False(nodo.IsMenuEnabled(new RootSistemaWrapper()));
+            Assert.True(nodo.IsMenuEnabled(nodo));
         }
     }
 }

@@ -45,10 +45,11 @@ namespace ProfilazioneScrivaniaLib.NodiTree.Nodo {
             return new NodoWrapper( cmp );
         }
         /// <summary>
-        /// Plain nodes can also be created under the system entry, unlike groups.
+        /// Plain nodes can be created only under a plain node or a root; the system entry has no
+        /// data object for Build to start from.
         /// </summary>
         public override bool IsMenuEnabled( Wrapper selectedWrapper ) {
-            return selectedWrapper is NodoWrapper || selectedWrapper is RootWrapper || selectedWrapper is RootSistemaWrapper;
+            return selectedWrapper is NodoWrapper || selectedWrapper is RootWrapper;
             }
         }
     }
