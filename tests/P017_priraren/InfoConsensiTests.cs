@@ -34,5 +34,15 @@ namespace Tests.P017
             var prelievo = InfoConsensi.ParseConsensoPrelievoPrecompilato("1033RSSMRA85T10A562S2017QCONSENSI");
             Assert.Equal("Scelta 1 non valida --> Q", prelievo.Errori);
         }
+
+        [Fact]
+        public void VatNumberWithDelegationYear()
+        {
+            // An 11-digit fiscal code moves the delegation year 5 characters to the left.
+            var consensi = InfoConsensi.Parse("10300123456789720172017SSSSSSCONSENSI");
+            Assert.True(consensi.ControlloOK, consensi.Errori);
+            Assert.Equal(2017, consensi.AnnoDelega);
+            Assert.Equal("SSSSSS", consensi.SceltaEffettuata);
+        }
     }
 }

@@ -196,7 +196,7 @@ namespace priraren.doc.itfbl {
                     consensi.Giorno = Giorno;
                     consensi.AnnoDelega = 0;
                 } else { 
-                    consensi.AnnoDelega = consensi.Barcode.Length < 28 ? 0 : (int)(UtilsString.ParseDecimal(consensi.Barcode.Substring(24, 4)) ?? 0);
+                    consensi.AnnoDelega = consensi.Barcode.Length < 28+PosAddCF ? 0 : (int)(UtilsString.ParseDecimal(consensi.Barcode.Substring(24+PosAddCF, 4)) ?? 0);
                 }
                 // Add is the width of the optional fields that sit before the choices: 4 for a
                 // delegation year and 4 for the month and day. With both present and a
@@ -529,7 +529,7 @@ namespace priraren.doc.itfbl {
                     else
                         resp.AnnoDelega = 0;
                 } else {
-                    resp.AnnoDelega = resp.Barcode.Length < 28 ? 0 : (int)(UtilsString.ParseDecimal(resp.Barcode.Substring(24, 4)) ?? 0);
+                    resp.AnnoDelega = resp.Barcode.Length < 28 ? 0 : (int)(UtilsString.ParseDecimal(resp.Barcode.Substring(24 + PosAddCF, 4)) ?? 0);
                 }
 				int Add = 0;
 
