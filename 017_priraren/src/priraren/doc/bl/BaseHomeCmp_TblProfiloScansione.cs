@@ -51,7 +51,7 @@ namespace priraren.doc.bl{
 		/// </summary>
 		[CmpKey(0)]
 		[CmpPrimaryKey]
-		[CmpKeyFormat(CmpDataFormat.None)]
+		[CmpKeyFormat(CmpDataFormat.Integer)]
 		[CmpKeyEditMask("")]
 		[CmpKeyRifLen(9)]
 		[CmpKeyModelType(CmpModelType.Int)]
