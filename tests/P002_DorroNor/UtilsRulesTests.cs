@@ -70,6 +70,29 @@ namespace Tests.P002
             Assert.Equal("Ns.Foo@a.dll", result["obj.A.class"]);
         }
 
+        private class Loader : IConfigLoader, IConfigReflectionLoader
+        {
+            public SlcNomeValoreCollection Values = new SlcNomeValoreCollection();
+            public string List;
+            public SlcNomeValoreCollection LoadApplicationConfiguration() { return Values; }
+            public ValvivelConfigs LoadConfiguration() { return new ValvivelConfigs(); }
+            public ValvivelConfigs LoadConfiguration(string assembliesList) { List = assembliesList; return new ValvivelConfigs(); }
+            public event SlcConfigEngineEventHandler OnConfigEngineEvent { add { } remove { } }
+        }
+
+        [Fact]
+        public void ConfigEngine_PassesTheAssemblyListResolvedOnce()
+        {
+            var loader = new Loader();
+            loader.Values.Add("sys.config.autoload", "true");
+            loader.Values.Add("sys.config.assemblieslist", "${Dir}a.dll");
+            loader.Values.Add("prm.Dir", "lib/");
+
+            new SlcConfigEngine(loader, loader, null, null).LoadConfiguration(new SlcNomeValoreCollection());
+
+            Assert.Equal("lib/a.dll", loader.List);
+        }
+
         [Fact]
         public void Encrypter_GivesBackAccentedText()
         {

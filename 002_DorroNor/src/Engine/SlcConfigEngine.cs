@@ -175,10 +175,10 @@ namespace DorroNor.Engine
                      SlcConfigEngineDefs.STR_LOG_DEFAULTDIR;
             // The value is trimmed, and an empty one becomes null.
             assembliesLists = trimSafe(configParametersResolver.ResolveConfigParameters((string)parameters[CFG_ASSLIST], parameters));
-            // The raw, unresolved list is then appended after a comma. Resolved "R" and raw "V"
-            // give "R,V", and with nothing resolved the result is just "V".
+            // The raw, unresolved list is used only when nothing resolved: resolved "R" stays "R",
+            // and with nothing resolved the result is just the raw "V".
             var cXLassembliesLists = (string)parameters[CFG_ASSLIST];
-            if (!string.IsNullOrEmpty(cXLassembliesLists))
+            if (assembliesLists == null && !string.IsNullOrEmpty(cXLassembliesLists))
             {
                 if (assembliesLists == null)
                     assembliesLists = "";
