@@ -1,5 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.Globalization;
+using System.IO;
+using System.Threading;
+using DorroNor.Elaborazioni;
 using DorroNor.Engine;
 using DorroNor.Utils;
 using Xunit;
@@ -91,6 +95,31 @@ namespace Tests.P002
             new SlcConfigEngine(loader, loader, null, null).LoadConfiguration(new SlcNomeValoreCollection());
 
             Assert.Equal("lib/a.dll", loader.List);
+        }
+
+        private class Richiesta : IRichiestaElaborazione
+        {
+            public Guid IdRichiesta { get; set; }
+            public Guid UserContextId { get; set; }
+            public string CodiceElaborazione { get; set; }
+            public string GetPath() { return "richiesta"; }
+        }
+
+        [Fact]
+        public void ElaborazioniRunnerProcess_StandardOutputHoldsAllTheChildWrote()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string runner = Path.Combine(dir, "ElaborazioniRunner.exe");
+            File.WriteAllText(runner, "#!/bin/sh\nprintf 'A%0200d' 0\n");
+            Process.Start("chmod", "+x \"" + runner + "\"").WaitForExit();
+
+            var process = new ElaborazioniRunnerEnv(dir).Run(new Richiesta());
+            while (!process.Finished)
+                Thread.Sleep(50);
+
+            Assert.Equal("A" + new string('0', 200), process.StandardOutput);
+            Directory.Delete(dir, true);
         }
 
         [Fact]

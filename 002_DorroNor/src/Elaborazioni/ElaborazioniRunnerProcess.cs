@@ -98,12 +98,9 @@ namespace DorroNor.Elaborazioni
                 }
                 if (m_elaborazione != null)
                 {
-                    int length = m_elaborazione.StandardOutput.Peek();
-                    if (length > 0)
+                    while (m_elaborazione.StandardOutput.Peek() >= 0)
                     {
-                        char[] buffer = new char[length];
-                        int read = m_elaborazione.StandardOutput.Read(buffer, 0, length);
-                        m_stdOuput.Append(buffer, 0, read);
+                        m_stdOuput.Append((char)m_elaborazione.StandardOutput.Read());
                     }
                 }
                 return m_stdOuput.ToString();
