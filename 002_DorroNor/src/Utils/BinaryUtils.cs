@@ -278,12 +278,6 @@ namespace DorroNor.Utils
                                         }
                                         else
                                             break;
-
-                                        // A read returning fewer than 2048 bytes ends the copy for
-                                        // this entry, so the stored data stops at the first short
-                                        // read even if the entry holds more.
-                                        if (size < data.Length)
-                                            break;
                                     }
 
                                     DatiFileZip mydato = new DatiFileZip();
