@@ -263,9 +263,9 @@ namespace DorroNor.Utils {
 				int bytes = 0;
 				int sessionId;
 				try {
-					// Server and session handles of zero ask about the current session on the
-					// local server.
-					WTSQuerySessionInformation(System.IntPtr.Zero, System.IntPtr.Zero, WTS_INFO_CLASS.WTSSessionId, ref sessionIdPtr, ref bytes);
+					// A server handle of zero is the local server; a session of -1 (WTS_CURRENT_SESSION)
+					// is the session this process runs in.
+					WTSQuerySessionInformation(System.IntPtr.Zero, new System.IntPtr(-1), WTS_INFO_CLASS.WTSSessionId, ref sessionIdPtr, ref bytes);
 					sessionId = Marshal.ReadInt32(sessionIdPtr);
 				}
 				catch { return true; /* Assume it is remote because we are running in a limited mode....*/}
@@ -275,10 +275,10 @@ namespace DorroNor.Utils {
 				}
 
 				int activeConsoleID = WTSGetActiveConsoleSessionId();
-				// A match with the active console session returns true.
+				// A match with the active console session returns false.
 				if (activeConsoleID == sessionId) //This session is running on console
-					return true;
-				return false;
+					return false;
+				return true;
 			}
 			#endregion MELDEBEX-WTS
 		}
