@@ -556,12 +556,11 @@ namespace priraren.system.bl
             /*Assegnare tutto tranne chiave e ID persona.*/
             IDettaglioFabbricato iim = this;
 
-            // Every field except key and person ID is copied; copying cTipoUtilizzo after the
-            // sub-type fires OncTipoUtilizzoChanged, which replaces the copied sub-type with the
-            // default.
+            // Every field except key and person ID is copied; cTipoUtilizzo goes before the
+            // sub-type, so the default that OncTipoUtilizzoChanged sets is replaced by the copied one.
             iim.dtInizioVariazione = imm.dtInizioVariazione;
-            iim.cTipoUtilizzoDettaglio = imm.cTipoUtilizzoDettaglio;
             iim.cTipoUtilizzo = imm.cTipoUtilizzo;
+            iim.cTipoUtilizzoDettaglio = imm.cTipoUtilizzoDettaglio;
             iim.Note = imm.Note;
             iim.Rigo = imm.Rigo;
 

@@ -1,0 +1,46 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using DorroNor.CmpModel;
+using DorroNor.Engine;
+using DorroNor.Profiling;
+using priraren.system.bl;
+using priraren.system.itfbl;
+using ScrivaniaSettings;
+using Xunit;
+
+namespace Tests.P005
+{
+    public class ComponentiDatiTests
+    {
+        // The engine with the tax-case components and the signed-in user's settings.
+        private static StdObjectFactory NewFactory(AppUserSettings settings)
+        {
+            var f = (StdObjectFactory)SqlRecorder.StartWithAllComponents();
+            f.SetExternalObjectHandler(a => a == "AppUserSettings" ? settings : null);
+            return f;
+        }
+
+        // A detail initialised from another keeps the other's usage sub-type, not the default for its
+        // usage type.
+        [Fact]
+        public void FabbricatoDettaglio_InitFrom_KeepsTheSubType()
+        {
+            var settings = new AppUserSettings();
+            settings.SetAnnoApplicativo(2021);
+            var f = NewFactory(settings);
+            var origine = new Cmp_FabbricatoPersonaDettaglio(new CmpState(), LogicalDataSource.Standard) { ObjectFactory = f };
+            origine.AfterInjection();
+            origine.cTipoUtilizzo = 3;
+            origine.cTipoUtilizzoDettaglio = "B";
+            var c = new Cmp_FabbricatoPersonaDettaglio(new CmpState(), LogicalDataSource.Standard) { ObjectFactory = f };
+            c.AfterInjection();
+
+            c.InitFrom((IDettaglioFabbricato)origine);
+
+            Assert.Equal((byte?)3, c.cTipoUtilizzo);
+            Assert.Equal("B", c.cTipoUtilizzoDettaglio);
+        }
+    }
+}
