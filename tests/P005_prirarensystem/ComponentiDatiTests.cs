@@ -42,5 +42,18 @@ namespace Tests.P005
             Assert.Equal((byte?)3, c.cTipoUtilizzo);
             Assert.Equal("B", c.cTipoUtilizzoDettaglio);
         }
+
+        // A scanned document made through the flow is one of the flow's documents, so it is saved with it.
+        [Fact]
+        public void FlussoAcquisizione_CreateDocumentoScansionato_AddsTheDocument()
+        {
+            var c = (Cmp_FlussoAcquisizioneDifferita)((INativeObjectFactory)NewFactory(null))
+                .GetObject("Cmp_FlussoAcquisizioneDifferita", new object[] { new CmpState(), LogicalDataSource.Standard });
+            c.AfterInjection();
+
+            var d = c.CreateDocumentoScansionato(Guid.NewGuid(), "RSSMRA80A01H501U", 2024);
+
+            Assert.Contains(d, c.DocumentiScansionati);
+        }
     }
 }

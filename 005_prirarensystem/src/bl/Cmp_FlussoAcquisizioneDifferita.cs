@@ -187,12 +187,12 @@ namespace priraren.system.bl {
 
 #region CreateDocumentoScansionato
     /// <summary>
-    /// Builds a scanned-document row under this flow, stamping the current IdFlusso; on a new flow
+    /// Adds a scanned-document row to this flow, stamping the current IdFlusso; on a new flow
     /// that is only set when SaveCmp runs.
     /// </summary>
     public override ICmp_FlussoAcquisizioneDifferitaDocScansionati  CreateDocumentoScansionato(Guid IDDocumento, string IDAnagrafica, int AnnoRiferimento)
     {
-        ICmp_FlussoAcquisizioneDifferitaDocScansionati d = this.DocumentiScansionati.NewCmp();
+        ICmp_FlussoAcquisizioneDifferitaDocScansionati d = this.DocumentiScansionati.AddNewCmp();
         d.IdFlusso = IdFlusso;
         d.IDDocumento = IDDocumento;
         d.IDAnagrafica = IDAnagrafica;
