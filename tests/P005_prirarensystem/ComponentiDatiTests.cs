@@ -55,5 +55,22 @@ namespace Tests.P005
 
             Assert.Contains(d, c.DocumentiScansionati);
         }
+
+        // A mandate saved with no reference point takes the signed-in user's point.
+        [Fact]
+        public void IncaricoDelegaUnica_Save_FillsTheUserPoint()
+        {
+            var ctx = new UserContext(Guid.NewGuid(), "mario", Guid.Empty, "", Guid.NewGuid(), "P1",
+                new Hashtable { { "cComprensorio", "C1" }, { "cZona", "Z1" }, { "cPunto", "P1" } }, new Hashtable(), new Hashtable());
+            var f = NewFactory(new AppUserSettings { Blob = AppUserSettings.SerializeUserContext(ctx) });
+            ICmp_IncaricoDelegaUnica c = f.GetObject<IHomeCmp_IncaricoDelegaUnica>().CreateCmp();
+            c.IDAnagrafica = "RSSMRA80A01H501U";
+            c.AnnoRiferimento = 2024;
+
+            c.SaveCmp();
+
+            Assert.Equal("C1", c.cComprensorioRiferimento);
+            Assert.Equal("P1", c.cPuntoRiferimento);
+        }
     }
 }

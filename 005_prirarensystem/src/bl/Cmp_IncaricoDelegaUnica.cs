@@ -124,8 +124,7 @@ namespace priraren.system.bl
             CheckIncaricoDelega(TipiDocumentiGestiti.Catasto, Catasto_lConsenso, Catasto_dtInizio, Catasto_dtDisdetta);
 
             var u1 = GetObject<AppUserSettings>();
-            // Empty reference area fields default to the current user's settings. The point field
-            // takes the user's Comprensorio, not a point value.
+            // Empty reference area fields default to the current user's settings.
             if (string.IsNullOrEmpty(cComprensorioRiferimento))
             {
                 cComprensorioRiferimento = u1.Comprensorio;
@@ -140,7 +139,7 @@ namespace priraren.system.bl
 
             if (string.IsNullOrEmpty(cPuntoRiferimento))
             {
-                cPuntoRiferimento = u1.Comprensorio;
+                cPuntoRiferimento = u1.Punto;
 
             }
 
