@@ -72,5 +72,17 @@ namespace Tests.P005
             Assert.Equal("C1", c.cComprensorioRiferimento);
             Assert.Equal("P1", c.cPuntoRiferimento);
         }
+
+        // Loading a link leaves its stored change date alone, so an untouched record is not changed.
+        [Fact]
+        public void LegameTraPersone_Load_KeepsTheChangeDate()
+        {
+            var c = new Cmp_LegameTraPersone(new CmpState { RowState = DataRowState.Unchanged, LazyLoadMode = true }, LogicalDataSource.Standard) { ObjectFactory = NewFactory(null) };
+
+            c.AfterInjection();
+
+            Assert.Null(c.DataModifica);
+            Assert.False(c.IsChanged());
+        }
     }
 }

@@ -41,8 +41,6 @@ namespace priraren.system.bl
 
         protected override void OnPostLoad()
         {
-			// The change stamp is set on every load, so a loaded record already looks changed.
-			DataModifica = DateTime.Now;
         }
 
         protected override void OnPreValidate(bool bNewRecord, bool bRecordChanged)
