@@ -47,6 +47,26 @@ namespace Tests.P013
 
             Assert.Equal(0m, c.Result);
         }
+
+        [Fact]
+        public void ZeroDigitato_PoiOperatore_Resta()
+        {
+            var c = new CalculatorController(new CalculatorModel(), new NumberFormatter(), new Vista(), false, 2);
+            c.StartUp();
+            c.DigitPressed(5);
+            c.AdditionPressed();
+            c.DigitPressed(0);
+            c.AdditionPressed();
+            c.DigitPressed(1);
+            c.EqualPressed();
+            Assert.Equal(6m, c.Result);
+
+            c.AdditionPressed();
+            c.DigitPressed(2);
+            c.EqualPressed();
+
+            Assert.Equal(8m, c.Result);
+        }
     }
 }
 

@@ -150,6 +150,7 @@ namespace SollaRa.Currency
       m_model.PartialResult = decimal.Zero;
 
       m_model.CurrentValue = decimal.Zero;
+      m_operandTyped = false;
       m_model.DisplayValue = result;
     }
 
@@ -194,7 +195,7 @@ namespace SollaRa.Currency
       decimal tempValue = m_model.CurrentValue;
       // When no operand is typed, the value of the last tape line is reused. This lets "2 +"
       // pressed again repeat the step: 4, 6, 8.
-      if (m_model.CurrentValue == decimal.Zero && m_model.OperationsHistory.Count > 0)
+      if (m_model.CurrentValue == decimal.Zero && !m_operandTyped && m_model.OperationsHistory.Count > 0)
         tempValue = m_model.OperationsHistory[m_model.OperationsHistory.Count - 1].Value;
 
 
