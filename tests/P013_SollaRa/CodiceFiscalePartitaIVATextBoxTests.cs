@@ -17,6 +17,21 @@ namespace Tests.P013
         }
 
         [Fact]
+        public void CambioTraPartitaIvaECodiceFiscale_SollevaTipoMaskChanged()
+        {
+            using (var t = new CodiceFiscalePartitaIVATextBox())
+            {
+                int n = 0;
+                t.OnTipoMaskChanged += (s, e) => n++;
+                t.Text = "12345678901";
+                Assert.Equal(1, n);
+                t.Text = "RSSMRA80A01H501U";
+                Assert.Equal(2, n);
+                Assert.True(t.IsCodFiscale);
+            }
+        }
+
+        [Fact]
         public void PartitaIvaDisabilitata_CifraDaMascheraCodiceFiscale()
         {
             using (var t = new CodiceFiscalePartitaIVATextBox())

@@ -152,8 +152,8 @@ namespace SollaRa.Controls
 
         private void ImpostaMask(string value)
         {
-            // An enabled, non-empty free mask wins over any value and the flags are not
-            // recomputed.
+            // An enabled, non-empty free mask wins over any value and counts as the tax-code
+            // format.
             if (m_AbilitaFreeMask && !string.IsNullOrEmpty(m_FreeMask))
             {
                 Mask = m_FreeMask;
@@ -174,15 +174,11 @@ namespace SollaRa.Controls
             if (int.TryParse(value[0].ToString(), out t) && m_AbilitaPartitaIva)
             {
                 Mask = "99999999999";
-                m_IsPIVA = true;
-                m_IsCodFiscale = false;
                 changeTipoMask(true, false);
                 return;
             }
 
             Mask = ">LLLLLL99L99LAAAA";
-            m_IsPIVA = false;
-            m_IsCodFiscale = true;
             changeTipoMask(false, true);
         }
 
@@ -191,10 +187,8 @@ namespace SollaRa.Controls
             // Raises OnTipoMaskChanged only when the requested pair differs from the current
             // flags.
             if (m_IsPIVA == isIVA && m_IsCodFiscale == isCodFiscale) return;
-            // Both flags are cleared here, so after a change IsPIVA and IsCodFiscale read false
-            // until set again.
-            m_IsPIVA = false;
-            m_IsCodFiscale = false;
+            m_IsPIVA = isIVA;
+            m_IsCodFiscale = isCodFiscale;
             if (OnTipoMaskChanged != null)
                 OnTipoMaskChanged(this, new EventArgs());
             return;
