@@ -46,8 +46,6 @@ namespace SollaRa.Controls
             this.radioScelta1.TabIndex = 0;
             this.radioScelta1.Text = "Scelta 1";
             this.radioScelta1.UseVisualStyleBackColor = true;
-            this.radioScelta1.Enter += new System.EventHandler(this.chkBox_Enter);
-            this.radioScelta1.Leave += new System.EventHandler(this.chkBox_Leave);
             // 
             // radioScelta2
             // 
@@ -60,8 +58,6 @@ namespace SollaRa.Controls
             this.radioScelta2.TabIndex = 1;
             this.radioScelta2.Text = "Scelta 2";
             this.radioScelta2.UseVisualStyleBackColor = true;
-            this.radioScelta2.Enter += new System.EventHandler(this.chkBox_Enter);
-            this.radioScelta2.Leave += new System.EventHandler(this.chkBox_Leave);
             // 
             // panel1
             // 
