@@ -79,10 +79,7 @@ namespace SollaRa.StrutturaDatabase
                     // exception is caught and the method returns false.
                     if (!EventLog.SourceExists(sSource))
                     {
-                        // The source is registered under a log named after the message, so a
-                        // source first created here belongs to a log whose name is the first
-                        // message text.
-                        EventLog.CreateEventSource(sCaption, sSource);
+                        EventLog.CreateEventSource(sSource, "Application");
                     }
 
                     EventLog EventLogs = new EventLog
@@ -147,7 +144,7 @@ namespace SollaRa.StrutturaDatabase
 
                     if (!EventLog.SourceExists(sSource))
                     {
-                        EventLog.CreateEventSource(sCaption, sSource);
+                        EventLog.CreateEventSource(sSource, "Application");
                     }
 
                     EventLog EventLogs = new EventLog
