@@ -54,12 +54,12 @@ namespace priraren.system.bl
         }
 
         /// <summary>
-        /// Only a record with no ChiaveTipoRelazione yet reaches the save loop.
+        /// Only a record with no ChiaveTipoRelazione yet is retried on a duplicate key; any other
+        /// record is saved once.
         /// </summary>
         public override void SaveCmp()
         {
             bool newRecord = ChiaveTipoRelazione == null;
-            if (!newRecord) return;
 
             // Retries the save when the key generated for it already exists, as can happen when
             // another session inserts at the same moment.
