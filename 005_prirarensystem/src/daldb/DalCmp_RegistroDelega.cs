@@ -47,8 +47,8 @@ namespace priraren.system.daldb
  		}
 
 		/// <summary>
-		/// On insert, picks the database index from the mandate number. Updates and any failure
-		/// fall back to the base choice.
+		/// On insert, picks the database index from the income year. Updates and any failure fall
+		/// back to the base choice.
 		/// </summary>
 		protected override int CheckConnectionPerPersistenzaDato(CmpState cd, Boolean insert)
 		{
@@ -56,12 +56,11 @@ namespace priraren.system.daldb
 			{
 				try
 				{
-					// A missing or non-numeric Progressivo gives null, which sends the record to
+					// A missing or non-numeric AnnoReddito gives null, which sends the record to
 					// the base choice.
-					decimal? progDel = UtilsString.ParseDecimal(GatKeyValueByName(cd, DefsCmp_RegistroDelega.eProperties.Progressivo.ToString())?.ToString());
-					// The index is looked up for Progressivo plus one. For example, a Progressivo
-					// of 41 queries GetIndexDatabaseByAnno with 42. The decimal is truncated to
-					// int before the addition.
+					decimal? progDel = UtilsString.ParseDecimal(GatKeyValueByName(cd, DefsCmp_RegistroDelega.eProperties.AnnoReddito.ToString())?.ToString());
+					// The index is looked up for the mandate year, AnnoReddito plus one. For
+					// example, an AnnoReddito of 2023 queries GetIndexDatabaseByAnno with 2024.
 					int? annoIndex = GetIndexDatabaseByAnno(
 							progDel != null ? (int?)((int)progDel.Value + 1) : null);
 					// A null index from the lookup means no match, so the base choice is used.
