@@ -179,14 +179,7 @@ namespace DorroNor.Engine
             // and with nothing resolved the result is just the raw "V".
             var cXLassembliesLists = (string)parameters[CFG_ASSLIST];
             if (assembliesLists == null && !string.IsNullOrEmpty(cXLassembliesLists))
-            {
-                if (assembliesLists == null)
-                    assembliesLists = "";
-
-                if (assembliesLists != "")
-                    assembliesLists = assembliesLists + ",";
-                assembliesLists = assembliesLists + cXLassembliesLists;
-            }
+                assembliesLists = cXLassembliesLists;
 
         }
 

@@ -66,9 +66,6 @@ namespace SollaRa.StrutturaDatabase
                 //evalulate if bLogType is true or false
                 if (bLogType == true) //write to eventlogfile
                 {
-                    string sCaption;
-                    sCaption = Messaggio;
-
                     string sSource;
                     string sLog;
 
@@ -133,9 +130,6 @@ namespace SollaRa.StrutturaDatabase
                 if (bLogType == true) //write message to eventid
                 {
                     //create error log source file to evantlog
-                    string sCaption;
-                    sCaption = objException.Message;
-
                     string sSource;
                     string sLog;
 
