@@ -123,6 +123,23 @@ namespace Tests.P002
         }
 
         [Fact]
+        public void ElaborazioniRunnerProcess_FinishesWhenTheChildWritesMoreThanThePipeHolds()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string runner = Path.Combine(dir, "ElaborazioniRunner.exe");
+            File.WriteAllText(runner, "#!/bin/sh\nprintf 'A%0100000d' 0\n");
+            Process.Start("chmod", "+x \"" + runner + "\"").WaitForExit();
+            var finished = new ManualResetEvent(false);
+
+            var process = new ElaborazioniRunnerEnv(dir).Run(new Richiesta(), (s, e) => finished.Set());
+
+            Assert.True(finished.WaitOne(10000));
+            Assert.Equal(100001, process.StandardOutput.Length);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
         public void Encrypter_GivesBackAccentedText()
         {
             var enc = new Encrypter("chiave");

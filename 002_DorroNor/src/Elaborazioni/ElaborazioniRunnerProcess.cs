@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Text;
+using System.Threading.Tasks;
 
 namespace DorroNor.Elaborazioni
 {
@@ -13,6 +14,7 @@ namespace DorroNor.Elaborazioni
         private readonly IRichiestaElaborazione m_richiesta;
         private Process m_elaborazione = null;
         private StringBuilder m_stdOuput = null;
+        private Task m_stdOuputReader = null;
 
         /// <summary>
         /// Evento di completamento processo elaborazioni
@@ -40,9 +42,23 @@ namespace DorroNor.Elaborazioni
                 throw new ElaborazioniException("Processo di elaborazione già avviato");
             }
             m_elaborazione = BuildProcess();
+            m_stdOuput = new StringBuilder();
+            // L'output viene letto mentre il figlio scrive, cosi' il figlio non si blocca a pipe piena
+            m_stdOuputReader = new Task(() =>
+            {
+                int c;
+                while ((c = m_elaborazione.StandardOutput.Read()) >= 0)
+                {
+                    lock (m_stdOuput)
+                    {
+                        m_stdOuput.Append((char)c);
+                    }
+                }
+            });
             m_elaborazione.EnableRaisingEvents = true;
             m_elaborazione.Exited += OnProcessFinished;
             m_elaborazione.Start();
+            m_stdOuputReader.Start();
         }
 
         /// <summary>
@@ -96,14 +112,15 @@ namespace DorroNor.Elaborazioni
                 {
                     m_stdOuput = new StringBuilder();
                 }
-                if (m_elaborazione != null)
+                if (Finished)
                 {
-                    while (m_elaborazione.StandardOutput.Peek() >= 0)
-                    {
-                        m_stdOuput.Append((char)m_elaborazione.StandardOutput.Read());
-                    }
+                    // Il figlio terminato ha chiuso l'output: si attende che il lettore ne prenda il resto
+                    m_stdOuputReader.Wait();
                 }
-                return m_stdOuput.ToString();
+                lock (m_stdOuput)
+                {
+                    return m_stdOuput.ToString();
+                }
             }
         }
 
