@@ -140,12 +140,33 @@ namespace Tests.P002
         }
 
         [Fact]
+        public void AspectProxyBuilder_ForwardsTheInterfaceProperties()
+        {
+            var proxy = new ValvivelAspectProxyBuilder().Build<IConNome>(new ConNome { Nome = "a" });
+
+            proxy.Nome = proxy.Nome + "b";
+
+            Assert.Equal("ab", proxy.Nome);
+        }
+
+        [Fact]
         public void Encrypter_GivesBackAccentedText()
         {
             var enc = new Encrypter("chiave");
 
             Assert.Equal("Perché1", enc.Decrypt(enc.Encrypt("Perché1")));
         }
+    }
+
+    public interface IConNome
+    {
+        string Nome { get; set; }
+    }
+
+    [ValvivelAspectObj(typeof(DorroNor.CmpModel.SvcCmpAspect))]
+    public class ConNome : IConNome
+    {
+        public string Nome { get; set; }
     }
 }
 

@@ -220,11 +220,18 @@ namespace DorroNor.Engine
                     BuildProxyMethod(mth, sb, behaviour, 4);
                 }
             }
-            // Events are always forwarded straight to the source and never pass through the
-            // aspect.
+            // Events and properties are always forwarded straight to the source and never pass
+            // through the aspect.
             foreach (var evInfo in GetEventsToImplements(type))
             {
                 BuildProxyMethodEventDirectCall(evInfo, sb, 4);
+            }
+            foreach (var intf in interfaces.Where(i => i.IsPublic))
+            {
+                foreach (var propInfo in intf.GetProperties())
+                {
+                    BuildProxyPropertyDirectCall(intf, propInfo, sb, 4);
+                }
             }
             sb.AppendFormat("\n  }}");
 
@@ -335,8 +342,8 @@ namespace DorroNor.Engine
                 var mapp = type.GetInterfaceMap(intf);
                 foreach (var mth in mapp.TargetMethods)
                 {
-                    // Property and event accessors are skipped here. Properties are not proxied at
-                    // all.
+                    // Property and event accessors are skipped here. They are forwarded to the
+                    // source without the aspect.
                     if (mth.IsSpecialName)
                     {
                         continue;
@@ -386,6 +393,35 @@ namespace DorroNor.Engine
             sb.AppendFormat("}}\n");
             sb.AppendFormat(new String(' ', numSpazi));
             sb.AppendFormat("}}\n\n");
+        }
+
+        /// <summary>
+        /// Implemented explicitly, so the same property declared by several interfaces is emitted
+        /// once per interface. An indexer is emitted as this[...].
+        /// </summary>
+        void BuildProxyPropertyDirectCall(Type intf, PropertyInfo propInfo, StringBuilder sb, int numSpazi)
+        {
+            string intfName = UtilsReflection.GetTypeDeclaration(intf);
+            var indexParams = propInfo.GetIndexParameters();
+            string name = propInfo.Name;
+            string target = string.Format("(({0})m_source).{1}", intfName, propInfo.Name);
+            if (indexParams.Length > 0)
+            {
+                name = "this[" + string.Join(" ,", indexParams.Select(p => UtilsReflection.GetTypeDeclaration(p.ParameterType) + " " + p.Name)) + "]";
+                target = string.Format("(({0})m_source)[{1}]", intfName, string.Join(" ,", indexParams.Select(p => p.Name)));
+            }
+            sb.AppendFormat(new String(' ', numSpazi));
+            sb.AppendFormat("{0} {1}.{2}\n", UtilsReflection.GetTypeDeclaration(propInfo.PropertyType), intfName, name);
+            sb.AppendFormat(new String(' ', numSpazi) + "{{\n");
+            if (propInfo.CanRead)
+            {
+                sb.AppendFormat(new String(' ', numSpazi + 2) + "get {{ return {0}; }}\n", target);
+            }
+            if (propInfo.CanWrite)
+            {
+                sb.AppendFormat(new String(' ', numSpazi + 2) + "set {{ {0} = value; }}\n", target);
+            }
+            sb.AppendFormat(new String(' ', numSpazi) + "}}\n\n");
         }
 
         void BuildProxyMethodDirectCall(MethodInfo methodInfo, StringBuilder sb, int numSpazi)
