@@ -123,9 +123,13 @@ namespace DorroNor.Utils {
 			List<Process> processiFiltrati = new List<Process>();
 			foreach(Process process in processi) {
 				// The path is compared as a prefix, ignoring case; MainModule can throw for
-				// processes of other users or of other bitness.
-				if (process.MainModule != null && process.MainModule.FileName.ToLower().StartsWith(destinationPath.ToLower())) {
-					processiFiltrati.Add(process);
+				// processes of other users or of other bitness, and those are skipped.
+				try {
+					if (process.MainModule != null && process.MainModule.FileName.ToLower().StartsWith(destinationPath.ToLower())) {
+						processiFiltrati.Add(process);
+					}
+				} catch {
+					// ignore && continue
 				}
 			}
 
@@ -138,8 +142,12 @@ namespace DorroNor.Utils {
 				List<Process> processi = GetProcessiByName(new string[] { processName });
 				List<Process> processiFiltrati = new List<Process>();
 				foreach(Process process in processi) {
-					if (process.MainModule != null && process.MainModule.FileName.ToLower().StartsWith(destinationPath.ToLower())) {
-						processiFiltrati.Add(process);
+					try {
+						if (process.MainModule != null && process.MainModule.FileName.ToLower().StartsWith(destinationPath.ToLower())) {
+							processiFiltrati.Add(process);
+						}
+					} catch {
+						// ignore && continue
 					}
 				}
 
