@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -147,6 +148,17 @@ namespace Tests.P002
             proxy.Nome = proxy.Nome + "b";
 
             Assert.Equal("ab", proxy.Nome);
+        }
+
+        [Fact]
+        public void MultiCollectionFilter_CountsTheItemsAddedToIt()
+        {
+            var filter = new MultiCollectionFilter<Version>(new List<Version> { new Version(1, 0), new Version(2, 0) }, 1, "Major");
+
+            filter.Add(new Version(2, 1));
+
+            Assert.Equal(2, filter.Count);
+            Assert.Equal(new Version(2, 1), filter[filter.Count - 1]);
         }
 
         [Fact]

@@ -161,20 +161,7 @@ namespace DorroNor.Utils
         {
             get
             {
-                int cnt = 0;
-                foreach (T t in collectionCompleta)
-                {
-                    var propValue = t.GetType().GetProperty(nomeFiltro).GetValue(t, null);
-                    foreach (var filtro in filtri)
-                    {
-                        if (propValue == null || filtro == null || propValue.Equals(filtro))
-                        {
-                            cnt++;
-                            break;
-                        }
-                    }
-                }
-                return cnt;
+                return collection.Count;
             }
         }
 
