@@ -74,6 +74,15 @@ namespace Tests.P028
         }
 
         [Fact]
+        public void Anagrafiche_PassesTheNumberOfResults()
+        {
+            var (method, url) = Serve("{}", uri => new IntegratoreRicercaApi(uri).Anagrafiche("ROSSI", 5));
+
+            Assert.Equal("GET", method);
+            Assert.Contains("risultati=5", url);
+        }
+
+        [Fact]
         public void RefreshToken_WorksOnASessionMadeWithoutAClient()
         {
             OAuthSessionSin session = null;

@@ -71,7 +71,7 @@ namespace SIN
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[ApiRouteAttribute("/api/Integratore/Ricerca/Anagrafiche")]
 				[ApiVerbAttribute("GET")]
-				public Model.RisultatoRicercaAnagrafiche Anagrafiche([ApiFromUriAttribute] string testo, [ApiFromUriAttribute] bool? risultati = null)
+				public Model.RisultatoRicercaAnagrafiche Anagrafiche([ApiFromUriAttribute] string testo, [ApiFromUriAttribute] int? risultati = null)
 				{
 					// Results are capped at 21, meaning 20 matches plus one marker that asks for
 					// more precise text.
@@ -93,7 +93,7 @@ namespace SIN
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[ApiRouteAttribute("/api/Integratore/Ricerca/Anagrafiche")]
 				[ApiVerbAttribute("GET")]
-				public Task<Model.RisultatoRicercaAnagrafiche> AnagraficheAsync([ApiFromUriAttribute] string testo, [ApiFromUriAttribute] bool? risultati = null)
+				public Task<Model.RisultatoRicercaAnagrafiche> AnagraficheAsync([ApiFromUriAttribute] string testo, [ApiFromUriAttribute] int? risultati = null)
 				{
 					return CallWebApiAsync<Model.RisultatoRicercaAnagrafiche>(testo, risultati);
 				}
