@@ -424,7 +424,7 @@ namespace DorroNor.Ws
             {
                 Directory.CreateDirectory(folder);
             }
-            if (!File.Exists(this.NomeFile))
+            if (Position == 0 || !File.Exists(this.NomeFile))
             {
                 File.WriteAllBytes(this.NomeFile, this.Bin);
                 t.NumBytesScritti = this.Bin.Length;
@@ -440,7 +440,8 @@ namespace DorroNor.Ws
                     return t;
                 }
             }
-            return null;
+            t.Errori = "La posizione " + Position + " non corrisponde alla dimensione del file (" + fi.Length + ")";
+            return t;
         }
 
         DatiRispostaComandoGenerico ReadData(DatiRispostaComandoGenerico t)
