@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Mail;
 using System.Runtime.Serialization;
@@ -51,9 +52,9 @@ namespace DorroNor.Mail
             if (_impostazioniMail.IsBodyHtml)
                 mail.IsBodyHtml = true;
             
-            // With SSL the mail goes through System.Web.Mail and only the first To address, the
-            // subject, the body and the attachments are passed on; CC, BCC and the message's own
-            // From are not used.
+            // With SSL the mail goes through System.Web.Mail: the To, CC and BCC addresses, the
+            // subject, the body and the attachments are passed on; the message's own From is not
+            // used.
             if (EnableSsl)
             {
                 var smtpCredential = new
@@ -65,7 +66,9 @@ namespace DorroNor.Mail
                 var mailMessageScrivania = new
                 {
                     MailMessageFrom = _impostazioniMail.IndirizzoMail,
-                    MailMessageTo = mail.To[0].Address,
+                    MailMessageTo = string.Join(";", mail.To.Select(a => a.Address)),
+                    MailMessageCc = string.Join(";", mail.CC.Select(a => a.Address)),
+                    MailMessageBcc = string.Join(";", mail.Bcc.Select(a => a.Address)),
                     MailMessageSubject = mail.Subject,
                     MailMessageBody = mail.Body,
                     SmtpServer = _impostazioniMail.ServerSMTP,
@@ -82,7 +85,9 @@ namespace DorroNor.Mail
                     mailMessageScrivania.SmtpServer,
                     mailMessageScrivania.IndirizzoRisposta,
                     _impostazioniMail.IsBodyHtml ? System.Web.Mail.MailFormat.Html : System.Web.Mail.MailFormat.Text,
-                    _impostazioniMail.Porta > 0 ? (int?)_impostazioniMail.Porta : null);
+                    _impostazioniMail.Porta > 0 ? (int?)_impostazioniMail.Porta : null,
+                    mailMessageScrivania.MailMessageCc,
+                    mailMessageScrivania.MailMessageBcc);
                 
             }
             else

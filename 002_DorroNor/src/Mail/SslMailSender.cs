@@ -11,7 +11,7 @@ namespace DorroNor.Mail
         /// Sends over SMTP with SSL and authentication through CDO fields; the port defaults to 465
         /// when none is given.
         /// </summary>
-        public static bool SendEmail(AttachmentCollection mailAttachments, string Username, string Password, string MailTo, string mailFrom, string MailSubject, string MailBody, string serverSmtp, string mailRisposta, MailFormat MailFormat, int? porta = null)
+        public static bool SendEmail(AttachmentCollection mailAttachments, string Username, string Password, string MailTo, string mailFrom, string MailSubject, string MailBody, string serverSmtp, string mailRisposta, MailFormat MailFormat, int? porta = null, string mailCc = null, string mailBcc = null)
         {
 
             try
@@ -30,6 +30,8 @@ namespace DorroNor.Mail
 
                 msg.From = mailFrom;
                 msg.To = MailTo;
+                msg.Cc = mailCc;
+                msg.Bcc = mailBcc;
                 msg.Subject = MailSubject;
                 msg.BodyFormat = MailFormat;
                 msg.Body = MailBody;
