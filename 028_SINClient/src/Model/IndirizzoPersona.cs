@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
@@ -495,8 +496,8 @@ namespace SIN.Client.Model
                 ) && 
                 (
                     RowVersion == other.RowVersion ||
-                    RowVersion != null &&
-                    RowVersion.Equals(other.RowVersion)
+                    RowVersion != null && other.RowVersion != null &&
+                    RowVersion.SequenceEqual(other.RowVersion)
                 );
         }
 
@@ -571,7 +572,7 @@ namespace SIN.Client.Model
                     // instance is a key in a dictionary or a member of a hash set moves it to a
                     // different bucket, and lookups will no longer find it.
                     if (RowVersion != null)
-                    hash = hash * 59 + RowVersion.GetHashCode();
+                    hash = hash * 59 + ModelHash.OfSequence(RowVersion);
                 // Two instances that are equal by Equals must produce the same value here. That is
                 // why this method reads exactly the same properties that Equals compares.
                 return hash;
