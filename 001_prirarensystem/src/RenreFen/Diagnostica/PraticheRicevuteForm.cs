@@ -411,12 +411,12 @@ namespace RenreFen.Diagnostica
             return GenericSerializable<DatiSerializzazionePratica>.FromBinary(data);
         }
 
-        private void ImportaPratica(ListViewItem lvi)
+        private void ImportaPratica(ListViewItem lvi, DatiSerializzazionePratica dati = null)
         {
             try
             {
                 NomeFileDiagnosticaBuilder p = (NomeFileDiagnosticaBuilder)lvi.Tag;
-                DatiSerializzazionePratica dati = GetDatiPratica(p);
+                dati = dati ?? GetDatiPratica(p);
                 IPraticaDominio pp = m_Portale.ImportaPratica(dati, this);
                 if (pp != null)
                 {
@@ -521,13 +521,15 @@ namespace RenreFen.Diagnostica
             if (list.Count > 1)
                 throw new Exception("Trovate piu' pratiche con ChiavePratica=" + info.ChiavePratica + " per la pratica di tipo " + info.cTipoPratica);
 
+            // The new data is downloaded before the old case is removed, so a failed download leaves it in place.
+            DatiSerializzazionePratica dati = GetDatiPratica(info);
             foreach (IPraticaDominio pratica in list)
             {
                 pratica.SetSolaLettura(false);
                 pratica.SaveCmp();
                 pratica.RemoveCmp();
             }
-            ImportaPratica(lv.SelectedItems[0]);
+            ImportaPratica(lv.SelectedItems[0], dati);
 
             Cursor = Cursors.Arrow;
             if (UtilsWindow.Show("Vuoi Aprire la pratica?", "Apertura Pratica", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
