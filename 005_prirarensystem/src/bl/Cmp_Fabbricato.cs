@@ -89,20 +89,20 @@ namespace priraren.system.bl
         }
 
         /// <summary>
-        /// Consistenza times Tariffa, a missing value counting as 0; e.g. 5.5 × 120 gives 660.
+        /// Consistenza times Tariffa, a missing Consistenza counting as 0; e.g. 5.5 × 120 gives 660.
+        /// Null when the tariff could not be read.
         /// </summary>
         public override decimal? RenditaCalcolata
         {
             get
             {
-                return (Consistenza ?? 0.0m) * (Tariffa ?? 0.0m);
+                return (Consistenza ?? 0.0m) * Tariffa;
             }
         }
 
         /// <summary>
-        /// The source comune, when set, takes precedence over the current one. Missing inputs, no
-        /// matching tariff row or any lookup error all give 0, so callers cannot tell a failure
-        /// from a zero tariff.
+        /// The source comune, when set, takes precedence over the current one. Missing inputs or no
+        /// matching tariff row give 0; a lookup error gives null.
         /// </summary>
         public override decimal? Tariffa
         {
@@ -125,17 +125,17 @@ namespace priraren.system.bl
                 catch (CmpFatalException ex)
                 {
                     UtilsLogs.LoggaEccezione(ex);
-                    return 0.0m;
+                    return null;
                 }
                 catch (CmpNotFoundException nfex)
                 {
                     UtilsLogs.LoggaEccezione(nfex);
-                    return 0.0m;
+                    return null;
                 }
                 catch (Exception ex)
                 {
                     UtilsLogs.LoggaEccezione(ex);
-                    return 0.0m;
+                    return null;
                 }
             }
         }
@@ -397,7 +397,7 @@ namespace priraren.system.bl
 
         /// <summary>
         /// Skipped when read-only or when rendita was entered by hand, so a manual value is never
-        /// overwritten.
+        /// overwritten. When the tariff could not be read the stored rendita is kept.
         /// </summary>
         private void UpdateRendita()
         {
@@ -407,7 +407,7 @@ namespace priraren.system.bl
             if (lRenditaManuale == true)
                 return;
 
-            Rendita = RenditaCalcolata;
+            Rendita = RenditaCalcolata ?? Rendita;
         }
 
         #region interfaccia unificata
