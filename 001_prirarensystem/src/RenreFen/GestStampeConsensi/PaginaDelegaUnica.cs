@@ -251,6 +251,14 @@ namespace RenreFen.GestStampeConsensi
 
             var caaf = fact.GetCAAF();
             var raf = fact.GetRAF();
+            this.DU_CaafDenominazione = caaf?.RagSocialeCognome;
+            this.DU_Medesimo = caaf?.RagSocialeCognome;
+            this.DU_CaafCodiceFiscale = caaf?.cFiscale;
+            this.DU_CaafIscrizione = caaf?.cIscrizioneAlbo;
+            this.DU_CaafCodiceFiscaleResponsabile = raf?.cFiscale;
+            this.DU_CaafComune = caaf?.Comune?.NomeComune;
+            this.DU_CaafCap = caaf?.Cap;
+            this.DU_CaafIndirizzo = caaf?.Indirizzo;
 
             var tipoDelega = tipoDoc.GetTipoDelegaPerStampa();
 
