@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Xunit;
@@ -41,6 +43,20 @@ namespace Tests.P003
             public string Cognome { get; set; }
         }
 
+        public class ModuloFirma : Modulo
+        {
+            public ModuloFirma(string background) : base(background)
+            {
+                FontAttrsList.Add(new FontAttribute(PrintablePage.FONT_ARIAL5, false, "Arial", 5));
+            }
+
+            [ZalbeLor.Core.TextField(200, 2700, 800, 50, PrintablePage.ALIGN_CENTRO_BASSO, "FontCourier10")]
+            public string Firma { get; set; }
+
+            [ZalbeLor.Core.TextField(200, 2800, 800, 50, PrintablePage.ALIGN_SINISTRA_BASSO, "FontCourier10")]
+            public string Note { get; set; }
+        }
+
         [Fact]
         public void SetField_FillsTheFormFieldOfTheBackground()
         {
@@ -61,6 +77,15 @@ namespace Tests.P003
 
             Assert.Equal(path, BackgroundAttribute.FromXml(background.ToXml()).PageBackground.Source);
             Assert.Equal("Rossi & Figli", PageAttribute.FromXml(pageDef.ToXml()).PageSchema.BackgroundName);
+        }
+
+        [Fact]
+        public void BuildXmlPdfDesignerConfiguration_NamesTheBottomAlignments()
+        {
+            string xml = new ModuloFirma("modulo.pdf").BuildXmlPdfDesignerConfiguration("Modulo", "Pratica");
+
+            var names = Regex.Matches(xml, "<Allineamento>(.*)</Allineamento>").Cast<Match>().Select(m => m.Groups[1].Value);
+            Assert.Equal(new[] { "TopLeft", "BottomCenter", "BottomLeft", "TopLeft" }, names);
         }
 
         [Fact]

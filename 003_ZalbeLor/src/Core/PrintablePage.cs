@@ -956,8 +956,10 @@ namespace ZalbeLor.Core
 
         private string GetAlignName(int a)
         {
-            if (a == ALIGN_CENTRO_BASSO)
+            if (a == ALIGN_SINISTRA_BASSO)
                 return System.Drawing.ContentAlignment.BottomLeft.ToString();
+            if (a == ALIGN_CENTRO_BASSO)
+                return System.Drawing.ContentAlignment.BottomCenter.ToString();
             if (a == ALIGN_DESTRA_BASSO)
                 return System.Drawing.ContentAlignment.BottomRight.ToString();
             if (a == ALIGN_CENTRO_CENTRO)
