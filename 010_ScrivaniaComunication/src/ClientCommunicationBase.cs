@@ -132,6 +132,7 @@ namespace ScrivaniaComunication
                 m_Pipe = null;
                 return;
             }
+            m_PipeStream = new FileStream(m_Pipe, FileAccess.ReadWrite, (int)BUFFER_SIZE, true);
             readThread = UtilsThread.BuildThread(Read);
             readThread.Name = "Client Pipe READER: " + PipeName;
             readThread.Start();
@@ -150,6 +151,7 @@ namespace ScrivaniaComunication
                 // if ConnectNamedPipe is returned 0 it has been failed.
                 return;
             }
+            m_PipeStream = new FileStream(m_Pipe, FileAccess.ReadWrite, (int)BUFFER_SIZE, true);
             readThread = UtilsThread.BuildThread(Read);
             readThread.Name = "Server Pipe READER: " + pipeName;
             readThread.Start();
@@ -177,8 +179,6 @@ namespace ScrivaniaComunication
 
             try
             {
-                m_PipeStream = new FileStream(m_Pipe, FileAccess.ReadWrite, (int)BUFFER_SIZE, true);
-
                 byte[] byRead = new byte[BUFFER_SIZE];
 
                 while (m_ExitPipeRead == false)
