@@ -127,9 +127,14 @@ namespace ScrivaniaComunication
         {
             m_AckReceived = false;
             SendPipeMessage(mi);
+            DateTime dtIni = DateTime.Now;
             while (m_AckReceived == false)
             {
                 Thread.Sleep(200);
+                if ((DateTime.Now - dtIni).TotalSeconds > 200)
+                {
+                    break;
+                }
             }
 
         }
