@@ -95,6 +95,35 @@ namespace Tests.P020
 		}
 
 		[Fact]
+		public void CatturaImmagine_OcrLeavesTwoPdfs_GivesBothPages()
+		{
+			string openCv = Path.Combine(UtilsApplication.GetApplicationPath(), "OpenCV");
+			Directory.CreateDirectory(openCv);
+			try
+			{
+				// The OCR stand-in ends at once; it left two one-page PDFs.
+				File.WriteAllText(Path.Combine(openCv, "opencv-new.exe"), "#!/bin/sh\n");
+				System.Diagnostics.Process.Start("chmod", "+x \"" + Path.Combine(openCv, "opencv-new.exe") + "\"").WaitForExit();
+				foreach (var nome in new[] { "a.pdf", "b.pdf" })
+					using (var fs = File.Create(Path.Combine(openCv, nome)))
+					{
+						var document = new iTextSharp.text.Document();
+						iTextSharp.text.pdf.PdfWriter.GetInstance(document, fs);
+						document.Open();
+						document.Add(new iTextSharp.text.Paragraph(nome));
+						document.Close();
+					}
+
+				using (var dati = (DatiScansione)typeof(RspMainForm).GetMethod("CatturaImmagineOpenCV", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(_form, null))
+				{
+					Assert.Equal(2, dati.NumPagine);
+					Assert.Equal(2, new iTextSharp.text.pdf.PdfReader(dati.ToArray()).NumberOfPages);
+				}
+			}
+			finally { Directory.Delete(openCv, true); }
+		}
+
+		[Fact]
 		public void Password_IsStoredEncryptedAndReadsBack()
 		{
 			var prima = UtilsRegistry.GetRegString("RspMainForm", "Password", "");

@@ -841,8 +841,9 @@ namespace RemoteGalrorelProvider
                   }
               }
 
-              // Only the bytes of the last PDF read are written to the result; the merger is used
-              // here only for the page count. With no PDF at all an empty stream is written.
+              // The PDFs read are merged into the result, whose pages the merger also counts. With
+              // no PDF at all an empty stream is written.
+              bytesPdf = pdfMerger.ToPdf() ?? bytesPdf;
               ret.MsTemp.Write(bytesPdf, 0, bytesPdf.Length);
               try
               {
