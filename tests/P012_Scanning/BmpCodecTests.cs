@@ -90,6 +90,24 @@ namespace Tests.P012
         }
 
         [Fact]
+        public void BmpInAMemoryStreamIsRead()
+        {
+            MemoryStream bmp = new MemoryStream();
+            using (Bitmap source = new Bitmap(3, 2, PixelFormat.Format24bppRgb))
+            {
+                source.Save(bmp, ImageFormat.Bmp);
+            }
+            Type document = Lib.GetType("Scanning.PageDocument", true);
+            object page = document.GetMethod("OpenStreamAs", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { bmp, 1 });
+            object context = Activator.CreateInstance(Lib.GetType("Scanning.Annotation", true), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { null, 1 }, null);
+            Assert.Equal(0, document.GetMethod("ReadDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new[] { context }));
+            using (Bitmap copy = (Bitmap)document.GetMethod("GetBitmap", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, null))
+            {
+                Assert.Equal(3, copy.Width);
+            }
+        }
+
+        [Fact]
         public void GifOfAOnePixelWideImageKeepsEveryPixel()
         {
             string path = Path.Combine(Path.GetTempPath(), "p012-" + Guid.NewGuid().ToString("N") + ".gif");

@@ -123,7 +123,7 @@ namespace Scanning
         }
 
         /// <summary>
-        /// The stream is only checked for null; its contents are not loaded into this.stream here.
+        /// The stream is only checked for null; ReadDocument reads its contents.
         /// </summary>
         internal PageDocument( MemoryStream memStream, Annotation context )
         {
@@ -133,7 +133,7 @@ namespace Scanning
                 throw new System.Exception( "Cannot input NULL stream!" );
             }
             this.annotation = context;
-            this.stream = new Streams.BinaryFile();
+            this.stream = new Streams.BinaryFile( memStream );
             this.modified = false;
         }
 
