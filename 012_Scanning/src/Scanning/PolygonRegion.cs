@@ -25,10 +25,10 @@ namespace Scanning
 				return false;
 			}
 			Rectangle overlap = bounds.Intersection(rect);
-			// If the overlap equals the bounding box, the rectangle covers the whole region.
-			if (overlap.Equals(bounds))
+			// If the overlap spans the full width or height of the bounding box, the rectangle covers or crosses the region.
+			if (overlap.Width == bounds.Width || overlap.Height == bounds.Height)
 			{
-				// Rectangle equals
+				// Rectangle covers or crosses
 				return true;
 			}
 			// Test four points of Rectangle as point
