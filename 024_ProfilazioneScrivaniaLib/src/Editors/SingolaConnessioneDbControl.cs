@@ -168,6 +168,13 @@ namespace ProfilazioneScrivaniaLib.Editors
             string[] LstUn = wrapper.UserName.Split(new[] { ',' });
             string[] LstP = wrapper.UserPassword.Split(new[] { ',' });
             string[] LstPor = wrapper.NumeroPortaIstanzaSQL_SuServer.Split(new[] { ',' });
+            // With a single server and database the user and password are read whole, as the
+            // connection string does, so a comma inside them does not make extra rows.
+            if (LstServer.Length == 1 && LstDb.Length == 1)
+            {
+                LstUn = new[] { wrapper.UserName };
+                LstP = new[] { wrapper.UserPassword };
+            }
 
             // The row count is the longest of the server, database, user and password lists. The
             // port list is not counted because it may hold a single shared value.
