@@ -805,9 +805,9 @@ namespace ScrivaniaSettings.ImpostazioniSocietarie {
 		[ModalitaAvanzata]
 		public int MegaBytesDimensioneMassimaMemoria {
 			get {
-				// The limit is in megabytes, with a default of 10. When it is exceeded, the
+				// The limit is in megabytes, with a default of 1024. When it is exceeded, the
 				// operator is warned and cannot open further desks.
-				return GetInt((int)PosizioneParametri.MegaBytesDimensioneMassimaMemoria, 10);
+				return GetInt((int)PosizioneParametri.MegaBytesDimensioneMassimaMemoria, 1024);
 			}
 			set {
 				SetStr((int)PosizioneParametri.MegaBytesDimensioneMassimaMemoria, value.ToString());
