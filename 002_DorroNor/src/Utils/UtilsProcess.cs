@@ -139,19 +139,7 @@ namespace DorroNor.Utils {
 			try {
 				string processName = UtilsApplication.ApplicationName;
 				string destinationPath = UtilsApplication.ApplicationPath;
-				List<Process> processi = GetProcessiByName(new string[] { processName });
-				List<Process> processiFiltrati = new List<Process>();
-				foreach(Process process in processi) {
-					try {
-						if (process.MainModule != null && process.MainModule.FileName.ToLower().StartsWith(destinationPath.ToLower())) {
-							processiFiltrati.Add(process);
-						}
-					} catch {
-						// ignore && continue
-					}
-				}
-
-				return processiFiltrati;
+				return GetProcessiByName(new string[] { processName }, destinationPath);
 			}
 			catch (Exception exc) {
 				UtilsLogs.LoggaEccezione(exc);
