@@ -16,7 +16,7 @@ namespace Tests.P001
     public class PaginaDelegaUnicaRevocaTests
     {
         // An object whose every value is empty.
-        class Vuoto : RealProxy
+        internal class Vuoto : RealProxy
         {
             public Vuoto(Type tipo) : base(tipo) { }
             public override IMessage Invoke(IMessage msg)

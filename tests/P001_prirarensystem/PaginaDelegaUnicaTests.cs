@@ -16,23 +16,21 @@ namespace Tests.P001
     /// </summary>
     public class PaginaDelegaUnicaTests
     {
-        // An object whose texts are the names of their getters and whose other objects are alike;
-        // with pieno false every value is empty.
+        // An object whose texts are the names of their getters and whose other objects are alike.
         class Finto : RealProxy
         {
-            readonly bool pieno;
-            public Finto(Type tipo, bool pieno) : base(tipo) { this.pieno = pieno; }
+            public Finto(Type tipo) : base(tipo) { }
             public override IMessage Invoke(IMessage msg)
             {
                 var call = (IMethodCallMessage)msg;
                 var t = ((MethodInfo)call.MethodBase).ReturnType;
                 object ret = t.IsValueType && t != typeof(void) ? Activator.CreateInstance(t) : null;
-                if (pieno && t == typeof(string))
+                if (t == typeof(string))
                     ret = call.MethodName;
-                else if (pieno && t == typeof(AppUserSettings))
+                else if (t == typeof(AppUserSettings))
                     ret = new AppUserSettings();
-                else if (pieno && t.IsInterface)
-                    ret = new Finto(t, true).GetTransparentProxy();
+                else if (t.IsInterface)
+                    ret = new Finto(t).GetTransparentProxy();
                 return new ReturnMessage(ret, null, 0, call.LogicalCallContext, call);
             }
         }
@@ -42,7 +40,7 @@ namespace Tests.P001
         {
             var page = new PaginaDelegaUnica();
 
-            page.Popola((IObjectFactory)new Finto(typeof(IObjectFactory), true).GetTransparentProxy(), (IUtentePratica)new Finto(typeof(IUtentePratica), false).GetTransparentProxy(),
+            page.Popola((IObjectFactory)new Finto(typeof(IObjectFactory)).GetTransparentProxy(), (IUtentePratica)new PaginaDelegaUnicaRevocaTests.Vuoto(typeof(IUtentePratica)).GetTransparentProxy(),
                 TipiDocumentiGestiti.DocConsenso_IncaricoDelegaUNICA, 2024, new DateTime(2024, 3, 5));
 
             Assert.Equal("get_cFiscale", page.DU_CaafCodiceFiscale);

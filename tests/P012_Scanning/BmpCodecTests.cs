@@ -10,7 +10,7 @@ namespace Tests.P012
     // The codec classes are internal to Library, so they are reached by reflection.
     public class BmpCodecTests
     {
-        private static readonly Assembly Lib = typeof(BarcodeLib.BarcodeReader.OptimizeSetting).Assembly;
+        internal static readonly Assembly Lib = typeof(BarcodeLib.BarcodeReader.OptimizeSetting).Assembly;
 
         private static object Call(string type, string method, params object[] args)
         {
