@@ -44,5 +44,17 @@ namespace Tests.P017
             Assert.Equal(2017, consensi.AnnoDelega);
             Assert.Equal("SSSSSS", consensi.SceltaEffettuata);
         }
+
+        [Fact]
+        public void VatNumberDelegationYearWithAndWithoutPrintDate()
+        {
+            foreach (var barcode in new[] { "10330123456789720172017S730", "103301234567897201706152017S730" })
+            {
+                var delega = InfoConsensi.ParseIncaricoDelega(barcode);
+                Assert.True(delega.ControlloOK, delega.Errori);
+                Assert.Equal(2017, delega.AnnoDelega);
+                Assert.Equal("S", delega.SceltaEffettuata);
+            }
+        }
     }
 }

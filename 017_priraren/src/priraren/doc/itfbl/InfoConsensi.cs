@@ -513,7 +513,7 @@ namespace priraren.doc.itfbl {
 
                 int Mese = resp.Barcode.Length < 26 ? 0 : (int)(UtilsString.ParseDecimal(resp.Barcode.Substring(24+PosAddCF, 2)) ?? 0);
 				int Giorno = resp.Barcode.Length < 28 ? 0 : (int)(UtilsString.ParseDecimal(resp.Barcode.Substring(26+PosAddCF, 2)) ?? 0);
-				int Anno = resp.Barcode.Length < 32 ? 0 : (int)(UtilsString.ParseDecimal(resp.Barcode.Substring(28 + PosAddCF, 4)) ?? 0);
+				int Anno = resp.Barcode.Length < 32 + PosAddCF ? 0 : (int)(UtilsString.ParseDecimal(resp.Barcode.Substring(28 + PosAddCF, 4)) ?? 0);
 
                 if (Mese > 0 && Mese <= 12 && Giorno > 0 && Giorno <= 31 && Anno >= 2014) {
                     resp.Mese = Mese;
@@ -529,7 +529,7 @@ namespace priraren.doc.itfbl {
                     else
                         resp.AnnoDelega = 0;
                 } else {
-                    resp.AnnoDelega = resp.Barcode.Length < 28 ? 0 : (int)(UtilsString.ParseDecimal(resp.Barcode.Substring(24 + PosAddCF, 4)) ?? 0);
+                    resp.AnnoDelega = resp.Barcode.Length < 28 + PosAddCF ? 0 : (int)(UtilsString.ParseDecimal(resp.Barcode.Substring(24 + PosAddCF, 4)) ?? 0);
                 }
 				int Add = 0;
 
