@@ -56,5 +56,14 @@ namespace Tests.P017
                 Assert.Equal("S", delega.SceltaEffettuata);
             }
         }
+
+        [Fact]
+        public void PrefilledConsentEndingIn730N()
+        {
+            var prelievo = InfoConsensi.ParseConsensoPrelievoPrecompilato("1033RSSMRA85T10A562S20172017S730N");
+            Assert.True(prelievo.ControlloOK, prelievo.Errori);
+            Assert.Equal("S", prelievo.SceltaEffettuata);
+            Assert.Equal("730", prelievo.Servizio);
+        }
     }
 }

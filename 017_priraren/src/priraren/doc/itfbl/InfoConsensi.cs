@@ -342,7 +342,7 @@ namespace priraren.doc.itfbl {
 
 
 				if (!string.IsNullOrEmpty(consensi.Servizio)) {
-					var l = consensi.Barcode.Length - 24 - Add - consensi.Servizio.Length;
+					var l = consensi.Barcode.Length - 24 - Add - (consensi.Barcode.EndsWith("730N") ? 4 : consensi.Servizio.Length);
 
 					consensi.SceltaEffettuata = l > 0 ? consensi.Barcode.Substring(24 + Add, l) : "";
 				} else {
