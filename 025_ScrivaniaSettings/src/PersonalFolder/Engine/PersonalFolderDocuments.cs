@@ -46,8 +46,9 @@ namespace ScrivaniaSettings.PersonalFolder.Engine
                                     new PersonalFolderInfoStandAlone(reader.GetString(0));
                                 try
                                 {
-                                    new Simple3DesCrypto(tokenPathEncoder + pfInfo.Identita).DecriptHex(token);
-                                    return pfInfo;
+                                    var pathToDecript = new Simple3DesCrypto(tokenPathEncoder + pfInfo.Identita).DecriptHex(token);
+                                    if (System.IO.File.Exists(System.IO.Path.Combine(pfInfo.WorkingPath, pathToDecript)))
+                                        return pfInfo;
                                 }
                                 catch (Exception)
                                 {
