@@ -56,10 +56,10 @@ namespace priraren.system.bl{
 					return 4;
 				}
 				if (DataOraLogOut == null) {
-					if ((DataOraLogIn - DateTime.Now) > new TimeSpan(12, 0, 0)) {
+					if ((DateTime.Now - DataOraLogIn) > new TimeSpan(12, 0, 0)) {
 						return 1;
 					}
-					if ((DataOraLogIn - DateTime.Now) > new TimeSpan(20, 0, 0)) {
+					if ((DateTime.Now - DataOraLogIn) > new TimeSpan(20, 0, 0)) {
 						return 2;
 					}
 					return 0;
