@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using DorroNor.Utils;
 using Xunit;
 
@@ -13,6 +14,21 @@ namespace Tests.P002
 
             Assert.Equal("<a>\n<b>x</b>\n<Blob>02</Blob>\n</a>", xml.RemoveTag("Blob"));
             Assert.Equal(xml, xml.RemoveTag("Altro"));
+        }
+
+        [Fact]
+        public void GetParametro_ReadsTheSettingOfEachListedName()
+        {
+            // A domain of its own, as a program reads its settings from its own config file.
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"Porta\" value=\"8080\" /></appSettings></configuration>");
+            AppDomain dominio = AppDomain.CreateDomain("GetParametro", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                dominio.DoCallBack(() => AppDomain.CurrentDomain.SetData("v", UtilsString.GetParametro(new[] { "host=x" }, "Port,Porta", "80")));
+                Assert.Equal("8080", dominio.GetData("v"));
+            }
+            finally { AppDomain.Unload(dominio); File.Delete(config); }
         }
 
         [Fact]

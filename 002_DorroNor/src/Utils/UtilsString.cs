@@ -58,12 +58,12 @@ namespace DorroNor.Utils {
                 }
             }
 
-            // Only when no argument matches, the application settings are read under the full
-            // nomePar. defVal is returned if that key is absent.
+            // Only when no argument matches, the application settings are read under each name
+            // in turn; the first present wins. defVal is returned if none is present.
             NameValueCollection col = ConfigurationManager.AppSettings;
             string ret = null;
             foreach (string parc in pars) {
-                ret = ret ?? col[nomePar];
+                ret = ret ?? col[parc];
             }
 
             return ret ?? defVal;
