@@ -58,6 +58,18 @@ namespace Tests.P003
         }
 
         [Fact]
+        public void GetByteText_KeepsZeroWhenTheNullZeroFlagIsOff()
+        {
+            Assert.Equal("0", Pagina.ByteText(0, false));
+            Assert.Null(Pagina.ByteText(0, true));
+        }
+
+        class Pagina : PrintablePage
+        {
+            public static string ByteText(byte? codice, bool nullZeroFlag) => getByteText(codice, nullZeroFlag);
+        }
+
+        [Fact]
         public void SetField_FillsTheFormFieldOfTheBackground()
         {
             var page = new Modulo(BackgroundPdf());

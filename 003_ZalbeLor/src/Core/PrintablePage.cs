@@ -1202,7 +1202,7 @@ namespace ZalbeLor.Core
 
         protected static String getByteText(Byte? codice, Boolean nullZeroFlag)
         {
-            if (codice.HasValue && codice.Value != 0)
+            if (codice.HasValue && !(codice.Value == 0 && nullZeroFlag))
                 return codice.ToString();
             return null;
         }
