@@ -45,6 +45,18 @@ namespace Tests.P003
         }
 
         [Fact]
+        public void PrintField_DrawsACode39BarcodeAsTallAsItsField()
+        {
+            var driver = StartPage();
+            driver.PrintField(new BarCodeFieldSchema("B") { X = 200, Y = 300, Height = 254, OutText = false }, "123");
+
+            string content = Encoding.ASCII.GetString(new PdfReader(EndPage(driver)).GetPageContent(1));
+
+            // 254 dmm are 72 pt; the image is placed by "width 0 0 height x y cm".
+            Assert.Matches(@" 0 0 72 [-\d.]+ [-\d.]+ cm", content);
+        }
+
+        [Fact]
         public void Buffer_OfAReusedDriverHoldsOnlyTheNewDocument()
         {
             var extra = StartPage();

@@ -714,7 +714,7 @@ namespace ZalbeLor.Pdf
 			float textSpace = (OutText && (Alignment & PdrEnums.TextAlignBottom) == 0) ? SField2left + 2 : 0;
 
 			// Estrae il valore da stampare.
-			int heightInDots = (int)((heightp - textSpace) / 0.5f);
+			int heightInDots = (int)((heightp - textSpace) / 0.25f);
             int len = 0;
             int retHeight = 0;
             byte[] raster = DorroNor.Utils.SimpleCodeBar39Rasterizer.RasterizeBarCode39(value.ToString(), defwidth, heightInDots, out retHeight, out len);
