@@ -545,13 +545,10 @@ namespace ZalbeLor
             return (data ?? DateTime.Now).ToString("yyyy");
         }
 
-        /// <summary>
-        /// nullZeroFlag is not read: zero always yields null in this overload.
-        /// </summary>
         protected static string getByteText(byte? codice, bool nullZeroFlag)
         {
             // codice null o oppure zero
-            if (codice == null || codice == 0)
+            if (codice == null || (codice == 0 && nullZeroFlag))
                 return null;
             // converte il codice in testo
             return codice.ToString();

@@ -62,9 +62,16 @@ namespace Tests.P003
         {
             Assert.Equal("0", Pagina.ByteText(0, false));
             Assert.Null(Pagina.ByteText(0, true));
+            Assert.Equal("0", Documento.ByteText(0, false));
+            Assert.Null(Documento.ByteText(0, true));
         }
 
         class Pagina : PrintablePage
+        {
+            public static string ByteText(byte? codice, bool nullZeroFlag) => getByteText(codice, nullZeroFlag);
+        }
+
+        class Documento : PrintableDocumentBase
         {
             public static string ByteText(byte? codice, bool nullZeroFlag) => getByteText(codice, nullZeroFlag);
         }
